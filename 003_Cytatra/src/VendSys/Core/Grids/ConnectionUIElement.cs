@@ -1,0 +1,123 @@
+using System;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinSchedule;
+using Infragistics.Win.UltraWinSchedule.TimelineView;
+using Cytatra.VendSys.Model.Enums;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Cytatra.VendSys.Core.Properties;
+
+namespace Cytatra.VendSys.Core.Grids
+{
+	/// <summary>
+	/// Covers the whole appointment area with a status colour and a connection-type icon, and shows
+	/// a balloon tooltip on click.
+	/// </summary>
+	public class ConnectionUIElement : UIElement
+	{
+		private ConnectionType connectType;
+		private ConnectionStatus connectStatus;
+		private Infragistics.Win.UltraWinSchedule.TimelineView.AppointmentUIElement parentUIElement;
+		private DateTime connectTime;
+		private string subject;
+		private Infragistics.Win.ToolTip tip;
+
+		public ConnectionUIElement(Infragistics.Win.UltraWinSchedule.TimelineView.AppointmentUIElement appointment, ConnectionType connectType, ConnectionStatus connectStatus, DateTime connectTime, string subject)
+		{
+			this.connectType = connectType;
+			this.connectStatus = connectStatus;
+			this.Rect = appointment.Rect;
+			this.parentUIElement = appointment;
+			this.connectTime = connectTime;
+			this.subject = subject;
+			// Each element creates its own tooltip bound to the timeline control.
+			tip = new Infragistics.Win.ToolTip(parentUIElement.Control);
+			tip.DisplayShadow = true;
+			tip.DisplayStyle = ToolTipDisplayStyle.BalloonTip;
+			tip.ToolTipImage = ToolTipImage.Info;
+			tip.ToolTipTextStyle = ToolTipTextStyle.Formatted;
+		}
+
+		protected override bool OnMouseDown(MouseEventArgs e, bool adjustableArea, ref UIElement captureMouseForElement)
+		{
+			// Hiding first lets the balloon move to the new click point instead of staying at the
+			// old one.
+			tip.Hide();
+			// Title shows date and 12-hour time, e.g. "Connection at 3/5/2024 02:30 PM" in en-US.
+			tip.ToolTipTitle = string.Format("Connection at {0:d} {0:hh:mm tt}", this.connectTime);
+			tip.ToolTipText = this.subject;
+			tip.Show(this.parentUIElement.Control.PointToScreen(e.Location));
+			return base.OnMouseDown(e, adjustableArea, ref captureMouseForElement);
+		}
+
+		/// <summary>
+		/// Left empty so mouse moves over a connection do nothing.
+		/// </summary>
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// Tooltip requests go to the parent appointment, so hover text stays the same as without
+		/// the overlay.
+		/// </summary>
+		public override Infragistics.Win.IToolTipItem ToolTipItem
+		{
+			get
+			{
+				return this.parentUIElement.ToolTipItem;
+			}
+			set
+			{
+				this.parentUIElement.ToolTipItem = value;
+			}
+		}
+
+		protected override void DrawForeground(ref UIElementDrawParams drawParams)
+		{
+			// Draw status colour
+			Color colour;
+			switch (connectStatus)
+			{
+				case ConnectionStatus.Good:
+					colour = Color.Green;
+					break;
+				case ConnectionStatus.Bad:
+					colour = Color.Red;
+					break;
+				case ConnectionStatus.Uncertain:
+					colour = Color.Yellow;
+					break;
+				default:
+					colour = Color.White;
+					break;
+			}
+			// Unknown status values get a white fill.
+			drawParams.Graphics.FillRectangle(new SolidBrush(colour), this.Rect);
+
+			// Draw connectType icon
+			Image icon = null;
+			switch (connectType)
+			{
+				case ConnectionType.Unknown:
+					icon = Resources.unknown;
+					break;
+				case ConnectionType.Scheduled:
+					icon = Resources.scheduled;
+					break;
+				case ConnectionType.Setup:
+					icon = Resources.setup;
+					break;
+				case ConnectionType.Restock:
+					icon = Resources.restock;
+					break;
+				case ConnectionType.HandleError:
+					icon = Resources.warning;
+					break;
+			}
+			// A connection type not in the switch draws only the colour, with no icon.
+			if (icon != null) drawParams.Graphics.DrawImage(icon, this.RectInsideBorders);
+		}
+	}
+}

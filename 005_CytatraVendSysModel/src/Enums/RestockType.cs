@@ -1,0 +1,15 @@
+namespace Cytatra.VendSys.Model.Enums
+{
+	/// <summary>
+	/// Value 1 stays reserved so that existing stored rows still map to a member; do not reuse it
+	/// for a new restock kind.
+	/// </summary>
+	public enum RestockType : int
+	{
+		MonitoredDeprecated = 1,
+		Collect = 2,
+		Service = 3,
+		Cancelled = 4,
+		Deleted = 5,
+	}
+}

@@ -1,0 +1,13 @@
+namespace Cytatra.VendSys.Model
+{
+    /// <summary>
+    /// Zero is not a member, so a default value names no alert type.
+    /// </summary>
+    public enum MachineServiceAlertType
+    {
+        ItemsGoingStale = 1,
+        SoldoutItemsSinceLastServices = 2,
+        NoSales = 3,
+
+    }
+}

@@ -1,0 +1,190 @@
+namespace Cytatra.VendSys.Reports
+{
+    using Infragistics.Win;
+    using Infragistics.Win.Misc;
+    using Infragistics.Win.UltraWinGrid;
+    using System;
+    using System.Resources;
+    using System.Windows.Forms;
+    using Appearance = Infragistics.Win.Appearance;
+
+    public partial class WarehouseProductAuditReportForm : BaseReportForm
+    {
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WarehouseProductAuditReportForm));
+            Appearance appearance3 = new Appearance();
+            Appearance appearance4 = new Appearance();
+            this.WarehouseProductAuditModelBindingSource = new BindingSource(this.components);
+            this.cmbWarehouse = new UserControls.WarehouseCombo();
+            this.lblWarehouse = new UltraLabel();
+            this.cmbWarehouseSection = new UserControls.WarehouseSectionComboBox();
+            this.lblSection = new UltraLabel();
+            this.dateRange = new UserControls.DateRangeEditor();
+            this.cmbProduct = new UserControls.ProductComboBox();
+            this.lblProduct = new UltraLabel();
+            this.topPanel.SuspendLayout();
+            this.fillPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize) this.reportGrid).BeginInit();
+            ((System.ComponentModel.ISupportInitialize) this.WarehouseProductAuditModelBindingSource).BeginInit();
+            ((System.ComponentModel.ISupportInitialize) this.cmbWarehouse).BeginInit();
+            ((System.ComponentModel.ISupportInitialize) this.cmbWarehouseSection).BeginInit();
+            ((System.ComponentModel.ISupportInitialize) this.cmbProduct).BeginInit();
+            base.SuspendLayout();
+            this.topPanel.Controls.Add(this.cmbProduct);
+            this.topPanel.Controls.Add(this.dateRange);
+            this.topPanel.Controls.Add(this.cmbWarehouseSection);
+            this.topPanel.Controls.Add(this.cmbWarehouse);
+            this.topPanel.Controls.Add(this.lblProduct);
+            this.topPanel.Controls.Add(this.lblSection);
+            this.topPanel.Controls.Add(this.lblWarehouse);
+            resources.ApplyResources(this.topPanel, "topPanel");
+            this.topPanel.Controls.SetChildIndex(this.lblWarehouse, 0);
+            this.topPanel.Controls.SetChildIndex(this.lblSection, 0);
+            this.topPanel.Controls.SetChildIndex(this.lblProduct, 0);
+            this.topPanel.Controls.SetChildIndex(this.cmbWarehouse, 0);
+            this.topPanel.Controls.SetChildIndex(this.cmbWarehouseSection, 0);
+            this.topPanel.Controls.SetChildIndex(this.dateRange, 0);
+            this.topPanel.Controls.SetChildIndex(this.cmbProduct, 0);
+            resources.ApplyResources(this.fillPanel, "fillPanel");
+            appearance3.BackColor = System.Drawing.SystemColors.Window;
+            appearance3.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.reportGrid.DisplayLayout.Appearance = appearance3;
+            this.reportGrid.DisplayLayout.BorderStyle = UIElementBorderStyle.Solid;
+            this.reportGrid.DisplayLayout.CaptionVisible = DefaultableBoolean.False;
+            this.reportGrid.DisplayLayout.ColumnChooserEnabled = DefaultableBoolean.True;
+            this.reportGrid.DisplayLayout.GroupByBox.BorderStyle = UIElementBorderStyle.Solid;
+            this.reportGrid.DisplayLayout.MaxColScrollRegions = 1;
+            this.reportGrid.DisplayLayout.MaxRowScrollRegions = 1;
+            appearance4.BackColor = System.Drawing.SystemColors.Window;
+            appearance4.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.reportGrid.DisplayLayout.Override.ActiveCellAppearance = appearance4;
+            Appearance appearance6 = new Appearance();
+            appearance6.BackColor = System.Drawing.SystemColors.Highlight;
+            appearance6.ForeColor = System.Drawing.SystemColors.HighlightText;
+            this.reportGrid.DisplayLayout.Override.ActiveRowAppearance = appearance6;
+            this.reportGrid.DisplayLayout.Override.AllowAddNew = AllowAddNew.Yes;
+            this.reportGrid.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
+            this.reportGrid.DisplayLayout.Override.AllowRowFiltering = DefaultableBoolean.True;
+            this.reportGrid.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.False;
+            this.reportGrid.DisplayLayout.Override.BorderStyleCell = UIElementBorderStyle.Dotted;
+            this.reportGrid.DisplayLayout.Override.BorderStyleRow = UIElementBorderStyle.Dotted;
+            Appearance appearance7 = new Appearance();
+            appearance7.BackColor = System.Drawing.SystemColors.Window;
+            this.reportGrid.DisplayLayout.Override.CardAreaAppearance = appearance7;
+            Appearance appearance8 = new Appearance();
+            appearance8.BorderColor = System.Drawing.Color.Silver;
+            appearance8.TextTrimming = TextTrimming.EllipsisCharacter;
+            this.reportGrid.DisplayLayout.Override.CellAppearance = appearance8;
+            this.reportGrid.DisplayLayout.Override.CellClickAction = CellClickAction.EditAndSelectText;
+            this.reportGrid.DisplayLayout.Override.CellPadding = 0;
+            Appearance appearance9 = new Appearance();
+            appearance9.BackColor = System.Drawing.SystemColors.Control;
+            appearance9.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance9.BackGradientAlignment = GradientAlignment.Element;
+            appearance9.BackGradientStyle = GradientStyle.VerticalBump;
+            appearance9.BorderColor = System.Drawing.SystemColors.Window;
+            this.reportGrid.DisplayLayout.Override.GroupByRowAppearance = appearance9;
+            Appearance appearance13 = new Appearance();
+            resources.ApplyResources(appearance13, "appearance13");
+            this.reportGrid.DisplayLayout.Override.HeaderAppearance = appearance13;
+            this.reportGrid.DisplayLayout.Override.HeaderClickAction = HeaderClickAction.SortMulti;
+            this.reportGrid.DisplayLayout.Override.HeaderStyle = HeaderStyle.WindowsXPCommand;
+            Appearance appearance12 = new Appearance();
+            appearance12.BackColor = System.Drawing.SystemColors.Window;
+            appearance12.BorderColor = System.Drawing.Color.Silver;
+            this.reportGrid.DisplayLayout.Override.RowAppearance = appearance12;
+            this.reportGrid.DisplayLayout.Override.RowSelectors = DefaultableBoolean.False;
+            Appearance appearance11 = new Appearance();
+            appearance11.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.reportGrid.DisplayLayout.Override.TemplateAddRowAppearance = appearance11;
+            this.reportGrid.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
+            this.reportGrid.DisplayLayout.ScrollStyle = ScrollStyle.Immediate;
+            this.reportGrid.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
+            resources.ApplyResources(this.reportGrid, "reportGrid");
+            this.reportViewer.LocalReport.DataSources.Add(new Microsoft.Reporting.WinForms.ReportDataSource("Cytatra_VendSys_Model_Inventory_WarehouseProductAuditModel", this.WarehouseProductAuditModelBindingSource));
+            this.reportViewer.LocalReport.ReportEmbeddedResource = @"Cytatra.VendSys.Reports.rdlc.WarehouseProductAuditReport.rdlc";
+            resources.ApplyResources(this.reportViewer, "reportViewer");
+            this.WarehouseProductAuditModelBindingSource.DataSource = typeof(VendSys.Model.Inventory.WarehouseProductAuditModel);
+            this.cmbWarehouse.DisplayMember = "Description";
+            resources.ApplyResources(this.cmbWarehouse, "cmbWarehouse");
+            this.cmbWarehouse.IntValue = 0;
+            this.cmbWarehouse.Item = null;
+            this.cmbWarehouse.Name = "cmbWarehouse";
+            this.cmbWarehouse.SelectSingleWarehouse = false;
+            this.cmbWarehouse.ValueMember = "Id";
+            this.cmbWarehouse.ValueChanged += new EventHandler(this.cmbWarehouse_ValueChanged);
+            Appearance appearance14 = new Appearance();
+            resources.ApplyResources(appearance14, "appearance6");
+            this.lblWarehouse.Appearance = appearance14;
+            resources.ApplyResources(this.lblWarehouse, "lblWarehouse");
+            this.lblWarehouse.Name = "lblWarehouse";
+            Appearance appearance20 = new Appearance();
+            appearance20.BackColor = System.Drawing.Color.White;
+            this.cmbWarehouseSection.Appearance = appearance20;
+            this.cmbWarehouseSection.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.cmbWarehouseSection, "cmbWarehouseSection");
+            this.cmbWarehouseSection.IntValue = 0;
+            this.cmbWarehouseSection.Item = null;
+            this.cmbWarehouseSection.Name = "cmbWarehouseSection";
+            Appearance appearance16 = new Appearance();
+            resources.ApplyResources(appearance16, "appearance5");
+            this.lblSection.Appearance = appearance16;
+            resources.ApplyResources(this.lblSection, "lblSection");
+            this.lblSection.Name = "lblSection";
+            this.dateRange.FromDateVisibility = true;
+            resources.ApplyResources(this.dateRange, "dateRange");
+            this.dateRange.Name = "dateRange";
+            this.dateRange.PeriodId = null;
+            Appearance appearance22 = new Appearance();
+            appearance22.BackColor = System.Drawing.Color.White;
+            this.cmbProduct.Appearance = appearance22;
+            this.cmbProduct.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.cmbProduct, "cmbProduct");
+            this.cmbProduct.IntValue = 0;
+            this.cmbProduct.Item = null;
+            Appearance appearance2 = new Appearance();
+            appearance2.ImageHAlign = HAlign.Right;
+            this.cmbProduct.ItemAppearance = appearance2;
+            this.cmbProduct.Name = "cmbProduct";
+            this.cmbProduct.ValueChanged += new EventHandler(this.cmbProduct_ValueChanged);
+            Appearance appearance18 = new Appearance();
+            resources.ApplyResources(appearance18, "appearance4");
+            this.lblProduct.Appearance = appearance18;
+            resources.ApplyResources(this.lblProduct, "lblProduct");
+            this.lblProduct.Name = "lblProduct";
+            resources.ApplyResources(this, "$this");
+            base.Name = "WarehouseProductAuditReportForm";
+            base.Load += new EventHandler(this.WarehouseProductAuditReportForm_Load);
+            this.topPanel.ResumeLayout(false);
+            this.topPanel.PerformLayout();
+            this.fillPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize) this.reportGrid).EndInit();
+            ((System.ComponentModel.ISupportInitialize) this.WarehouseProductAuditModelBindingSource).EndInit();
+            ((System.ComponentModel.ISupportInitialize) this.cmbWarehouse).EndInit();
+            ((System.ComponentModel.ISupportInitialize) this.cmbWarehouseSection).EndInit();
+            ((System.ComponentModel.ISupportInitialize) this.cmbProduct).EndInit();
+            base.ResumeLayout(false);
+        }
+
+        private System.ComponentModel.IContainer components;
+        private UserControls.ProductComboBox cmbProduct;
+        private UserControls.DateRangeEditor dateRange;
+        private UserControls.WarehouseSectionComboBox cmbWarehouseSection;
+        private UserControls.WarehouseCombo cmbWarehouse;
+        private UltraLabel lblProduct;
+        private UltraLabel lblSection;
+        private UltraLabel lblWarehouse;
+        private BindingSource WarehouseProductAuditModelBindingSource;
+    }
+}

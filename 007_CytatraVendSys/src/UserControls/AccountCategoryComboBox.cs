@@ -1,0 +1,116 @@
+using System.Data;
+using Infragistics.Win.UltraWinGrid;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.WebServiceProxy;
+using Infragistics.Win.UltraWinMaskedEdit;
+using System;
+using System.Threading;
+
+namespace Cytatra.VendSys.UserControls
+{
+    public class AccountCategoryComboBox : BaseAutoSuggestComboBox
+    {
+        bool includeInactive = false;
+        bool includeAll = false;
+        DataTable dtAccountCategories;
+
+        public AccountCategoryComboBox()
+         {
+            AddRefreshButton();
+        }
+        
+        public int AccountCategoryId
+        {
+            get { return GetSelectedValue<int>(); }
+        }
+
+        public string Description
+        {
+            get { return GetSelectedValue<string>("Description"); }
+        }
+
+        /// <summary>
+        /// The includeAll flag is stored so that a later parameterless LoadCombo repeats the same
+        /// filter. The includeInactive flag is passed through only; it is not stored.
+        /// </summary>
+        public void Load(bool includeInactive, bool includeAll)
+        {
+            this.includeAll = includeAll;
+            Load(includeInactive);
+        }
+        
+        public void Load(bool includeInactive)
+        {
+            // The flag is set before the on-demand check so that an on-demand combo is still
+            // marked to load when the user opens it.
+            ShouldRefreshOnDemand = true;
+            // With on-demand loading, nothing is fetched until the drop-down is opened. The
+            // selection is cleared so no stale item remains.
+            if (LoadOnDemand && !IsLoadingOnDemand)
+            {
+                SelectedItem = null;
+                Console.WriteLine(Name + " uses on demand loading, not loading anything until the user clicks the drop-down");
+                return;
+            }
+
+            var perfTimer = new PerfTimer("AccountCategoryComboBox");
+
+            dtAccountCategories = ClientProxy.Instance.GetAccountCategories(includeInactive, false, includeAll).Tables[0];
+            BindDataSource();
+
+            perfTimer.Stop();
+        }
+
+        public override void LoadCombo()
+        {
+            // This reuses the stored includeInactive, which only BeginLoad sets.
+            LoadCombo(new LookupComboLoadParams { IncludeInactive = includeInactive, IncludeAll = includeAll });
+        }
+
+        public override void LoadCombo(LookupComboLoadParams param)
+        {
+            Load(param.IncludeInactive, param.IncludeAll);
+        }
+
+        public void BeginLoad(bool includeInactive)
+        {
+            // The flag has to be stored before queuing, because the worker reads it from the
+            // field.
+            this.includeInactive = includeInactive;
+            StartBackgroundLoad();
+            // The proxy call runs on a thread-pool thread; binding happens later in
+            // OnBindDataUIThread.
+            ThreadPool.QueueUserWorkItem(BackgroundLoad);
+        }
+
+        private void BackgroundLoad(object param)
+        {
+            Load(includeInactive);
+             
+        }
+
+        protected override void OnBindDataUIThread()
+        {
+            this.DataSource = dtAccountCategories;
+            SelectSingleRecordOrAll();
+        }
+
+        protected override void OnRefreshButtonClicked()
+        {
+            // The cached categories are dropped first, so the reload fetches fresh data and does
+            // not hit the cache.
+            QueryCache.Invalidate("AccountCategory");
+            
+            Load(includeInactive);
+        }
+
+        private void InitializeComponent()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            this.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Cytatra.VendSys.UserInterface
+{
+    using Infragistics.Win.UltraWinEditors;
+    using Cytatra.VendSys.Core;
+    using Cytatra.VendSys.Model;
+    using Cytatra.VendSys.Model.Commission;
+    using Cytatra.VendSys.Model.Commission.CommissionModel;
+    using Cytatra.VendSys.WebServiceProxy;
+
+    using static Cytatra.VendSys.Model.Commission.CommissionConstants;
+    using Infragistics.Win.UltraWinTabControl;
+
+    public partial class CommissionForm : BaseDataForm
+    {
+    }
+}

@@ -1,0 +1,113 @@
+namespace Cytatra.VendSys.UserInterface
+{
+	partial class EnterCashPrintForm
+	{
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		#region Windows Form Designer generated code
+
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof( EnterCashPrintForm ) );
+			this.fillPanel.SuspendLayout();
+			( (System.ComponentModel.ISupportInitialize)( this.reportGrid ) ).BeginInit();
+			this.SuspendLayout();
+			// 
+			// topPanel
+			// 
+			this.topPanel.Size = new System.Drawing.Size( 884, 26 );
+			// 
+			// fillPanel
+			// 
+			this.fillPanel.Location = new System.Drawing.Point( 0, 26 );
+			this.fillPanel.Size = new System.Drawing.Size( 884, 536 );
+			// 
+			// reportGrid
+			// 
+			appearance1.BackColor = System.Drawing.SystemColors.Window;
+			appearance1.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+			this.reportGrid.DisplayLayout.Appearance = appearance1;
+			this.reportGrid.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+			this.reportGrid.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+			this.reportGrid.DisplayLayout.ColumnChooserEnabled = Infragistics.Win.DefaultableBoolean.True;
+			this.reportGrid.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+			this.reportGrid.DisplayLayout.MaxColScrollRegions = 1;
+			this.reportGrid.DisplayLayout.MaxRowScrollRegions = 1;
+			appearance2.BackColor = System.Drawing.SystemColors.Window;
+			appearance2.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.reportGrid.DisplayLayout.Override.ActiveCellAppearance = appearance2;
+			appearance3.BackColor = System.Drawing.SystemColors.Highlight;
+			appearance3.ForeColor = System.Drawing.SystemColors.HighlightText;
+			this.reportGrid.DisplayLayout.Override.ActiveRowAppearance = appearance3;
+			this.reportGrid.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+			this.reportGrid.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
+			this.reportGrid.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+			this.reportGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+			this.reportGrid.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
+			this.reportGrid.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
+			appearance4.BackColor = System.Drawing.SystemColors.Window;
+			this.reportGrid.DisplayLayout.Override.CardAreaAppearance = appearance4;
+			appearance5.BorderColor = System.Drawing.Color.Silver;
+			appearance5.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+			this.reportGrid.DisplayLayout.Override.CellAppearance = appearance5;
+			this.reportGrid.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+			this.reportGrid.DisplayLayout.Override.CellPadding = 0;
+			appearance6.BackColor = System.Drawing.SystemColors.Control;
+			appearance6.BackColor2 = System.Drawing.SystemColors.ControlDark;
+			appearance6.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
+			appearance6.BackGradientStyle = Infragistics.Win.GradientStyle.VerticalBump;
+			appearance6.BorderColor = System.Drawing.SystemColors.Window;
+			this.reportGrid.DisplayLayout.Override.GroupByRowAppearance = appearance6;
+			appearance7.TextHAlignAsString = "Left";
+			this.reportGrid.DisplayLayout.Override.HeaderAppearance = appearance7;
+			this.reportGrid.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+			this.reportGrid.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+			appearance8.BackColor = System.Drawing.SystemColors.Window;
+			appearance8.BorderColor = System.Drawing.Color.Silver;
+			this.reportGrid.DisplayLayout.Override.RowAppearance = appearance8;
+			this.reportGrid.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+			appearance9.BackColor = System.Drawing.SystemColors.ControlLight;
+			this.reportGrid.DisplayLayout.Override.TemplateAddRowAppearance = appearance9;
+			this.reportGrid.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToLastItem;
+			this.reportGrid.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+			this.reportGrid.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+			this.reportGrid.Size = new System.Drawing.Size( 884, 536 );
+			// 
+			// reportViewer
+			// 
+			this.reportViewer.LocalReport.ReportEmbeddedResource = "Cytatra.VendSys.UserInterface.rdlc.EnterCashReport.rdlc";
+			this.reportViewer.ServerReport.BearerToken = null;
+			this.reportViewer.Size = new System.Drawing.Size( 884, 536 );
+			// 
+			// EnterCashPrintForm
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF( 6F, 13F );
+			this.ClientSize = new System.Drawing.Size( 884, 562 );
+			this.Icon = ( (System.Drawing.Icon)( resources.GetObject( "$this.Icon" ) ) );
+			this.Name = "EnterCashPrintForm";
+			this.Text = "Enter Cash - Print";
+			this.Load += new System.EventHandler( this.EnterCashPrintForm_Load );
+			this.fillPanel.ResumeLayout( false );
+			( (System.ComponentModel.ISupportInitialize)( this.reportGrid ) ).EndInit();
+			this.ResumeLayout( false );
+		}
+
+		#endregion
+	}
+}
