@@ -8,6 +8,9 @@ namespace Cytatra.VendSys.Model
         ItemsGoingStale = 1,
         SoldoutItemsSinceLastServices = 2,
         NoSales = 3,
+        Empty_Product = 4,
+        Price_Down = 5,
+        Price_Up = 6,
 
     }
 }

@@ -51,5 +51,13 @@ namespace Cytatra.VendSys.Model {
         public int CriticalSoldoutItems { get; set; }
 
         public int CriticalMinimumItemsToPick { get; set; }
+
+        /// <summary>
+        /// A copy of the rule, so that a cached rule is not changed through the copy.
+        /// </summary>
+        public RouteServiceRuleModel Clone()
+        {
+            return (RouteServiceRuleModel)MemberwiseClone();
+        }
     }
 }

@@ -19,5 +19,7 @@ namespace Cytatra.VendSys.Model.Enums
         No = 2,
         [EnumMember]
         AskCustomer = 3,
+        [EnumMember]
+        Include = 4,
     }
 }

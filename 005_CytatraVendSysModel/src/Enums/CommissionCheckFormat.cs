@@ -15,5 +15,9 @@ namespace Cytatra.VendSys.Model.Enums
         H = 8,
         I = 9,
         J = 10,
+        CitizensBank940_H = 11,
+        CitizensBank940_I = 12,
+        CitizensBank940_J = 13,
+        Native = 14,
     }
 }

@@ -7,6 +7,9 @@ namespace Cytatra.VendSys.Model.Enums
     {
         Successful = 1,
         Failed = 2,
-        Denied = 3
+        Denied = 3,
+        Bad = 4,
+        Good = 5,
+        Uncertain = 6,
     }
 }

@@ -11,6 +11,8 @@ namespace Cytatra.VendSys.Model.Enums
         Setup = 3,
         LowLevelFault = 4,
         Alarm = 5,
+        HandleError = 6,
+        Restock = 7,
 
     }
 }

@@ -13,5 +13,13 @@ namespace Cytatra.VendSys.Model.Enums
         BlankUser = 5,
         BlankRouteDriver = 6,
         AccountMachine = 7,
+        ByAccount = 8,
+        ByMachine = 9,
+        ByMachineAndAccount = 10,
+        ByRoute = 11,
+        ByRouteDriver = 12,
+        ByUser = 13,
+        Driver = 14,
+        Suggested = 15,
     }
 }

@@ -7,5 +7,15 @@ namespace Cytatra.VendSys.Model.Enums
     {
         Vendsys = 1,
         OcsExpress = 2,
+        Basic = 3,
+        CondensedStructure = 4,
+        Corporate = 5,
+        Frame800 = 6,
+        Location = 7,
+        Markets = 8,
+        OCS = 9,
+        Serial = 10,
+        Single = 11,
+        Vend = 12,
     }
 }

@@ -7,5 +7,12 @@ namespace Cytatra.VendSys.Model.Enums
     {
         SKU = 1,
         Group = 2,
+        Cooler = 3,
+        FoodMenu = 4,
+        Inventory = 5,
+        Money = 6,
+        Planogram = 7,
+        SelectionMatrix = 8,
+        Vending = 9,
     }
 }

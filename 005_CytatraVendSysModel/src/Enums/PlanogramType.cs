@@ -10,5 +10,10 @@ namespace Cytatra.VendSys.Model.Enums
 		MeterOnly = 3,
 		BillChanger = 4,
 		FoodMenu = 5,
+		Cup = 6,
+		MicroMarket = 7,
+		ProductGroups = 8,
+		ProductSKUs = 9,
+		VendOnly = 10,
 	}
 }

@@ -27,5 +27,7 @@ namespace Cytatra.VendSys.Model.Enums
 		DollarSurcharge = 6,
 		[EnumMember]
 		CostPlusPercent = 7,
+		[EnumMember]
+		ListPrice = 8,
 	}
 }

@@ -11,5 +11,12 @@ namespace Cytatra.VendSys.Model.Enums
 		Service = 3,
 		Cancelled = 4,
 		Deleted = 5,
+		Coffee = 6,
+		ConsumerVend = 7,
+		Manual = 8,
+		Normal = 9,
+		ServiceVend = 10,
+		Snack = 11,
+		Unvisited = 12,
 	}
 }

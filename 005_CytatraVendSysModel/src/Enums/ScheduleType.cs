@@ -8,5 +8,14 @@ namespace Cytatra.VendSys.Model.Enums
 		Calendar = 1,
 		Policy = 2,
 		Interval = 3,
+		ByDate = 4,
+		ByInterval = 5,
+		DynamicSchedule = 6,
+		ForcedInventoryCount = 7,
+		None = 8,
+		Recurring = 9,
+		RestockPolicy = 10,
+		Weekly = 11,
+		Windowed = 12,
 	}
 }

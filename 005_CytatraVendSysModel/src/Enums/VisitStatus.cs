@@ -16,6 +16,12 @@ namespace Cytatra.VendSys.Model.Enums
 		[EnumMember]
 		InProgress,
 		[EnumMember]
-		Completed
+		Completed,
+		[EnumMember]
+		Complete = 4,
+		[EnumMember]
+		NoOrder = 5,
+		[EnumMember]
+		OrderTooSmall = 6,
 	}
 }

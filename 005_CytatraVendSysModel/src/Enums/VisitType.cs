@@ -18,6 +18,14 @@ namespace Cytatra.VendSys.Model.Enums
 		[EnumMember]
 		Presell,
 		[EnumMember]
-		Service
+		Service,
+		[EnumMember]
+		AdHoc = 5,
+		[EnumMember]
+		Freelance = 6,
+		[EnumMember]
+		Todo = 7,
+		[EnumMember]
+		Visit = 8,
 	}
 }

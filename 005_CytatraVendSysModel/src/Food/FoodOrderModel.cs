@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Text;
+using Newtonsoft.Json;
 
 namespace Cytatra.VendSys.Model.Food
 {
@@ -90,6 +91,25 @@ namespace Cytatra.VendSys.Model.Food
             detailsXml.Append("</root>");
 
             return detailsXml.ToString();
+        }
+
+        /// <summary>
+        /// The statuses the order screens set and test through FoodOrderStatusId; the numbers
+        /// are those of Enums.FoodOrderStatus (Adjusted, Delivered, Canceled).
+        /// </summary>
+        public enum OrderStatus
+        {
+            Modified = 2,
+            Received = 3,
+            Deleted = 4,
+        }
+
+        /// <summary>
+        /// A deep copy made through JSON, so that the copy shares no lists with this order.
+        /// </summary>
+        public FoodOrderModel CloneJson()
+        {
+            return JsonConvert.DeserializeObject<FoodOrderModel>(JsonConvert.SerializeObject(this));
         }
     }
 }

@@ -32,6 +32,11 @@ namespace Cytatra.VendSys.Model.Inventory
         public int? Dest_RouteId { get; set; }
         public DateTime DateCreated { get; set; }
         public DateTime DeliveryDate { get; set; }
+        /// <summary>
+        /// The date the transaction's prices are taken at: an account price applies when this
+        /// falls within its ValidFrom to ValidTo.
+        /// </summary>
+        public DateTime SettlementDate { get; set; }
         public string DeliveryInstructions { get; set; }
         public bool EmailFlag { get; set; }
         public string PurchaseManager { get; set; }
@@ -416,6 +421,8 @@ namespace Cytatra.VendSys.Model.Inventory
             public int WarehouseUnits { get; set; }
             public decimal Price { get; set; }
             public decimal UnitPrice { get; set; }
+            public DateTime ValidFrom { get; set; }
+            public DateTime ValidTo { get; set; }
         }
 
         public class OrderModel

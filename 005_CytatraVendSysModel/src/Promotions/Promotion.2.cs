@@ -23,6 +23,34 @@ namespace Cytatra.VendSys.Model.Promotions
 		FixedPrice = 5,
 		[EnumMember]
 		Empty = 0,
+		[EnumMember]
+		BonusDollarOffTypeFour = 6,
+		[EnumMember]
+		BonusPercentOffTypeThree = 7,
+		[EnumMember]
+		Buy_one_get_one_free = 8,
+		[EnumMember]
+		Discount = 9,
+		[EnumMember]
+		DiscountDollar = 10,
+		[EnumMember]
+		FixedPricing = 11,
+		[EnumMember]
+		QuantityDiscount = 12,
+		[EnumMember]
+		QuantityFree = 13,
+		[EnumMember]
+		TypeFive = 14,
+		[EnumMember]
+		TypeFour = 15,
+		[EnumMember]
+		TypeOne = 16,
+		[EnumMember]
+		TypeThree = 17,
+		[EnumMember]
+		TypeTwo = 18,
+		[EnumMember]
+		X_Bonus_units_of_Y_each_Y_purchased = 19,
 	}
 
 	/// <summary>

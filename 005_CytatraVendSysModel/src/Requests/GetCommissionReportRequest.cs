@@ -70,6 +70,7 @@ namespace Cytatra.VendSys.Model.Requests
     {
         SummaryAndDetail = 0,
         Summary,
-        Detail
+        Detail,
+        ForCheckPrinting
     }
 }

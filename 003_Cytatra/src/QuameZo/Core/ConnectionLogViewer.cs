@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
+using Cytatra.VendSys.Core;
 
 namespace Cytatra.QuameZo.Core
 {

@@ -1,4 +1,5 @@
-using Cytatra.QuameZo.Model;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Core;
 using System;
 using System.IO.Ports;
 

@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Net;
 using System.Net.Mail;
 using System.Reflection;
+using Cytatra.VendSys.Core;
 
 namespace Cytatra.QuameZo.Core
 {

@@ -1,7 +1,10 @@
-using Cytatra.QuameZo.Model;
-using Cytatra.QuameZo.Model.Enums;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Enums;
 using System;
 using System.Linq;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Core.Extensions;
+using Properties = Cytatra.VendSys.Core.Properties;
 
 namespace Cytatra.QuameZo.Core
 {

@@ -13,6 +13,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Cytatra.VendSys.Resources;
 using KeyedSubObjectBase = Infragistics.Shared.KeyedSubObjectBase;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using AutoCompleteMode = Infragistics.Win.AutoCompleteMode;
+using ButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle;
 
 namespace Cytatra.VendSys.Core
 {

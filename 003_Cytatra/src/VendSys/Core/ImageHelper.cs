@@ -59,6 +59,24 @@ namespace Cytatra.VendSys.Core
 		}
 
 		/// <summary>
+		/// How DrawImage places an image in its rectangle.
+		/// </summary>
+		public enum PlaceImages
+		{
+			/// <summary>Shrinks an image larger than the rectangle to fit it, keeping its aspect
+			/// ratio, and centres it; a smaller image is centred at its own size.</summary>
+			ScaleOrCenter
+		}
+
+		public static void DrawImage(Graphics g, Image source, RectangleF dest, PlaceImages placement)
+		{
+			float scale = Math.Min(1.0F, Math.Min(dest.Width / source.Width, dest.Height / source.Height));
+			float width = source.Width * scale;
+			float height = source.Height * scale;
+			g.DrawImage(source, dest.Left + (dest.Width - width) / 2, dest.Top + (dest.Height - height) / 2, width, height);
+		}
+
+		/// <summary>
 		/// A wrapper for <see cref="ResizeImage(Image, int, int, bool)"/> that uses the original aspect ratio to set the width.
 		/// </summary>
 		/// <param name="image"></param>

@@ -6,6 +6,11 @@ namespace Cytatra.VendSys.Core.Events
     public enum EventAction
     {
         None,
-        Modified
+        Modified,
+        Changed,
+        DataUpdated,
+        RecordUpdated,
+        Saved,
+        UpdateForm
     }
 }

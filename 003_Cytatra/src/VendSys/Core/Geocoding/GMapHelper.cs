@@ -2,26 +2,20 @@ using GMap.NET;
 using GMap.NET.WindowsForms;
 using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms.ToolTips;
-using GMap.NET.WindowsForms.Markers;
 using System.Collections.Generic;
-using Cytatra.VendSys.Core.Geocoding.Geocoders;
 using Cytatra.VendSys.Core.Properties;
 using Cytatra.VendSys.Core.Tsp;
 using System;
 using System.Data;
 using System.Globalization;
 using Cytatra.VendSys.Resources;
-using Cytatra.VendSys.Core.Utilities.GeocodeResultHelpers;
 using Cytatra.VendSys.Core.Geocoding.GoogleApi;
 using System.Drawing;
-using Security;
+using static Cytatra.VendSys.Core.Security;
 using GMap.NET.ObjectModel;
 using System.Drawing.Imaging;
 using System.IO;
-using Cytatra.VendSys.Core.Utilities;
 using System.Linq;
-using Cytatra.VendSys.Core.Enums;
-using Cytatra.VendSys.Core.Messages;
 
 namespace Cytatra.VendSys.Core.Geocoding
 {

@@ -25,7 +25,7 @@ namespace Cytatra.VendSys.Core.Geocoding
                 
         public GMapWarehouseMarker(PointLatLng p) : base(p)
         {
-            warehouseImage = Resources.WarehouseIcon;
+            warehouseImage = Properties.Resources.WarehouseIcon;
         }
 
         public override void OnRender(Graphics g)

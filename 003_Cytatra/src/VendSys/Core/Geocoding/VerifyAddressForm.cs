@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Cytatra.VendSys.Model;
 using GMap.NET.WindowsForms;
 using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms.Markers;
 using GMap.NET;
 
 namespace Cytatra.VendSys.Core.Geocoding

@@ -101,19 +101,19 @@ namespace Cytatra.VendSys.Core.Grids
 			switch (connectType)
 			{
 				case ConnectionType.Unknown:
-					icon = Resources.unknown;
+					icon = Properties.Resources.unknown;
 					break;
 				case ConnectionType.Scheduled:
-					icon = Resources.scheduled;
+					icon = Properties.Resources.scheduled;
 					break;
 				case ConnectionType.Setup:
-					icon = Resources.setup;
+					icon = Properties.Resources.setup;
 					break;
 				case ConnectionType.Restock:
-					icon = Resources.restock;
+					icon = Properties.Resources.restock;
 					break;
 				case ConnectionType.HandleError:
-					icon = Resources.warning;
+					icon = Properties.Resources.warning;
 					break;
 			}
 			// A connection type not in the switch draws only the colour, with no icon.

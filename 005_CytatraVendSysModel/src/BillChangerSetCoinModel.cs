@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Cytatra.VendSys.Model
+{
+    /// <summary>
+    /// The amount of one coin in a bill changer set.
+    /// </summary>
+    [DataContract]
+    public class BillChangerSetCoinModel
+    {
+        [DataMember]
+        public string Code { get; set; }
+        [DataMember]
+        public string Description { get; set; }
+        [DataMember]
+        public decimal CoinValue { get; set; }
+        [DataMember]
+        public int Amount { get; set; }
+    }
+}

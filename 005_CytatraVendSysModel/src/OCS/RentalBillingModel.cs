@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Cytatra.VendSys.Model.OCS
+{
+    /// <summary>
+    /// An asset rental due for billing.
+    /// </summary>
+    [DataContract]
+    public class RentalBillingModel
+    {
+        [DataMember]
+        public int AccountId { get; set; }
+        [DataMember]
+        public int? LocationId { get; set; }
+        [DataMember]
+        public int AssetId { get; set; }
+        [DataMember]
+        public int ProductId { get; set; }
+        [DataMember]
+        public int? WarehouseId { get; set; }
+        [DataMember]
+        public int? RouteId { get; set; }
+        [DataMember]
+        public string Description { get; set; }
+        [DataMember]
+        public string Term { get; set; }
+        [DataMember]
+        public DateTime BillingFrom { get; set; }
+        [DataMember]
+        public DateTime BillingTo { get; set; }
+        [DataMember]
+        public decimal RentalAmount { get; set; }
+        [DataMember]
+        public bool Bill { get; set; }
+        [DataMember]
+        public int? InvTransferId { get; set; }
+        [DataMember]
+        public int? LastBillingId { get; set; }
+    }
+}

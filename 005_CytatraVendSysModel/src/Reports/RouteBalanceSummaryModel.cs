@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Cytatra.VendSys.Model.Reports
+{
+    [DataContract]
+    public class RouteBalanceSummaryModel
+    {
+    }
+}

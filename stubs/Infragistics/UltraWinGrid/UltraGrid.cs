@@ -1,0 +1,552 @@
+// Stand-in for the Infragistics grid library (Infragistics.Win.UltraWinGrid): the grid control. Its root band's rows
+// are shown and edited in an inner DataGridView (virtual mode, reading and writing the grid's cells).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public partial class UltraGrid : UltraGridBase
+    {
+        readonly DataGridView view;
+        List<UltraGridRow> shownRows = new List<UltraGridRow>();
+        List<UltraGridColumn> shownColumns = new List<UltraGridColumn>();
+        string columnSignature;
+        bool updating;
+
+        public UltraGrid()
+        {
+            view = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                VirtualMode = true,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                AutoGenerateColumns = false,
+                RowHeadersVisible = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false,
+                BackgroundColor = SystemColors.Window,
+                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
+            };
+            Controls.Add(view);
+            view.CellValueNeeded += View_CellValueNeeded;
+            view.CellValuePushed += View_CellValuePushed;
+            view.CellClick += View_CellClick;
+            view.CellDoubleClick += View_CellDoubleClick;
+            view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
+            view.ColumnHeaderMouseDoubleClick += (s, e) => { var c = ColumnAt(e.ColumnIndex); if (c != null) DoubleClickHeader?.Invoke(this, new DoubleClickHeaderEventArgs(c.Header)); };
+            view.CellBeginEdit += View_CellBeginEdit;
+            view.CellEndEdit += View_CellEndEdit;
+            view.EditingControlShowing += View_EditingControlShowing;
+            view.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
+            view.CellPainting += View_CellPainting;
+            view.CurrentCellChanged += View_CurrentCellChanged;
+            view.DataError += (s, e) => { e.ThrowException = false; };
+            view.KeyDown += (s, e) => { OnKeyDown(e); if (!e.Handled) HandleGridKey(e); };
+            view.KeyUp += (s, e) => OnKeyUp(e);
+            view.KeyPress += (s, e) => OnKeyPress(e);
+            view.MouseDown += (s, e) => OnMouseDown(Translate(e));
+            view.MouseUp += (s, e) => OnMouseUp(Translate(e));
+            view.MouseMove += (s, e) => { TrackElement(e.Location); OnMouseMove(Translate(e)); };
+            view.MouseLeave += (s, e) => TrackElement(new Point(-1, -1));
+            view.MouseClick += (s, e) => OnMouseClick(Translate(e));
+            view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(Translate(e));
+            view.Click += (s, e) => OnClick(e);
+            view.DoubleClick += (s, e) => OnDoubleClick(e);
+            view.DragOver += (s, e) => OnDragOver(e);
+            view.DragDrop += (s, e) => OnDragDrop(e);
+            view.DragEnter += (s, e) => OnDragEnter(e);
+            view.MouseEnter += (s, e) => OnMouseEnter(e);
+            view.MouseLeave += (s, e) => OnMouseLeave(e);
+        }
+
+        MouseEventArgs Translate(MouseEventArgs e) => e;
+
+        UltraGridCell hoverCell;
+        UltraGridRow hoverRow;
+
+        /// <summary>Raises MouseLeaveElement/MouseEnterElement when the pointer moves onto another row or cell.</summary>
+        void TrackElement(Point p)
+        {
+            UltraGridCell cell = null;
+            UltraGridRow row = p.X < 0 ? null : RowAtPoint(p, out cell);
+            if (row == hoverRow && cell == hoverCell) return;
+            if (hoverRow != null) RaiseMouseLeaveElement(hoverCell != null ? (UIElement)CreateCellElement(hoverCell) : CreateRowElement(hoverRow));
+            hoverRow = row; hoverCell = cell;
+            if (row != null) RaiseMouseEnterElement(cell != null ? (UIElement)CreateCellElement(cell) : CreateRowElement(row));
+        }
+
+        public override bool Focused => base.Focused || view.Focused;
+
+        /// <summary>The inner view the rows are shown in.</summary>
+        internal DataGridView View => view;
+
+        public override bool AllowDrop { get => base.AllowDrop; set { base.AllowDrop = value; view.AllowDrop = value; } }
+        public override ContextMenuStrip ContextMenuStrip { get => base.ContextMenuStrip; set { base.ContextMenuStrip = value; view.ContextMenuStrip = value; } }
+        public override string Text { get => base.Text; set => base.Text = value; }
+
+        public event CellEventHandler CellChange;
+        public event CellEventHandler ClickCellButton;
+        public event CellEventHandler AfterCellListCloseUp;
+        public event CancelableCellEventHandler BeforeCellListDropDown;
+        public event ClickCellEventHandler ClickCell;
+        public event DoubleClickCellEventHandler DoubleClickCell;
+        public event DoubleClickRowEventHandler DoubleClickRow;
+        public event DoubleClickHeaderEventHandler DoubleClickHeader;
+        public event CancelEventHandler BeforeEnterEditMode;
+        public event EventHandler AfterEnterEditMode;
+        public event BeforeExitEditModeEventHandler BeforeExitEditMode;
+        public event EventHandler AfterExitEditMode;
+        public event CellDataErrorEventHandler CellDataError;
+        public event ErrorEventHandler Error;
+        public event RowEventHandler AfterRowExpanded;
+        public event RowEventHandler AfterRowCollapsed;
+        public event CancelableRowEventHandler BeforeRowExpanded;
+        public event CancelableRowEventHandler BeforeRowCollapsed;
+        public event CancelEventHandler SelectionDrag;
+        public event InitializeGroupByRowEventHandler InitializeGroupByRow;
+        public event InitializePrintEventHandler InitializePrint;
+        public event InitializePrintPreviewEventHandler InitializePrintPreview;
+        public event BeforePrintEventHandler BeforePrint;
+        public event ExternalSummaryValueRequestedEventHandler ExternalSummaryValueRequested;
+        public event AfterColPosChangedEventHandler AfterColPosChanged;
+        public event UIElementEventHandler MouseEnterElement;
+        public event UIElementEventHandler MouseLeaveElement;
+        public event EventHandler AfterSortChange;
+
+        // ---- display ------------------------------------------------------------------------------------------
+
+        bool refreshPosted;
+
+        /// <summary>Shows the rows again once the current work is done (at once while no window handle exists yet is not needed).</summary>
+        internal override void RefreshDisplay()
+        {
+            if (IsDisposed || !IsHandleCreated || refreshPosted) return;
+            refreshPosted = true;
+            BeginInvoke(new Action(() => { refreshPosted = false; if (!IsDisposed) RefreshNow(); }));
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            RefreshNow();
+        }
+
+        /// <summary>Rebuilds the inner view's columns (when they changed) and row count from the root band.</summary>
+        internal void RefreshNow()
+        {
+            if (updating || IsUpdating) return;
+            updating = true;
+            try
+            {
+                var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
+                var cols = band == null ? new List<UltraGridColumn>() : band.OrderedColumns().Where(c => !c.Hidden).ToList();
+                string sig = string.Join("|", cols.Select(c => c.Key + ":" + c.Header.Caption + ":" + c.Width + ":" + (c.DataType == typeof(bool) || c.Style == ColumnStyle.CheckBox) + ":" + (c.Style == ColumnStyle.Button)));
+                if (sig != columnSignature || !cols.SequenceEqual(shownColumns))
+                {
+                    columnSignature = sig;
+                    shownColumns = cols;
+                    view.RowCount = 0;
+                    view.Columns.Clear();
+                    foreach (var c in cols)
+                    {
+                        DataGridViewColumn dc;
+                        if (c.Style == ColumnStyle.Button) dc = new DataGridViewButtonColumn { UseColumnTextForButtonValue = false };
+                        else if ((c.DataType == typeof(bool) || c.DataType == typeof(bool?) || c.Style == ColumnStyle.CheckBox) && c.ValueList == null) dc = new DataGridViewCheckBoxColumn { ThreeState = c.DataType == typeof(bool?) };
+                        else dc = new DataGridViewTextBoxColumn();
+                        dc.Name = c.Key;
+                        dc.HeaderText = c.Header.Caption;
+                        dc.Width = Math.Max(c.Width, 20);
+                        dc.SortMode = DataGridViewColumnSortMode.Programmatic;
+                        view.Columns.Add(dc);
+                    }
+                }
+                for (int i = 0; i < shownColumns.Count; i++)
+                {
+                    var h = shownColumns[i].CellAppearance.TextHAlign;
+                    view.Columns[i].DefaultCellStyle.Alignment = h == HAlign.Right ? DataGridViewContentAlignment.MiddleRight : h == HAlign.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
+                    view.Columns[i].AutoSizeMode = DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns || (DisplayLayout.AutoFitStyle == AutoFitStyle.ExtendLastColumn && i == shownColumns.Count - 1)
+                        ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet;
+                }
+                var clickAction = band == null ? CellClickAction.Edit : band.CellClickActionResolved();
+                view.SelectionMode = clickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
+                view.EditMode = clickAction == CellClickAction.Edit || clickAction == CellClickAction.EditAndSelectText ? DataGridViewEditMode.EditOnEnter : DataGridViewEditMode.EditOnKeystrokeOrF2;
+                view.ColumnHeadersVisible = band == null || band.ColHeadersVisible;
+                var allowUpdate = band == null || band.AllowUpdateResolved();
+                view.ReadOnly = !allowUpdate;
+                for (int i = 0; i < shownColumns.Count; i++)
+                    view.Columns[i].ReadOnly = !allowUpdate || shownColumns[i].CellActivation != Activation.AllowEdit;
+                shownRows = band == null ? new List<UltraGridRow>() : Rows.Where(r => !r.HiddenResolved).ToList();
+                int rowCount = view.ColumnCount == 0 ? 0 : shownRows.Count;
+                if (view.RowCount != rowCount) view.RowCount = rowCount;
+                SyncCurrentCell();
+                view.Invalidate();
+            }
+            finally { updating = false; }
+        }
+
+        internal override void OnDataBound() { if (IsHandleCreated) RefreshNow(); }
+        internal override void OnActiveRowChanged() { if (!updating) { updating = true; try { SyncCurrentCell(); } finally { updating = false; } } }
+
+        void SyncCurrentCell()
+        {
+            var row = ActiveRow;
+            int r = row == null ? -1 : shownRows.IndexOf(row);
+            if (r < 0 || shownColumns.Count == 0) { if (view.CurrentCell != null && r < 0 && ActiveRow == null) try { view.CurrentCell = null; } catch (InvalidOperationException) { } return; }
+            int c = ActiveCell == null ? Math.Max(0, view.CurrentCell?.ColumnIndex ?? 0) : shownColumns.IndexOf(ActiveCell.Column);
+            if (c < 0 || c >= view.ColumnCount) c = 0;
+            try
+            {
+                if (view.CurrentCell == null || view.CurrentCell.RowIndex != r || view.CurrentCell.ColumnIndex != c) view.CurrentCell = view[c, r];
+            }
+            catch (InvalidOperationException) { }
+        }
+
+        UltraGridRow RowAt(int index) => index >= 0 && index < shownRows.Count ? shownRows[index] : null;
+        UltraGridColumn ColumnAt(int index) => index >= 0 && index < shownColumns.Count ? shownColumns[index] : null;
+        UltraGridCell CellAt(int row, int col) { var r = RowAt(row); var c = ColumnAt(col); return r == null || c == null ? null : r.Cells[c]; }
+
+        void View_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell == null) return;
+            try
+            {
+                if (view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { var v = cell.Value; e.Value = v is DBNull ? null : v; }
+                else e.Value = cell.Text;
+            }
+            catch (Exception) { e.Value = null; }
+        }
+
+        void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell == null) return;
+            object value = e.Value;
+            var vl = cell.ValueListResolved;
+            if (vl != null && value is string s) value = vl.GetValue(s);
+            try { cell.Value = value; }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is OverflowException || ex is System.Data.NoNullAllowedException || ex is System.Data.ReadOnlyException)
+            {
+                var de = new CellDataErrorEventArgs(false);
+                CellDataError?.Invoke(this, de);
+                if (de.RaiseErrorEvent)
+                {
+                    var ee = new ErrorEventArgs(ex.Message) { DataErrorInfo = new DataErrorInfo { Exception = ex, Cell = cell, Row = cell.Row } };
+                    Error?.Invoke(this, ee);
+                    if (!ee.Cancel && Error == null && IsHandleCreated && Visible) MessageBox.Show(this, ex.Message, "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+
+        /// <summary>Keyboard moves in the view move the grid's active cell too.</summary>
+        void View_CurrentCellChanged(object sender, EventArgs e)
+        {
+            if (updating || view.CurrentCell == null) return;
+            var cell = CellAt(view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
+            if (cell == null || cell == ActiveCell) return;
+            updating = true;
+            try { ActiveCell = cell; }
+            finally { updating = false; }
+        }
+
+        void View_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell == null) return;
+            ActiveCell = cell;
+            if (ActiveCell != cell) return;
+            var band = cell.Band;
+            if (band.SelectTypeRowResolved() != SelectType.None)
+            {
+                bool extend = (ModifierKeys & Keys.Control) != 0 && band.SelectTypeRowResolved() != SelectType.Single && band.SelectTypeRowResolved() != SelectType.SingleAutoDrag;
+                var row = cell.Row;
+                ChangeSelection(typeof(UltraGridRow), () => { if (!extend) Selected.Rows.items.Clear(); if (!Selected.Rows.items.Contains(row)) Selected.Rows.items.Add(row); });
+            }
+            ClickCell?.Invoke(this, new ClickCellEventArgs(cell));
+            if (cell.StyleResolved == ColumnStyle.Button || cell.StyleResolved == ColumnStyle.EditButton) ClickCellButton?.Invoke(this, new CellEventArgs(cell));
+        }
+
+        void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell == null) return;
+            DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(cell));
+            DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(cell.Row, RowArea.Cells));
+        }
+
+        void View_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            var col = ColumnAt(e.ColumnIndex);
+            if (col == null || e.Button != MouseButtons.Left) return;
+            var action = col.Band.Override.HeaderClickAction != HeaderClickAction.Default ? col.Band.Override.HeaderClickAction : DisplayLayout.Override.HeaderClickAction;
+            if (action == HeaderClickAction.Default || action == HeaderClickAction.Select) return;
+            bool desc = col.SortIndicator == SortIndicator.Ascending;
+            bool multi = (action == HeaderClickAction.SortMulti || action == HeaderClickAction.SortMultiColumn) && (ModifierKeys & Keys.Control) != 0;
+            if (!multi) col.Band.SortedColumns.Clear();
+            col.Band.SortedColumns.Add(col, desc);
+            view.Columns[e.ColumnIndex].HeaderCell.SortGlyphDirection = desc ? SortOrder.Descending : SortOrder.Ascending;
+            AfterSortChange?.Invoke(this, EventArgs.Empty);
+        }
+
+        bool enteringByAction;
+
+        void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (enteringByAction) return;
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell == null || cell.ActivationResolved != Activation.AllowEdit) { e.Cancel = true; return; }
+            if (ActiveCell != cell) { ActiveCell = cell; if (ActiveCell != cell) { e.Cancel = true; return; } }
+            var ce = new CancelEventArgs();
+            BeforeEnterEditMode?.Invoke(this, ce);
+            if (ce.Cancel) { e.Cancel = true; return; }
+            if (cell.ValueListResolved != null) { var ld = new CancelableCellEventArgs(cell); BeforeCellListDropDown?.Invoke(this, ld); }
+            IsInEditMode = true;
+            EditText = null;
+            AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
+        }
+
+        void View_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            e.Control.TextChanged -= EditingControl_TextChanged;
+            e.Control.TextChanged += EditingControl_TextChanged;
+        }
+
+        void EditingControl_TextChanged(object sender, EventArgs e)
+        {
+            if (!IsInEditMode) return;
+            EditText = ((Control)sender).Text;
+        }
+
+        void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (!view.IsCurrentCellDirty) return;
+            var cell = CellAt(view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
+            if (view.CurrentCell is DataGridViewCheckBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            if (cell != null) CellChange?.Invoke(this, new CellEventArgs(cell));
+        }
+
+        void View_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            bool wasEditing = IsInEditMode;
+            IsInEditMode = false;
+            EditText = null;
+            if (cell != null && cell.ValueListResolved != null) AfterCellListCloseUp?.Invoke(this, new CellEventArgs(cell));
+            if (wasEditing) AfterExitEditMode?.Invoke(this, EventArgs.Empty);
+        }
+
+        internal override void EndCellEdit()
+        {
+            if (view.IsCurrentCellInEditMode)
+            {
+                var be = new BeforeExitEditModeEventArgs(false, false);
+                BeforeExitEditMode?.Invoke(this, be);
+                if (be.Cancel) return;
+                view.EndEdit();
+            }
+            IsInEditMode = false;
+        }
+
+        void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell == null) return;
+            var app = cell.Appearance;
+            if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = app.BackColor;
+            else if (!cell.Row.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = cell.Row.Appearance.BackColor;
+            if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
+            else if (!cell.Row.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = cell.Row.Appearance.ForeColor;
+            if (CreationFilter == null) return;
+            var element = CreateCellElement(cell);
+            element.Rect = e.CellBounds;
+            if (CreationFilter.BeforeCreateChildElements(element)) return;
+            CreationFilter.AfterCreateChildElements(element);
+            if (element.ChildElements.Count == 0) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            foreach (var child in element.ChildElements) child.DrawElement(e.Graphics);
+            e.Handled = true;
+        }
+
+        void HandleGridKey(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete && !IsInEditMode && Selected.Rows.Count > 0 && Selected.Rows[0].Band.AllowDeleteResolved())
+            {
+                DeleteSelectedRows(true);
+                e.Handled = true;
+            }
+        }
+
+        // ---- actions ------------------------------------------------------------------------------------------
+
+        public bool PerformAction(UltraGridAction action) => PerformAction(action, false, false);
+        public bool PerformAction(UltraGridAction action, bool shift, bool control)
+        {
+            switch (action)
+            {
+                case UltraGridAction.EnterEditMode:
+                case UltraGridAction.EnterEditModeAndDropdown:
+                    if (ActiveCell == null || ActiveCell.ActivationResolved != Activation.AllowEdit) return false;
+                    if (!IsInEditMode)
+                    {
+                        var ce = new CancelEventArgs();
+                        BeforeEnterEditMode?.Invoke(this, ce);
+                        if (ce.Cancel) return false;
+                        IsInEditMode = true;
+                        EditText = null;
+                        if (IsHandleCreated && !view.IsCurrentCellInEditMode)
+                        {
+                            enteringByAction = true;
+                            try { SyncCurrentCell(); view.BeginEdit(true); } finally { enteringByAction = false; }
+                        }
+                        AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
+                    }
+                    return true;
+                case UltraGridAction.ExitEditMode:
+                    if (!IsInEditMode) return true;
+                    EndCellEdit();
+                    if (!IsInEditMode) AfterExitEditMode?.Invoke(this, EventArgs.Empty);
+                    return !IsInEditMode;
+                case UltraGridAction.ToggleDropdown:
+                    if (ActiveCell != null) ActiveCell.DroppedDown = !ActiveCell.DroppedDown;
+                    return true;
+                case UltraGridAction.ToggleCheckItem:
+                    if (ActiveCell != null && ActiveCell.ActivationResolved == Activation.AllowEdit && (ActiveCell.Column.DataType == typeof(bool) || ActiveCell.Column.DataType == typeof(bool?)))
+                    {
+                        ActiveCell.Value = !(ActiveCell.Value is bool b && b);
+                        return true;
+                    }
+                    return false;
+                case UltraGridAction.NextCellByTab:
+                case UltraGridAction.NextCell:
+                    return MoveCell(+1);
+                case UltraGridAction.PrevCellByTab:
+                case UltraGridAction.PrevCell:
+                    return MoveCell(-1);
+                case UltraGridAction.NextRow:
+                case UltraGridAction.BelowCell:
+                    return MoveRow(SiblingRow.Next);
+                case UltraGridAction.PrevRow:
+                case UltraGridAction.AboveCell:
+                    return MoveRow(SiblingRow.Previous);
+                case UltraGridAction.FirstRowInBand:
+                    if (Rows.Count == 0) return false; ActiveRow = Rows[0]; return true;
+                case UltraGridAction.LastRowInBand:
+                    if (Rows.Count == 0) return false; ActiveRow = Rows[Rows.Count - 1]; return true;
+                case UltraGridAction.CommitRow:
+                    UpdateData(); return true;
+                case UltraGridAction.CancelRowEdit:
+                case UltraGridAction.UndoRow:
+                    ActiveRow?.CancelUpdate(); return true;
+                case UltraGridAction.UndoCell:
+                    ActiveCell?.CancelUpdate(); return true;
+                case UltraGridAction.DeleteRows:
+                    return DeleteSelectedRows(true);
+            }
+            return false;
+        }
+
+        bool MoveRow(SiblingRow direction)
+        {
+            if (ActiveRow == null) { if (Rows.Count == 0) return false; ActiveRow = Rows[0]; return true; }
+            var next = ActiveRow.GetSibling(direction, false, true);
+            if (next == null) return false;
+            if (ActiveCell != null) ActiveCell = next.Cells[ActiveCell.Column]; else ActiveRow = next;
+            return true;
+        }
+
+        /// <summary>Moves the active cell to the next/previous editable, shown cell, wrapping onto the next/previous row.</summary>
+        bool MoveCell(int step)
+        {
+            if (ActiveRow == null) return false;
+            var cols = ActiveRow.Band.OrderedColumns().Where(c => !c.Hidden && c.TabStop).ToList();
+            if (cols.Count == 0) return false;
+            var row = ActiveRow;
+            int i = ActiveCell == null ? (step > 0 ? -1 : cols.Count) : cols.IndexOf(ActiveCell.Column);
+            i += step;
+            if (i >= cols.Count || i < 0)
+            {
+                var other = row.GetSibling(step > 0 ? SiblingRow.Next : SiblingRow.Previous, false, true);
+                if (other == null) return false;
+                row = other;
+                i = step > 0 ? 0 : cols.Count - 1;
+            }
+            ActiveCell = row.Cells[cols[i]];
+            return true;
+        }
+
+        // ---- other grid members -------------------------------------------------------------------------------
+
+        /// <summary>Exports nothing to print: keeps the print events running (print and preview raise them, no printer is needed).</summary>
+        public void Print() => Print(null);
+        public void Print(UltraGridLayout layout)
+        {
+            var e = new CancelablePrintEventArgs(layout ?? DisplayLayout);
+            InitializePrint?.Invoke(this, e);
+            if (e.Cancel) return;
+            var b = new CancelablePrintEventArgs(layout ?? DisplayLayout);
+            BeforePrint?.Invoke(this, b);
+        }
+        public void PrintPreview() => PrintPreview(null);
+        public void PrintPreview(UltraGridLayout layout)
+        {
+            var e = new CancelablePrintPreviewEventArgs(layout ?? DisplayLayout);
+            InitializePrintPreview?.Invoke(this, e);
+            if (e.Cancel) return;
+            var b = new CancelablePrintEventArgs(layout ?? DisplayLayout);
+            BeforePrint?.Invoke(this, b);
+        }
+
+        public void Refresh(RefreshRow action) => Rows.Refresh(action);
+        public override void Refresh() { if (IsHandleCreated) RefreshNow(); base.Refresh(); }
+        public void ResetDisplayLayout() { DisplayLayout.Bands.Clear(); DataBind(); }
+        public void Export(string fileName) { }
+
+        internal override UIElement GetMainElement() => new UltraGridUIElement(this);
+        internal UltraGridRow RowAtPoint(Point p, out UltraGridCell cell)
+        {
+            cell = null;
+            var hit = view.HitTest(p.X, p.Y);
+            var row = RowAt(hit.RowIndex);
+            if (row != null && hit.ColumnIndex >= 0) cell = CellAt(hit.RowIndex, hit.ColumnIndex);
+            return row;
+        }
+        internal Rectangle CellBounds(UltraGridCell cell)
+        {
+            int r = shownRows.IndexOf(cell.Row), c = shownColumns.IndexOf(cell.Column);
+            if (r < 0 || c < 0 || !view.IsHandleCreated) return Rectangle.Empty;
+            try { return view.GetCellDisplayRectangle(c, r, false); } catch (ArgumentOutOfRangeException) { return Rectangle.Empty; }
+        }
+        internal Rectangle RowBounds(UltraGridRow row)
+        {
+            int r = shownRows.IndexOf(row);
+            if (r < 0 || !view.IsHandleCreated) return Rectangle.Empty;
+            try { return view.GetRowDisplayRectangle(r, false); } catch (ArgumentOutOfRangeException) { return Rectangle.Empty; }
+        }
+
+        internal void RequestExternalSummary(SummaryValue value) => ExternalSummaryValueRequested?.Invoke(this, new ExternalSummaryValueEventArgs(value));
+
+        /// <summary>Raises FilterRow for each root row after the band's filters change.</summary>
+        internal override void OnFiltersApplied(UltraGridBand band)
+        {
+            if (FilterRow == null || band.ParentBand != null) return;
+            foreach (var r in Rows) FilterRow(this, new FilterRowEventArgs(r, r.IsFilteredOut));
+        }
+        public event FilterRowEventHandler FilterRow;
+
+        internal void RaiseMouseEnterElement(UIElement element) => MouseEnterElement?.Invoke(this, new UIElementEventArgs(element));
+        internal void RaiseMouseLeaveElement(UIElement element) => MouseLeaveElement?.Invoke(this, new UIElementEventArgs(element));
+    }
+
+    public partial class BeforeExitEditModeEventArgs : CancelEventArgs
+    {
+        public BeforeExitEditModeEventArgs(bool forceExit, bool cancellingEditOperation) { ForceExit = forceExit; CancellingEditOperation = cancellingEditOperation; }
+        public bool ForceExit { get; }
+        public bool CancellingEditOperation { get; }
+    }
+    public delegate void BeforeExitEditModeEventHandler(object sender, BeforeExitEditModeEventArgs e);
+}

@@ -1,0 +1,51 @@
+// Stand-in for the Infragistics Windows Forms library (Infragistics.Win): the shared enumerations.
+namespace Infragistics.Win
+{
+    public enum DefaultableBoolean { Default, True, False }
+    public enum HAlign { Default, Left, Center, Right }
+    public enum VAlign { Default, Top, Middle, Bottom }
+    public enum Alpha { Default, Opaque, Transparent, UseAlphaLevel }
+    public enum GradientStyle
+    {
+        Default, None, Vertical, Horizontal, BackwardDiagonal, ForwardDiagonal, Elliptical, Rectangular, Circular,
+        VerticalBump, HorizontalBump, HorizontalWithGlassTop50, VerticalWithGlassLeft50, GlassTop20, GlassTop20Bright, GlassTop37,
+        GlassTop50, GlassBottom20, GlassBottom37, GlassBottom50, GlassTop25, GlassUpperReflection, GlassLeft20, GlassLeft50, GlassRight20, GlassRight50
+    }
+    public enum GradientAlignment { Default, Element, Client, Form, Container }
+    public enum UIElementBorderStyle
+    {
+        Default, None, Solid, Inset, InsetSoft, Raised, RaisedSoft, Dotted, Dashed, Etched, Rounded1, Rounded1Etched,
+        Rounded2, Rounded3, Rounded4, TwoColor, WindowsVista
+    }
+    public enum UIElementButtonStyle
+    {
+        Default, Button, Button3D, Flat, FlatBorderless, Office2003ToolbarButton, OfficeXPToolbarButton, PopupBorderless,
+        PopupSoft, PopupSoftBorderless, ScenicRibbonButton, Office2007RibbonButton, Borderless, WindowsXPCommandButton,
+        WindowsVistaButton, WindowsVistaToolbarButton, Office2010Button, ButtonSoft, Button3DOldStyle, FormFloatMax, FormFloatMin, FormFloatClose
+    }
+    public enum EmbeddableElementDisplayStyle { Default, Standard, Office2000, OfficeXP, Office2003, WindowsXP, VisualStudio2005, Office2007, WindowsVista, ScenicRibbon, Office2010, Office2013 }
+    public enum TextTrimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum HeaderStyle { Default, Standard, XPThemed, WindowsXPCommand, WindowsXPCommandButton, WindowsVista }
+    public enum ButtonDisplayStyle { Always, Never, OnMouseEnter, OnMouseEnterAndFocus, OnFocus, OnHover }
+    public enum DropDownStyle { Default, DropDown, DropDownList }
+    public enum ImageBackgroundStyle { Default, Centered, Stretched, Tiled }
+    public enum ValueListSortStyle { None, Ascending, Descending, AscendingByValue, DescendingByValue }
+    public enum ValueListDisplayStyle { Default, DisplayText, Picture, DisplayTextAndPicture, DataValue, DataValueAndPicture, DisplayTextAndDataValue }
+    public enum ValueListItemMatchingMode { MatchDisplayText, MatchDataValue, StartsWith, Contains }
+    public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
+    public enum TextFlowDirection { Horizontal, Vertical }
+    public enum ScrollBarLook { Default, Classic, Flat, Office2007, WindowsVista }
+    public enum EmbeddableElementType { Default }
+    public enum DropDownButtonDisplayStyle { Always, Never, OnMouseEnter, OnFocus }
+    public enum ShowInkButton { Default, Always, Never }
+    public enum ToolTipImage { Default, None, Info, Warning, Error }
+    public enum DisplayStyle { Default }
+    public enum UIElementDrawPhase { None = 0, BeforeDrawBackColor = 1, AfterDrawBackColor = 2, BeforeDrawImageBackground = 4, AfterDrawImageBackground = 8, BeforeDrawBorders = 16, AfterDrawBorders = 32, BeforeDrawImage = 64, AfterDrawImage = 128, BeforeDrawForeground = 256, AfterDrawForeground = 512, BeforeDrawChildElements = 1024, AfterDrawChildElements = 2048, BeforeDrawElement = 4096, AfterDrawElement = 8192, BeforeDrawFocus = 16384, AfterDrawFocus = 32768, AllPhases = 65535 }
+    public enum ExpansionIndicatorStyle { Default }
+    public enum SortIndicator { Default, None, Disabled, Ascending, Descending }
+    public enum AlphaBlendMode { Default, Disabled, Optimized, Standard }
+    public enum Appearances { None }
+    public enum DragDropIndicatorPosition { Default }
+    public enum CheckStyle { Default, CheckBox, RadioButton }
+    public enum AllowWrap { Default, True, False }
+}

@@ -1,0 +1,143 @@
+// Stand-in for the Microsoft.Reporting.WinForms.ReportViewer control: shows the local report's
+// name, parameters and data sources' rows in plain grids; refresh, print and export run in-process.
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Microsoft.Reporting.WinForms
+{
+    public class RenderingCompleteEventArgs : EventArgs
+    {
+        public RenderingCompleteEventArgs(Warning[] warnings, Exception exception)
+        {
+            Warnings = warnings;
+            Exception = exception;
+        }
+
+        public Warning[] Warnings { get; private set; }
+        public Exception Exception { get; private set; }
+    }
+
+    public class ReportErrorEventArgs : EventArgs
+    {
+        public ReportErrorEventArgs(Exception exception) { Exception = exception; }
+        public Exception Exception { get; private set; }
+        public bool Handled { get; set; }
+    }
+
+    public delegate void RenderingCompleteEventHandler(object sender, RenderingCompleteEventArgs e);
+    public delegate void ReportErrorEventHandler(object sender, ReportErrorEventArgs e);
+
+    public class ReportViewer : UserControl
+    {
+        private readonly FlowLayoutPanel page = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.White };
+
+        public ReportViewer()
+        {
+            LocalReport = new LocalReport();
+            ServerReport = new ServerReport();
+            ZoomPercent = 100;
+            ShowToolBar = true;
+            Controls.Add(page);
+        }
+
+        public event RenderingCompleteEventHandler RenderingComplete;
+        public event ReportErrorEventHandler ReportError;
+
+        public LocalReport LocalReport { get; private set; }
+        public ServerReport ServerReport { get; private set; }
+        public ProcessingMode ProcessingMode { get; set; }
+        public DisplayMode DisplayMode { get; private set; }
+        public ZoomMode ZoomMode { get; set; }
+        public int ZoomPercent { get; set; }
+        public bool ShowToolBar { get; set; }
+        public bool ShowExportButton { get; set; }
+        public bool ShowPrintButton { get; set; }
+        public bool ShowRefreshButton { get; set; }
+        public bool ShowZoomControl { get; set; }
+        public bool ShowFindControls { get; set; }
+        public bool ShowStopButton { get; set; }
+        public bool ShowBackButton { get; set; }
+        public bool ShowPageNavigationControls { get; set; }
+        public bool ShowDocumentMapButton { get; set; }
+        public bool ShowParameterPrompts { get; set; }
+        public bool ShowCredentialPrompts { get; set; }
+        public bool DocumentMapCollapsed { get; set; }
+
+        public void SetDisplayMode(DisplayMode mode)
+        {
+            DisplayMode = mode;
+        }
+
+        /// <summary>Lays out the report again from the current data sources and parameters, then raises RenderingComplete (or ReportError).</summary>
+        public void RefreshReport()
+        {
+            Exception error = null;
+            try
+            {
+                page.SuspendLayout();
+                page.Controls.Clear();
+                page.Controls.Add(new Label { Text = LocalReport.Name, AutoSize = true, Font = new Font(Font.FontFamily, 12f, FontStyle.Bold) });
+                foreach (ReportParameterInfo p in LocalReport.GetParameters().Where(p => p.Visible))
+                    page.Controls.Add(new Label { Text = p.Name + ": " + string.Join(", ", p.Values), AutoSize = true });
+                foreach (ReportDataSource ds in LocalReport.DataSources)
+                {
+                    string[] columns;
+                    var rows = ds.GetRows(out columns);
+                    var grid = new DataGridView
+                    {
+                        ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false,
+                        Width = Math.Max(200, ClientSize.Width - 30), Height = Math.Min(400, 30 + 22 * rows.Count), BackgroundColor = Color.White
+                    };
+                    foreach (string c in columns)
+                        grid.Columns.Add(c, c);
+                    foreach (string[] r in rows)
+                        if (r.Length == columns.Length && r.Length > 0) grid.Rows.Add(r);
+                    page.Controls.Add(new Label { Text = ds.Name, AutoSize = true });
+                    page.Controls.Add(grid);
+                }
+                page.ResumeLayout();
+            }
+            catch (Exception ex)
+            {
+                error = ex;
+                var args = new ReportErrorEventArgs(ex);
+                ReportError?.Invoke(this, args);
+                if (!args.Handled) throw;
+            }
+            RenderingComplete?.Invoke(this, new RenderingCompleteEventArgs(new Warning[0], error));
+        }
+
+        public void Reset()
+        {
+            LocalReport = new LocalReport();
+            page.Controls.Clear();
+        }
+
+        /// <summary>Asks for a printer, then prints the report's text lines.</summary>
+        public DialogResult PrintDialog()
+        {
+            using (var doc = new PrintDocument())
+            using (var dlg = new System.Windows.Forms.PrintDialog { Document = doc, UseEXDialog = true })
+            {
+                DialogResult result = dlg.ShowDialog(this);
+                if (result != DialogResult.OK) return result;
+                var lines = LocalReport.ToLines();
+                int next = 0;
+                doc.DocumentName = LocalReport.Name;
+                doc.PrintPage += (s, e) =>
+                {
+                    float y = e.MarginBounds.Top;
+                    float h = Font.GetHeight(e.Graphics);
+                    while (next < lines.Count && y + h <= e.MarginBounds.Bottom)
+                        e.Graphics.DrawString(lines[next++].Replace("\t", "    "), Font, Brushes.Black, e.MarginBounds.Left, (y += h) - h);
+                    e.HasMorePages = next < lines.Count;
+                };
+                doc.Print();
+                return result;
+            }
+        }
+    }
+}
