@@ -58,7 +58,7 @@ namespace Cytatra.VendSys.Core
             BindControl(checkbox, "Checked", dataSource, dataMember);
         }
 
-        public static void BindCheckEditor(UltraCheckEditor checkEditor, object dataSource, string dataMember)
+        public static void BindCheckEditor(this UltraCheckEditor checkEditor, object dataSource, string dataMember)
         {
             BindControl(checkEditor, "Checked", dataSource, dataMember);
         }
@@ -127,7 +127,7 @@ namespace Cytatra.VendSys.Core
         /// <param name="comboBox">The control where to bind the instance.</param> 
         /// <param name="valueMember">From <paramref name="dataTable"/>'s columns select the one that will act as Key.</param> 
         /// <param name="displayMember">From <paramref name="dataTable"/>'s columns select the one that will act as DisplayMember.</param>
-        public static void LoadComboEditor(UltraComboEditor comboBox, object dataSource, string valueMember, string displayMember)
+        public static void LoadComboEditor(this UltraComboEditor comboBox, object dataSource, string valueMember, string displayMember)
         {
             // ValueMember and DisplayMember are set before DataSource so that binding uses them
             // straight away. If exactly one item loads, it is selected.
@@ -195,7 +195,7 @@ namespace Cytatra.VendSys.Core
         /// </summary>
         /// <param name="ctrl">The control to bind.</param>
         /// <param name="ds">The <see cref="DataSet"> source.</param>
-        public static void BindControl(Control ctrl, string propertyName, object dataSource, string dataMember)
+        public static void BindControl(this Control ctrl, string propertyName, object dataSource, string dataMember)
         {
             // Remove existing bindings
             var binding = ctrl.DataBindings[propertyName];
@@ -207,14 +207,14 @@ namespace Cytatra.VendSys.Core
             ctrl.DataBindings.Add(propertyName, dataSource, dataMember);
         }
 
-        public static void BindControl(Control ctrl, string propertyName, object dataSource, string dataMember, string formatString)
+        public static void BindControl(this Control ctrl, string propertyName, object dataSource, string dataMember, string formatString)
         {
             // Clears all bindings on the control, unlike the overload above.
             ctrl.DataBindings.Clear();
             ctrl.DataBindings.Add(propertyName, dataSource, dataMember, true, DataSourceUpdateMode.OnPropertyChanged, "", formatString);
         }
 
-        public static void BindTextEditor(UltraTextEditor textEditor, object dataSource, string dataMember)
+        public static void BindTextEditor(this UltraTextEditor textEditor, object dataSource, string dataMember)
         {
             BindControl(textEditor, "Text", dataSource, dataMember);
         }

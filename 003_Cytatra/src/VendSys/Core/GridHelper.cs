@@ -39,7 +39,7 @@ namespace Cytatra.VendSys.Core
 			NotNull
 		}
 
-		public static void HideIDColumn(UltraGrid grid)
+		public static void HideIDColumn(this UltraGrid grid)
 		{
 			foreach( UltraGridBand band in grid.DisplayLayout.Bands )
 			{
@@ -53,7 +53,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void HideIDColumns(UltraGridLayout layout)
+		public static void HideIDColumns(this UltraGridLayout layout)
 		{
 			foreach( UltraGridBand band in layout.Bands )
 			{
@@ -67,32 +67,32 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void HideColumn(UltraGridBand band, string columnName)
+		public static void HideColumn(this UltraGridBand band, string columnName)
 		{
 			if( band.Columns.Exists(columnName) )
 				band.Columns[columnName].Hidden = true;
 		}
 
-		public static void HideColumnIfExists(UltraGridBand band, string columnName)
+		public static void HideColumnIfExists(this UltraGridBand band, string columnName)
 		{
 			if( band.Columns.Exists(columnName) )
 				band.Columns[columnName].Hidden = true;
 		}
 
-		public static void ShowColumnIfExists(UltraGridBand band, string columnName)
+		public static void ShowColumnIfExists(this UltraGridBand band, string columnName)
 		{
 			if( band.Columns.Exists(columnName) )
 				band.Columns[columnName].Hidden = false;
 		}
 
-		public static void RenameColumn(UltraGridBand band,
+		public static void RenameColumn(this UltraGridBand band,
 										string columnName, string newName)
 		{
 			if( band.Columns.Exists(columnName) )
 				band.Columns[columnName].Header.Caption = newName;
 		}
 
-		public static void RenameColumnIfExists(UltraGridBand band,
+		public static void RenameColumnIfExists(this UltraGridBand band,
 										string columnName, string newName)
 		{
 			if( band.Columns.Exists(columnName) )
@@ -287,7 +287,7 @@ namespace Cytatra.VendSys.Core
 		/// </summary>
 		/// <param name="layout">The layout to autosize.</param>
 		/// <param name="autoSizeType">A PerformAutoSizeType that indicates how autosizing is to be performed.</param>
-		public static void AutoSizeGridLayout(UltraGridLayout layout, PerformAutoSizeType autoSizeType)
+		public static void AutoSizeGridLayout(this UltraGridLayout layout, PerformAutoSizeType autoSizeType)
 		{
 			if( layout == null )
 				return;
@@ -297,7 +297,7 @@ namespace Cytatra.VendSys.Core
 			layout.Bands[0].PerformAutoResizeColumns(false, autoSizeType);
 		}
 
-		public static void AutoSizeGrid(UltraGrid grid, PerformAutoSizeType autoSizeType)
+		public static void AutoSizeGrid(this UltraGrid grid, PerformAutoSizeType autoSizeType)
 		{
 			if (grid.IsDisposed)
 				return;
@@ -309,7 +309,7 @@ namespace Cytatra.VendSys.Core
 		/// Unlike the two-argument overload, this one sizes every band, always from visible rows.
 		/// The autoSizeType argument is not used.
 		/// </summary>
-		public static void AutoSizeGrid(UltraGrid grid, PerformAutoSizeType autoSizeType, bool includeHeader)
+		public static void AutoSizeGrid(this UltraGrid grid, PerformAutoSizeType autoSizeType, bool includeHeader)
 		{
 			foreach (UltraGridBand band in grid.DisplayLayout.Bands)
 			{
@@ -333,7 +333,7 @@ namespace Cytatra.VendSys.Core
 		/// Shows only the named columns in every band and hides the rest. Names match without
 		/// regard to case, and repeated names are ignored.
 		/// </summary>
-		public static void KeepNamedColumns(UltraGrid grid, params string[] colNames)
+		public static void KeepNamedColumns(this UltraGrid grid, params string[] colNames)
 		{
 			Dictionary<string, string> lookup = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 			foreach (string s in colNames)
@@ -349,7 +349,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void KeepNamedColumnsInBand(UltraGridBand band, params string[] colNames)
+		public static void KeepNamedColumnsInBand(this UltraGridBand band, params string[] colNames)
 		{
 			Dictionary<string, string> lookup = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 			foreach (string s in colNames)
@@ -373,14 +373,14 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void FormatGridColumns(UltraGrid grid, bool includeDollarSigns)
+		public static void FormatGridColumns(this UltraGrid grid, bool includeDollarSigns)
 		{
 			FormatGridColumns(grid, includeDollarSigns, false);
 
 			FormatGridAlignment(grid);
 		}
 
-		public static void FormatGridColumns(UltraGrid grid, bool includeDollarSigns, bool includeTime)
+		public static void FormatGridColumns(this UltraGrid grid, bool includeDollarSigns, bool includeTime)
 		{
 			foreach (UltraGridBand band in grid.DisplayLayout.Bands)
 			{
@@ -432,7 +432,7 @@ namespace Cytatra.VendSys.Core
 			FormatGridAlignment(grid);
 		}
 
-		public static void FormatGridColumns(UltraGrid grid)
+		public static void FormatGridColumns(this UltraGrid grid)
 		{
 			FormatGridColumns(grid, false);
 		}
@@ -502,7 +502,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void FormatGridAlignment(UltraGrid grid)
+		public static void FormatGridAlignment(this UltraGrid grid)
 		{
 			foreach( UltraGridBand band in grid.DisplayLayout.Bands )
 			{
@@ -513,7 +513,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void FormatGridAlignment(UltraGrid grid, bool includeIdColumns)
+		public static void FormatGridAlignment(this UltraGrid grid, bool includeIdColumns)
 		{
 			foreach( UltraGridBand band in grid.DisplayLayout.Bands )
 			{
@@ -527,7 +527,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void FormatColumn(UltraGridBand band,
+		public static void FormatColumn(this UltraGridBand band,
 										string columnName, string format)
 		{
 			if( band.Columns.Exists(columnName) )
@@ -561,7 +561,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void SetColumnFixedWidth(UltraGridColumn col, PerformAutoSizeType autoSizeType, bool includeHeader)
+		public static void SetColumnFixedWidth(this UltraGridColumn col, PerformAutoSizeType autoSizeType, bool includeHeader)
 		{
 			// Both limits are reset before measuring, so an earlier fixed width cannot cap the new
 			// measurement.
@@ -574,7 +574,7 @@ namespace Cytatra.VendSys.Core
 			SetColumnMinWidth(col, autoSizeType, includeHeader);
 		}
 
-		public static void SetColumnFixedWidth(UltraGridBand band,
+		public static void SetColumnFixedWidth(this UltraGridBand band,
 											string columnName, PerformAutoSizeType autoSizeType, bool includeHeader)
 		{
 			if( band.Columns.Exists(columnName) )
@@ -584,7 +584,7 @@ namespace Cytatra.VendSys.Core
 		}
 
 		public static void SetColumnFixedWidth(
-			UltraGridBand band, string columnName)
+			this UltraGridBand band, string columnName)
 		{
 			SetColumnFixedWidth(band, columnName, PerformAutoSizeType.VisibleRows, true);
 		}
@@ -613,7 +613,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void SetColumnFixedWidth(UltraGridColumn col, int width)
+		public static void SetColumnFixedWidth(this UltraGridColumn col, int width)
 		{
 			col.ResetMaxWidth();
 			col.ResetMinWidth();
@@ -621,7 +621,7 @@ namespace Cytatra.VendSys.Core
 			col.MaxWidth = width;
 		}
 
-		public static void SetColumnFixedWidth(UltraGridBand band,
+		public static void SetColumnFixedWidth(this UltraGridBand band,
 											string columnName, int width)
 		{
 			if( band.Columns.Exists(columnName) )
@@ -630,7 +630,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void SetFixedWidthColumns(UltraGridBand band, params string[] columns)
+		public static void SetFixedWidthColumns(this UltraGridBand band, params string[] columns)
 		{
 			foreach( string col in columns )
 				SetColumnFixedWidth(band, col);
@@ -645,7 +645,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void SetColumnMaxWidth(UltraGridColumn col, PerformAutoSizeType autoSizeType, bool includeHeader)
+		public static void SetColumnMaxWidth(this UltraGridColumn col, PerformAutoSizeType autoSizeType, bool includeHeader)
 		{
 			col.ResetMaxWidth();
 			// Clamped to the current MinWidth so the maximum never falls below it. For example, a
@@ -653,7 +653,7 @@ namespace Cytatra.VendSys.Core
 			col.MaxWidth = Math.Max(col.MinWidth, col.CalculateAutoResizeWidth(autoSizeType, includeHeader));
 		}
 
-		public static void SetColumnMaxWidth(UltraGridBand band,
+		public static void SetColumnMaxWidth(this UltraGridBand band,
 											string columnName, PerformAutoSizeType autoSizeType, bool includeHeader)
 		{
 			if( band.Columns.Exists(columnName) )
@@ -662,7 +662,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void SetColumnMaxWidth(UltraGridBand band,
+		public static void SetColumnMaxWidth(this UltraGridBand band,
 											 string columnName, int width)
 		{
 			if( band.Columns.Exists(columnName) )
@@ -672,13 +672,13 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void SetColumnMinWidth(UltraGridColumn col, PerformAutoSizeType autoSizeType, bool includeHeader)
+		public static void SetColumnMinWidth(this UltraGridColumn col, PerformAutoSizeType autoSizeType, bool includeHeader)
 		{
 			col.ResetMinWidth();
 			col.MinWidth = col.CalculateAutoResizeWidth(autoSizeType, includeHeader);
 		}
 
-		public static void SetColumnMinWidth(UltraGridBand band,
+		public static void SetColumnMinWidth(this UltraGridBand band,
 											string columnName, PerformAutoSizeType autoSizeType, bool includeHeader)
 		{
 			if( band.Columns.Exists(columnName) )
@@ -687,7 +687,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void SetColumnMinWidth(UltraGridBand band,
+		public static void SetColumnMinWidth(this UltraGridBand band,
 											 string columnName, int width)
 		{
 			if( band.Columns.Exists(columnName) )
@@ -697,7 +697,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void SetColumnMinWidth(UltraGridBand band,
+		public static void SetColumnMinWidth(this UltraGridBand band,
 											 string columnName, bool resetMaxWidth)
 		{
 			if( band.Columns.Exists(columnName) )
@@ -1035,7 +1035,7 @@ namespace Cytatra.VendSys.Core
 			return editor;
 		}
 
-		public static void SetColumnFixedWidths(UltraGridBand band)
+		public static void SetColumnFixedWidths(this UltraGridBand band)
 		{
 			foreach( UltraGridColumn col in band.Columns )
 				SetColumnFixedWidth(band, col.Key);
@@ -1182,19 +1182,19 @@ namespace Cytatra.VendSys.Core
 			return valueList;
 		}
 
-		public static void HideDateTimeDropdown(UltraGridBand band, string column)
+		public static void HideDateTimeDropdown(this UltraGridBand band, string column)
 		{
 			// The cell cannot be edited at all, not just its drop-down hidden.
 			band.Columns[column].CellActivation = Activation.NoEdit;
 		}
 
-		public static void RemoveBandSummaries(UltraGridLayout ultraGridLayout)
+		public static void RemoveBandSummaries(this UltraGridLayout ultraGridLayout)
 		{
 			foreach( UltraGridBand band in ultraGridLayout.Bands )
 				band.Summaries.Clear();
 		}
 
-		public static void SetColumnFixedWidths(UltraGridBand band,
+		public static void SetColumnFixedWidths(this UltraGridBand band,
 												params string[] columns)
 		{
 			foreach( UltraGridColumn col in band.Columns )
@@ -1362,7 +1362,7 @@ namespace Cytatra.VendSys.Core
 			cell.Style = ColumnStyle.DropDownValidate;
 		}
 
-		public static void SetColumnValueList(UltraGridBand band, string columnName, IEnumerable<string> values)
+		public static void SetColumnValueList(this UltraGridBand band, string columnName, IEnumerable<string> values)
 		{
 			var layout = band.Layout;
 			if (layout.ValueLists.Exists(columnName))
