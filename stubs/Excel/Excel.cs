@@ -1,5 +1,5 @@
-// Stand-in for Microsoft.Office.Interop.Excel (the Excel host program): workbooks opened from and
-// saved to plain tab-separated text files, one sheet row per line; cells keep what is written into them.
+// Stand-in for Microsoft.Office.Interop.Excel (the Excel host program): workbooks opened from .xlsx or
+// plain text files and saved as tab-separated text, one sheet row per line; cells keep what is written into them.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -44,18 +44,26 @@ namespace Microsoft.Office.Interop.Excel
         public Application Application { get; private set; }
         public int Count { get { return list.Count; } }
 
-        /// <summary>Opens a tab-separated (or comma-separated) text file as a one-sheet workbook. The other arguments are accepted and unused.</summary>
+        /// <summary>Opens an .xlsx file (its first sheet) or a tab- or comma-separated text file as a one-sheet workbook. The other arguments are accepted and unused.</summary>
         public Workbook Open(string Filename, params object[] options)
         {
             var wb = new Workbook(this, Path.GetFullPath(Filename));
             Worksheet sheet = wb.Worksheets.Add();
-            string[] lines = File.ReadAllLines(Filename);
-            for (int r = 0; r < lines.Length; r++)
+            byte[] bytes = File.ReadAllBytes(Filename);
+            if (bytes.Length > 1 && bytes[0] == 'P' && bytes[1] == 'K')
+                OpenXml.ReadFirstSheet(bytes, sheet);
+            else if (Array.IndexOf(bytes, (byte)0) >= 0)
+                throw new NotSupportedException("'" + Filename + "' is a binary workbook; this Excel stand-in opens .xlsx and tab- or comma-separated text files.");
+            else
             {
-                string[] values = lines[r].Split(lines[r].Contains('\t') ? '\t' : ',');
-                for (int c = 0; c < values.Length; c++)
-                    if (values[c].Length > 0)
-                        sheet.SetCell(r + 1, c + 1, values[c]);
+                string[] lines = File.ReadAllLines(Filename);
+                for (int r = 0; r < lines.Length; r++)
+                {
+                    string[] values = lines[r].Split(lines[r].Contains('\t') ? '\t' : ',');
+                    for (int c = 0; c < values.Length; c++)
+                        if (values[c].Length > 0)
+                            sheet.SetCell(r + 1, c + 1, values[c]);
+                }
             }
             wb.Saved = true;
             list.Add(wb);

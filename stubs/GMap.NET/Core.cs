@@ -41,12 +41,6 @@ namespace GMap.NET
     /// <summary>A route: its points, name, and the distance along them in km.</summary>
     public class MapRoute
     {
-        public MapRoute(string name)
-        {
-            Name = name;
-            Points = new List<PointLatLng>();
-        }
-
         public MapRoute(IEnumerable<PointLatLng> points, string name)
         {
             Name = name;

@@ -28,7 +28,6 @@ namespace GMap.NET.WindowsForms
         public Size Size { get; set; }
         public object Tag { get; set; }
         public bool IsVisible { get; set; }
-        public GMapOverlay Overlay { get; internal set; }
         public GMapToolTip ToolTip { get; set; }
         public string ToolTipText { get; set; }
         public MarkerTooltipMode ToolTipMode { get; set; }
@@ -40,7 +39,6 @@ namespace GMap.NET.WindowsForms
 
     public class GMapRoute : MapRoute
     {
-        public GMapRoute(string name) : base(name) { Stroke = new Pen(Color.MidnightBlue, 5); }
         public GMapRoute(IEnumerable<PointLatLng> points, string name) : base(points, name) { Stroke = new Pen(Color.MidnightBlue, 5); }
 
         public Pen Stroke { get; set; }
@@ -57,12 +55,7 @@ namespace GMap.NET.WindowsForms
             IsVisibile = true;
             Markers = new ObservableCollectionThreadSafe<GMapMarker>();
             Routes = new ObservableCollectionThreadSafe<GMapRoute>();
-            Markers.CollectionChanged += (s, e) =>
-            {
-                if (e.NewItems != null)
-                    foreach (GMapMarker m in e.NewItems) m.Overlay = this;
-                if (Control != null) Control.Invalidate();
-            };
+            Markers.CollectionChanged += (s, e) => { if (Control != null) Control.Invalidate(); };
             Routes.CollectionChanged += (s, e) => { if (Control != null) Control.Invalidate(); };
         }
 

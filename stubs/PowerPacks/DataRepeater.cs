@@ -132,7 +132,7 @@ namespace Microsoft.VisualBasic.PowerPacks
             var copy = (Control)Activator.CreateInstance(template.GetType());
             foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(template))
             {
-                if (p.IsReadOnly || p.Name == "Parent" || p.Name == "DataBindings" || !p.ShouldSerializeValue(template)) continue;
+                if (p.IsReadOnly || p.Name == "Parent" || p.Name == "DataBindings" || p.Name == "BindingContext" || !p.ShouldSerializeValue(template)) continue;
                 try { p.SetValue(copy, p.GetValue(template)); }
                 catch (Exception) { }
             }

@@ -54,9 +54,11 @@ namespace Microsoft.Reporting.WinForms
         internal List<string[]> GetRows(out string[] columns)
         {
             object v = Value;
+            ITypedList typed = null;
             if (v is System.Windows.Forms.BindingSource)
             {
                 var bs = (System.Windows.Forms.BindingSource)v;
+                typed = bs;
                 v = bs.DataSource == null ? null : bs.List;
             }
             if (v is DataSet) v = ((DataSet)v).Tables.Count > 0 ? ((DataSet)v).Tables[0] : null;
@@ -66,7 +68,8 @@ namespace Microsoft.Reporting.WinForms
             if (v is IListSource) v = ((IListSource)v).GetList();
             var list = v as IEnumerable;
             if (list == null) return rows;
-            PropertyDescriptorCollection props = v is ITypedList ? ((ITypedList)v).GetItemProperties(null) : null;
+            if (v is ITypedList) typed = (ITypedList)v;
+            PropertyDescriptorCollection props = typed != null ? typed.GetItemProperties(null) : null;
             foreach (object item in list)
             {
                 if (props == null) props = TypeDescriptor.GetProperties(item);

@@ -609,7 +609,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 if (SummarySettings.SummaryType == SummaryType.External)
                 {
-                    if (!TryGetExternal(out _) && rows.Band.Layout?.Grid is UltraGrid g) g.RequestExternalSummary(this);
+                    if (rows.Band.Layout?.Grid is UltraGrid g) g.RequestExternalSummary(this);
                     return TryGetExternal(out var v) ? v : null;
                 }
                 return SummarySettings.Calculate(rows);

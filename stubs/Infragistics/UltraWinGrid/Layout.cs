@@ -158,7 +158,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int MaxRowScrollRegions { get; set; }
         public int InterBandSpacing { get; set; }
         public RowConnectorStyle RowConnectorStyle { get; set; }
-        public ScrollBarLook ScrollBarLook { get; set; }
+        public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; set; } = new Infragistics.Win.UltraWinScrollBar.ScrollBarLook();
         public ScrollBounds ScrollBounds { get; set; }
         public ScrollStyle ScrollStyle { get; set; }
         public TabNavigation TabNavigation { get; set; }

@@ -118,7 +118,8 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsGroupByRows => false;
         public UltraGridRow TemplateAddRow => null;
         public UltraGridRow FilterRow => null;
-        public SummaryValuesCollection SummaryValues => new SummaryValuesCollection(this);
+        SummaryValuesCollection summaryValues;
+        public SummaryValuesCollection SummaryValues => summaryValues ?? (summaryValues = new SummaryValuesCollection(this));
 
         public UltraGridRow GetRowWithListIndex(int listIndex)
         {
@@ -251,6 +252,8 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly RowsCollection parentCollection;
         readonly Dictionary<UltraGridColumn, object> unbound = new Dictionary<UltraGridColumn, object>();
+        /// <summary>Values the row's cells had before the edits since the row was last committed (for CancelUpdate).</summary>
+        readonly Dictionary<UltraGridColumn, object> originals = new Dictionary<UltraGridColumn, object>();
         CellsCollection cells;
         ChildBandsCollection childBands;
         bool hidden;
@@ -345,6 +348,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (converted == null && ListObject is DataRowView) converted = DBNull.Value;
             }
             if (fireEvents && grid != null && grid.FireBeforeCellUpdate(Cells[column], converted)) return false;
+            if (!originals.ContainsKey(column)) originals[column] = GetCellValue(column);
             parentCollection.writing = true;
             try
             {
@@ -380,12 +384,20 @@ namespace Infragistics.Win.UltraWinGrid
             if (ListObject is IEditableObject eo && (IsAddRow || DataChanged || ListObject is DataRowView v && v.IsEdit)) eo.EndEdit();
             bool wasChanged = DataChanged || IsAddRow;
             IsAddRow = false; DataChanged = false;
+            originals.Clear();
             if (wasChanged) Grid?.FireAfterRowUpdate(this);
             return true;
         }
+        /// <summary>Undoes the edits since the row was last committed (a new row leaves its list).</summary>
         public void CancelUpdate()
         {
-            if (ListObject is IEditableObject eo) eo.CancelEdit();
+            if (IsAddRow && ListObject is IEditableObject eo) eo.CancelEdit();
+            else
+            {
+                foreach (var kv in originals.ToList())
+                    if (Band.Columns.Contains(kv.Key)) SetCellValue(kv.Key, kv.Value, false);
+            }
+            originals.Clear();
             IsAddRow = false; DataChanged = false;
             parentCollection.MarkDirty();
             Grid?.RefreshDisplay();
@@ -484,6 +496,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridCell this[string key] => this[row.Band.Columns[key]];
         public UltraGridCell this[int index] => this[row.Band.Columns[index]];
         public bool Exists(string key) => row.Band.Columns.Exists(key);
+        public bool Contains(string key) => Exists(key);
         public bool HasCell(string key) => Exists(key);
         public bool HasCell(UltraGridColumn column) => row.Band.Columns.Contains(column);
         public IEnumerator<UltraGridCell> GetEnumerator() => row.Band.Columns.Select(c => this[c]).ToList().GetEnumerator();

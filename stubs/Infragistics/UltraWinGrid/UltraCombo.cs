@@ -198,7 +198,7 @@ namespace Infragistics.Win.UltraWinGrid
                 var shown = Rows.Where(r => !r.HiddenResolved).ToList();
                 box.BeginUpdate();
                 box.Items.Clear();
-                foreach (var r in shown) box.Items.Add(dc == null ? r.ToString() : Convert.ToString(r.GetCellValue(dc)));
+                box.Items.AddRange(shown.Select(r => (object)(dc == null ? r.ToString() : Convert.ToString(r.GetCellValue(dc)))).ToArray());
                 box.EndUpdate();
                 box.SelectedIndex = SelectedRow == null ? -1 : shown.IndexOf(SelectedRow);
                 if (SelectedRow == null && box.DropDownStyle != ComboBoxStyle.DropDownList) box.Text = Value == null ? string.Empty : Value.ToString();

@@ -12,6 +12,7 @@ namespace Infragistics.Win.UltraWinGrid
     public partial class UltraGrid : UltraGridBase
     {
         readonly DataGridView view;
+        readonly Label summaryLabel;
         List<UltraGridRow> shownRows = new List<UltraGridRow>();
         List<UltraGridColumn> shownColumns = new List<UltraGridColumn>();
         string columnSignature;
@@ -33,6 +34,8 @@ namespace Infragistics.Win.UltraWinGrid
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
             };
             Controls.Add(view);
+            summaryLabel = new Label { Dock = DockStyle.Bottom, AutoSize = false, Height = 18, Visible = false, TextAlign = ContentAlignment.MiddleRight };
+            Controls.Add(summaryLabel);
             view.CellValueNeeded += View_CellValueNeeded;
             view.CellValuePushed += View_CellValuePushed;
             view.CellClick += View_CellClick;
@@ -45,6 +48,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
             view.CellPainting += View_CellPainting;
             view.CurrentCellChanged += View_CurrentCellChanged;
+            view.CellToolTipTextNeeded += (s, e) => { var c = CellAt(e.RowIndex, e.ColumnIndex); if (c != null) e.ToolTipText = c.ToolTipText ?? c.Row.ToolTipText ?? e.ToolTipText; };
             view.DataError += (s, e) => { e.ThrowException = false; };
             view.KeyDown += (s, e) => { OnKeyDown(e); if (!e.Handled) HandleGridKey(e); };
             view.KeyUp += (s, e) => OnKeyUp(e);
@@ -81,6 +85,13 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public override bool Focused => base.Focused || view.Focused;
+
+        /// <summary>Leaving the grid commits the active row (the default update mode).</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (UpdateMode == UpdateMode.OnRowChangeOrLostFocus || UpdateMode == UpdateMode.OnCellChangeOrLostFocus) UpdateData();
+            base.OnLeave(e);
+        }
 
         /// <summary>The inner view the rows are shown in.</summary>
         internal DataGridView View => view;
@@ -127,7 +138,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (IsDisposed || !IsHandleCreated || refreshPosted) return;
             refreshPosted = true;
-            BeginInvoke(new Action(() => { refreshPosted = false; if (!IsDisposed) RefreshNow(); }));
+            BeginInvoke(new Action(() =>
+            {
+                refreshPosted = false;
+                if (IsDisposed) return;
+                try { RefreshNow(); }
+                catch (InvalidOperationException) { updating = false; }
+            }));
         }
 
         protected override void OnHandleCreated(EventArgs e)
@@ -145,7 +162,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
                 var cols = band == null ? new List<UltraGridColumn>() : band.OrderedColumns().Where(c => !c.Hidden).ToList();
-                string sig = string.Join("|", cols.Select(c => c.Key + ":" + c.Header.Caption + ":" + c.Width + ":" + (c.DataType == typeof(bool) || c.Style == ColumnStyle.CheckBox) + ":" + (c.Style == ColumnStyle.Button)));
+                string sig = string.Join("|", cols.Select(c => c.Key + ":" + c.Header.Caption + ":" + c.Width + ":" + (c.DataType == typeof(bool) || c.Style == ColumnStyle.CheckBox) + ":" + (c.Style == ColumnStyle.Button) + ":" + (ListTexts(c.ValueList) is string[] t ? string.Join(",", t) : "")));
                 if (sig != columnSignature || !cols.SequenceEqual(shownColumns))
                 {
                     columnSignature = sig;
@@ -156,6 +173,13 @@ namespace Infragistics.Win.UltraWinGrid
                     {
                         DataGridViewColumn dc;
                         if (c.Style == ColumnStyle.Button) dc = new DataGridViewButtonColumn { UseColumnTextForButtonValue = false };
+                        else if (IsImageColumn(c)) dc = new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
+                        else if (ListTexts(c.ValueList) is string[] texts)
+                        {
+                            var combo = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.DropDownButton, FlatStyle = FlatStyle.Flat };
+                            combo.Items.AddRange(texts.Cast<object>().ToArray());
+                            dc = combo;
+                        }
                         else if ((c.DataType == typeof(bool) || c.DataType == typeof(bool?) || c.Style == ColumnStyle.CheckBox) && c.ValueList == null) dc = new DataGridViewCheckBoxColumn { ThreeState = c.DataType == typeof(bool?) };
                         else dc = new DataGridViewTextBoxColumn();
                         dc.Name = c.Key;
@@ -181,9 +205,24 @@ namespace Infragistics.Win.UltraWinGrid
                 for (int i = 0; i < shownColumns.Count; i++)
                     view.Columns[i].ReadOnly = !allowUpdate || shownColumns[i].CellActivation != Activation.AllowEdit;
                 shownRows = band == null ? new List<UltraGridRow>() : Rows.Where(r => !r.HiddenResolved).ToList();
-                int rowCount = view.ColumnCount == 0 ? 0 : shownRows.Count;
+                showTemplate = band != null && TemplateAllowed(band);
+                int rowCount = view.ColumnCount == 0 ? 0 : shownRows.Count + (showTemplate ? 1 : 0);
                 if (view.RowCount != rowCount) view.RowCount = rowCount;
                 SyncCurrentCell();
+                var summaries = band == null ? new List<SummarySettings>() : band.Summaries.Where(x => !x.Hidden).ToList();
+                summaryLabel.Visible = summaries.Count > 0;
+                if (summaries.Count > 0)
+                {
+                    var parts = new List<string>();
+                    if (!string.IsNullOrEmpty(band.SummaryFooterCaption)) parts.Add(band.SummaryFooterCaption);
+                    foreach (var x in summaries)
+                    {
+                        string text;
+                        try { text = Rows.SummaryValues[x].SummaryText; } catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { text = string.Empty; }
+                        parts.Add((x.SourceColumn?.Header.Caption ?? x.Key) + ": " + text);
+                    }
+                    summaryLabel.Text = string.Join("    ", parts);
+                }
                 view.Invalidate();
             }
             finally { updating = false; }
@@ -206,6 +245,28 @@ namespace Infragistics.Win.UltraWinGrid
             catch (InvalidOperationException) { }
         }
 
+        /// <summary>The display texts a column's value list offers (null when it has none).</summary>
+        static string[] ListTexts(IValueList list)
+        {
+            if (list is ValueList vl) return vl.ValueListItems.Select(i => i.DisplayText ?? string.Empty).Distinct().ToArray();
+            if (list is UltraDropDownBase dd && dd.DisplayColumn != null) return dd.Rows.Where(r => !r.HiddenResolved).Select(r => Convert.ToString(r.GetCellValue(dd.DisplayColumn))).Distinct().ToArray();
+            return null;
+        }
+
+        static bool IsImageColumn(UltraGridColumn c) => c.Style == ColumnStyle.Image || typeof(Image).IsAssignableFrom(c.DataType) || c.DataType == typeof(byte[]);
+
+        bool showTemplate;
+
+        /// <summary>Whether an empty row to type a new item into is shown below the rows (AllowAddNew and a list that takes new items).</summary>
+        bool TemplateAllowed(UltraGridBand band)
+        {
+            var a = band.Override.AllowAddNew != AllowAddNew.Default ? band.Override.AllowAddNew : DisplayLayout.Override.AllowAddNew;
+            if (a == AllowAddNew.Default || a == AllowAddNew.No || !band.AllowUpdateResolved()) return false;
+            var list = Rows.List;
+            if (list == null) return false;
+            return list is IBindingList bl ? bl.AllowNew : !list.IsFixedSize && !list.IsReadOnly;
+        }
+
         UltraGridRow RowAt(int index) => index >= 0 && index < shownRows.Count ? shownRows[index] : null;
         UltraGridColumn ColumnAt(int index) => index >= 0 && index < shownColumns.Count ? shownColumns[index] : null;
         UltraGridCell CellAt(int row, int col) { var r = RowAt(row); var c = ColumnAt(col); return r == null || c == null ? null : r.Cells[c]; }
@@ -216,7 +277,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (cell == null) return;
             try
             {
-                if (view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { var v = cell.Value; e.Value = v is DBNull ? null : v; }
+                if (view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn || view.Columns[e.ColumnIndex] is DataGridViewImageColumn) { var v = cell.Value; e.Value = v is DBNull ? null : v; }
                 else e.Value = cell.Text;
             }
             catch (Exception) { e.Value = null; }
@@ -298,6 +359,17 @@ namespace Infragistics.Win.UltraWinGrid
         void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (enteringByAction) return;
+            if (showTemplate && e.RowIndex == shownRows.Count && ColumnAt(e.ColumnIndex) != null)
+            {
+                // Typing into the empty last row adds an item to the list; the row then stands for it.
+                UltraGridRow added;
+                updating = true;
+                try { added = DisplayLayout.Bands[0].AddNew(); }
+                finally { updating = false; }
+                if (added == null) { e.Cancel = true; return; }
+                if (!shownRows.Contains(added)) shownRows.Add(added);
+                RefreshDisplay();
+            }
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null || cell.ActivationResolved != Activation.AllowEdit) { e.Cancel = true; return; }
             if (ActiveCell != cell) { ActiveCell = cell; if (ActiveCell != cell) { e.Cancel = true; return; } }
@@ -361,13 +433,21 @@ namespace Infragistics.Win.UltraWinGrid
             else if (!cell.Row.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = cell.Row.Appearance.BackColor;
             if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
             else if (!cell.Row.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = cell.Row.Appearance.ForeColor;
+            if (app.Image is Image img && !(view.Columns[e.ColumnIndex] is DataGridViewImageColumn))
+            {
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+                int size = Math.Min(img.Height, e.CellBounds.Height - 2);
+                int x = app.ImageHAlign == HAlign.Right ? e.CellBounds.Right - size - 2 : app.ImageHAlign == HAlign.Center ? e.CellBounds.Left + (e.CellBounds.Width - size) / 2 : e.CellBounds.Left + 2;
+                e.Graphics.DrawImage(img, new Rectangle(x, e.CellBounds.Top + (e.CellBounds.Height - size) / 2, size, size));
+                e.Handled = true;
+            }
             if (CreationFilter == null) return;
             var element = CreateCellElement(cell);
             element.Rect = e.CellBounds;
             if (CreationFilter.BeforeCreateChildElements(element)) return;
             CreationFilter.AfterCreateChildElements(element);
             if (element.ChildElements.Count == 0) return;
-            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            if (!e.Handled) e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
             foreach (var child in element.ChildElements) child.DrawElement(e.Graphics);
             e.Handled = true;
         }

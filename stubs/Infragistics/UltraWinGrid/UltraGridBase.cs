@@ -32,7 +32,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridLayout DisplayLayout => layout;
         public object DataSource { get => dataSource; set => SetDataBinding(value, dataMember); }
         public string DataMember { get => dataMember; set => SetDataBinding(dataSource, value); }
-        public UpdateMode UpdateMode { get; set; }
+        public UpdateMode UpdateMode { get; set; } = UpdateMode.OnRowChangeOrLostFocus;
         public bool SyncWithCurrencyManager { get; set; } = true;
         public IUIElementCreationFilter CreationFilter { get; set; }
         public IUIElementDrawFilter DrawFilter { get; set; }
@@ -93,7 +93,9 @@ namespace Infragistics.Win.UltraWinGrid
                 if (ds is DataSet set) return set.Tables.Count > 0 ? set.Tables[0].DefaultView : null;
                 if (ds is DataTable t) return t.DefaultView;
             }
-            object l = ListBindingHelper.GetList(ds, dataMember);
+            object l;
+            try { l = ListBindingHelper.GetList(ds, dataMember); }
+            catch (ArgumentException) when (!string.IsNullOrEmpty(dataMember)) { l = ListBindingHelper.GetList(ds); }
             if (l is IListSource ls) l = ls.GetList();
             if (l is IList il) return il;
             if (l is IEnumerable e) return new ArrayList(e.Cast<object>().ToList());
@@ -113,10 +115,21 @@ namespace Infragistics.Win.UltraWinGrid
             OnBeforeInitializeLayout();
             OnInitializeLayout(new InitializeLayoutEventArgs(layout));
             rows.EnsureSynced();
+            if (layout.LoadStyle != LoadStyle.LoadOnDemand) PreloadChildren(rows, 0);
             HookCurrencyManager();
+            ActivateCurrentItem();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
             OnDataBound();
             RefreshDisplay();
+        }
+
+        /// <summary>Loads the child rows under every row (raising InitializeRow for them), as rows are preloaded by default.</summary>
+        void PreloadChildren(RowsCollection parentRows, int depth)
+        {
+            if (depth > 8) return;
+            foreach (var row in parentRows)
+                foreach (var cb in row.ChildBands)
+                    PreloadChildren(cb.Rows, depth + 1);
         }
 
         internal virtual void OnBeforeInitializeLayout() { }
@@ -361,6 +374,12 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 return;
             }
+        }
+
+        /// <summary>After binding, the row of the data source's current item (the first one) becomes the active row.</summary>
+        void ActivateCurrentItem()
+        {
+            if (hookedManager != null) Manager_PositionChanged(hookedManager, EventArgs.Empty);
         }
 
         void Manager_PositionChanged(object sender, EventArgs e)
