@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model;
-using Cytatra.VendSys.WebServiceProxy.EndPointClient;
 
 #endregion
 
@@ -56,7 +55,7 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// {"ByRegionWarehouse", 5, 0, false, true, false, false}, so they hit the same cache
         /// entry.
         /// </summary>
-        public DataTable GetRoutesByRegion(int regionId, bool includeInactive, bool includeAll, bool includeNullRow) {
+        public DataTable GetRoutesByRegion(int regionId = 0, bool includeInactive = false, bool includeAll = false, bool includeNullRow = false) {
             const string kTableName = "Route";
             // The order of the key elements must match GetRoutesByRegionWarehouse for that sharing
             // to hold.
@@ -385,7 +384,7 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// Tax codes are cached per region, with separate entries for active-only and
         /// inactive-included lists.
         /// </summary>
-        public DataSet GetTaxCodes(int regionId, bool includeInactive) {
+        public DataSet GetTaxCodes(int regionId = 0, bool includeInactive = false) {
             const string kTableName = "TaxCode";
             var          kRowKey    = new object[] {regionId, includeInactive};
 

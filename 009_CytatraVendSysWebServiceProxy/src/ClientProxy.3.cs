@@ -11,7 +11,6 @@ using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model.Product;
 using Cytatra.VendSys.Model.Requests;
 using Cytatra.VendSys.Model.Account;
-using Cytatra.VendSys.Model.Payments;
 using Cytatra.VendSys.Model.Responses;
 
 

@@ -293,8 +293,8 @@ namespace Cytatra.VendSys.WebServiceProxy
         }
 
         public DataSet GetServiceCalls(bool myCallsOnly, bool openCallsOnly, DateTime? historyFromDate,
-            DateTime? historyToDate, int? serviceCallId, bool includePlannedCalls, int? regionId, int? warehouseId,
-            int supervisorId)
+            DateTime? historyToDate, int? serviceCallId, bool includePlannedCalls = true, int? regionId = null, int? warehouseId = null,
+            int supervisorId = 0)
         {
             using (var client = GetVendSysServiceClient())
             {

@@ -4,7 +4,7 @@ using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Dynamic;
 using System;
 using System.Data;
-using Cytatra.VendSys.Model.RestockForecastDetailModel;
+using static Cytatra.VendSys.Model.RestockForecastDetailModel;
 using Cytatra.VendSys.Model.Account;
 
 

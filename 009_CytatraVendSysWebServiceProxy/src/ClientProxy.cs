@@ -13,35 +13,12 @@ using System.Xml.Serialization;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model;
-using Cytatra.VendSys.Model.Admin;
-using Cytatra.VendSys.Model.Admin.POS;
-using Cytatra.VendSys.Model.Backup;
-using Cytatra.VendSys.Model.Control;
 using Cytatra.VendSys.Model.Enums;
-using Cytatra.VendSys.Model.Exceptions;
-using Cytatra.VendSys.Model.Gps;
 using Cytatra.VendSys.Model.Inventory;
-using Cytatra.VendSys.Model.Logging;
-using Cytatra.VendSys.Model.Machines;
-using Cytatra.VendSys.Model.Mobile.RouteMobile;
-using Cytatra.VendSys.Model.Mobile.RouteOrdering;
-using Cytatra.VendSys.Model.Mobile.Warehouse;
-using Cytatra.VendSys.Model.Mobile.WarehouseMobile;
-using Cytatra.VendSys.Model.Mobile.WarehouseMobile.LoadList.ByAsset;
-using Cytatra.VendSys.Model.Mobile.WarehouseMobile.LoadList.ByProduct;
-using Cytatra.VendSys.Model.KeyPress;
-using Cytatra.VendSys.Model.Order;
 using Cytatra.VendSys.Model.Product;
-using Cytatra.VendSys.Model.Production;
 using Cytatra.VendSys.Model.Reports;
 using Cytatra.VendSys.Model.Requests;
 using Cytatra.VendSys.Model.Responses;
-using Cytatra.VendSys.Model.Security;
-using Cytatra.VendSys.Model.Transactions;
-using Cytatra.VendSys.Model.Transactions.Bags;
-using Cytatra.VendSys.Model.Transactions.StockAdj;
-using Cytatra.VendSys.Model.Utils;
-using Cytatra.VendSys.Model.Email;
 
 namespace Cytatra.VendSys.WebServiceProxy {
     public partial class ClientProxy
@@ -205,8 +182,8 @@ namespace Cytatra.VendSys.WebServiceProxy {
             }
         }
 
-        public DataSet GetInvTransfer(int Id, int? transferTypeId, int? routeId, int? warehouseId, int? accountId,
-            int? supplierId)
+        public DataSet GetInvTransfer(int Id, int? transferTypeId = null, int? routeId = null, int? warehouseId = null, int? accountId = null,
+            int? supplierId = null)
         {
             // Delegates with supplierProductsOnly and orderProductsOnly set to false and with no
             // date or orderId, so only the ids given filter the transfer.
@@ -604,7 +581,7 @@ namespace Cytatra.VendSys.WebServiceProxy {
             }
         }
 
-        public DataSet GetProductGroupsByModel(int modelId, bool returnSKUsOnly) {
+        public DataSet GetProductGroupsByModel(int modelId, bool returnSKUsOnly = false) {
             var queryId = "ProductGroupByModel";
             // Keyed on model and the SKU-only flag, so each model has up to two entries.
             var queryParams = new object[] { modelId, returnSKUsOnly };
@@ -651,7 +628,7 @@ namespace Cytatra.VendSys.WebServiceProxy {
             }
         }
 
-        public DataSet GetProductsByProductGroup(int productGroupId, bool includeAll) {
+        public DataSet GetProductsByProductGroup(int productGroupId, bool includeAll = false) {
             var queryId = "ProductByGroup";
             // Keyed on group id and includeAll, one entry per combination.
             var queryParams = new object[] { productGroupId, includeAll };
@@ -705,7 +682,7 @@ namespace Cytatra.VendSys.WebServiceProxy {
             }
         }
 
-        public DataSet GetRegions(bool includeInactive, bool includeAll) {
+        public DataSet GetRegions(bool includeInactive, bool includeAll = false) {
             var queryId = "Region";
             // Keyed on both flags, so up to four region lists can be cached at once.
             var queryParams = new object[] { includeInactive, includeAll };

@@ -6,6 +6,7 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using Cytatra.VendSys.WebServiceProxy.Models;
+using MessageDirection = Cytatra.VendSys.WebServiceProxy.Models.MessageDirection;
 
 namespace Cytatra.VendSys.WebServiceProxy
 {

@@ -29,7 +29,7 @@ namespace Cytatra.VendSys.WebServiceProxy {
                 message.Action = message.MessageContents.Headers.Action;
 
                 // deal with delay messages.. calculate the delay from the last message sent
-                if (message.Direction == DiagnosticMessage.tMessageDirection.Outbound) {
+                if (message.Direction == MessageDirection.Request) {
                     // Only outbound messages reset the timer. If several requests overlap, a reply
                     // is timed from the latest request sent, not from its own request.
                     lastRequest = DateTime.Now;

@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.WebServiceProxy
+namespace Cytatra.VendSys.WebServiceProxy
 {
     using GMap.NET;
     using System;
@@ -6,24 +6,24 @@ namespace Cytatra.QuameZo.WebServiceProxy
     using System.Data;
     using System.Linq;
     using System.Text;
-    using Cytatra.QuameZo.Core;
-    using Cytatra.QuameZo.Core.Tsp;
-    using Cytatra.QuameZo.Model;
-    using Cytatra.QuameZo.Model.Account;
-    using Cytatra.QuameZo.Model.Food;
-    using Cytatra.QuameZo.Model.Product;
-    using Cytatra.QuameZo.Model.Promotions;
-    using Cytatra.QuameZo.Model.Reports;
-    using Cytatra.QuameZo.Model.RouteTracker;
-    using Cytatra.QuameZo.Model.Trips;
-    using Cytatra.QuameZo.Model.Inventory;
+    using Cytatra.VendSys.Core;
+    using Cytatra.VendSys.Core.Tsp;
+    using Cytatra.VendSys.Model;
+    using Cytatra.VendSys.Model.Account;
+    using Cytatra.VendSys.Model.Food;
+    using Cytatra.VendSys.Model.Product;
+    using Cytatra.VendSys.Model.Promotions;
+    using Cytatra.VendSys.Model.Reports;
+    using Cytatra.VendSys.Model.RouteTracker;
+    using Cytatra.VendSys.Model.Trips;
+    using Cytatra.VendSys.Model.Inventory;
 
     public partial class ClientProxy
     {
         #region Inventory Module
         public int CreateMasterInvoice(MasterInvoiceDetailModel invoiceDetail)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.CreateMasterInvoice(this.Credential, invoiceDetail);
             }
@@ -34,7 +34,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         #region Restock Filling Module
         public RestockForecastDetailModel GetRestockForecastDetail(int restockId)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetRestockForecastDetail(this.Credential, restockId);
             }
@@ -42,7 +42,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public void DeleteRestockDEXReport(int restockId)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 svcClient.Proxy.DeleteRestockDEXReport(this.Credential, restockId);
             }
@@ -51,7 +51,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         #region environmental module
         public IList<DexMeteredEventsReportModel> GetDexMeteredEvents(int warehouseId, int routeId, DateTime fromDate, DateTime toDate, Int32? restockId)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetDexMeteredEvents(this.Credential, warehouseId, routeId, fromDate, toDate, restockId);
             }
@@ -66,7 +66,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         /// </summary>
         public CachedRoutes GetRouteTripGpsCache(IList<RouteStop> stops)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 // The service call takes a concrete List, so the IList from the caller is copied
                 // first; a null stops argument throws here before any service call.
@@ -107,7 +107,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Int32 SaveRouteTripGps(RouteTripGpsModel tripGps)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.SaveRouteTripGps(this.Credential, tripGps);
             }
@@ -192,7 +192,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
                 tripGpsModels.Add(tripGpsModel);
             }
 
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 svcClient.Proxy.SaveRouteTripGpsList(this.Credential, tripGpsModels);
             }
@@ -204,7 +204,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public List<ProductFamilyModel> GetProductFamilies(bool includeInactive)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetProductFamilies(this.Credential, includeInactive);
             }
@@ -212,7 +212,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public int SaveProductFamily(ProductFamilyModel productFamily)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.SaveProductFamily(this.Credential, productFamily);
             }
@@ -223,7 +223,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public DriverFoodOrdersModel GetDriverFoodOrders(Int32 warehouseId, Int32 routeId, Int32 menuId, DateTime fromDate, DateTime toDate, Boolean includeOpenOrders, Boolean includeClosedCanceledOrders, Boolean includeZeroQuantities)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetDriverFoodOrders(this.Credential, warehouseId, routeId, menuId, fromDate, toDate, includeOpenOrders, includeClosedCanceledOrders, includeZeroQuantities);
             }
@@ -231,7 +231,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Int32 CreateFoodOrder(Int32 routeId, Int32? assetId, Int32 menuId, DateTime deliveryDate, Int32? SalesOrder_InvTransferId, Int32? accountId, Int32? locationId)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.CreateFoodOrder(this.Credential, routeId, assetId, menuId, deliveryDate, SalesOrder_InvTransferId, accountId, locationId);
             }
@@ -239,7 +239,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public List<MenuProductModel> GetMenuProductsForDay(Int32 menuId, DateTime date)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetMenuProductsForDay(this.Credential, menuId, date);
             }
@@ -247,7 +247,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public FoodOrderModel GetFoodOrder(Int32? orderId, Int32? routeId, Int32? menuId, Int32? assetId, Int32? accountId, Int32? locationId, DateTime? deliveryDate, Boolean orderByMachine)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetFoodOrder(this.Credential, orderId, routeId, menuId, assetId, accountId, locationId, deliveryDate, orderByMachine);
             }
@@ -255,7 +255,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Int32 SaveFoodOrder(FoodOrderModel order, Boolean isRouteDriver)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.SaveFoodOrder(this.Credential, order, isRouteDriver);
             }
@@ -305,7 +305,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public List<FoodOrderIngredientModel> GetFoodOrderIngredients(Int32 warehouseId, Int32 menuId, DateTime fromDate, DateTime toDate, Int32 supplierId, Int32? leadTimeDays)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetFoodOrderIngredients(this.Credential, warehouseId, menuId, fromDate, toDate, supplierId, leadTimeDays);
             }
@@ -317,14 +317,14 @@ namespace Cytatra.QuameZo.WebServiceProxy
         /// </summary>
         public DriverFoodOrderCutsModel GetFoodOrderCuts(List<FoodOrderModel> orders)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetFoodOrderCuts(this.Credential, this.GetOrdersXml(orders));
             }
         }
         public void SaveFoodOrderCuts(String cutsXml)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 svcClient.Proxy.SaveFoodOrderCuts(this.Credential, cutsXml);
             }
@@ -332,15 +332,15 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public List<FoodMachinePerformanceReport> GetFoodMachinePerformanceReport(int warehouseId, int routeId, DateTime fromDate, DateTime toDate, Boolean includeNonFoodMachines)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetFoodMachinePerformanceReport(this.Credential, warehouseId, routeId, fromDate, toDate, includeNonFoodMachines);
             }
         }
 
-        public List<AssetPhotoModel> GetAssetPhotos(Int32 routeId, DateTime connectDate, Int32? restockId, String assetNumber)
+        public List<AssetPhotoModel> GetAssetPhotos(Int32 routeId, DateTime connectDate, Int32? restockId, String assetNumber = null)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetAssetPhotos(this.Credential, routeId, connectDate, restockId, assetNumber);
             }
@@ -348,7 +348,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Byte[] GetAssetPhoto(Int32 assetId, DateTime connectDate)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetAssetPhoto(this.Credential, assetId, connectDate);
             }
@@ -360,7 +360,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public DataSet GetRepeatServiceCallsReport(Int32 numberOfCalls, DateTime fromDate, DateTime toDate, Int32 warehouseId, Int32 regionId)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetRepeatServiceCallsReport(this.Credential, numberOfCalls, fromDate, toDate, warehouseId, regionId);
             }
@@ -368,7 +368,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public RouteSalesTrendAnalysisModel GetRouteSalesTrendAnalysisReport(Int32 regionId, Int32 warehouseId, Int32 routeId, DateTime toDate, DateTime yearStart)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetRouteSalesTrendAnalysisReport(this.Credential, regionId, warehouseId, routeId, toDate, yearStart);
             }
@@ -377,7 +377,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         #region WarehouseSetup Screen
         public Int32 GetWarehouseInventoryType(Int32 warehouseId)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetWarehouseInventoryType(this.Credential, warehouseId);
             }
@@ -390,7 +390,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         /// </summary>
         public void DeleteCashBags(Int32 routeId, Int32 startingBag, Int32 count)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 svcClient.Proxy.DeleteCashBags(this.Credential, routeId, startingBag, count);
             }
@@ -402,7 +402,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         /// </summary>
         public void AddCashBags(Int32 routeId, Int32 startingBagNumber, Int32 bagCount, String barcodePrefix, String barcodeStart, String barcodeSuffix)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 svcClient.Proxy.CreateCashBags(this.Credential, routeId, startingBagNumber, bagCount, barcodePrefix, barcodeStart, barcodeSuffix);
             }
@@ -412,7 +412,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public List<AssetMenuModel> GetAssetMenu(Int32 assetId)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetAssetMenu(this.Credential, assetId);
             }
@@ -432,7 +432,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
                 return QueryCache.Get<List<AccountContactRoleModel>>(key, args);
             }
 
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 var contactRoles = svcClient.Proxy.GetAccountContactRoles(this.Credential, includeInactive);
                 // The result is stored even when it is null or empty, so later calls with the same
@@ -445,7 +445,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Int32 SaveAccountContactRole(AccountContactRoleModel role)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.SaveAccountContactRole(this.Credential, role);
             }
@@ -460,7 +460,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
                 return QueryCache.Get<List<PaymentTermsModel>>(key, args);
             }
 
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 var paymentTermsModels = svcClient.Proxy.GetPaymentTerms(this.Credential, includeInactive);
                 QueryCache.Store(key, args, paymentTermsModels);
@@ -478,7 +478,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
                 return QueryCache.Get<List<AccountSourceModel>>(key, args);
             }
 
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 var accountSources = svcClient.Proxy.GetAccountSources(this.Credential, includeInactive);
                 QueryCache.Store(key, args, accountSources);
@@ -496,7 +496,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
                 return QueryCache.Get<List<PaymentMethodModel>>(key, args);
             }
 
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 var paymentMethods = svcClient.Proxy.GetPaymentMethods(this.Credential, includeInactive);
                 QueryCache.Store(key, args, paymentMethods);
@@ -514,7 +514,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
                 return QueryCache.Get<List<EmployeeModel>>(key, args);
             }
 
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 var employees = svcClient.Proxy.GetEmployees(this.Credential, includeInactive);
                 QueryCache.Store(key, args, employees);
@@ -532,7 +532,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
                 return QueryCache.Get<List<TaxGroupModel>>(key, args);
             }
 
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 var taxGroups = svcClient.Proxy.GetTaxGroups(this.Credential, includeInactive);
                 QueryCache.Store(key, args, taxGroups);
@@ -550,7 +550,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
                 return QueryCache.Get<List<SalesRepModel>>(key, args);
             }
 
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 var salesReps = svcClient.Proxy.GetSalesReps(this.Credential, includeInactive, includeAll);
                 QueryCache.Store(key, args, salesReps);
@@ -574,7 +574,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
                 return QueryCache.Get<List<AccountDocumentsModel>>(key, args);
             }
 
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 var accountDocuments = svcClient.Proxy.GetAccountDocuments(this.Credential, accountId, includeInactive);
                 QueryCache.Store(key, args, accountDocuments);
@@ -585,7 +585,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public AccountDocumentModel GetAccountDocument(Int32 accountDocumentId)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetAccountDocument(this.Credential, accountDocumentId);
             }
@@ -597,7 +597,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         /// </summary>
         public Int32 SavePaymentTerms(PaymentTermsModel paymentTerms)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 // Invalidate takes only the key, so all argument combinations for PaymentTerms are
                 // dropped.
@@ -608,7 +608,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Int32 SaveAccountSource(AccountSourceModel accountSource)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 QueryCache.Invalidate("AccountSource");
                 return svcClient.Proxy.SaveAccountSource(this.Credential, accountSource);
@@ -617,7 +617,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Int32 SaveEmployee(EmployeeModel employee)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 QueryCache.Invalidate("Employee");
                 return svcClient.Proxy.SaveEmployee(this.Credential, employee);
@@ -626,7 +626,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Int32 SaveTaxGroup(TaxGroupModel taxGroup)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 QueryCache.Invalidate("TaxGroup");
                 return svcClient.Proxy.SaveTaxGroup(this.Credential, taxGroup);
@@ -635,7 +635,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Int32 SaveSalesRep(SalesRepModel salesRep)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 QueryCache.Invalidate("SalesRep");
                 return svcClient.Proxy.SaveSalesRep(this.Credential, salesRep);
@@ -644,7 +644,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Int32 SaveAccountDocument(AccountDocumentModel document)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 QueryCache.Invalidate("AccountDocument");
                 return svcClient.Proxy.SaveAccountDocument(this.Credential, document);
@@ -653,7 +653,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public List<RouteTrackerModel> GetRouteTracker(Int32 warehouseId, DateTime serviceDate)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetRouteTracker(this.Credential, warehouseId, serviceDate);
             }
@@ -661,7 +661,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Int32 SaveLocation(LocationModel location)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.SaveLocation(this.Credential, location);
             }
@@ -669,7 +669,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public List<LocationModel> GetLocations(Int32 accountId, Boolean includeInactive)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetLocations(this.Credential, accountId, includeInactive);
             }
@@ -679,7 +679,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         #region Products Stuff
         public List<BrandModel> GetBrands(Boolean includeInactive, Boolean includeAll = false)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetBrands(this.Credential, includeInactive, includeAll);
             }
@@ -687,14 +687,14 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public Int32 SaveBrand(BrandModel brand)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.SaveBrand(this.Credential, brand);
             }
         }
         public SubstituteProductFormModel GetSubstituteProducts(Int32 productId, Int32 warehouseId, DateTime orderDate, Int32 transferId)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetSubstituteProducts(this.Credential, productId, warehouseId, orderDate, transferId);
             }
@@ -729,15 +729,15 @@ namespace Cytatra.QuameZo.WebServiceProxy
         #region Promotions
         public Promotion GetPromotion(Int32 id)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetPromotion(this.Credential, id);
             }
         }
 
-        public List<Promotion> GetPromotions(Int32 accountId, Boolean includeInactive, DateTime? date)
+        public List<Promotion> GetPromotions(Int32 accountId, Boolean includeInactive, DateTime? date = null)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetPromotions(this.Credential, accountId, includeInactive, date);
             }
@@ -745,7 +745,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public List<Promotion> GetPromotionsWithDetails(Int32 accountId, Boolean includeInactive, DateTime date)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetPromotionsWithDetails(this.Credential, accountId, includeInactive, date);
             }
@@ -753,7 +753,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public void SavePromotion(Promotion promotion)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 svcClient.Proxy.SavePromotion(this.Credential, promotion);
             }
@@ -763,7 +763,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         #region machine activity report
         public List<MachineActivityReportModel> GetMachineActivityReport(Int32 regionId, int warehouseId, int routeId, int userId, int type, DateTime fromDate, DateTime toDate)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetMachineActivityReport(this.Credential, regionId, warehouseId, routeId, userId, type, fromDate, toDate);
             }
@@ -773,7 +773,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public void SaveShortedInvTransfers(List<SubstituteProductFormModel.UnprocessedProductModel> shortedTransfers)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 svcClient.Proxy.SaveShortedInvTransfers(this.Credential, shortedTransfers);
             }
@@ -783,7 +783,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         #region Service Machine Alerts
         public MachineServiceAlertModel GetServiceMachineAlerts(int assetId, DateTime serviceDate)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetServiceMachineAlerts(this.Credential, assetId, serviceDate);
             }
@@ -791,7 +791,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public void ApplyServiceMachineAlert(MachineServiceAlertModel.ApplyAlert alert)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 svcClient.Proxy.ApplyServiceMachineAlert(this.Credential, alert);
             }
@@ -802,7 +802,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         #region Update Pricing
         public List<ProductUpdatePricingModel> GetProductsDefaultPricing(List<ProductUpdatePricingModel> products)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetProductsDefaultPricing(this.Credential, products);
             }
@@ -811,7 +811,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         #region Repair Calls
         public Int32 GetAccountDefaultTechnician(Int32 AccountId)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetAccountDefaultTechnician(this.Credential, AccountId);
             }
@@ -820,7 +820,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public void SaveAudit(SaveAuditModel audit)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 svcClient.Proxy.SaveAudit(this.Credential, audit);
             }
@@ -829,7 +829,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         #region TransactionCofirm
         public TransactionConfirmSettingsModel GetTransactionConfirmSettings(Int32 transactionId)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetTransactionConfirmSettings(this.Credential, transactionId);
             }
@@ -837,7 +837,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
 
         public void UpdateInvTransferEmailExportDates(int invTransferId, DateTime? dateExported, DateTime? dateEmailed)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 svcClient.Proxy.UpdateInvTransferEmailExportDates(this.Credential, invTransferId, dateExported, dateEmailed);
             }
@@ -847,7 +847,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
         #region Reports
         public ProductSalesByAccountReport GetProductSalesByAccountReport(Int32 productCategoryId, Int32 productGroupId, Int32 productId, DateTime fromDate, DateTime toDate)
         {
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 return svcClient.Proxy.GetProductSalesByAccountReport(this.Credential, productCategoryId, productGroupId, productId, fromDate, toDate);
             }
@@ -866,7 +866,7 @@ namespace Cytatra.QuameZo.WebServiceProxy
                 return QueryCache.Get<List<NutritionalGroupModel>>(key, args);
             }
 
-            using (var svcClient = this.GetQuameZoServiceClient())
+            using (var svcClient = this.GetVendSysServiceClient())
             {
                 var nutritionalGroups = svcClient.Proxy.GetNutritionalGroups(this.Credential, includeInactive, includeNullRow);
                 QueryCache.Store(key, args, nutritionalGroups);

@@ -1,0 +1,271 @@
+// Stand-in for the VendSys back-end server: answers every IVendSysService operation from the
+// tables loaded from the data file, by the operation's name. Get*/Search* read rows (filtered by
+// the id arguments), Save*/Add*/Create*/Update* write a row from the model or the arguments,
+// Delete* removes rows; DoLogin checks the User table.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Responses;
+using Cytatra.VendSys.WebServiceProxy.ServiceRef;
+
+namespace VendSysServer
+{
+    public static class DataService
+    {
+        static DataSet data = new DataSet("VendSys");
+
+        public static void Load(string dataFile)
+        {
+            var loaded = new DataSet("VendSys");
+            loaded.ReadXml(dataFile, XmlReadMode.ReadSchema);
+            data = loaded;
+        }
+
+        /// <summary>
+        /// Called by every operation of the generated service with its name and arguments (the
+        /// credential first; out-arguments are written back into args).
+        /// </summary>
+        public static object Invoke(string operation, object[] args)
+        {
+            var method = typeof(IVendSysService).GetMethod(operation);
+            var parameters = method.GetParameters();
+            lock (data)
+            {
+                switch (operation)
+                {
+                    case "DoLogin": return DoLogin((string)args[1], (string)args[2]);
+                    case "IsOnline": return true;
+                }
+
+                var verb = Regex.Match(operation, "^[A-Z][a-z]+").Value;
+                var name = operation.Substring(verb.Length);
+                var inputs = parameters.Select((p, i) => new { p, v = args[i] })
+                    .Where(a => !a.p.ParameterType.IsByRef && a.p.ParameterType != typeof(SecurityInfo)).ToList();
+                var table = FindTable(name, inputs.Select(a => a.p.Name), verb);
+                object result = null;
+
+                if (verb == "Get" || verb == "Search")
+                {
+                    var rows = table == null ? new DataRow[0] : table.Rows.Cast<DataRow>()
+                        .Where(r => inputs.All(a => Matches(r, a.p.Name, a.v, table))).ToArray();
+                    result = Answer(method.ReturnType, table, rows, EntityName(name));
+                }
+                else if (table != null && (verb == "Save" || verb == "Add" || verb == "Create" || verb == "Update"))
+                {
+                    var models = inputs.Where(a => !IsSimple(a.p.ParameterType) && a.v != null && !(a.v is DataSet)).ToList();
+                    if (models.Count > 0)
+                    {
+                        foreach (var model in models)
+                            foreach (var item in model.v is IList list ? list.Cast<object>() : new[] { model.v })
+                            {
+                                var id = Store(table, ModelValues(item), item);
+                                result = method.ReturnType.IsInstanceOfType(item) ? item : id;
+                            }
+                    }
+                    else if (verb != "Update" || table.Rows.Cast<DataRow>().Any(r => inputs.Any(a => IsKey(table, a.p.Name) && Matches(r, a.p.Name, a.v, table))))
+                    {
+                        result = Store(table, inputs.Where(a => IsSimple(a.p.ParameterType))
+                            .ToDictionary(a => IsKey(table, a.p.Name) ? Key(table) : Column(a.p.Name), a => a.v), null);
+                    }
+                }
+                else if (table != null && verb == "Delete")
+                {
+                    var rows = table.Rows.Cast<DataRow>().Where(r => inputs.Any(a => IsKey(table, a.p.Name) && Matches(r, a.p.Name, a.v, table))).ToList();
+                    rows.ForEach(table.Rows.Remove);
+                    result = rows.Count;
+                }
+
+                for (var i = 0; i < parameters.Length; i++)
+                {
+                    if (parameters[i].ParameterType.IsByRef) args[i] = Default(parameters[i].ParameterType.GetElementType());
+                }
+                if (method.ReturnType == typeof(void)) return null;
+                return method.ReturnType.IsInstanceOfType(result) ? result : Default(method.ReturnType);
+            }
+        }
+
+        /// <summary>
+        /// Table 0 the user (no password), 1 the user's permissions, 2 the settings, 3 the company.
+        /// </summary>
+        static DoLoginResponse DoLogin(string username, string password)
+        {
+            var users = data.Tables["User"];
+            var user = users.Rows.Cast<DataRow>().FirstOrDefault(r =>
+                string.Equals((string)r["Username"], username, StringComparison.OrdinalIgnoreCase) && (string)r["Password"] == password);
+            if (user == null)
+            {
+                return new DoLoginResponse { Success = false, ErrorMessage = string.Format("Login failed for user '{0}'.", username) };
+            }
+
+            var result = new DataSet("Login");
+            var userTable = users.Clone();
+            userTable.ImportRow(user);
+            userTable.Columns.Remove("Password");
+            result.Tables.Add(userTable);
+            var permissions = data.Tables["UserPermission"];
+            result.Tables.Add(permissions.Clone());
+            foreach (var row in permissions.Select("UserId = " + user["Id"])) result.Tables[1].ImportRow(row);
+            result.Tables.Add(data.Tables["ProgramSetting"].Copy());
+            result.Tables.Add(data.Tables["CompanyInfo"].Copy());
+            return new DoLoginResponse { Success = true, LoginDataSet = result };
+        }
+
+        /// <summary>
+        /// The table an operation works on: the one named by the operation less "By..."/"For..."
+        /// and plural. An update of something else (UpdateInvTransferStatus) works on the table its
+        /// name begins with or its id argument names; a save of an unknown entity creates its table.
+        /// </summary>
+        static DataTable FindTable(string name, IEnumerable<string> parameterNames, string verb)
+        {
+            var entity = EntityName(name);
+            if (data.Tables.Contains(entity)) return data.Tables[entity];
+            if (verb == "Update")
+            {
+                for (var candidate = entity; candidate.Length > 0; candidate = Regex.Replace(candidate, "[A-Z][a-z0-9]*$", ""))
+                {
+                    if (data.Tables.Contains(candidate)) return data.Tables[candidate];
+                }
+                var owner = parameterNames.Where(p => p.EndsWith("Id")).Select(p => Column(p.Substring(0, p.Length - 2)))
+                    .FirstOrDefault(data.Tables.Contains);
+                return owner == null ? null : data.Tables[owner];
+            }
+            return verb == "Save" || verb == "Add" || verb == "Create" ? data.Tables.Add(entity) : null;
+        }
+
+        static string EntityName(string name)
+        {
+            name = Regex.Replace(name, "(By|For)[A-Z].*$", "");
+            if (name.EndsWith("ies")) return name.Substring(0, name.Length - 3) + "y";
+            if (name.EndsWith("sses") || name.EndsWith("uses")) return name.Substring(0, name.Length - 2);
+            if (name.EndsWith("s") && !name.EndsWith("ss")) return name.Substring(0, name.Length - 1);
+            return name;
+        }
+
+        static string Column(string parameterName)
+        {
+            return char.ToUpperInvariant(parameterName[0]) + parameterName.Substring(1);
+        }
+
+        static string Key(DataTable table)
+        {
+            return table.Columns.Contains("Id") ? "Id" : table.TableName + "Id";
+        }
+
+        /// <summary>
+        /// "id" or "&lt;table&gt;Id" is the argument naming a row of the table.
+        /// </summary>
+        static bool IsKey(DataTable table, string parameterName)
+        {
+            return table.Columns.Contains(Key(table)) &&
+                (parameterName == "id" || string.Equals(parameterName, table.TableName + "Id", StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>
+        /// A row passes when the argument names its key and equals it, when the argument names
+        /// another column and equals it (an id of 0 or less means all), and, for includeInactive
+        /// false, when the row is active.
+        /// </summary>
+        static bool Matches(DataRow row, string parameterName, object value, DataTable table)
+        {
+            if (IsKey(table, parameterName)) return value != null && Equals(Convert.ToString(row[Key(table)]), Convert.ToString(value));
+            if (parameterName == "includeInactive" && Equals(value, false) && table.Columns.Contains("Active"))
+                return !Equals(row["Active"], false);
+            var column = Column(parameterName);
+            if (value == null || !IsSimple(value.GetType()) || value is bool || !table.Columns.Contains(column)) return true;
+            if (parameterName.EndsWith("Id") && Convert.ToInt64(value) <= 0) return true;
+            return Equals(Convert.ToString(row[column]), Convert.ToString(value));
+        }
+
+        /// <summary>
+        /// Adds the values as a new row (a key of 0 or none gets the next id) or updates the row
+        /// with that key; the id is written back to the model. Returns the row's id.
+        /// </summary>
+        static object Store(DataTable table, IDictionary<string, object> values, object model)
+        {
+            foreach (var value in values.Where(v => !table.Columns.Contains(v.Key)))
+            {
+                var type = model != null ? model.GetType().GetProperty(value.Key).PropertyType : value.Value?.GetType() ?? typeof(string);
+                type = Nullable.GetUnderlyingType(type) ?? type;
+                table.Columns.Add(value.Key, type.IsEnum ? typeof(int) : type);
+            }
+            var key = Key(table);
+            if (!table.Columns.Contains(key)) table.Columns.Add(key, typeof(int));
+            var id = values.ContainsKey(key) && values[key] != null ? Convert.ToInt32(values[key]) : 0;
+            var row = table.Rows.Cast<DataRow>().FirstOrDefault(r => id > 0 && Equals(Convert.ToInt32(r[key]), id));
+            if (row == null)
+            {
+                row = table.NewRow();
+                if (id <= 0) id = table.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[key])).DefaultIfEmpty(0).Max() + 1;
+                table.Rows.Add(row);
+            }
+            foreach (var value in values) row[value.Key] = value.Value == null ? DBNull.Value : value.Value is Enum ? Convert.ToInt32(value.Value) : value.Value;
+            row[key] = id;
+            var idProperty = model?.GetType().GetProperty(key);
+            if (idProperty != null && idProperty.CanWrite && idProperty.PropertyType == typeof(int)) idProperty.SetValue(model, id);
+            return id;
+        }
+
+        static Dictionary<string, object> ModelValues(object model)
+        {
+            return model.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && IsSimple(p.PropertyType))
+                .ToDictionary(p => p.Name, p => p.GetValue(model));
+        }
+
+        /// <summary>
+        /// The rows as the operation's answer type: a DataSet or DataTable named after the entity,
+        /// a list of models, one model, or a count, a flag or the first row's value.
+        /// </summary>
+        static object Answer(Type type, DataTable table, DataRow[] rows, string entity)
+        {
+            var answer = table != null ? table.Clone() : new DataTable(entity);
+            foreach (var row in rows) answer.ImportRow(row);
+            if (type == typeof(DataTable)) return answer;
+            if (type == typeof(DataSet))
+            {
+                var set = new DataSet("NewDataSet");
+                set.Tables.Add(answer);
+                return set;
+            }
+            var listType = type.IsGenericType ? type.GetGenericArguments()[0] : null;
+            if (listType != null && typeof(IEnumerable).IsAssignableFrom(type) && !IsSimple(listType))
+            {
+                var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(listType));
+                foreach (var row in rows) list.Add(ToModel(listType, row));
+                return list;
+            }
+            if (type == typeof(int)) return rows.Length;
+            if (type == typeof(bool)) return rows.Length > 0;
+            if (IsSimple(type)) return rows.Length > 0 && answer.Columns.Count > 0 && !rows[0].IsNull(0) ? rows[0][0] : null;
+            return rows.Length > 0 && type.GetConstructor(Type.EmptyTypes) != null ? ToModel(type, rows[0]) : null;
+        }
+
+        static object ToModel(Type type, DataRow row)
+        {
+            var model = Activator.CreateInstance(type);
+            foreach (var property in type.GetProperties().Where(p => p.CanWrite && IsSimple(p.PropertyType) && row.Table.Columns.Contains(p.Name)))
+            {
+                if (row.IsNull(property.Name)) continue;
+                var target = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                var value = row[property.Name];
+                property.SetValue(model, target.IsInstanceOfType(value) ? value : target.IsEnum ? Enum.ToObject(target, value) : Convert.ChangeType(value, target));
+            }
+            return model;
+        }
+
+        static bool IsSimple(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(byte[]) || type == typeof(Guid) || type == typeof(TimeSpan);
+        }
+
+        static object Default(Type type)
+        {
+            return type.IsValueType ? Activator.CreateInstance(type) : null;
+        }
+    }
+}
