@@ -68,6 +68,14 @@ namespace Cytatra.VendSys.Model.Dynamic
         [DataMember]
         public int? SoldoutItemsThreshold { get; set; }
         [DataMember]
+        public bool AddForecastToRemoteDexMeters { get; set; }
+        [DataMember]
+        public bool UseRestockPointAsEmpty { get; set; }
+        [DataMember]
+        public bool AlwaysTopUp { get; set; }
+        [DataMember]
+        public int? TopUpThreshold { get; set; }
+        [DataMember]
         public List<RestockPolicyProductModel> Products { get; set; }
     }
 }

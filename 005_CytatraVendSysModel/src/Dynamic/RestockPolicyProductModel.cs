@@ -15,6 +15,8 @@ namespace Cytatra.VendSys.Model.Dynamic
         [DataMember]
         public string Product { get; set; }
         [DataMember]
+        public string ProductGroup { get; set; }
+        [DataMember]
         public int Machines { get; set; }
         [DataMember]
         public int Lanes { get; set; }

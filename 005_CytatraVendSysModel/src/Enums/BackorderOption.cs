@@ -20,6 +20,6 @@ namespace Cytatra.VendSys.Model.Enums
         [EnumMember]
         AskCustomer = 3,
         [EnumMember]
-        Include = 4,
+        Include = Yes,
     }
 }

@@ -15,9 +15,9 @@ namespace Cytatra.VendSys.Model.Enums
         H = 8,
         I = 9,
         J = 10,
-        CitizensBank940_H = 11,
-        CitizensBank940_I = 12,
-        CitizensBank940_J = 13,
+        CitizensBank940_H = H,
+        CitizensBank940_I = I,
+        CitizensBank940_J = J,
         Native = 14,
     }
 }

@@ -8,8 +8,8 @@ namespace Cytatra.VendSys.Model.Enums
         Successful = 1,
         Failed = 2,
         Denied = 3,
-        Bad = 4,
-        Good = 5,
+        Bad = Failed,
+        Good = Successful,
         Uncertain = 6,
     }
 }

@@ -8,7 +8,7 @@ namespace Cytatra.VendSys.Model.Enums
         New = 1,
         Error = 2,
         Exported = 3,
-        Complete = 4,
-        Failed = 5,
+        Complete = Exported,
+        Failed = Error,
     }
 }

@@ -8,7 +8,7 @@ namespace Cytatra.VendSys.Model.Enums
         BugReport = 1,
         Question = 2,
         Suggestion = 3,
-        Bug = 4,
-        Feedback = 5,
+        Bug = BugReport,
+        Feedback = General,
     }
 }

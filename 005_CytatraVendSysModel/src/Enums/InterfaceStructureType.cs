@@ -13,9 +13,9 @@ namespace Cytatra.VendSys.Model.Enums
         Frame800 = 6,
         Location = 7,
         Markets = 8,
-        OCS = 9,
+        OCS = OcsExpress,
         Serial = 10,
         Single = 11,
-        Vend = 12,
+        Vend = Vendsys,
     }
 }

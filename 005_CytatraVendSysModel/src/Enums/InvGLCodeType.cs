@@ -11,8 +11,8 @@ namespace Cytatra.VendSys.Model.Enums
         DeliveryCharge = 4,
         OffScheduleDeliveryFee = 5,
         Discount = 6,
-        Delivery = 7,
-        Deposit = 8,
-        Recycling = 9,
+        Delivery = DeliveryCharge,
+        Deposit = BottleDeposit,
+        Recycling = RecyclingFee,
     }
 }

@@ -7,12 +7,16 @@ namespace Cytatra.VendSys.Model.Enums
     {
         SKU = 1,
         Group = 2,
-        Cooler = 3,
-        FoodMenu = 4,
-        Inventory = 5,
-        Money = 6,
-        Planogram = 7,
-        SelectionMatrix = 8,
-        Vending = 9,
+        /// <summary>
+        /// Inventory, Money and FoodMenu are compared with an asset's planogram type, so they take
+        /// its numbers (PlanogramType.MeterOnly, BillChanger and FoodMenu).
+        /// </summary>
+        Inventory = 3,
+        Money = 4,
+        FoodMenu = 5,
+        Cooler = 20,
+        Planogram = 21,
+        SelectionMatrix = 22,
+        Vending = 23,
     }
 }

@@ -12,8 +12,8 @@ namespace Cytatra.VendSys.Model.Enums
 		FoodMenu = 5,
 		Cup = 6,
 		MicroMarket = 7,
-		ProductGroups = 8,
-		ProductSKUs = 9,
+		ProductGroups = Group,
+		ProductSKUs = SKU,
 		VendOnly = 10,
 	}
 }

@@ -8,8 +8,8 @@ namespace Cytatra.VendSys.Model.Enums
 		ItemEntryOrder = 1,
 		ProductNumber = 2,
 		ProductDescription = 3,
-		DescriptionFirst = 4,
-		OrderOfEntry = 5,
-		SupplierCodeFirst = 6,
+		DescriptionFirst = ProductDescription,
+		OrderOfEntry = ItemEntryOrder,
+		SupplierCodeFirst = ProductNumber,
 	}
 }

@@ -8,14 +8,18 @@ namespace Cytatra.VendSys.Model.Enums
 		Calendar = 1,
 		Policy = 2,
 		Interval = 3,
-		ByDate = 4,
-		ByInterval = 5,
-		DynamicSchedule = 6,
+		/// <summary>
+		/// The names below that stand for a calendar (weekly), policy or interval (windowed)
+		/// schedule take that schedule's number: the asset screen's options carry 1, 2 and 3.
+		/// </summary>
+		ByDate = Calendar,
+		ByInterval = Interval,
+		DynamicSchedule = Policy,
 		ForcedInventoryCount = 7,
 		None = 8,
-		Recurring = 9,
-		RestockPolicy = 10,
-		Weekly = 11,
-		Windowed = 12,
+		Recurring = Policy,
+		RestockPolicy = Policy,
+		Weekly = Calendar,
+		Windowed = Interval,
 	}
 }

@@ -8,8 +8,8 @@ namespace Cytatra.VendSys.Model.Enums
 		A = 0,
 		B = 1,
 		C = 2,
-		Acct = 3,
-		Buyer = 4,
-		Comm = 5,
+		Acct = A,
+		Buyer = B,
+		Comm = C,
 	}
 }

@@ -9,18 +9,22 @@ namespace Cytatra.VendSys.Model.Enums
 		Confirmed = 2,
 		Posted = 3,
 		Voided = 4,
-		Active = 5,
+		/// <summary>
+		/// Active, Default, Normal and Unconfirmed name the open (editable, not yet confirmed)
+		/// status, and Deleted the voided one.
+		/// </summary>
+		Active = Open,
 		BackOrder = 6,
 		Cancelled = 7,
 		Closed = 8,
-		Default = 9,
-		Deleted = 10,
+		Default = Open,
+		Deleted = Voided,
 		Inactive = 11,
 		Invoiced = 12,
 		LockedDeleted = 13,
-		Normal = 14,
+		Normal = Open,
 		Partial = 15,
 		Transferred = 16,
-		Unconfirmed = 17,
+		Unconfirmed = Open,
 	}
 }

@@ -18,7 +18,7 @@ namespace Cytatra.VendSys.Model.Enums
 		[EnumMember]
 		Completed,
 		[EnumMember]
-		Complete = 4,
+		Complete = Completed,
 		[EnumMember]
 		NoOrder = 5,
 		[EnumMember]

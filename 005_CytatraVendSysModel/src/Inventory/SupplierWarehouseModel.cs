@@ -24,6 +24,12 @@ namespace Cytatra.VendSys.Model.Inventory
         public int LeadDays { get; set; }
         [DataMember]
         public string Notes { get; set; }
+        /// <summary>
+        /// The delivery schedule as stored (one character a day); the supplier screen builds
+        /// DeliverySchedule from it.
+        /// </summary>
+        [DataMember]
+        public string Schedule { get; set; }
         [DataMember]
         public DeliverySchedule DeliverySchedule { get; set; }
         [DataMember]

@@ -13,9 +13,27 @@ namespace Cytatra.VendSys.Model.OCS
         [DataMember]
         public int AccountId { get; set; }
         [DataMember]
+        public string AccountNumber { get; set; }
+        [DataMember]
+        public string AccountName { get; set; }
+        [DataMember]
         public int? LocationId { get; set; }
         [DataMember]
+        public string Location { get; set; }
+        [DataMember]
+        public string Placement { get; set; }
+        [DataMember]
         public int AssetId { get; set; }
+        [DataMember]
+        public string AssetNumber { get; set; }
+        [DataMember]
+        public string ModelCategory { get; set; }
+        [DataMember]
+        public DateTime? Installed { get; set; }
+        [DataMember]
+        public DateTime? BillingStartDate { get; set; }
+        [DataMember]
+        public decimal? Rate { get; set; }
         [DataMember]
         public int ProductId { get; set; }
         [DataMember]
@@ -30,6 +48,8 @@ namespace Cytatra.VendSys.Model.OCS
         public DateTime BillingFrom { get; set; }
         [DataMember]
         public DateTime BillingTo { get; set; }
+        [DataMember]
+        public decimal BillingPeriods { get; set; }
         [DataMember]
         public decimal RentalAmount { get; set; }
         [DataMember]

@@ -23,6 +23,10 @@ namespace Cytatra.VendSys.Model.Promotions
 		FixedPrice = 5,
 		[EnumMember]
 		Empty = 0,
+		/// <summary>
+		/// The promotion screen sets TypeOne to TypeFive from its five option buttons and shows a
+		/// stored type by the longer names, so each TypeN is the same value as its longer name.
+		/// </summary>
 		[EnumMember]
 		BonusDollarOffTypeFour = 6,
 		[EnumMember]
@@ -30,25 +34,25 @@ namespace Cytatra.VendSys.Model.Promotions
 		[EnumMember]
 		Buy_one_get_one_free = 8,
 		[EnumMember]
-		Discount = 9,
+		Discount = PercentDiscount,
 		[EnumMember]
-		DiscountDollar = 10,
+		DiscountDollar = DollarDiscount,
 		[EnumMember]
-		FixedPricing = 11,
+		FixedPricing = FixedPrice,
 		[EnumMember]
 		QuantityDiscount = 12,
 		[EnumMember]
-		QuantityFree = 13,
+		QuantityFree = X_Bonus_units_of_Y_each_Y_purchased,
 		[EnumMember]
-		TypeFive = 14,
+		TypeFive = FixedPrice,
 		[EnumMember]
-		TypeFour = 15,
+		TypeFour = BonusDollarOffTypeFour,
 		[EnumMember]
-		TypeOne = 16,
+		TypeOne = Buy_one_get_one_free,
 		[EnumMember]
-		TypeThree = 17,
+		TypeThree = BonusPercentOffTypeThree,
 		[EnumMember]
-		TypeTwo = 18,
+		TypeTwo = X_Bonus_units_of_Y_each_Y_purchased,
 		[EnumMember]
 		X_Bonus_units_of_Y_each_Y_purchased = 19,
 	}

@@ -2,6 +2,9 @@ using System.Runtime.Serialization;
 
 namespace Cytatra.VendSys.Model.Reports
 {
+    /// <summary>
+    /// A line of the product ranking report. No caller reads its fields by name.
+    /// </summary>
     [DataContract]
     public class ProductRankingModel
     {

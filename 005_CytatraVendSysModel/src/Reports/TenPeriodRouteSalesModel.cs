@@ -9,6 +9,49 @@ namespace Cytatra.VendSys.Model.Reports
     [DataContract]
     public class TenPeriodRouteSalesModel
     {
+        /// <summary>
+        /// Each period's first and last day as shown in the column headers, e.g. "01/01" and "07/01".
+        /// </summary>
+        [DataMember]
+        public string Period1Start { get; set; }
+        [DataMember]
+        public string Period1End { get; set; }
+        [DataMember]
+        public string Period2Start { get; set; }
+        [DataMember]
+        public string Period2End { get; set; }
+        [DataMember]
+        public string Period3Start { get; set; }
+        [DataMember]
+        public string Period3End { get; set; }
+        [DataMember]
+        public string Period4Start { get; set; }
+        [DataMember]
+        public string Period4End { get; set; }
+        [DataMember]
+        public string Period5Start { get; set; }
+        [DataMember]
+        public string Period5End { get; set; }
+        [DataMember]
+        public string Period6Start { get; set; }
+        [DataMember]
+        public string Period6End { get; set; }
+        [DataMember]
+        public string Period7Start { get; set; }
+        [DataMember]
+        public string Period7End { get; set; }
+        [DataMember]
+        public string Period8Start { get; set; }
+        [DataMember]
+        public string Period8End { get; set; }
+        [DataMember]
+        public string Period9Start { get; set; }
+        [DataMember]
+        public string Period9End { get; set; }
+        [DataMember]
+        public string Period10Start { get; set; }
+        [DataMember]
+        public string Period10End { get; set; }
         [DataMember]
         public List<TenPeriodRouteSalesLineItemModel> LineItems { get; set; }
 

@@ -19,6 +19,16 @@ namespace Cytatra.VendSys.Model.Warehouse
         [DataMember]
         public string Description { get; set; }
         [DataMember]
+        public int? PickingWarehouseId { get; set; }
+        [DataMember]
+        public DateTime? DateAdded { get; set; }
+        [DataMember]
+        public string UserAddedBy { get; set; }
+        [DataMember]
+        public DateTime? DateUpdated { get; set; }
+        [DataMember]
+        public string UserUpdatedBy { get; set; }
+        [DataMember]
         public bool Active { get; set; }
         [DataMember]
         public bool IsModified { get; set; }

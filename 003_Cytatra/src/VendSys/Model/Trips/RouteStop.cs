@@ -62,6 +62,18 @@ namespace Cytatra.VendSys.Model.Trips
         public short? TripStopNumber { get; set; }
 
         /// <summary>
+        /// The stop's place in the list as shown, counted from 1.
+        /// </summary>
+        [DataMember]
+        public int Index { get; set; }
+
+        /// <summary>
+        /// The route map as an image file, carried on the first stop for printing.
+        /// </summary>
+        [DataMember]
+        public byte[] MapImage { get; set; }
+
+        /// <summary>
         /// The address the routing service is asked for: street, city, state and zip code, blank
         /// parts left out.
         /// </summary>
