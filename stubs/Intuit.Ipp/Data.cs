@@ -5,7 +5,7 @@ namespace Intuit.Ipp.Data
 {
     public enum SalesRepTypeEnum { Employee, Vendor, Other }
     public enum ItemTypeEnum { Inventory, NonInventory, Service, Group, Category }
-    public enum LineDetailTypeEnum { SalesItemLineDetail, SubTotalLineDetail, DiscountLineDetail, DescriptionOnly }
+    public enum LineDetailTypeEnum { SalesItemLineDetail, ItemBasedExpenseLineDetail, SubTotalLineDetail, DiscountLineDetail, DescriptionOnly }
     public enum ItemChoiceType { UnitPrice, RatePercent, PriceLevelRef, MarkupInfo }
 
     public abstract class IntuitEntity
@@ -58,6 +58,7 @@ namespace Intuit.Ipp.Data
         public ItemTypeEnum Type { get; set; }
         public bool TypeSpecified { get; set; }
         public ReferenceType IncomeAccountRef { get; set; }
+        public ReferenceType ExpenseAccountRef { get; set; }
     }
 
     public class SalesItemLineDetail
@@ -100,4 +101,8 @@ namespace Intuit.Ipp.Data
 
     public class Invoice : Transaction { }
     public class CreditMemo : Transaction { }
+
+    public class Vendor : IntuitEntity { public string DisplayName { get; set; } public string CompanyName { get; set; } }
+    public class ItemBasedExpenseLineDetail { public ReferenceType ItemRef { get; set; } public object AnyIntuitObject { get; set; } public ItemChoiceType ItemElementName { get; set; } public decimal Qty { get; set; } public bool QtySpecified { get; set; } }
+    public class PurchaseOrder : IntuitEntity { public string DocNumber { get; set; } public DateTime TxnDate { get; set; } public bool TxnDateSpecified { get; set; } public ReferenceType VendorRef { get; set; } public Line[] Line { get; set; } }
 }

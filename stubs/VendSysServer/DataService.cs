@@ -53,7 +53,7 @@ namespace VendSysServer
                 {
                     var rows = table == null ? new DataRow[0] : table.Rows.Cast<DataRow>()
                         .Where(r => inputs.All(a => Matches(r, a.p.Name, a.v, table))).ToArray();
-                    result = Answer(method.ReturnType, table, rows, EntityName(name));
+                    result = Answer(method.ReturnType, table, rows, EntityName(name), (r, t) => inputs.All(a => Matches(r, a.p.Name, a.v, t)));
                 }
                 else if (table != null && (verb == "Save" || verb == "Add" || verb == "Create" || verb == "Update"))
                 {
@@ -220,7 +220,7 @@ namespace VendSysServer
         /// The rows as the operation's answer type: a DataSet or DataTable named after the entity,
         /// a list of models, one model, or a count, a flag or the first row's value.
         /// </summary>
-        static object Answer(Type type, DataTable table, DataRow[] rows, string entity)
+        static object Answer(Type type, DataTable table, DataRow[] rows, string entity, Func<DataRow, DataTable, bool> matches)
         {
             var answer = table != null ? table.Clone() : new DataTable(entity);
             foreach (var row in rows) answer.ImportRow(row);
@@ -229,6 +229,14 @@ namespace VendSysServer
             {
                 var set = new DataSet("NewDataSet");
                 set.Tables.Add(answer);
+                // The data file's tables <Entity>_1, <Entity>_2, ... follow, filtered by the same arguments.
+                for (var n = 1; table != null && data.Tables.Contains(table.TableName + "_" + n); n++)
+                {
+                    var more = data.Tables[table.TableName + "_" + n];
+                    var part = more.Clone();
+                    foreach (var row in more.Rows.Cast<DataRow>().Where(r => matches(r, more))) part.ImportRow(row);
+                    set.Tables.Add(part);
+                }
                 return set;
             }
             var listType = type.IsGenericType ? type.GetGenericArguments()[0] : null;

@@ -6,7 +6,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Cytatra.VendSys.UserControls.ScheduleEditor;
+using static Cytatra.VendSys.UserControls.ScheduleEditor;
+using Day = Infragistics.Win.UltraWinSchedule.Day;
 
 #endregion
 

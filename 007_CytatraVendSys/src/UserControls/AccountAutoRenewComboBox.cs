@@ -11,7 +11,7 @@ namespace Cytatra.VendSys.UserControls
 
         public void Load()
         {
-            var perfTimer = new PerfTimer("AccountAutoRenewComboBox");
+            var perfTimer = new PerfTimer("AccountAutoRenewComboBox", true);
 
             // Only the first table of the returned data set is bound.
             dtAccountAutoRenew = ClientProxy.Instance.GetAccountAutoRenews().Tables[0];

@@ -53,7 +53,7 @@ namespace Cytatra.VendSys.UserControls
                 return;
             }
 
-            var perfTimer = new PerfTimer("AccountCategoryComboBox");
+            var perfTimer = new PerfTimer("AccountCategoryComboBox", true);
 
             dtAccountCategories = ClientProxy.Instance.GetAccountCategories(includeInactive, false, includeAll).Tables[0];
             BindDataSource();

@@ -230,7 +230,7 @@ namespace Cytatra.VendSys.UserControls
                 return;
             }
 
-            var perfTimer = new PerfTimer("AccountComboBox");
+            var perfTimer = new PerfTimer("AccountComboBox", true);
 
             // When onlyFood is true, the region query is used even though loadByRegion is false.
             // The regionId passed is then whatever value was stored last, which is 0 if no region

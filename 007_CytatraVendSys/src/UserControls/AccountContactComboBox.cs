@@ -72,7 +72,7 @@ namespace Cytatra.VendSys.UserControls
         /// </summary>
         public void Load(int accountId)
         {
-            var perfTimer = new PerfTimer("AccountContactComboBox");
+            var perfTimer = new PerfTimer("AccountContactComboBox", true);
 
             dsAccountContacts = ClientProxy.Instance.GetAccountContacts(accountId);
             BindDataSource();

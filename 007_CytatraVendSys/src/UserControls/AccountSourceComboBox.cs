@@ -40,7 +40,7 @@ namespace Cytatra.VendSys.UserControls
             AddRefreshButton();
         }
 
-        public void Load(bool includeInactive)
+        public void Load(bool includeInactive = false)
         {
             this.includeInactive = includeInactive;
             PerfTimer timer = new PerfTimer("AccountSourceComboBox", true);

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using Cytatra.VendSys.Model;
-using Cytatra.Windows.Core;
 using Cytatra.VendSys.Core;
 using Infragistics.Win.UltraWinEditors;
 

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Cytatra.VendSys.Core;
+using Cytatra.QuameZo.Core;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.WebServiceProxy;
@@ -162,7 +163,7 @@ namespace Cytatra.VendSys.UserControls
         #region EVENT: dtpFrom_ValueChanged
 
         /// <summary>
-        /// Used to change the value of <see cref="DataCache.CacheValue.EffectiveDateFrom"/> and determine if we should fire <see cref="DateRangeChanged"/> event.
+        /// Used to change the value of <see cref="DataCache.CacheValue.ReportFromDate"/> and determine if we should fire <see cref="DateRangeChanged"/> event.
         /// </summary>
         /// <param name="sender">The object that raised the event.</param>
         /// <param name="e">Arguments for the event.</param>
@@ -174,7 +175,7 @@ namespace Cytatra.VendSys.UserControls
             
             if (!setFromPeriod)
             {
-                DataCache.Set(DataCache.CacheValue.EffectiveDateFrom, dtpFrom.Value);
+                DataCache.Set(DataCache.CacheValue.ReportFromDate, dtpFrom.Value);
                 // A hand-picked date no longer matches the period, so the selection is dropped.
                 // The dates are cached so the next screen's Load restores them.
                 cmbPeriod.SelectedItem = null;
@@ -194,7 +195,7 @@ namespace Cytatra.VendSys.UserControls
         #region EVENT: dtpTo_ValueChanged
 
         /// <summary>
-        /// Used to change the value of <see cref="DataCache.CacheValue.EffectiveDateTo"/> and determine if we should fire <see cref="DateRangeChanged"/> event.
+        /// Used to change the value of <see cref="DataCache.CacheValue.ReportToDate"/> and determine if we should fire <see cref="DateRangeChanged"/> event.
         /// </summary>
         /// <param name="sender">The object that raised the event.</param>
         /// <param name="e">Arguments for the event.</param>
@@ -204,7 +205,7 @@ namespace Cytatra.VendSys.UserControls
 
             if (!setFromPeriod)
             {
-                DataCache.Set(DataCache.CacheValue.EffectiveDateTo, dtpTo.Value);
+                DataCache.Set(DataCache.CacheValue.ReportToDate, dtpTo.Value);
                 cmbPeriod.SelectedItem = null;
             }
 
@@ -269,18 +270,18 @@ namespace Cytatra.VendSys.UserControls
                 }, Cursor, Strings.ErrorLoadingFinancialPeriods);
             }
 
-            if (DataCache.Contains(DataCache.CacheValue.EffectiveDateFrom))
-                FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.EffectiveDateFrom);
+            if (DataCache.Contains(DataCache.CacheValue.ReportFromDate))
+                FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportFromDate);
 
-            if (DataCache.Contains(DataCache.CacheValue.EffectiveDateTo))
-                ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.EffectiveDateTo);
+            if (DataCache.Contains(DataCache.CacheValue.ReportToDate))
+                ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportToDate);
 
             // The period is restored after both dates on purpose. Setting FromDate or ToDate above
             // runs the date handlers, which clear the period selection. Restoring the period last
             // keeps it selected and refills both dates from it.
-            if (DataCache.Contains(DataCache.CacheValue.DefaultFinancialPeriodId))
+            if (DataCache.Contains(DataCache.CacheValue.ReportPeriod))
             {
-                var periodId = DataCache.Get<int>(DataCache.CacheValue.DefaultFinancialPeriodId);
+                var periodId = DataCache.Get<int>(DataCache.CacheValue.ReportPeriod);
                 cmbPeriod.SelectedItem = cmbPeriod.Items.ValueList.FindByDataValue(periodId);
             }
         }
@@ -320,7 +321,7 @@ namespace Cytatra.VendSys.UserControls
                 dtpTo.Value = DateTime.Today;
             }
 
-            DataCache.Set(DataCache.CacheValue.DefaultFinancialPeriodId, cmbPeriod.PeriodId);
+            DataCache.Set(DataCache.CacheValue.ReportPeriod, cmbPeriod.PeriodId);
 
             UpdatePeriodButtons();
         }

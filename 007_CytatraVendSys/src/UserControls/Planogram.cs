@@ -12,6 +12,7 @@ using System.Timers;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Cytatra.VendSys.Core;
+using Cytatra.QuameZo.Core;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.WebServiceProxy;

@@ -47,7 +47,7 @@ namespace Cytatra.VendSys.UserControls
 
         #region Public
 
-        public void Load(int warehouseId, bool includeInactive, bool includeNullRow, bool includeAll)
+        public void Load(int warehouseId, bool includeInactive = false, bool includeNullRow = false, bool includeAll = false)
         {
             this.warehouseId = warehouseId;
             this.includeInactive = includeInactive;

@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
-using Cytatra.VendSys.Core.Models;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.WebServiceProxy;
 using System.Windows.Forms;

@@ -79,7 +79,7 @@ namespace Cytatra.VendSys.UserControls
             // 
             // image
             // 
-            this.image.Image = Resources.warning;
+            this.image.Image = Properties.Resources.warning;
             resources.ApplyResources(this.image, "image");
             this.image.Name = "image";
             this.image.TabStop = false;

@@ -4,6 +4,7 @@ using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Core;
+using Cytatra.QuameZo.Core;
 
 // ReSharper disable once CheckNamespace
 namespace Cytatra.VendSys.UserInterface

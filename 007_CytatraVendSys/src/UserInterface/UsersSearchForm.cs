@@ -17,10 +17,12 @@ namespace Cytatra.VendSys.UserInterface
 
 		public UsersSearchForm ()
 		{
+			InitializeComponent();
 		}
 
 		public UsersSearchForm ( string searchCriteria ) : base( searchCriteria )
 		{
+			InitializeComponent();
 		}
 
 		protected override void Search (string searchTerms)

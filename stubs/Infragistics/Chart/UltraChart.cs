@@ -47,14 +47,11 @@ namespace Infragistics.UltraChart.Resources.Appearance
     {
         public PaintElementType ElementType { get; set; }
         public Color Fill { get; set; }
-        public Color FillStopColor { get; set; }
-        public byte FillOpacity { get; set; } = 255;
     }
     public abstract partial class ChartEffect { public bool Enabled { get; set; } = true; }
     public partial class GradientEffect : ChartEffect
     {
         public Infragistics.UltraChart.Shared.Styles.GradientStyle Style { get; set; }
-        public bool Coloring { get; set; }
     }
     public partial class EffectsCollection : List<ChartEffect> { }
     public partial class EffectsAppearance { public EffectsCollection Effects { get; } = new EffectsCollection(); }
@@ -76,19 +73,15 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public float Scale { get; set; } = 100;
         public float XRotation { get; set; }
         public float YRotation { get; set; }
-        public float ZRotation { get; set; }
     }
 
     public partial class ColumnChartAppearance
     {
         public ChartTextCollection ChartText { get; } = new ChartTextCollection();
-        public int ColumnSpacing { get; set; }
-        public int SeriesSpacing { get; set; }
     }
     public partial class BarChartAppearance
     {
         public ChartTextCollection ChartText { get; } = new ChartTextCollection();
-        public int BarSpacing { get; set; }
     }
     public partial class PieLabelAppearance : LabelStyle
     {
@@ -101,7 +94,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public ChartTextCollection ChartText { get; } = new ChartTextCollection();
         public int RadiusFactor { get; set; } = 90;
         public double StartAngle { get; set; }
-        public int OthersCategoryPercent { get; set; }
     }
     public partial class PieChart3DAppearance : PieChartAppearance { }
 
@@ -138,8 +130,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public double TickmarkInterval { get; set; }
         public AxisTickStyle TickmarkStyle { get; set; }
         public bool Visible { get; set; } = true;
-        public double RangeMin { get; set; }
-        public double RangeMax { get; set; }
     }
     public partial class AxisAppearance
     {
@@ -158,7 +148,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public Color ColorBegin { get; set; } = Color.SteelBlue;
         public Color ColorEnd { get; set; } = Color.LightSteelBlue;
         public ColorModels ModelStyle { get; set; }
-        public Color[] CustomPalette { get; set; }
     }
     public partial class LegendAppearance
     {
@@ -186,8 +175,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         internal readonly HashSet<int> Excluded = new HashSet<int>();
         public int RowLabelsColumn { get; set; } = -1;
         public bool UseRowLabelsColumn { get; set; }
-        public bool SwapRowsAndColumns { get; set; }
-        public bool ZeroAligned { get; set; }
         public void IncludeColumn(int column, bool include) { if (include) Excluded.Remove(column); else Excluded.Add(column); }
         public void IncludeColumn(string columnName, bool include) { }
     }
@@ -257,7 +244,6 @@ namespace Infragistics.Win.UltraWinChart
         public TitleAppearance TitleTop { get; } = new TitleAppearance { Visible = true };
         public TitleAppearance TitleBottom { get; } = new TitleAppearance { Visible = false };
         public TitleAppearance TitleLeft { get; } = new TitleAppearance { Visible = false };
-        public TitleAppearance TitleRight { get; } = new TitleAppearance { Visible = false };
         public TooltipsAppearance Tooltips { get; } = new TooltipsAppearance();
         public string EmptyChartText { get; set; } = string.Empty;
         public object DataSource { get => dataSource; set { dataSource = value; DataBind(); } }

@@ -57,7 +57,6 @@ namespace Infragistics.Win.UltraWinEditors
         public Color BackColorInternal { get => BackColor; set => BackColor = value; }
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
         public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
-        public int DropDownListWidth { get => DropDownWidth; set { if (value > 0) DropDownWidth = value; } }
         public string FormatString { get; set; }
 
         public ValueListSortStyle SortStyle { get => valueList.SortStyle; set => valueList.SortStyle = value; }

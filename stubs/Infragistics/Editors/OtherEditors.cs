@@ -27,9 +27,6 @@ namespace Infragistics.Win.UltraWinEditors
         public bool UseAppStyling { get; set; } = true;
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public CheckStyle Style { get; set; }
-        public object GlyphInfo { get; set; }
-        /// <summary>True, false or DBNull (indeterminate).</summary>
-        public object CheckedValue { get => CheckState == CheckState.Indeterminate ? (object)DBNull.Value : Checked; set { if (value == null || value is DBNull) CheckState = CheckState.Indeterminate; else Checked = Convert.ToBoolean(value); } }
 
         protected override void OnClick(EventArgs e)
         {
@@ -174,6 +171,9 @@ namespace Infragistics.Win.UltraWinEditors
         public bool IsDateValid => !isNull;
         public bool IsInEditMode => Focused;
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
+        public SpinButtonIntervalSettings SpinButtonIntervalSettings { get; } = new SpinButtonIntervalSettings();
+        /// <summary>Gives the editor the focus, its date part ready to type over.</summary>
+        public void SelectAll() => Select();
 
         public string MaskInput
         {
@@ -240,12 +240,16 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
     }
 
+    public partial class SpinButtonIntervalSettings
+    {
+        public bool AccelerationEnabled { get; set; }
+    }
+
     public partial class TimeSpanEditorValidationErrorEventArgs : EventArgs
     {
         public TimeSpanEditorValidationErrorEventArgs(string text) { Text = text; }
         public string Text { get; }
         public string Message { get; set; }
-        public bool RetainFocus { get; set; } = true;
     }
     public delegate void TimeSpanEditorValidationErrorHandler(object sender, TimeSpanEditorValidationErrorEventArgs e);
 
@@ -322,9 +326,10 @@ namespace Infragistics.Win.UltraWinEditors
         public Appearance Appearance { get; set; } = new Appearance();
         public Color BackColorInternal { get => BackColor; set => BackColor = value; }
         public TrackClickAction TrackClickAction { get; set; }
+        /// <summary>Space around the track, as a width and height.</summary>
+        public new Size Padding { get => new Size(base.Padding.Left, base.Padding.Top); set => base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
         public TrackBarButtonSettings ButtonSettings { get; } = new TrackBarButtonSettings();
         public TickmarkSettings TickmarkSettingsMajor { get; } = new TickmarkSettings();
-        public TickmarkSettings TickmarkSettingsMinor { get; } = new TickmarkSettings();
         public DefaultableBoolean UseOsThemes { get; set; }
     }
 

@@ -43,7 +43,6 @@ namespace Infragistics.Win.UltraWinEditors
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public Color BackColorInternal { get => BackColor; set => BackColor = value; }
-        public bool AlwaysInEditMode { get; set; }
         public string NullText { get; set; }
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
         public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
@@ -83,7 +82,6 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler ValueChanged;
         public object Value { get => Text; set => Text = value == null || value is DBNull ? string.Empty : value.ToString(); }
         public string FormatString { get; set; }
-        public bool AutoSizeEdit { get; set; }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ValueChanged?.Invoke(this, EventArgs.Empty); }
     }
 
@@ -109,7 +107,6 @@ namespace Infragistics.Win.UltraWinEditors
         public bool Nullable { get; set; }
         public char PromptChar { get; set; } = '_';
         public MaskMode MaskDisplayMode { get; set; }
-        public MaskMode MaskClipMode { get; set; }
         public MaskMode DataMode { get; set; }
         public MaskedEditTabNavigation TabNavigation { get; set; }
         public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; } = ButtonDisplayStyle.Never;

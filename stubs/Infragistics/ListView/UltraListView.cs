@@ -58,7 +58,6 @@ namespace Infragistics.Win.UltraWinListView
     {
         public UltraListViewSubItemColumn() { }
         public UltraListViewSubItemColumn(string key) { Key = key; }
-        public DefaultableBoolean VisibleInDetailsView { get; set; }
     }
 
     public partial class UltraListViewSubItemColumnsCollection : IEnumerable<UltraListViewSubItemColumn>
@@ -135,7 +134,6 @@ namespace Infragistics.Win.UltraWinListView
         public bool Enabled { get; set; } = true;
         public int Index => ListView == null ? -1 : ListView.Items.IndexOf(this);
         public bool IsSelected => Inner.Selected;
-        public bool IsActive => ListView != null && ListView.ActiveItem == this;
         public CheckState CheckState
         {
             get => ListView != null && ListView.CheckBoxes ? (Inner.Checked ? CheckState.Checked : CheckState.Unchecked) : checkState;
@@ -208,12 +206,10 @@ namespace Infragistics.Win.UltraWinListView
         public bool HideSelection { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance SelectedAppearance { get; set; } = new Appearance();
-        public Appearance HotTrackingAppearance { get; set; } = new Appearance();
     }
     public partial class UltraListViewDetailsSettings
     {
         public bool AllowColumnMoving { get; set; }
-        public bool AllowColumnSizing { get; set; } = true;
         public AutoFitColumns AutoFitColumns { get; set; }
         public ColumnAutoSizeMode ColumnAutoSizeMode { get; set; }
         public bool FullRowSelect { get; set; }

@@ -32,7 +32,6 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public EditAsType EditAs { get; set; }
         public MaskMode DataMode { get; set; } = MaskMode.IncludeLiterals;
         public MaskMode DisplayMode { get; set; }
-        public MaskMode ClipMode { get; set; }
         public MaskedEditTabNavigation TabNavigation { get; set; }
         public object MinValue { get; set; }
         public object MaxValue { get; set; }

@@ -20,12 +20,13 @@ namespace Infragistics.Win.Misc
         public Appearance Appearance { get => appearance ?? (appearance = AppearanceApplier.Attach(this, null, new Appearance())); set => appearance = AppearanceApplier.Attach(this, appearance, value); }
         public Appearance HotTrackAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyleInner { get; set; }
+        /// <summary>Space around the text and image, as a width and height.</summary>
+        public new Size Padding { get => new Size(base.Padding.Left, base.Padding.Top); set => base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
         public UIElementBorderStyle BorderStyleOuter { get; set; }
         public bool WrapText { get; set; } = true;
         public Size ImageSize { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseAppStyling { get; set; } = true;
-        public bool UseMnemonic2 { get; set; }
         public void BeginInit() { }
         public void EndInit() { AppearanceApplier.Apply(this, appearance); }
     }
@@ -36,14 +37,14 @@ namespace Infragistics.Win.Misc
         public UltraButton() { }
         public Appearance Appearance { get => appearance ?? (appearance = AppearanceApplier.Attach(this, null, new Appearance())); set => appearance = AppearanceApplier.Attach(this, appearance, value); }
         public Appearance HotTrackAppearance { get; set; } = new Appearance();
-        public Appearance PressedAppearance { get; set; } = new Appearance();
         public UIElementButtonStyle ButtonStyle { get; set; }
+        /// <summary>Space around the text and image, as a width and height.</summary>
+        public new Size Padding { get => new Size(base.Padding.Left, base.Padding.Top); set => base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
         public bool ShowFocusRect { get; set; } = true;
         public bool ShowOutline { get; set; } = true;
         public bool AcceptsFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseAppStyling { get; set; } = true;
-        public bool UseHotTracking { get; set; }
         public Size ImageSize { get; set; }
         public Color ImageTransparentColor { get; set; }
         public bool WrapText { get; set; }
@@ -82,7 +83,6 @@ namespace Infragistics.Win.Misc
         public Appearance HeaderAppearance { get; set; } = new Appearance();
         public GroupBoxBorderStyle BorderStyle { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
-        public GroupBoxHeaderPosition HeaderPosition { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseAppStyling { get; set; } = true;
         public bool Expanded { get; set; } = true;
@@ -98,7 +98,6 @@ namespace Infragistics.Win.Misc
         public UltraPeekPopup(IContainer container) { container?.Add(this); }
         public string Caption { get; set; }
         public Control Content { get; set; }
-        public bool IsDisplayed => dropDown != null && dropDown.Visible;
         public void Show(Infragistics.Win.Peek.PeekLocation location) => Show(Cursor.Position);
         public void Show(Point screenLocation)
         {

@@ -26,7 +26,6 @@ namespace Infragistics.Win.UltraWinToolTip
         public ToolTipImage ToolTipImage { get; set; }
         public DefaultableBoolean Enabled { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ToolTipTitleAppearance { get; set; } = new Appearance();
         /// <summary>The text shown: the plain text, else the formatted text without its markup.</summary>
         internal string Shown => !string.IsNullOrEmpty(ToolTipText) ? ToolTipText : System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(ToolTipTextFormatted ?? string.Empty, "<br\\s*/?>|</p>", "\n"), "<[^>]+>", string.Empty).Replace("&nbsp;", " ");
     }
@@ -45,7 +44,6 @@ namespace Infragistics.Win.UltraWinToolTip
         public int InitialDelay { get; set; } = 500;
         public bool Enabled { get; set; } = true;
         public void SetUltraToolTip(Control control, UltraToolTipInfo info) { infos[control] = info; tip.SetToolTip(control, info?.Shown ?? string.Empty); }
-        public UltraToolTipInfo GetUltraToolTip(Control control) { if (!infos.TryGetValue(control, out var i)) infos[control] = i = new UltraToolTipInfo(); return i; }
         public void ShowToolTip(Control control) => ShowToolTip(control, Cursor.Position);
         public void ShowToolTip(Control control, Point screenLocation)
         {
@@ -69,7 +67,6 @@ namespace Infragistics.Win.UltraWinProgressBar
     {
         public new ProgressBarStyle Style { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance FillAppearance { get; set; } = new Appearance();
         public string Text2 { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public new int Value { get => base.Value; set => base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
@@ -88,9 +85,6 @@ namespace Infragistics.Win.UltraWinScrollBar
         public Appearance AppearanceVertical { get; set; } = new Appearance();
         public Appearance TrackAppearanceHorizontal { get; set; } = new Appearance();
         public Appearance TrackAppearanceVertical { get; set; } = new Appearance();
-        public Appearance ThumbAppearance { get; set; } = new Appearance();
-        public Appearance ButtonAppearance { get; set; } = new Appearance();
-        public Infragistics.Win.ScrollBarLook ViewStyle { get; set; }
     }
 }
 
@@ -126,7 +120,6 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public UltraToolbarsManager() { }
         public UltraToolbarsManager(IContainer container) { container?.Add(this); }
-        public Control DockWithinContainer { get; set; }
     }
 }
 namespace Infragistics.Win.UltraWinCalcManager

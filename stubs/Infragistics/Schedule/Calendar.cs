@@ -314,11 +314,9 @@ namespace Infragistics.Win.UltraWinSchedule
         public FirstDayOfWeek FirstDayOfWeek { get; set; }
         public SelectType SelectTypeDay { get; set; }
         public SelectType AlternateSelectTypeDay { get; set; }
-        public SelectType SelectTypeActivity { get; set; }
         public int MaxSelectedDays { get; set; }
         public int MaxAlternateSelectedDays { get; set; }
         public bool AppointmentActionsEnabled { get; set; } = true;
-        public bool AllowRecurringAppointments { get; set; }
         public object Tag2 { get; set; }
 
         public DayOfWeek FirstDay => FirstDayOfWeek == FirstDayOfWeek.Default ? System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek : (DayOfWeek)((int)FirstDayOfWeek - 1);
@@ -355,8 +353,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public Appearance HolidayAppearance { get; set; } = new Appearance();
         public Appearance AppointmentAppearance { get; set; } = new Appearance();
         public Appearance ActiveDayAppearance { get; set; } = new Appearance();
-        public Appearance TodayAppearance { get; set; } = new Appearance();
-        public Appearance WeekendAppearance { get; set; } = new Appearance();
         public DayLook GetDayLook(DateTime date, bool create)
         {
             if (!dayLooks.TryGetValue(date.Date, out var look) && create) { look = new DayLook(date); dayLooks[date.Date] = look; }

@@ -50,7 +50,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public Owner NewOwner { get; }
         public DateTime InitialDateTime { get; }
         public DateTime NewDateTime { get; }
-        public bool AllowOwnerChange { get; set; } = true;
         public bool AllowCopy { get; set; }
     }
     public delegate void AppointmentsDraggingHandler(object sender, AppointmentsDraggingEventArgs e);
@@ -113,7 +112,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public WeekendDisplayStyleEnum WeekendDisplayStyle { get; set; }
         public DefaultableBoolean ShowClickToAddIndicator { get; set; }
         public Day FirstVisibleDay => CalendarInfo.GetDay(firstVisible, true);
-        public Day LastVisibleDay => CalendarInfo.GetDay(firstVisible.AddDays(visibleWeeks * 7 - 1), true);
 
         DateTime WeekStart(DateTime d) { int diff = ((int)d.DayOfWeek - (int)CalendarInfo.FirstDay + 7) % 7; return d.Date.AddDays(-diff); }
 
@@ -197,7 +195,6 @@ namespace Infragistics.Win.UltraWinSchedule
     public partial class AppointmentDisplaySettings
     {
         public DefaultableBoolean DisplaySubject { get; set; }
-        public DefaultableBoolean DisplayTime { get; set; }
     }
 
     /// <summary>Owner rows by day columns; each appointment is an AppointmentUIElement passed through the creation filter.</summary>

@@ -32,6 +32,5 @@ namespace Infragistics.Shared
         public int Minutes { get; set; }
         public int Seconds { get; set; }
         public int Milliseconds { get; set; }
-        public DateTime AddTo(DateTime d) => d.AddYears(Years).AddMonths(Months).AddDays(Days).AddHours(Hours).AddMinutes(Minutes).AddSeconds(Seconds).AddMilliseconds(Milliseconds);
     }
 }

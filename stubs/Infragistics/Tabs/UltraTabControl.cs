@@ -66,7 +66,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public Appearance SelectedAppearance { get; set; } = new Appearance();
         public Appearance ClientAreaAppearance { get; set; } = new Appearance();
         public string ToolTipText { get; set; }
-        public int FixedWidth { get; set; }
         public TabCloseButtonVisibility CloseButtonVisibility { get; set; }
         public TabCloseButtonAlignment CloseButtonAlignment { get; set; }
         public int Index => Collection?.IndexOf(this) ?? -1;
@@ -157,17 +156,11 @@ namespace Infragistics.Win.UltraWinTabControl
         public TabOrientation TabOrientation { get; set; }
         public TabLayoutStyle TabLayoutStyle { get; set; }
         public DefaultableBoolean ShowTabListButton { get; set; }
-        public DefaultableBoolean ShowButtonSeparators { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseAppStyling { get; set; } = true;
         public UIElementButtonStyle TabButtonStyle { get; set; }
-        public TabCloseButtonVisibility CloseButtonLocation { get; set; }
         public ScrollButtons ScrollButtons { get; set; }
-        public int InterTabSpacing { get; set; }
-        public bool ShowPartialTab { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
-        public int MinTabWidth { get; set; }
-        public Size TabSize { get; set; }
 
         public UltraTabSharedControlsPage SharedControlsPage { get => sharedPage; set { sharedPage = value; PlaceShared(); } }
         public ControlsCollectionList SharedControls { get; } = new ControlsCollectionList();

@@ -17,7 +17,6 @@ namespace Infragistics.Win.UltraWinTree
         public string Key { get => Name; set => Name = value; }
         public Appearance Override { get; set; } = new Appearance();
         public bool Visible { get; set; } = true;
-        public UltraTreeNode ParentNode => Parent as UltraTreeNode;
         public UltraTree Control => TreeView as UltraTree;
     }
 
@@ -29,8 +28,6 @@ namespace Infragistics.Win.UltraWinTree
         public Color NodeConnectorColor { get => LineColor; set => LineColor = value; }
         public new Scrollbar Scrollable { get => base.Scrollable ? Scrollbar.ShowIfNeeded : Scrollbar.Hide; set => base.Scrollable = value != Scrollbar.Hide; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public UltraTreeNode ActiveNode { get => SelectedNode as UltraTreeNode; set => SelectedNode = value; }
-        public UltraTreeNode GetNodeByKey(string key) { var f = Nodes.Find(key, true); return f.Length > 0 ? f[0] as UltraTreeNode : null; }
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -25,6 +25,8 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal int ParentIndexInDesigner { get; }
+        /// <summary>Whether a data source has made this band (a designer band has not been bound yet).</summary>
+        internal bool WasBound { get; set; }
         /// <summary>On a child band: the property of the parent's items that holds this band's list.</summary>
         internal PropertyDescriptor ChildDescriptor { get; set; }
 
@@ -74,12 +76,12 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType)
+            => PerformAutoResizeColumns(sizeHiddenColumns, autoSizeType, true);
+        public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType, bool includeHeader)
         {
             foreach (UltraGridColumn c in Columns)
-                if (sizeHiddenColumns || !c.Hidden) c.PerformAutoResize(autoSizeType);
+                if (sizeHiddenColumns || !c.Hidden) c.PerformAutoResize(autoSizeType, includeHeader);
         }
-        public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType, bool includeHeader)
-            => PerformAutoResizeColumns(sizeHiddenColumns, autoSizeType);
 
         /// <summary>Columns in the order they are shown (by header position).</summary>
         internal List<UltraGridColumn> OrderedColumns()
@@ -156,6 +158,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         /// <summary>The field or property the column reads and writes (null when unbound).</summary>
         internal PropertyDescriptor Descriptor { get; set; }
+        /// <summary>Whether a data source made or matched this column (columns added by code or the designer have not).</summary>
+        internal bool WasBound { get; set; }
 
         public string Key { get; set; }
         public UltraGridBand Band { get; internal set; }
@@ -217,22 +221,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridGroup Group { get; set; }
 
         public int PerformAutoResize() { PerformAutoResize(PerformAutoSizeType.VisibleRows); return Width; }
-        public void PerformAutoResize(PerformAutoSizeType autoSizeType)
-        {
-            var grid = Band?.Layout?.Grid;
-            if (grid == null) return;
-            using (var g = grid.CreateGraphics())
-            {
-                float w = g.MeasureString(Header.Caption ?? Key ?? "", grid.Font).Width;
-                RowsCollection rows = Band.ParentBand == null ? grid.Rows : null;
-                if (rows != null && autoSizeType != PerformAutoSizeType.None)
-                    foreach (UltraGridRow r in rows) w = Math.Max(w, g.MeasureString(r.Cells[this].Text ?? "", grid.Font).Width);
-                Width = (int)w + 12;
-                if (MaxWidth > 0 && Width > MaxWidth) Width = MaxWidth;
-                if (Width < MinWidth) Width = MinWidth;
-            }
-            grid.RefreshDisplay();
-        }
+        public void PerformAutoResize(PerformAutoSizeType autoSizeType) => PerformAutoResize(autoSizeType, true);
         public void ResetMaxWidth() => MaxWidth = 0;
         public void ResetMinWidth() => MinWidth = 0;
         public void Swap(UltraGridColumn column)

@@ -61,5 +61,6 @@ namespace Infragistics.Win.UltraWinGrid
     public enum RowConnectorStyle { Default, None, Dotted, Dashed, Solid, Inset, Raised }
     public enum EmptyRowStyle { AlignWithDataRows, ExtendFirstCell, ExtendRowSelector, HideRowSelector, PrefixWithEmptyCell }
     public enum SelectChange { Row, Cell, Column, GroupByRow }
+    public enum SortIndicator { Default, None, Disabled, Ascending, Descending }
     public enum ExportFormat { Excel, Pdf }
 }

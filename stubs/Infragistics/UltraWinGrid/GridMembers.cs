@@ -155,7 +155,7 @@ namespace Infragistics.Win.UltraWinGrid
     partial class ColumnHeader
     {
         public FixedHeaderIndicator FixedHeaderIndicator { get; set; }
-        public bool FixOnRight { get; set; }
+        public DefaultableBoolean FixOnRight { get; set; }
     }
 
     partial class ColumnsCollection
@@ -176,6 +176,14 @@ namespace Infragistics.Win.UltraWinGrid
 
     partial class UltraGridColumn
     {
+        public void PerformAutoResize(PerformAutoSizeType autoSizeType, bool includeHeader)
+        {
+            Width = CalculateAutoResizeWidth(autoSizeType, includeHeader);
+            if (MaxWidth > 0 && Width > MaxWidth) Width = MaxWidth;
+            if (Width < MinWidth) Width = MinWidth;
+            Band?.Layout?.Grid?.RefreshDisplay();
+        }
+
         /// <summary>The width that fits the column's texts (and caption when asked) over the rows the size type names.</summary>
         public int CalculateAutoResizeWidth(PerformAutoSizeType autoSizeType, bool includeHeader)
         {

@@ -66,7 +66,7 @@ namespace Infragistics.Win.UltraWinGrid
             var created = new List<UltraGridRow>();
             try
             {
-                var old = new Dictionary<object, UltraGridRow>();
+                var old = new Dictionary<object, UltraGridRow>(ItemComparer.Instance);
                 foreach (var r in rows) if (r.ListObject != null) old[KeyOf(r.ListObject)] = r;
                 rows.Clear();
                 for (int i = 0; i < count; i++)
@@ -118,6 +118,11 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsGroupByRows => false;
         public UltraGridRow TemplateAddRow => null;
         public UltraGridRow FilterRow => null;
+        ColumnFiltersCollection columnFilters;
+        /// <summary>Filters on these rows only (besides the band's own filters).</summary>
+        public ColumnFiltersCollection ColumnFilters => columnFilters ?? (columnFilters = new ColumnFiltersCollection(Band));
+        internal bool PassesOwnFilters(UltraGridRow row) => columnFilters == null || columnFilters.Passes(row);
+
         SummaryValuesCollection summaryValues;
         public SummaryValuesCollection SummaryValues => summaryValues ?? (summaryValues = new SummaryValuesCollection(this));
 
@@ -126,7 +131,7 @@ namespace Infragistics.Win.UltraWinGrid
             EnsureSynced();
             if (list == null || listIndex < 0 || listIndex >= list.Count) return null;
             object key = KeyOf(list[listIndex]);
-            return rows.FirstOrDefault(r => Equals(KeyOf(r.ListObject), key));
+            return rows.FirstOrDefault(r => ItemComparer.Instance.Equals(KeyOf(r.ListObject), key));
         }
         public UltraGridRow GetRowAtVisibleIndex(int visibleIndex)
         {
@@ -173,7 +178,7 @@ namespace Infragistics.Win.UltraWinGrid
             MarkDirty();
             EnsureSynced();
             object key = KeyOf(item);
-            var row = rows.FirstOrDefault(r => Equals(KeyOf(r.ListObject), key));
+            var row = rows.FirstOrDefault(r => ItemComparer.Instance.Equals(KeyOf(r.ListObject), key));
             if (row == null) return null;
             row.IsAddRow = item is IEditableObject;
             foreach (UltraGridColumn c in Band.Columns)
@@ -200,6 +205,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         public IEnumerator<UltraGridRow> GetEnumerator() => View.ToList().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    /// <summary>Tells list items apart by identity (a DataRowView by its DataRow; values and strings by value).</summary>
+    internal sealed class ItemComparer : IEqualityComparer<object>
+    {
+        internal static readonly ItemComparer Instance = new ItemComparer();
+        static bool ByValue(object o) => o is ValueType || o is string;
+        public new bool Equals(object x, object y) => x != null && ByValue(x) ? object.Equals(x, y) : ReferenceEquals(x, y);
+        public int GetHashCode(object o) => o == null ? 0 : ByValue(o) ? o.GetHashCode() : System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o);
     }
 
     [Flags]
@@ -290,7 +304,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsExpanded => Expanded;
         public bool IsExpandable => ChildBands.Count > 0;
         public bool Hidden { get => hidden; set { if (hidden == value) return; hidden = value; Grid?.RefreshDisplay(); } }
-        public bool IsFilteredOut => Band != null && !Band.ColumnFilters.Passes(this);
+        public bool IsFilteredOut => Band != null && (!Band.ColumnFilters.Passes(this) || !parentCollection.PassesOwnFilters(this));
         internal bool HiddenResolved => hidden || IsFilteredOut;
         public bool Activated => IsActiveRow;
         public Appearance Appearance { get; set; } = new Appearance();

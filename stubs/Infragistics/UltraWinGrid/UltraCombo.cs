@@ -157,10 +157,9 @@ namespace Infragistics.Win.UltraWinGrid
             box.KeyDown += (s, e) => OnKeyDown(e);
             box.KeyUp += (s, e) => OnKeyUp(e);
             box.KeyPress += (s, e) => OnKeyPress(e);
-            box.Validating += (s, e) => OnValidating(e);
-            box.Leave += (s, e) => OnLeave(e);
-            box.Enter += (s, e) => OnEnter(e);
         }
+
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); box.Focus(); }
 
         public event CancelEventHandler BeforeDropDown;
         public event EventHandler AfterDropDown;

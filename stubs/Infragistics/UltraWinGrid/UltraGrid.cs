@@ -86,6 +86,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public override bool Focused => base.Focused || view.Focused;
 
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); view.Focus(); }
+
         /// <summary>Leaving the grid commits the active row (the default update mode).</summary>
         protected override void OnLeave(EventArgs e)
         {
@@ -240,9 +242,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (c < 0 || c >= view.ColumnCount) c = 0;
             try
             {
-                if (view.CurrentCell == null || view.CurrentCell.RowIndex != r || view.CurrentCell.ColumnIndex != c) view.CurrentCell = view[c, r];
+                if (r < view.RowCount && (view.CurrentCell == null || view.CurrentCell.RowIndex != r || view.CurrentCell.ColumnIndex != c)) view.CurrentCell = view[c, r];
             }
-            catch (InvalidOperationException) { }
+            catch (Exception ex) when (ex is InvalidOperationException || ex is ArgumentOutOfRangeException) { }
         }
 
         /// <summary>The display texts a column's value list offers (null when it has none).</summary>
@@ -386,20 +388,28 @@ namespace Infragistics.Win.UltraWinGrid
         {
             e.Control.TextChanged -= EditingControl_TextChanged;
             e.Control.TextChanged += EditingControl_TextChanged;
+            e.Control.KeyDown -= EditingControl_KeyDown;
+            e.Control.KeyDown += EditingControl_KeyDown;
         }
+
+        void EditingControl_KeyDown(object sender, KeyEventArgs e) => OnKeyDown(e);
 
         void EditingControl_TextChanged(object sender, EventArgs e)
         {
             if (!IsInEditMode) return;
             EditText = ((Control)sender).Text;
+            if (ActiveCell != null) CellChange?.Invoke(this, new CellEventArgs(ActiveCell));
         }
 
         void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
             if (!view.IsCurrentCellDirty) return;
+            // Text edits raise CellChange as the text changes; a check box changes (and commits) at once.
+            if (!(view.CurrentCell is DataGridViewCheckBoxCell)) return;
             var cell = CellAt(view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
-            if (view.CurrentCell is DataGridViewCheckBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            if (IsInEditMode) EditText = Convert.ToString(view.CurrentCell.EditedFormattedValue);
             if (cell != null) CellChange?.Invoke(this, new CellEventArgs(cell));
+            view.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         void View_CellEndEdit(object sender, DataGridViewCellEventArgs e)

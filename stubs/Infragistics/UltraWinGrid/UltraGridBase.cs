@@ -113,7 +113,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (list != null) BuildBands(list);
             rows = new RowsCollection(layout.Bands.Count > 0 ? layout.Bands[0] : null, null, list);
             OnBeforeInitializeLayout();
-            OnInitializeLayout(new InitializeLayoutEventArgs(layout));
+            if (list != null) OnInitializeLayout(new InitializeLayoutEventArgs(layout));
             rows.EnsureSynced();
             if (layout.LoadStyle != LoadStyle.LoadOnDemand) PreloadChildren(rows, 0);
             HookCurrencyManager();
@@ -159,13 +159,14 @@ namespace Infragistics.Win.UltraWinGrid
                      PropertyDescriptor[] accessors, List<UltraGridBand> old, List<UltraGridBand> result, List<Type> itemTypes)
         {
             UltraGridBand band = old.FirstOrDefault(b => string.Equals(b.Key, key, StringComparison.OrdinalIgnoreCase) && !result.Contains(b));
-            if (band == null && parent == null) band = old.FirstOrDefault(b => !result.Contains(b) && old.IndexOf(b) == 0);
+            if (band == null && parent == null) band = old.FirstOrDefault(b => !result.Contains(b) && old.IndexOf(b) == 0 && !b.WasBound);
             if (band == null) band = new UltraGridBand(key, parent == null ? -1 : parent.Index);
             old.Remove(band);
             band.Key = key;
             band.Layout = layout;
             band.ParentBand = parent;
             band.ChildDescriptor = childDescriptor;
+            band.WasBound = true;
             result.Add(band);
 
             var existing = band.Columns.All.ToList();
@@ -178,10 +179,12 @@ namespace Infragistics.Win.UltraWinGrid
                 if (col != null) existing.Remove(col);
                 else col = new UltraGridColumn(pd.Name);
                 col.Descriptor = pd;
+                col.WasBound = true;
                 col.Band = band;
                 columns.Add(col);
             }
-            foreach (var unboundCol in existing) { unboundCol.Descriptor = null; columns.Add(unboundCol); }
+            // Columns of an earlier data source that this one lacks go; columns added by code or the designer stay, unbound.
+            foreach (var unboundCol in existing.Where(c => !c.WasBound)) { unboundCol.Descriptor = null; columns.Add(unboundCol); }
             band.Columns.SetAll(columns);
             int pos = columns.Where(c => c.Header.VisiblePosition >= 0).Select(c => c.Header.VisiblePosition + 1).DefaultIfEmpty(0).Max();
             foreach (var c in columns) if (c.Header.VisiblePosition < 0) c.Header.VisiblePosition = pos++;
@@ -366,7 +369,7 @@ namespace Infragistics.Win.UltraWinGrid
             var list = cm.List;
             for (int i = 0; i < list.Count; i++)
             {
-                if (!Equals(ItemKey(list[i]), key)) continue;
+                if (!ItemComparer.Instance.Equals(ItemKey(list[i]), key)) continue;
                 if (cm.Position != i)
                 {
                     syncingPosition = true;
@@ -388,7 +391,7 @@ namespace Infragistics.Win.UltraWinGrid
             var cm = (CurrencyManager)sender;
             if (cm.Position < 0 || cm.Position >= cm.Count) return;
             object key = ItemKey(cm.Current);
-            var row = rows.FirstOrDefault(r => Equals(ItemKey(r.ListObject), key));
+            var row = rows.FirstOrDefault(r => ItemComparer.Instance.Equals(ItemKey(r.ListObject), key));
             if (row == null || row == activeRow) return;
             syncingPosition = true;
             try { ActiveRow = row; } finally { syncingPosition = false; }

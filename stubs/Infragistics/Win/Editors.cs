@@ -11,7 +11,6 @@ namespace Infragistics.Win
     {
         public object Value { get; set; }
         public virtual bool IsInEditMode { get; protected set; }
-        public bool SupportsDropDown { get; set; }
         public virtual bool EnterEditMode() { IsInEditMode = true; return true; }
         public virtual bool ExitEditMode(bool forceExit, bool applyChanges) { IsInEditMode = false; return true; }
     }

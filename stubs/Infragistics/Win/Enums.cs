@@ -34,7 +34,6 @@ namespace Infragistics.Win
     public enum ValueListItemMatchingMode { MatchDisplayText, MatchDataValue, StartsWith, Contains }
     public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
     public enum TextFlowDirection { Horizontal, Vertical }
-    public enum ScrollBarLook { Default, Classic, Flat, Office2007, WindowsVista }
     public enum EmbeddableElementType { Default }
     public enum DropDownButtonDisplayStyle { Always, Never, OnMouseEnter, OnFocus }
     public enum ShowInkButton { Default, Always, Never }

@@ -73,7 +73,6 @@ namespace Infragistics.Win
         public UIElement Parent { get; internal set; }
         public Rectangle Rect { get; set; }
         public virtual Rectangle RectInsideBorders => Rect;
-        public Rectangle ClipRect => Rect;
         public UIElementsCollection ChildElements => childElements ?? (childElements = new UIElementsCollection(this));
         public bool Enabled { get; set; } = true;
         public virtual IToolTipItem ToolTipItem { get; set; }
@@ -94,12 +93,6 @@ namespace Infragistics.Win
         public object GetContext() => GetContext(null, false);
         /// <summary>The nearest context (cell, row...) of this element or its ancestors.</summary>
         public virtual object SelectableItem => GetContext(null, true);
-
-        public UIElement GetAncestor(Type type)
-        {
-            for (var e = Parent; e != null; e = e.Parent) if (type.IsInstanceOfType(e)) return e;
-            return null;
-        }
 
         public UIElement GetDescendant(Type type)
         {
@@ -125,7 +118,6 @@ namespace Infragistics.Win
         }
 
         public virtual void Invalidate() => Control?.Invalidate(Rect);
-        public void DirtyChildElements() => Invalidate();
 
         /// <summary>Draws the element and its children (back colour, foreground, children).</summary>
         public virtual void DrawElement(Graphics graphics)

@@ -117,7 +117,6 @@ namespace Infragistics.Win
         public ValueListItem SelectedItem { get => SelectedIndex >= 0 && SelectedIndex < ValueListItems.Count ? ValueListItems[SelectedIndex] : null; set => SelectedIndex = value == null ? -1 : ValueListItems.IndexOf(value); }
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance ItemAppearance { get; set; } = new Appearance();
-        public bool ScaleItemImage { get; set; }
         public DropDownStyle DropDownStyle { get; set; }
         public ValueListSortStyle SortStyle { get => sortStyle; set { sortStyle = value; Sort(); } }
 

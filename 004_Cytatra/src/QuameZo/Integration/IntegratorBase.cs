@@ -1,7 +1,7 @@
 using System;
-using Cytatra.QuameZo.Model.Enums;
+using Cytatra.VendSys.Model.Enums;
 
-namespace Cytatra.QuameZo.Integration
+namespace Cytatra.VendSys.Integration
 {
     #region EventHandlers
 

@@ -1,6 +1,6 @@
 using System;
 
-namespace Cytatra.QuameZo.Integration.Errors
+namespace Cytatra.VendSys.Integration.Errors
 {
     /// <summary>
     /// Defines a specialized exception

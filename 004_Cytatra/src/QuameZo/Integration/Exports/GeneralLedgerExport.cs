@@ -1,9 +1,9 @@
 using System;
 using System.Data;
-using Cytatra.QuameZo.WebServiceProxy;
-using Cytatra.QuameZo.Model.Enums;
+using Cytatra.VendSys.WebServiceProxy;
+using Cytatra.VendSys.Model.Enums;
 
-namespace Cytatra.QuameZo.Integration.Exports
+namespace Cytatra.VendSys.Integration.Exports
 {
     /// <summary>
     /// General ledger batch. Unlike the allocation exports, the export statuses are in table 2.

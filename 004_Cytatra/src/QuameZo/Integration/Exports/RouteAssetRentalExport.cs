@@ -1,9 +1,9 @@
 using System;
 using System.Data;
-using Cytatra.QuameZo.WebServiceProxy;
-using Cytatra.QuameZo.Model.Enums;
+using Cytatra.VendSys.WebServiceProxy;
+using Cytatra.VendSys.Model.Enums;
 
-namespace Cytatra.QuameZo.Integration.Exports
+namespace Cytatra.VendSys.Integration.Exports
 {
     /// <summary>
     /// Route asset rental batch, in the same table layout as commissions: statuses are in table 3.

@@ -1,10 +1,10 @@
 using System;
 using System.Data;
 
-using Cytatra.QuameZo.WebServiceProxy;
-using Cytatra.QuameZo.Model.Enums;
+using Cytatra.VendSys.WebServiceProxy;
+using Cytatra.VendSys.Model.Enums;
 
-namespace Cytatra.QuameZo.Integration.Exports
+namespace Cytatra.VendSys.Integration.Exports
 {
     /// <summary>
     /// A single transfer exported as a sales invoice or credit. Its ExportType decides whether

@@ -1,6 +1,6 @@
-using Cytatra.QuameZo.Integration.Errors;
-using Cytatra.QuameZo.Model.Enums;
-using Cytatra.QuameZo.Core.Security;
+using Cytatra.VendSys.Integration.Errors;
+using Cytatra.VendSys.Model.Enums;
+using static Cytatra.VendSys.Core.Security;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +10,7 @@ using System.IO;
 using System.Data;
 using Renci.SshNet;
 
-namespace Cytatra.QuameZo.Integration.Integrators
+namespace Cytatra.VendSys.Integration.Integrators
 {
     /// <summary>
     /// Sage X3 connector. Only sales invoices and sales credits are exported, each one as a CSV

@@ -1,6 +1,6 @@
-using Cytatra.QuameZo.Resources;
+using Cytatra.VendSys.Resources;
 
-namespace Cytatra.QuameZo.UserControls
+namespace Cytatra.VendSys.UserControls
 {
     partial class AccountContactRoleDialog
     {

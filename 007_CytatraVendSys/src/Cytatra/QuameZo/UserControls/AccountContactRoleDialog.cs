@@ -3,13 +3,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Model.Account;
-using Cytatra.QuameZo.Resources;
-using Cytatra.QuameZo.UserInterface;
-using Cytatra.QuameZo.WebServiceProxy;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Account;
+using Cytatra.VendSys.Resources;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.WebServiceProxy;
 
-namespace Cytatra.QuameZo.UserControls
+namespace Cytatra.VendSys.UserControls
 {
     public partial class AccountContactRoleDialog : BaseBlankForm
     {

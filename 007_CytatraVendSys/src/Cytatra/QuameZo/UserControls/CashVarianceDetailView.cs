@@ -1,11 +1,11 @@
 using Infragistics.Win;
-using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Model;
-using Cytatra.QuameZo.Resources;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Resources;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace Cytatra.QuameZo.UserControls
+namespace Cytatra.VendSys.UserControls
 {
     public partial class CashVarianceDetailView : UserControl
     {

@@ -1,0 +1,141 @@
+using System.Collections.Generic;
+using System.Data;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Account;
+using Cytatra.VendSys.WebServiceProxy;
+
+namespace Cytatra.VendSys.UserControls
+{
+    /// <summary>
+    /// Picker for users with a role flag (route supervisors or technicians); optionally with a
+    /// blank row, and with the only user selected when selectSingleRecord is set.
+    /// </summary>
+    public abstract class UserWithFlagComboBox : BaseAutoSuggestComboBox
+    {
+        private readonly bool isTechnician;
+        private readonly bool isRouteSupervisor;
+        private bool includeBlankValue;
+        private bool selectSingleRecord;
+        private DataTable dtUsers;
+
+        protected UserWithFlagComboBox(bool isTechnician, bool isRouteSupervisor)
+        {
+            this.isTechnician = isTechnician;
+            this.isRouteSupervisor = isRouteSupervisor;
+            DisplayMember = "FullName";
+            AddRefreshButton();
+        }
+
+        public int? UserId => GetSelectedValue<int?>();
+        public string FullName => GetSelectedValue<string>("FullName");
+
+        public void Load(bool includeBlankValue = false, bool selectSingleRecord = false)
+        {
+            this.includeBlankValue = includeBlankValue;
+            this.selectSingleRecord = selectSingleRecord;
+            dtUsers = ClientProxy.Instance.GetUsersWithFlags(isTechnician, includeBlankValue, isRouteSupervisor, false).Tables[0];
+            BindDataSource();
+        }
+
+        protected override void OnBindDataUIThread()
+        {
+            DataSource = dtUsers;
+            if (selectSingleRecord) SelectSingleRecord();
+        }
+
+        protected override void OnRefreshButtonClicked()
+        {
+            QueryCache.Invalidate("UsersWithFlags");
+            Load(includeBlankValue, selectSingleRecord);
+        }
+    }
+
+    public class SupervisorComboBox : UserWithFlagComboBox
+    {
+        public SupervisorComboBox() : base(false, true) { }
+    }
+
+    public class TechnicianComboBox : UserWithFlagComboBox
+    {
+        public TechnicianComboBox() : base(true, false) { }
+    }
+
+    /// <summary>Picker for employees.</summary>
+    public class EmployeeComboBox : BaseAutoSuggestComboBox
+    {
+        private List<EmployeeModel> employees;
+
+        public EmployeeComboBox()
+        {
+            DisplayMember = "FullName";
+        }
+
+        public EmployeeModel SelectedEmployee => SelectedItem == null ? null : SelectedItem.ListObject as EmployeeModel;
+
+        public void Load(bool includeInactive)
+        {
+            employees = ClientProxy.Instance.GetEmployees(includeInactive);
+            BindDataSource();
+        }
+
+        protected override void OnBindDataUIThread()
+        {
+            DataSource = employees;
+        }
+    }
+
+    /// <summary>Picker for suppliers, all of them or those of a warehouse or region.</summary>
+    public class SupplierComboBox : BaseAutoSuggestComboBox
+    {
+        private int warehouseId;
+        private int regionId;
+        private bool includeInactive;
+        private bool includeNullRow;
+        private bool includeAll;
+        private DataTable dtSuppliers;
+
+        public SupplierComboBox()
+        {
+            AddRefreshButton();
+        }
+
+        public int SupplierId => GetSelectedValue<int>();
+        public string SupplierName => GetSelectedValue<string>("Description");
+        public string DeliverySchedule => GetSelectedValue<string>("DeliverySchedule");
+
+        public void Load(int warehouseId = 0, int regionId = 0, bool includeInactive = false, bool includeNullRow = false, bool includeAll = false)
+        {
+            this.warehouseId = warehouseId;
+            this.regionId = regionId;
+            this.includeInactive = includeInactive;
+            this.includeNullRow = includeNullRow;
+            this.includeAll = includeAll;
+            LoadData();
+        }
+
+        private void LoadData()
+        {
+            if (!ShouldLoadNow()) return;
+            dtSuppliers = ClientProxy.Instance.GetSuppliers(warehouseId, regionId, includeInactive, includeNullRow, includeAll);
+            BindDataSource();
+        }
+
+        public override void LoadCombo() => LoadData();
+
+        public override void LoadCombo(LookupComboLoadParams param)
+        {
+            Load(param.WarehouseId, param.RegionId, param.IncludeInactive, param.IncludeNullRow, param.IncludeAll);
+        }
+
+        protected override void OnBindDataUIThread()
+        {
+            DataSource = dtSuppliers;
+        }
+
+        protected override void OnRefreshButtonClicked()
+        {
+            QueryCache.Invalidate("Supplier");
+            LoadData();
+        }
+    }
+}
