@@ -64,6 +64,14 @@ namespace Cytatra.VendSys.WebServiceProxy
             }
         }
 
+        public DataSet GetAccountGroupProducts(int accountPricingGroupId, int warehouseId)
+        {
+            using (var client = GetVendSysServiceClient())
+            {
+                return client.Proxy.GetAccountGroupProducts(Credential, accountPricingGroupId, warehouseId);
+            }
+        }
+
         public DataSet GetAccountAssets(int accountId)
         {
             using (var client = GetVendSysServiceClient())

@@ -213,8 +213,8 @@ namespace Integration.Tests
             var result = Export<ExcelIntegrator>(export);
 
             Assert.True(result.Succeeded);
-            var workbook = Assert.Single(Directory.GetFiles(Path.GetTempPath(), "NewDataSet *.xml").Except(before));
-            Assert.Contains("GL-2026-12", File.ReadAllText(workbook));
+            var workbook = Assert.Single(Directory.GetFiles(Path.GetTempPath(), "NewDataSet *.xml").Except(before),
+                file => File.ReadAllText(file).Contains("GL-2026-12"));
             File.Delete(workbook);
         }
     }

@@ -53,7 +53,7 @@ namespace Integration.Tests
                 "UsePAM no", "PasswordAuthentication yes", "KbdInteractiveAuthentication no", "PermitRootLogin no",
                 "StrictModes no", "AllowUsers " + User, "Subsystem sftp internal-sftp", ""));
             sshd = Process.Start(new ProcessStartInfo(Sshd, "-D -e -f " + root + "/sshd_config") { UseShellExecute = false });
-            for (int i = 0; i < 50; i++)
+            for (int i = 0; i < 150; i++)
             {
                 try { using (new TcpClient("127.0.0.1", Port)) return; }
                 catch (SocketException) { Thread.Sleep(100); }

@@ -47,9 +47,17 @@ namespace Cytatra.VendSys.Core
 
             // Add registry access rule for this user
             rs = new RegistrySecurity();
-            rs.AddAccessRule(new RegistryAccessRule(winUser,
-                RegistryRights.QueryValues | RegistryRights.SetValue | RegistryRights.CreateSubKey | RegistryRights.EnumerateSubKeys | RegistryRights.Notify | RegistryRights.ReadPermissions,
-                InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
+            try
+            {
+                rs.AddAccessRule(new RegistryAccessRule(winUser,
+                    RegistryRights.QueryValues | RegistryRights.SetValue | RegistryRights.CreateSubKey | RegistryRights.EnumerateSubKeys | RegistryRights.Notify | RegistryRights.ReadPermissions,
+                    InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
+            }
+            catch (IdentityNotMappedException)
+            {
+                // Mono maps no user name to a Windows SID: its registry keeps no access rules, so
+                // the keys are created without one.
+            }
 
             // Reserve app code company level default key
             RegistryKey default_base_key = Registry.CurrentUser;
