@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
 	partial class AccountPrintForm
 	{
@@ -114,15 +114,15 @@ namespace Cytatra.QuameZo.UserInterface
 			// 
 			// AccountPrintoutBindingSource
 			// 
-			this.AccountPrintoutBindingSource.DataSource = typeof(Cytatra.QuameZo.UserInterface.Classes.AccountPrintout);
+			this.AccountPrintoutBindingSource.DataSource = typeof(Cytatra.VendSys.UserInterface.Classes.AccountPrintout);
 			// 
 			// AccountMachinePrintoutBindingSource
 			// 
-			this.AccountMachinePrintoutBindingSource.DataSource = typeof(Cytatra.QuameZo.UserInterface.Classes.AccountMachinePrintout);
+			this.AccountMachinePrintoutBindingSource.DataSource = typeof(Cytatra.VendSys.UserInterface.Classes.AccountMachinePrintout);
 			// 
 			// AccountContactPrintoutBindingSource
 			// 
-			this.AccountContactPrintoutBindingSource.DataSource = typeof(Cytatra.QuameZo.UserInterface.Classes.AccountContactPrintout);
+			this.AccountContactPrintoutBindingSource.DataSource = typeof(Cytatra.VendSys.UserInterface.Classes.AccountContactPrintout);
 			// 
 			// AccountPrintForm
 			// 

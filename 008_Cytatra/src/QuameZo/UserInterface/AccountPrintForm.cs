@@ -3,11 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.UserInterface.Classes;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.UserInterface.Classes;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
-	public partial class AccountPrintForm : Cytatra.QuameZo.Reports.BaseReportForm
+	public partial class AccountPrintForm : Cytatra.VendSys.Reports.BaseReportForm
 	{
 		AccountPrintout printout;
 

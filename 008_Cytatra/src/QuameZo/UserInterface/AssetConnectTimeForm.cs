@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     /// <summary>
     /// This dialog lets the user pick the next connection time by typing hh:mm or using the hour
@@ -55,7 +55,7 @@ namespace Cytatra.QuameZo.UserInterface
         private Infragistics.Win.Misc.UltraButton btn5Min;
         private Infragistics.Win.Misc.UltraButton btn0Min;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
-        private Cytatra.QuameZo.UserControls.CustomDateTimeEditor dtpConnectTime;
+        private Cytatra.VendSys.UserControls.CustomDateTimeEditor dtpConnectTime;
 
         /// <summary>
         /// This holds the editor value whether the dialog was saved or cancelled. Check the
@@ -194,7 +194,7 @@ namespace Cytatra.QuameZo.UserInterface
             this.btn5Min = new Infragistics.Win.Misc.UltraButton();
             this.btn0Min = new Infragistics.Win.Misc.UltraButton();
             this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpConnectTime = new Cytatra.QuameZo.UserControls.CustomDateTimeEditor();
+            this.dtpConnectTime = new Cytatra.VendSys.UserControls.CustomDateTimeEditor();
             ((System.ComponentModel.ISupportInitialize)(this.dtpConnectTime)).BeginInit();
             this.SuspendLayout();
             // 

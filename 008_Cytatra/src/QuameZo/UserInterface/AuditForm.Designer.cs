@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     partial class AuditForm
     {
@@ -41,7 +41,7 @@ namespace Cytatra.QuameZo.UserInterface
             Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
-            this.auditGrid = new Cytatra.QuameZo.UserControls.CustomListGridMultiBand();
+            this.auditGrid = new Cytatra.VendSys.UserControls.CustomListGridMultiBand();
             this.lblExpandAll = new System.Windows.Forms.LinkLabel();
             this.lblCollapseAll = new System.Windows.Forms.LinkLabel();
             ((System.ComponentModel.ISupportInitialize)(this.auditGrid)).BeginInit();

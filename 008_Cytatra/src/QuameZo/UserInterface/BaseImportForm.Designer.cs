@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     partial class BaseImportForm
     {
@@ -72,7 +72,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnImportNow
             // 
             resources.ApplyResources(this.btnImportNow, "btnImportNow");
-            appearance1.Image = global::Cytatra.QuameZo.UserInterface.Properties.Resources.import;
+            appearance1.Image = global::Cytatra.VendSys.UserInterface.Properties.Resources.import;
             this.btnImportNow.Appearance = appearance1;
             this.btnImportNow.Name = "btnImportNow";
             this.btnImportNow.Click += new System.EventHandler(this.btnImportNow_Click);
@@ -80,7 +80,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnEditInExcel
             // 
             resources.ApplyResources(this.btnEditInExcel, "btnEditInExcel");
-            appearance2.Image = global::Cytatra.QuameZo.UserInterface.Properties.Resources.excel16;
+            appearance2.Image = global::Cytatra.VendSys.UserInterface.Properties.Resources.excel16;
             this.btnEditInExcel.Appearance = appearance2;
             this.btnEditInExcel.Name = "btnEditInExcel";
             this.btnEditInExcel.Click += new System.EventHandler(this.btnEditInExcel_Click);
@@ -88,7 +88,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnSave
             // 
             resources.ApplyResources(this.btnSave, "btnSave");
-            appearance3.Image = global::Cytatra.QuameZo.UserInterface.Properties.Resources.save16;
+            appearance3.Image = global::Cytatra.VendSys.UserInterface.Properties.Resources.save16;
             this.btnSave.Appearance = appearance3;
             this.btnSave.Name = "btnSave";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
@@ -96,7 +96,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnValidate
             // 
             resources.ApplyResources(this.btnValidate, "btnValidate");
-            appearance4.Image = global::Cytatra.QuameZo.UserInterface.Properties.Resources.tick_16;
+            appearance4.Image = global::Cytatra.VendSys.UserInterface.Properties.Resources.tick_16;
             this.btnValidate.Appearance = appearance4;
             this.btnValidate.Name = "btnValidate";
             this.btnValidate.Click += new System.EventHandler(this.btnValidate_Click);
@@ -104,7 +104,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnImportFromExcel
             // 
             resources.ApplyResources(this.btnImportFromExcel, "btnImportFromExcel");
-            appearance5.Image = global::Cytatra.QuameZo.UserInterface.Properties.Resources.excel16;
+            appearance5.Image = global::Cytatra.VendSys.UserInterface.Properties.Resources.excel16;
             this.btnImportFromExcel.Appearance = appearance5;
             this.btnImportFromExcel.Name = "btnImportFromExcel";
             this.btnImportFromExcel.Click += new System.EventHandler(this.btnImportFromExcel_Click);
@@ -137,7 +137,7 @@ namespace Cytatra.QuameZo.UserInterface
         public event System.Action OnSave;
 
         [System.ComponentModel.Browsable(true)]
-        public event System.Action<Cytatra.QuameZo.Model.Excel.ImportExcelModel> OnImportFromExcel;
+        public event System.Action<Cytatra.VendSys.Model.Excel.ImportExcelModel> OnImportFromExcel;
 
         [System.ComponentModel.Browsable(true)]
         public event System.Action OnEditInExcel;

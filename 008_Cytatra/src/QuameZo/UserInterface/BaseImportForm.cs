@@ -4,10 +4,12 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Model;
-using Cytatra.QuameZo.Model.Excel;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Excel;
+using Cytatra.VendSys.Model.Imports;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     public partial class BaseImportForm : BaseBlankForm
     {

@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     using System;
     using System.Text;
@@ -10,10 +10,12 @@ namespace Cytatra.QuameZo.UserInterface
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinEditors;
     using Cytatra.QuameZo.Core;
-    using Cytatra.QuameZo.Core.Events;
-    using Cytatra.QuameZo.WebServiceProxy;
-    using Cytatra.QuameZo.Model;
-    using Cytatra.QuameZo.Model.Enums;
+    using Cytatra.VendSys.Core;
+    using Cytatra.VendSys.Core.Events;
+    using Cytatra.VendSys.WebServiceProxy;
+    using Cytatra.VendSys.Model;
+    using Cytatra.VendSys.Model.Enums;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
     /// <summary>
     /// Lists the machines, OCS accounts and pricing groups that stock the chosen product. Ticked
@@ -439,18 +441,18 @@ namespace Cytatra.QuameZo.UserInterface
             Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance30 = new Infragistics.Win.Appearance();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BulkProductSwapForm));
-            this.cmbProductGroup = new Cytatra.QuameZo.UserControls.ProductGroupComboEditor();
-            this.cmbProduct = new Cytatra.QuameZo.UserControls.ProductComboBox();
+            this.cmbProductGroup = new Cytatra.VendSys.UserControls.ProductGroupComboEditor();
+            this.cmbProduct = new Cytatra.VendSys.UserControls.ProductComboBox();
             this.lblProductGroup = new Infragistics.Win.Misc.UltraLabel();
             this.lblProduct = new Infragistics.Win.Misc.UltraLabel();
             this.lblReplaceWith = new Infragistics.Win.Misc.UltraLabel();
-            this.cmbNewProduct = new Cytatra.QuameZo.UserControls.ProductComboBox();
+            this.cmbNewProduct = new Cytatra.VendSys.UserControls.ProductComboBox();
             this.btnApply = new Infragistics.Win.Misc.UltraButton();
             this.lnkUncheckAll = new System.Windows.Forms.LinkLabel();
             this.lnkCheckAll = new System.Windows.Forms.LinkLabel();
             this.lblRoute = new Infragistics.Win.Misc.UltraLabel();
-            this.cmbRoute = new Cytatra.QuameZo.UserControls.RouteComboBox();
-            this.cmbWarehouse = new Cytatra.QuameZo.UserControls.WarehouseCombo();
+            this.cmbRoute = new Cytatra.VendSys.UserControls.RouteComboBox();
+            this.cmbWarehouse = new Cytatra.VendSys.UserControls.WarehouseCombo();
             this.lblWarehouse = new Infragistics.Win.Misc.UltraLabel();
             this.chkIncludeOCS = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.chkIncludeMarkets = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     partial class CommissaryProductionForm
     {
@@ -56,23 +56,23 @@ namespace Cytatra.QuameZo.UserInterface
             Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
             this.topPanel = new System.Windows.Forms.Panel();
-            this.cmbWarehouseSection = new Cytatra.QuameZo.UserControls.WarehouseSectionComboBox();
-            this.dtpProductionDate = new Cytatra.QuameZo.UserControls.CustomDateTimeEditor();
-            this.dtpServiceDate = new Cytatra.QuameZo.UserControls.CustomDateTimeEditor();
-            this.cmbMenu = new Cytatra.QuameZo.UserControls.FoodMenuComboBox();
+            this.cmbWarehouseSection = new Cytatra.VendSys.UserControls.WarehouseSectionComboBox();
+            this.dtpProductionDate = new Cytatra.VendSys.UserControls.CustomDateTimeEditor();
+            this.dtpServiceDate = new Cytatra.VendSys.UserControls.CustomDateTimeEditor();
+            this.cmbMenu = new Cytatra.VendSys.UserControls.FoodMenuComboBox();
             this.lblMenu = new Infragistics.Win.Misc.UltraLabel();
             this.lblProductionDate = new Infragistics.Win.Misc.UltraLabel();
             this.lblServiceDate = new Infragistics.Win.Misc.UltraLabel();
             this.lblWarehouseSection = new Infragistics.Win.Misc.UltraLabel();
             this.lblWarehouse = new Infragistics.Win.Misc.UltraLabel();
-            this.cmbWarehouse = new Cytatra.QuameZo.UserControls.WarehouseCombo();
+            this.cmbWarehouse = new Cytatra.VendSys.UserControls.WarehouseCombo();
             this.btnPrintOrderSheet = new Infragistics.Win.Misc.UltraButton();
             this.bottomPanel = new System.Windows.Forms.Panel();
             this.btnCancel = new Infragistics.Win.Misc.UltraButton();
             this.btnReviewLabels = new Infragistics.Win.Misc.UltraButton();
             this.btnPrintLabels = new Infragistics.Win.Misc.UltraButton();
             this.fillPanel = new System.Windows.Forms.Panel();
-            this.gridProducts = new Cytatra.QuameZo.UserControls.CustomListGrid();
+            this.gridProducts = new Cytatra.VendSys.UserControls.CustomListGrid();
             this.topPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cmbWarehouseSection)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtpProductionDate)).BeginInit();
@@ -183,7 +183,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnPrintOrderSheet
             // 
             resources.ApplyResources(this.btnPrintOrderSheet, "btnPrintOrderSheet");
-            appearance9.Image = global::Cytatra.QuameZo.UserInterface.Properties.Resources.print;
+            appearance9.Image = global::Cytatra.VendSys.UserInterface.Properties.Resources.print;
             this.btnPrintOrderSheet.Appearance = appearance9;
             this.btnPrintOrderSheet.Name = "btnPrintOrderSheet";
             this.btnPrintOrderSheet.Click += new System.EventHandler(this.btnPrintOrderSheet_Click);
@@ -206,7 +206,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnReviewLabels
             // 
             resources.ApplyResources(this.btnReviewLabels, "btnReviewLabels");
-            appearance10.Image = global::Cytatra.QuameZo.UserInterface.Properties.Resources.barcode16;
+            appearance10.Image = global::Cytatra.VendSys.UserInterface.Properties.Resources.barcode16;
             this.btnReviewLabels.Appearance = appearance10;
             this.btnReviewLabels.Name = "btnReviewLabels";
             this.btnReviewLabels.Click += new System.EventHandler(this.btnReviewLabels_Click);
@@ -214,7 +214,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnPrintLabels
             // 
             resources.ApplyResources(this.btnPrintLabels, "btnPrintLabels");
-            appearance11.Image = global::Cytatra.QuameZo.UserInterface.Properties.Resources.barcode16;
+            appearance11.Image = global::Cytatra.VendSys.UserInterface.Properties.Resources.barcode16;
             this.btnPrintLabels.Appearance = appearance11;
             this.btnPrintLabels.Name = "btnPrintLabels";
             this.btnPrintLabels.Click += new System.EventHandler(this.btnCreateLabels_Click);

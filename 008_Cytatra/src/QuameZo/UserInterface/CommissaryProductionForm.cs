@@ -2,14 +2,15 @@ using Infragistics;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Model.Commissary;
-using Cytatra.QuameZo.Reports;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Commissary;
+using Cytatra.VendSys.Reports;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     public partial class CommissaryProductionForm : BaseBlankForm
     {

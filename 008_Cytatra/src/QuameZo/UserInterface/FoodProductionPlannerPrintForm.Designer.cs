@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     partial class FoodProductionPlannerPrintForm
     {
@@ -35,14 +35,14 @@ namespace Cytatra.QuameZo.UserInterface
             Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FoodProductionPlannerPrintForm));
             this.FoodProductionLineItemModelBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.cmbWarehouse = new Cytatra.QuameZo.UserControls.WarehouseCombo();
+            this.cmbWarehouse = new Cytatra.VendSys.UserControls.WarehouseCombo();
             this.lblWarehouse = new System.Windows.Forms.Label();
-            this.dtpProductionDate = new Cytatra.QuameZo.UserControls.CustomDateTimeEditor();
+            this.dtpProductionDate = new Cytatra.VendSys.UserControls.CustomDateTimeEditor();
             this.lblProductionDate = new Infragistics.Win.Misc.UltraLabel();
-            this.cmbFoodProductionLine = new Cytatra.QuameZo.UserControls.FoodProductionLineComboBox();
+            this.cmbFoodProductionLine = new Cytatra.VendSys.UserControls.FoodProductionLineComboBox();
             this.lblProductionLine = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.cmbAccount = new Cytatra.QuameZo.UserControls.AccountComboBox();
+            this.cmbAccount = new Cytatra.VendSys.UserControls.AccountComboBox();
             this.topPanel.SuspendLayout();
             this.fillPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.reportGrid)).BeginInit();
@@ -139,7 +139,7 @@ namespace Cytatra.QuameZo.UserInterface
             // 
             // FoodProductionLineItemModelBindingSource
             // 
-            this.FoodProductionLineItemModelBindingSource.DataSource = typeof(Cytatra.QuameZo.Model.Food.FoodProductionLineItemModel);
+            this.FoodProductionLineItemModelBindingSource.DataSource = typeof(Cytatra.VendSys.Model.Food.FoodProductionLineItemModel);
             // 
             // cmbWarehouse
             // 
@@ -264,13 +264,13 @@ namespace Cytatra.QuameZo.UserInterface
         #endregion
 
         private System.Windows.Forms.BindingSource FoodProductionLineItemModelBindingSource;
-        private Cytatra.QuameZo.UserControls.WarehouseCombo cmbWarehouse;
+        private Cytatra.VendSys.UserControls.WarehouseCombo cmbWarehouse;
         private System.Windows.Forms.Label lblWarehouse;
-        private Cytatra.QuameZo.UserControls.FoodProductionLineComboBox cmbFoodProductionLine;
-        private Cytatra.QuameZo.UserControls.CustomDateTimeEditor dtpProductionDate;
+        private Cytatra.VendSys.UserControls.FoodProductionLineComboBox cmbFoodProductionLine;
+        private Cytatra.VendSys.UserControls.CustomDateTimeEditor dtpProductionDate;
         private Infragistics.Win.Misc.UltraLabel lblProductionDate;
         private System.Windows.Forms.Label lblProductionLine;
         private System.Windows.Forms.Label label1;
-        private Cytatra.QuameZo.UserControls.AccountComboBox cmbAccount;
+        private Cytatra.VendSys.UserControls.AccountComboBox cmbAccount;
     }
 }

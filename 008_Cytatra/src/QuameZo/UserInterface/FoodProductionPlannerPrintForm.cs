@@ -1,14 +1,14 @@
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.Reporting.WinForms;
-using Cytatra.QuameZo.Model.Food;
-using Cytatra.QuameZo.Reports;
+using Cytatra.VendSys.Model.Food;
+using Cytatra.VendSys.Reports;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Cytatra.QuameZo.Model.Commissary;
-using Cytatra.QuameZo.WebServiceProxy;
+using Cytatra.VendSys.Model.Commissary;
+using Cytatra.VendSys.WebServiceProxy;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     public partial class FoodProductionPlannerPrintForm : BaseReportForm
     {

@@ -1,7 +1,7 @@
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     partial class LoginForm
     {
@@ -53,7 +53,7 @@ namespace Cytatra.QuameZo.UserInterface
             this.btnArabic = new System.Windows.Forms.Button();
             this.btnPortugese = new System.Windows.Forms.Button();
             this.btnFrench = new System.Windows.Forms.Button();
-            this.uiCultureChanger = new Cytatra.QuameZo.Core.UICultureChanger();
+            this.uiCultureChanger = new Cytatra.VendSys.Core.UICultureChanger();
             this.btnJapanese = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.cmbCompany)).BeginInit();
             this.serverStatusStrip.SuspendLayout();
@@ -168,7 +168,7 @@ namespace Cytatra.QuameZo.UserInterface
             // 
             // btnEnglish
             // 
-            this.btnEnglish.BackgroundImage = global::Cytatra.QuameZo.UserInterface.Properties.Resources.usgb;
+            this.btnEnglish.BackgroundImage = global::Cytatra.VendSys.UserInterface.Properties.Resources.usgb;
             resources.ApplyResources(this.btnEnglish, "btnEnglish");
             this.btnEnglish.Name = "btnEnglish";
             this.btnEnglish.UseVisualStyleBackColor = true;
@@ -176,7 +176,7 @@ namespace Cytatra.QuameZo.UserInterface
             // 
             // btnSpanish
             // 
-            this.btnSpanish.BackgroundImage = global::Cytatra.QuameZo.UserInterface.Properties.Resources.es;
+            this.btnSpanish.BackgroundImage = global::Cytatra.VendSys.UserInterface.Properties.Resources.es;
             resources.ApplyResources(this.btnSpanish, "btnSpanish");
             this.btnSpanish.Name = "btnSpanish";
             this.btnSpanish.UseVisualStyleBackColor = true;
@@ -184,7 +184,7 @@ namespace Cytatra.QuameZo.UserInterface
             // 
             // btnArabic
             // 
-            this.btnArabic.BackgroundImage = global::Cytatra.QuameZo.UserInterface.Properties.Resources.ae;
+            this.btnArabic.BackgroundImage = global::Cytatra.VendSys.UserInterface.Properties.Resources.ae;
             resources.ApplyResources(this.btnArabic, "btnArabic");
             this.btnArabic.Name = "btnArabic";
             this.btnArabic.UseVisualStyleBackColor = true;
@@ -192,7 +192,7 @@ namespace Cytatra.QuameZo.UserInterface
             // 
             // btnPortugese
             // 
-            this.btnPortugese.BackgroundImage = global::Cytatra.QuameZo.UserInterface.Properties.Resources.br;
+            this.btnPortugese.BackgroundImage = global::Cytatra.VendSys.UserInterface.Properties.Resources.br;
             resources.ApplyResources(this.btnPortugese, "btnPortugese");
             this.btnPortugese.Name = "btnPortugese";
             this.btnPortugese.UseVisualStyleBackColor = true;
@@ -200,7 +200,7 @@ namespace Cytatra.QuameZo.UserInterface
             // 
             // btnFrench
             // 
-            this.btnFrench.BackgroundImage = global::Cytatra.QuameZo.UserInterface.Properties.Resources.fr;
+            this.btnFrench.BackgroundImage = global::Cytatra.VendSys.UserInterface.Properties.Resources.fr;
             resources.ApplyResources(this.btnFrench, "btnFrench");
             this.btnFrench.Name = "btnFrench";
             this.btnFrench.UseVisualStyleBackColor = true;
@@ -212,7 +212,7 @@ namespace Cytatra.QuameZo.UserInterface
             // 
             // btnJapanese
             // 
-            this.btnJapanese.BackgroundImage = global::Cytatra.QuameZo.UserInterface.Properties.Resources.jp;
+            this.btnJapanese.BackgroundImage = global::Cytatra.VendSys.UserInterface.Properties.Resources.jp;
             resources.ApplyResources(this.btnJapanese, "btnJapanese");
             this.btnJapanese.Name = "btnJapanese";
             this.btnJapanese.UseVisualStyleBackColor = true;

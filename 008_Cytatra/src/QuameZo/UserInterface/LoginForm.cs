@@ -11,15 +11,16 @@ using System.Windows.Forms;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Model;
-using Cytatra.QuameZo.Model.Enums;
-using Cytatra.QuameZo.Model.Requests;
-using Cytatra.QuameZo.Model.Responses;
-using Cytatra.QuameZo.Resources;
-using Cytatra.QuameZo.QuamezoConfig;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Requests;
+using Cytatra.VendSys.Model.Responses;
+using Cytatra.VendSys.Resources;
+using Cytatra.VendSys.VendsysConfig;
 using Image = System.Drawing.Image;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     public partial class LoginForm : Form
     {
@@ -113,7 +114,7 @@ namespace Cytatra.QuameZo.UserInterface
         private string company;
         private bool refreshingServerStatus;
         private ServerStatusResult serverStatus;
-        private Cytatra.QuameZo.QuamezoConfig.CompanyConfigManager configManager;
+        private Cytatra.VendSys.VendsysConfig.CompanyConfigManager configManager;
 
         public LoginForm()
         {
@@ -124,7 +125,7 @@ namespace Cytatra.QuameZo.UserInterface
         /// <summary>
         /// The manager passed in is used to list, license and save companies.
         /// </summary>
-        public LoginForm(string username, string password, bool trustedConnection, string company, ref Cytatra.QuameZo.QuamezoConfig.CompanyConfigManager configManager) : this()
+        public LoginForm(string username, string password, bool trustedConnection, string company, ref Cytatra.VendSys.VendsysConfig.CompanyConfigManager configManager) : this()
         {
             this.username = username;
             this.password = password;
@@ -289,7 +290,7 @@ namespace Cytatra.QuameZo.UserInterface
         {
             try
             {
-                if (Cytatra.QuameZo.WebServiceProxy.ClientProxy.Instance.IsOnline())
+                if (Cytatra.VendSys.WebServiceProxy.ClientProxy.Instance.IsOnline())
                     e.Result = ServerStatusResult.ServerOKResult(this);
                 else
                     e.Result = ServerStatusResult.ServerDownResult(this, Strings.Error_WebService);
@@ -347,7 +348,7 @@ namespace Cytatra.QuameZo.UserInterface
             WebClient client = new WebClient();
             try
             {
-                string returnMessageHTML = client.DownloadString(Cytatra.QuameZo.UserInterface.Properties.Resources.QuameZoServerMessageURL);
+                string returnMessageHTML = client.DownloadString(Cytatra.VendSys.UserInterface.Properties.Resources.VendSysServerMessageURL);
                 // Any content downloaded from the server message address is treated as a
                 // maintenance notice. Reaching this method at all means the status check already
                 // failed while the internet was reachable.
@@ -475,8 +476,8 @@ namespace Cytatra.QuameZo.UserInterface
 
                 // With a trusted connection, the username box holds the Windows identity name and
                 // the password box is disabled, but its text is still sent.
-                var loginResponse = Cytatra.QuameZo.WebServiceProxy.ClientProxy.Instance.DoLogin(txtUsername.Text, txtPassword.Text,
-                    Cytatra.QuameZo.Core.Utility.QuameZoVersion);
+                var loginResponse = Cytatra.VendSys.WebServiceProxy.ClientProxy.Instance.DoLogin(txtUsername.Text, txtPassword.Text,
+                    Cytatra.VendSys.Core.Utility.QuameZoVersion);
 
                 if (!loginResponse.Success)
                 {
@@ -588,7 +589,7 @@ namespace Cytatra.QuameZo.UserInterface
         /// permissions, 2 is settings as Label→Setting pairs, and 3 is company info. Global
         /// Security state is overwritten on every call.
         /// </summary>
-        public static bool HandleUserLogin(DoLoginResponse loginResponse, string username, string password, CompanyLicense ci, Cytatra.QuameZo.QuamezoConfig.CompanyConfigManager configManager, IWin32Window parent)
+        public static bool HandleUserLogin(DoLoginResponse loginResponse, string username, string password, CompanyLicense ci, Cytatra.VendSys.VendsysConfig.CompanyConfigManager configManager, IWin32Window parent)
         {
             if (loginResponse.NeedEmailAddress)
             {
@@ -806,7 +807,7 @@ namespace Cytatra.QuameZo.UserInterface
         /// <summary>
         /// ReLicenseCompany can replace ci through ref. A false return cancels the login attempt.
         /// </summary>
-        public static bool DoLicenseCompany(ref CompanyLicense ci, QuamezoConfig.CompanyConfigManager configManager, Form owner)
+        public static bool DoLicenseCompany(ref CompanyLicense ci, VendsysConfig.CompanyConfigManager configManager, Form owner)
         {
             MessageBox.Show(owner, Strings.VPNNotRequired, Strings.LicenseKeyRequired, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
 
@@ -945,7 +946,7 @@ namespace Cytatra.QuameZo.UserInterface
 
         private CompanyLicense AddNewCompany()
         {
-            var x = new Cytatra.QuameZo.QuamezoConfig.ConfigurationsForm(isNewCompany: true, configToLoadAsCurrent: Utility.CompanyConfigFilename);
+            var x = new Cytatra.VendSys.VendsysConfig.ConfigurationsForm(isNewCompany: true, configToLoadAsCurrent: Utility.CompanyConfigFilename);
             // The list is refreshed only when the dialog returns OK. Otherwise null is returned
             // and the current selection is kept.
             if (x.ShowDialog() == DialogResult.OK)

@@ -2,32 +2,33 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.Reporting.WinForms;
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Model;
-using Cytatra.QuameZo.Reports;
-using Cytatra.QuameZo.Resources;
-using Cytatra.QuameZo.WebServiceProxy;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Resources;
+using Cytatra.VendSys.WebServiceProxy;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using QuameZo=Cytatra.QuameZo.Model;
+using QuameZo=Cytatra.VendSys.Model;
+using Cytatra.VendSys.Reports;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     public class MachineProductCaloriesPrintForm : BaseReportForm
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.BindingSource ProductCaloriesBindingSource;
-        private Cytatra.QuameZo.UserControls.ModelComboBox cmbModel;
+        private Cytatra.VendSys.UserControls.ModelComboBox cmbModel;
         private System.Windows.Forms.Label label4;
-        private Cytatra.QuameZo.UserControls.RouteComboBox cmbRoute;
-        private Cytatra.QuameZo.UserControls.WarehouseCombo cmbWarehouse;
+        private Cytatra.VendSys.UserControls.RouteComboBox cmbRoute;
+        private Cytatra.VendSys.UserControls.WarehouseCombo cmbWarehouse;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
-        private Cytatra.QuameZo.UserControls.DateRangeEditor dateRange;
-        private Cytatra.QuameZo.UserControls.AccountComboBox cmbAccount;
+        private Cytatra.VendSys.UserControls.DateRangeEditor dateRange;
+        private Cytatra.VendSys.UserControls.AccountComboBox cmbAccount;
         private System.Windows.Forms.Label label1;
-        private Cytatra.QuameZo.UserControls.RegionComboBox cmbRegion;
+        private Cytatra.VendSys.UserControls.RegionComboBox cmbRegion;
         private System.Windows.Forms.Label lblRegion;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkIncludeChanges;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet optFontSize;
@@ -271,7 +272,7 @@ namespace Cytatra.QuameZo.UserInterface
         {
             if (this.multiAsset)
             {
-                model = QuameZo.WebServiceProxy.ClientProxy.Instance.GetProductCalories
+                model = WebServiceProxy.ClientProxy.Instance.GetProductCalories
                 (this.cmbRegion.RegionId,
                     this.cmbWarehouse.SelectedItem != null ? this.cmbWarehouse.WarehouseId : 0,
                     this.cmbAccount.SelectedItem != null ? this.cmbAccount.AccountId : 0,
@@ -369,17 +370,17 @@ namespace Cytatra.QuameZo.UserInterface
             Infragistics.Win.ValueListItem valueListItem4 = new Infragistics.Win.ValueListItem();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MachineProductCaloriesPrintForm));
             this.ProductCaloriesBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dateRange = new Cytatra.QuameZo.UserControls.DateRangeEditor();
-            this.cmbAccount = new Cytatra.QuameZo.UserControls.AccountComboBox();
+            this.dateRange = new Cytatra.VendSys.UserControls.DateRangeEditor();
+            this.cmbAccount = new Cytatra.VendSys.UserControls.AccountComboBox();
             this.label1 = new System.Windows.Forms.Label();
             this.lblRegion = new System.Windows.Forms.Label();
-            this.cmbRegion = new Cytatra.QuameZo.UserControls.RegionComboBox();
+            this.cmbRegion = new Cytatra.VendSys.UserControls.RegionComboBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.cmbWarehouse = new Cytatra.QuameZo.UserControls.WarehouseCombo();
-            this.cmbRoute = new Cytatra.QuameZo.UserControls.RouteComboBox();
+            this.cmbWarehouse = new Cytatra.VendSys.UserControls.WarehouseCombo();
+            this.cmbRoute = new Cytatra.VendSys.UserControls.RouteComboBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.cmbModel = new Cytatra.QuameZo.UserControls.ModelComboBox();
+            this.cmbModel = new Cytatra.VendSys.UserControls.ModelComboBox();
             this.chkIncludeChanges = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.optFontSize = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.label5 = new System.Windows.Forms.Label();
@@ -497,7 +498,7 @@ namespace Cytatra.QuameZo.UserInterface
             // 
             // ProductCaloriesBindingSource
             // 
-            this.ProductCaloriesBindingSource.DataSource = typeof(Cytatra.QuameZo.Model.ProductCalories);
+            this.ProductCaloriesBindingSource.DataSource = typeof(Cytatra.VendSys.Model.ProductCalories);
             // 
             // dateRange
             // 

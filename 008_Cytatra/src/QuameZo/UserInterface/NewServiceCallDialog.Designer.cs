@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     partial class NewServiceCallDialog
     {
@@ -31,7 +31,7 @@ namespace Cytatra.QuameZo.UserInterface
 	    System.ComponentModel.ComponentResourceManager resources =
 	       new System.ComponentModel.ComponentResourceManager
 	          (typeof(NewServiceCallDialog));
-	    this.newServiceCall = new Cytatra.QuameZo.UserInterface.
+	    this.newServiceCall = new Cytatra.VendSys.UserInterface.
 	       NewServiceCallEditor();
 	    this.SuspendLayout();
 	    // 

@@ -1,7 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     public partial class NewServiceCallDialog : Form
     {

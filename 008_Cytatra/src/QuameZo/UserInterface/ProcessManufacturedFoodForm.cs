@@ -2,22 +2,22 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Core.Events;
-using Cytatra.QuameZo.Model.Requests;
-using Cytatra.QuameZo.Resources;
-using Cytatra.QuameZo.Model.Enums;
-using Cytatra.QuameZo.Model.Food;
-using Cytatra.QuameZo.Model.WarehousesAndBins;
-using Cytatra.QuameZo.UserControls;
-using Cytatra.QuameZo.UserInterface.Properties;
-using Cytatra.QuameZo.WebServiceProxy;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Core.Events;
+using Cytatra.VendSys.Model.Requests;
+using Cytatra.VendSys.Resources;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Food;
+using Cytatra.VendSys.UserControls;
+using Cytatra.VendSys.UserInterface.Properties;
+using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     /// <summary>
     /// Lets staff pick a warehouse and a production date, load that day's food orders, enter or
@@ -420,7 +420,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnManufacturedQtyAudit
             // 
             this.btnManufacturedQtyAudit.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            appearance1.Image = Resources.audit;
+            appearance1.Image = Properties.Resources.audit;
             this.btnManufacturedQtyAudit.Appearance = appearance1;
             this.btnManufacturedQtyAudit.Enabled = false;
             this.btnManufacturedQtyAudit.ImeMode = ImeMode.NoControl;
@@ -446,7 +446,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnLoadOrders
             // 
             this.btnLoadOrders.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            appearance3.Image = Resources.bigplaybutton;
+            appearance3.Image = Properties.Resources.bigplaybutton;
             this.btnLoadOrders.Appearance = appearance3;
             this.btnLoadOrders.Enabled = false;
             this.btnLoadOrders.ImeMode = ImeMode.NoControl;
@@ -460,7 +460,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnProcessFood
             // 
             this.btnProcessFood.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            appearance4.Image = Resources.box1;
+            appearance4.Image = Properties.Resources.box1;
             this.btnProcessFood.Appearance = appearance4;
             this.btnProcessFood.Enabled = false;
             this.btnProcessFood.ImeMode = ImeMode.NoControl;
@@ -496,7 +496,7 @@ namespace Cytatra.QuameZo.UserInterface
             // btnAutoFillManufactured
             // 
             this.btnAutoFillManufactured.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            appearance7.Image = Resources.newrecord;
+            appearance7.Image = Properties.Resources.newrecord;
             this.btnAutoFillManufactured.Appearance = appearance7;
             this.btnAutoFillManufactured.Enabled = false;
             this.btnAutoFillManufactured.ImeMode = ImeMode.NoControl;

@@ -4,11 +4,13 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Model.Enums;
-using Cytatra.QuameZo.Model.Product;
-using Cytatra.QuameZo.WebServiceProxy;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Product;
+using Cytatra.VendSys.WebServiceProxy;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     public partial class ProductForm : BaseDataForm
     {

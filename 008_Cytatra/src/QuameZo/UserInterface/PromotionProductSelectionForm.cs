@@ -10,14 +10,15 @@ using Infragistics.Win.UltraWinTabControl;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.Linq;
-using Cytatra.QuameZo.Model;
-using Cytatra.QuameZo.UserControls;
-using Cytatra.QuameZo.Model.Promotions;
-using Promotion = Cytatra.QuameZo.Model.Promotions.Promotion;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.UserControls;
+using Cytatra.VendSys.Model.Promotions;
+using Promotion = Cytatra.VendSys.Model.Promotions.Promotion;
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.WebServiceProxy;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.WebServiceProxy;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
 	public class PromotionProductSelectionForm : BaseBlankForm
 	{
@@ -25,15 +26,15 @@ namespace Cytatra.QuameZo.UserInterface
 		private Infragistics.Win.UltraWinTabControl.UltraTabControl tabProducts;
 		private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
-		private Cytatra.QuameZo.UserControls.CustomListGrid gridCategories;
+		private Cytatra.VendSys.UserControls.CustomListGrid gridCategories;
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
-		private Cytatra.QuameZo.UserControls.CustomListGrid gridGroups;
+		private Cytatra.VendSys.UserControls.CustomListGrid gridGroups;
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
-		private Cytatra.QuameZo.UserControls.CustomListGrid gridFamilies;
+		private Cytatra.VendSys.UserControls.CustomListGrid gridFamilies;
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
-		private Cytatra.QuameZo.UserControls.CustomListGrid gridProducts;
+		private Cytatra.VendSys.UserControls.CustomListGrid gridProducts;
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
-		private Cytatra.QuameZo.UserControls.CustomListGrid gridBrands;
+		private Cytatra.VendSys.UserControls.CustomListGrid gridBrands;
 		private System.Windows.Forms.Button btnOk;
 		private System.Windows.Forms.ComboBox cmbProductSort;
 
@@ -606,16 +607,16 @@ namespace Cytatra.QuameZo.UserInterface
 			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab5 = new Infragistics.Win.UltraWinTabControl.UltraTab();
 			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab4 = new Infragistics.Win.UltraWinTabControl.UltraTab();
 			this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-			this.gridCategories = new Cytatra.QuameZo.UserControls.CustomListGrid();
+			this.gridCategories = new Cytatra.VendSys.UserControls.CustomListGrid();
 			this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-			this.gridGroups = new Cytatra.QuameZo.UserControls.CustomListGrid();
+			this.gridGroups = new Cytatra.VendSys.UserControls.CustomListGrid();
 			this.ultraTabPageControl3 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-			this.gridFamilies = new Cytatra.QuameZo.UserControls.CustomListGrid();
+			this.gridFamilies = new Cytatra.VendSys.UserControls.CustomListGrid();
 			this.ultraTabPageControl5 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-			this.gridBrands = new Cytatra.QuameZo.UserControls.CustomListGrid();
+			this.gridBrands = new Cytatra.VendSys.UserControls.CustomListGrid();
 			this.ultraTabPageControl4 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
 			this.cmbProductSort = new System.Windows.Forms.ComboBox();
-			this.gridProducts = new Cytatra.QuameZo.UserControls.CustomListGrid();
+			this.gridProducts = new Cytatra.VendSys.UserControls.CustomListGrid();
 			this.tabProducts = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
 			this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
 			this.btnOk = new System.Windows.Forms.Button();

@@ -1,6 +1,7 @@
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Model.Imports;
-using Cytatra.QuameZo.WebServiceProxy;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Imports;
+using Cytatra.VendSys.WebServiceProxy;
 using System;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
@@ -8,8 +9,10 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using System.Drawing;
 using System.Windows.Forms;
+using ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
-namespace Cytatra.QuameZo.UserInterface {
+namespace Cytatra.VendSys.UserInterface {
 
     /// <summary>
     /// Startup setup checklist: a two-band grid of phases with their steps, where only the step's
@@ -227,7 +230,7 @@ namespace Cytatra.QuameZo.UserInterface {
                 case (SHOWFORM_COLUMN):
                     // The stored link has a {COMPANYID} placeholder that is filled with the
                     // current company before navigating.
-                    URLManager.Navigate(step.FormLinkURL.Replace("{COMPANYID}", Cytatra.QuameZo.Core.Security.CompanyID));
+                    URLManager.Navigate(step.FormLinkURL.Replace("{COMPANYID}", Cytatra.VendSys.Core.Security.CompanyID));
                     break;
             }
         }

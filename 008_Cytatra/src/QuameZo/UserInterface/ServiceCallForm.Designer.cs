@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     partial class ServiceCallForm
     {
@@ -45,12 +45,12 @@ namespace Cytatra.QuameZo.UserInterface
             this.topPanel = new System.Windows.Forms.Panel();
             this.btnPrint = new Infragistics.Win.Misc.UltraButton();
             this.lblSupervisor = new Infragistics.Win.Misc.UltraLabel();
-            this.cmbSupervisor = new Cytatra.QuameZo.UserControls.SupervisorComboBox();
+            this.cmbSupervisor = new Cytatra.VendSys.UserControls.SupervisorComboBox();
             this.lblTo = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpTo = new Cytatra.QuameZo.UserControls.CustomDateTimeEditor();
-            this.dtpFrom = new Cytatra.QuameZo.UserControls.CustomDateTimeEditor();
-            this.cmbWarehouse = new Cytatra.QuameZo.UserControls.WarehouseCombo();
-            this.cmbRegion = new Cytatra.QuameZo.UserControls.RegionComboBox();
+            this.dtpTo = new Cytatra.VendSys.UserControls.CustomDateTimeEditor();
+            this.dtpFrom = new Cytatra.VendSys.UserControls.CustomDateTimeEditor();
+            this.cmbWarehouse = new Cytatra.VendSys.UserControls.WarehouseCombo();
+            this.cmbRegion = new Cytatra.VendSys.UserControls.RegionComboBox();
             this.chkShowPlannedCalls = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.btnExport = new Infragistics.Win.Misc.UltraButton();
             this.btnRefresh = new Infragistics.Win.Misc.UltraButton();
@@ -111,7 +111,7 @@ namespace Cytatra.QuameZo.UserInterface
             // 
             // btnPrint
             // 
-            appearance1.Image = global::Cytatra.QuameZo.UserInterface.Properties.Resources.print;
+            appearance1.Image = global::Cytatra.VendSys.UserInterface.Properties.Resources.print;
             this.btnPrint.Appearance = appearance1;
             resources.ApplyResources(this.btnPrint, "btnPrint");
             this.btnPrint.Name = "btnPrint";
@@ -187,7 +187,7 @@ namespace Cytatra.QuameZo.UserInterface
             // 
             // btnExport
             // 
-            appearance7.Image = global::Cytatra.QuameZo.UserInterface.Properties.Resources.excel16;
+            appearance7.Image = global::Cytatra.VendSys.UserInterface.Properties.Resources.excel16;
             this.btnExport.Appearance = appearance7;
             resources.ApplyResources(this.btnExport, "btnExport");
             this.btnExport.Name = "btnExport";
@@ -195,7 +195,7 @@ namespace Cytatra.QuameZo.UserInterface
             // 
             // btnRefresh
             // 
-            appearance8.Image = global::Cytatra.QuameZo.UserInterface.Properties.Resources.refresh16;
+            appearance8.Image = global::Cytatra.VendSys.UserInterface.Properties.Resources.refresh16;
             this.btnRefresh.Appearance = appearance8;
             resources.ApplyResources(this.btnRefresh, "btnRefresh");
             this.btnRefresh.Name = "btnRefresh";
@@ -420,15 +420,15 @@ namespace Cytatra.QuameZo.UserInterface
         private Infragistics.Win.Misc.UltraButton btnExport;
         private Infragistics.Win.Misc.UltraButton btnRefresh;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkShowPlannedCalls;
-        private Cytatra.QuameZo.UserControls.WarehouseCombo cmbWarehouse;
-        private Cytatra.QuameZo.UserControls.RegionComboBox cmbRegion;
+        private Cytatra.VendSys.UserControls.WarehouseCombo cmbWarehouse;
+        private Cytatra.VendSys.UserControls.RegionComboBox cmbRegion;
         private Infragistics.Win.Misc.UltraLabel lblWarehouse;
         private Infragistics.Win.Misc.UltraLabel lblRegion;
         private Infragistics.Win.Misc.UltraLabel lblTo;
-        private Cytatra.QuameZo.UserControls.CustomDateTimeEditor dtpTo;
-        private Cytatra.QuameZo.UserControls.CustomDateTimeEditor dtpFrom;
+        private Cytatra.VendSys.UserControls.CustomDateTimeEditor dtpTo;
+        private Cytatra.VendSys.UserControls.CustomDateTimeEditor dtpFrom;
         private Infragistics.Win.Misc.UltraLabel lblFrom;
-        private Cytatra.QuameZo.UserControls.SupervisorComboBox cmbSupervisor;
+        private Cytatra.VendSys.UserControls.SupervisorComboBox cmbSupervisor;
         private Infragistics.Win.Misc.UltraLabel lblSupervisor;
         private Infragistics.Win.Misc.UltraButton btnPrint;
     }

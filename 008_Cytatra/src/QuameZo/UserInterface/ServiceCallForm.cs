@@ -2,17 +2,18 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Model;
-using Cytatra.QuameZo.UserInterface.Classes;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.UserInterface.Classes;
 using System;
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;
-using Cytatra.QuameZo.WebServiceProxy;
-using Cytatra.QuameZo.Reports;
-using Cytatra.QuameZo.UserControls;
+using Cytatra.VendSys.WebServiceProxy;
+using Cytatra.VendSys.Reports;
+using Cytatra.VendSys.UserControls;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
     public partial class ServiceCallForm : BaseBlankForm
     {

@@ -11,17 +11,19 @@ using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.QuameZo.Core;
+using Cytatra.VendSys.Core;
 
-using Cytatra.QuameZo.Model;
-using Cytatra.QuameZo.Model.Enums;
-using Cytatra.QuameZo.Model.Inventory;
-using Cytatra.QuameZo.Model.Reporting.Inventory;
-using Cytatra.QuameZo.Model.Requests;
-using Cytatra.QuameZo.Resources;
-using Cytatra.QuameZo.UserControls;
-using Cytatra.QuameZo.WebServiceProxy;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Inventory;
+using Cytatra.VendSys.Model.Requests;
+using Cytatra.VendSys.Resources;
+using Cytatra.VendSys.UserControls;
+using Cytatra.VendSys.WebServiceProxy;
+using Binder = Cytatra.VendSys.Core.Binder;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
-namespace Cytatra.QuameZo.UserInterface
+namespace Cytatra.VendSys.UserInterface
 {
 	/// <summary>
 	/// Supplier maintenance screen: a read-only supplier list on the left and a bound detail panel,
@@ -1214,7 +1216,7 @@ namespace Cytatra.QuameZo.UserInterface
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtGLNumber;
 		private Infragistics.Win.Misc.UltraLabel lblGLNumber;
 		private Infragistics.Win.UltraWinGrid.UltraGrid gridWarehouses;
-		private Cytatra.QuameZo.UserControls.ScheduleEditor deliverySchedule;
+		private Cytatra.VendSys.UserControls.ScheduleEditor deliverySchedule;
 		private Infragistics.Win.Misc.UltraLabel lblDeliverySchedule;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtAccountManager;
 		private Infragistics.Win.Misc.UltraLabel lblAccountManagerName;
@@ -1252,7 +1254,7 @@ namespace Cytatra.QuameZo.UserInterface
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtAccountManagerEmail;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel7;
 		private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkSendOrdersToBlueWorld;
-		private Cytatra.QuameZo.UserControls.InvTransferCategoryComboBox cmbDefaultInvTransferCategory;
+		private Cytatra.VendSys.UserControls.InvTransferCategoryComboBox cmbDefaultInvTransferCategory;
 		private Infragistics.Win.Misc.UltraLabel defaultInvTransferCategoryLabel;
 		private Infragistics.Win.UltraWinTabControl.UltraTabControl tab;
 		private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage2;
@@ -1260,9 +1262,9 @@ namespace Cytatra.QuameZo.UserInterface
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabDocuments;
 		private System.Windows.Forms.Label lblUploadDocuments;
 		private Infragistics.Win.Misc.UltraButton btnUpload;
-		private Cytatra.QuameZo.UserControls.CustomListGrid documentsGrid;
+		private Cytatra.VendSys.UserControls.CustomListGrid documentsGrid;
 		private Infragistics.Win.Misc.UltraLabel lblPaymentTerms;
-		private Cytatra.QuameZo.UserControls.PaymentTermsComboBox cmbPaymentTerms;
+		private Cytatra.VendSys.UserControls.PaymentTermsComboBox cmbPaymentTerms;
 		private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkSendOrdersToVistar;
 		private System.Windows.Forms.Panel pnlSupplier;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel8;
@@ -1382,8 +1384,8 @@ namespace Cytatra.QuameZo.UserInterface
 			this.pnlSupplier = new System.Windows.Forms.Panel();
 			this.chkActive = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
 			this.lblPaymentTerms = new Infragistics.Win.Misc.UltraLabel();
-			this.deliverySchedule = new Cytatra.QuameZo.UserControls.ScheduleEditor();
-			this.cmbPaymentTerms = new Cytatra.QuameZo.UserControls.PaymentTermsComboBox();
+			this.deliverySchedule = new Cytatra.VendSys.UserControls.ScheduleEditor();
+			this.cmbPaymentTerms = new Cytatra.VendSys.UserControls.PaymentTermsComboBox();
 			this.gridAccounts = new Infragistics.Win.UltraWinGrid.UltraGrid();
 			this.tabAccounts = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
 			this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
@@ -1400,7 +1402,7 @@ namespace Cytatra.QuameZo.UserInterface
 			this.lblCustomerNumber = new Infragistics.Win.Misc.UltraLabel();
 			this.txtAddress1 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.txtOrderEmail = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-			this.cmbDefaultInvTransferCategory = new Cytatra.QuameZo.UserControls.InvTransferCategoryComboBox();
+			this.cmbDefaultInvTransferCategory = new Cytatra.VendSys.UserControls.InvTransferCategoryComboBox();
 			this.lblOrderEmail = new Infragistics.Win.Misc.UltraLabel();
 			this.lblAddress2 = new Infragistics.Win.Misc.UltraLabel();
 			this.lblSupplierAccounts = new Infragistics.Win.Misc.UltraLabel();
@@ -1423,7 +1425,7 @@ namespace Cytatra.QuameZo.UserInterface
 			this.tabDocuments = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
 			this.lblUploadDocuments = new System.Windows.Forms.Label();
 			this.btnUpload = new Infragistics.Win.Misc.UltraButton();
-			this.documentsGrid = new Cytatra.QuameZo.UserControls.CustomListGrid();
+			this.documentsGrid = new Cytatra.VendSys.UserControls.CustomListGrid();
 			this.gridSuppliers = new Infragistics.Win.UltraWinGrid.UltraGrid();
 			this.chkIncludeInactive = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
 			this.tab = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
@@ -1753,7 +1755,7 @@ namespace Cytatra.QuameZo.UserInterface
 			resources.ApplyResources(this.deliverySchedule, "deliverySchedule");
 			this.deliverySchedule.Name = "deliverySchedule";
 			this.deliverySchedule.Schedule = ".......";
-			this.deliverySchedule.ScheduleType = Cytatra.QuameZo.UserControls.ScheduleEditor.ScheduleEditorType.SevenDay;
+			this.deliverySchedule.ScheduleType = Cytatra.VendSys.UserControls.ScheduleEditor.ScheduleEditorType.SevenDay;
 			this.deliverySchedule.OnScheduleChanged += new System.ComponentModel.PropertyChangedEventHandler(this.deliverySchedule_OnScheduleChanged);
 			// 
 			// cmbPaymentTerms

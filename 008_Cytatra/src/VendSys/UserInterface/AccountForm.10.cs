@@ -22,12 +22,9 @@ using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.UserControls;
 
-using Cytatra.VendSys.WCFProxy;
 using Cytatra.VendSys.Resources;
 
 using Cytatra.VendSys.Reports;
-using Cache = Cytatra.VendSys.UserInterface.VendSysStateManager;
-using Cytatra.VendSys.Naming;
 
 namespace Cytatra.VendSys.UserInterface
 {

@@ -16,6 +16,7 @@ using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {
@@ -31,7 +32,7 @@ namespace Cytatra.VendSys.UserInterface
         /// </summary>
         private void LoadComboEditors()
         {
-            PerfTimer timer = new PerfTimer("AccountLoad");
+            PerfTimer timer = new PerfTimer("AccountLoad", true);
 
             // Runs every lookup call in one guarded operation. If one call fails, the rest of the
             // block is skipped and comboEditorsLoaded stays false.

@@ -14,6 +14,7 @@ using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

@@ -18,6 +18,7 @@ using Cytatra.VendSys.Reports;
 namespace Cytatra.VendSys.UserInterface
 {
     using WinForms=System.Windows.Forms;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
     public partial class AccountForm : BaseDataForm
     {
@@ -296,7 +297,7 @@ namespace Cytatra.VendSys.UserInterface
             }
         }
 
-        private void SetAddressGeocodeVerified(bool verified, bool binding)
+        private void SetAddressGeocodeVerified(bool verified, bool binding = false)
         {
             this.geocodeAddressVerified = verified;
             if (verified)

@@ -17,6 +17,8 @@ using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Account;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.WebServiceProxy;
+using ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
-using Configurator;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinEditors;
 using System.Data.SqlClient;
@@ -15,17 +14,11 @@ using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Integration;
 using Cytatra.VendSys.Model.Account;
 using Cytatra.VendSys.UserInterface.Classes;
-using Cytatra.VendSys.UserInterface.Reporting;
-using Cytatra.VendSys.UserInterface.Resources;
 using Cytatra.VendSys.Core.Geocoding;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Core;
-using Cytatra.VendSys.Core.SqlDal;
-using Cytatra.VendSys.Model.Classes;
 using MAX.USPS;
-using Cytatra.ExceptionHandling;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Cytatra.VendSys.UserInterface.Classes.Account;
 
 namespace Cytatra.VendSys.UserInterface
 {
@@ -41,7 +34,6 @@ namespace Cytatra.VendSys.UserInterface
         #region Fields
 
         private int? accountId;
-        private int dragRowIndex { get; set; }
         private bool loadingStates;
         private bool loadingBillingStates;
         private bool comboEditorsLoaded;

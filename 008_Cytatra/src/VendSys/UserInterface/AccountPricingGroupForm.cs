@@ -47,13 +47,13 @@ namespace Cytatra.VendSys.UserInterface
         private void LoadPORequirements()
         {
             List<PORequirementModel> list = Instance.GetPORequirements();
-            LoadComboEditor(cmbPORequirementId, list, "Id", "Description");
+            Binder.LoadComboEditor(cmbPORequirementId, list, "Id", "Description");
         }
 
         private void LoadOrderingRestrictions()
         {
             List<OrderingRestriction> list = Instance.GetOrderingRestrictions();
-            LoadComboEditor(cmbOrderingRestriction, list, "Id", "Description");
+            Binder.LoadComboEditor(cmbOrderingRestriction, list, "Id", "Description");
             // DropDown style lets the user type into the combo, not only pick from the list.
             cmbOrderingRestriction.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
         }
@@ -65,19 +65,19 @@ namespace Cytatra.VendSys.UserInterface
             Data = Instance.GetAccountPricingGroups(false, chkIncludeInactive.Checked);
             gridPricingGroups.DataSource = Data.Tables[0];
             var data = Data.Tables[0];
-            BindTextEditor(txtDescription, data, "Description");
-            BindTextEditor(txtNumber, data, "Number");
-            BindTextEditor(txtGPONumber, data, "GPONumber");
+            Binder.BindTextEditor(txtDescription, data, "Description");
+            Binder.BindTextEditor(txtNumber, data, "Number");
+            Binder.BindTextEditor(txtGPONumber, data, "GPONumber");
             BindComboEditor(cmbPORequirementId, data, "PORequirementId");
-            BindCheckEditor(chkActive, data, "Active");
-            BindCheckEditor(chkExcludeFromBulkPriceUpdates, data, "ExcludeFromBulkPriceUpdate");
-            BindCheckEditor(chkInvoiceMatchesCustomerPO, data, "InvoiceMatchesCustomerPO");
-            BindCheckEditor(chkNoMobileOrdering, data, "NoMobileOrdering");
-            BindCheckEditor(chkPricingSetByApiImport, data, "PricingSetByApiImport");
-            BindCheckEditor(chkHideOtherProducts, data, "HideOtherProducts");
+            Binder.BindCheckEditor(chkActive, data, "Active");
+            Binder.BindCheckEditor(chkExcludeFromBulkPriceUpdates, data, "ExcludeFromBulkPriceUpdate");
+            Binder.BindCheckEditor(chkInvoiceMatchesCustomerPO, data, "InvoiceMatchesCustomerPO");
+            Binder.BindCheckEditor(chkNoMobileOrdering, data, "NoMobileOrdering");
+            Binder.BindCheckEditor(chkPricingSetByApiImport, data, "PricingSetByApiImport");
+            Binder.BindCheckEditor(chkHideOtherProducts, data, "HideOtherProducts");
             BindComboEditor(cmbOrderingRestriction, data, "OrderingRestrictionId");
-            BindTextEditor(txtArProcessNote, data, "ArProcessNote");
-            BindCheckEditor(chkUseDefaultPackageOnly, data, "UseDefaultPackageOnly");
+            Binder.BindTextEditor(txtArProcessNote, data, "ArProcessNote");
+            Binder.BindCheckEditor(chkUseDefaultPackageOnly, data, "UseDefaultPackageOnly");
 
         }
 
@@ -185,7 +185,7 @@ namespace Cytatra.VendSys.UserInterface
             // 0, carries its stored id on the next save.
             pricingGroupId = Instance.SaveAccountPricingGroup(model);
             currentRow["Id"] = pricingGroupId;
-            AutoSizeGrid(gridPricingGroups, VisibleRows);
+            GridHelper.AutoSizeGrid(gridPricingGroups, VisibleRows);
         }
 
         protected override void EnterEditMode()
@@ -254,8 +254,8 @@ namespace Cytatra.VendSys.UserInterface
         private void gridPricingGroups_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
             // Only Description, Number and Active stay visible in the grid.
-            KeepNamedColumnsInBand(e.Layout.Bands[0], new[] { "Description", "Number", "Active" });
-            AutoSizeGrid(gridPricingGroups, VisibleRows);
+            GridHelper.KeepNamedColumnsInBand(e.Layout.Bands[0], new[] { "Description", "Number", "Active" });
+            GridHelper.AutoSizeGrid(gridPricingGroups, VisibleRows);
         }
 
         private void gridPricingGroups_AfterRowActivate(object sender, EventArgs e)

@@ -69,7 +69,7 @@ namespace Cytatra.VendSys.UserInterface
             this.btnSave.Text = "OK";
         }
 
-        public AddProductsForm(DataTable dtProducts, bool includeProductGroups, bool showPriceType, int? warehouseId, bool ocsOnly, bool showSuppliers,
+        public AddProductsForm(DataTable dtProducts, bool includeProductGroups = false, bool showPriceType = false, int? warehouseId = null, bool ocsOnly = false, bool showSuppliers = false,
             int? regionId = null, bool showDoNotSellCheckbox = false) : this()
         {
             this.dtProduct = dtProducts;

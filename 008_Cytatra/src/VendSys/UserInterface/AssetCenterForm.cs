@@ -605,14 +605,14 @@ namespace Cytatra.VendSys.UserInterface
       this.toolStripMenuItem1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
       this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
         this.mniNewAsset});
-      this.toolStripMenuItem1.Image = Resources.newrecord;
+      this.toolStripMenuItem1.Image = Properties.Resources.newrecord;
       this.toolStripMenuItem1.Name = "toolStripMenuItem1";
       this.toolStripMenuItem1.Size = new System.Drawing.Size(59, 20);
       this.toolStripMenuItem1.Text = "New";
       // 
       // mniNewAsset
       // 
-      this.mniNewAsset.Image = Resources.vendingmachine;
+      this.mniNewAsset.Image = Properties.Resources.vendingmachine;
       this.mniNewAsset.Name = "mniNewAsset";
       this.mniNewAsset.Size = new System.Drawing.Size(102, 22);
       this.mniNewAsset.Text = "Asset";
@@ -621,7 +621,7 @@ namespace Cytatra.VendSys.UserInterface
       // mniReports
       // 
       this.mniReports.Enabled = false;
-      this.mniReports.Image = Resources.reports;
+      this.mniReports.Image = Properties.Resources.reports;
       this.mniReports.Name = "mniReports";
       this.mniReports.Size = new System.Drawing.Size(75, 20);
       this.mniReports.Text = "Reports";
@@ -629,7 +629,7 @@ namespace Cytatra.VendSys.UserInterface
       // mniServiceCall
       // 
       this.mniServiceCall.Enabled = false;
-      this.mniServiceCall.Image = Resources.servicecall;
+      this.mniServiceCall.Image = Properties.Resources.servicecall;
       this.mniServiceCall.Name = "mniServiceCall";
       this.mniServiceCall.Size = new System.Drawing.Size(95, 20);
       this.mniServiceCall.Text = "Service Call";
@@ -638,7 +638,7 @@ namespace Cytatra.VendSys.UserInterface
       // mniLoad
       // 
       this.mniLoad.Enabled = false;
-      this.mniLoad.Image = Resources.refresh16;
+      this.mniLoad.Image = Properties.Resources.refresh16;
       this.mniLoad.Name = "mniLoad";
       this.mniLoad.Size = new System.Drawing.Size(61, 20);
       this.mniLoad.Text = "Load";
@@ -647,7 +647,7 @@ namespace Cytatra.VendSys.UserInterface
       // mniExport
       // 
       this.mniExport.Enabled = false;
-      this.mniExport.Image = Resources.excel16;
+      this.mniExport.Image = Properties.Resources.excel16;
       this.mniExport.Name = "mniExport";
       this.mniExport.Size = new System.Drawing.Size(68, 20);
       this.mniExport.Text = "Export";

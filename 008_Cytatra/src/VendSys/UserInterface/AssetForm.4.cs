@@ -12,8 +12,6 @@ using Cytatra.VendSys.Model.Requests;
 using Cytatra.VendSys.Model.Responses;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserInterface.Classes;
-using Cytatra.VendSys.UserInterface.Enums;
-using Cytatra.VendSys.UserInterface.Extras;
 using Cytatra.VendSys.UserInterface.Properties;
 using Cytatra.VendSys.WebServiceProxy;
 using Cytatra.VendSys.Integration;

@@ -515,7 +515,7 @@ namespace Cytatra.VendSys.UserInterface
 
             EnterEditMode();
 
-            switch (this.cmbPlanogramType.PlanogramType)
+            switch ((VendSys.Model.Enums.PlanogramType)this.cmbPlanogramType.PlanogramType)
             {
                 case VendSys.Model.Enums.PlanogramType.ProductSKUs:
                     if (!isMicromarket)

@@ -12,7 +12,6 @@ using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Cytatra.VendSys.WebServiceProxy;
 using System.Windows.Forms;
-using UserControls.Analytics.ActiveMachines;
 
 namespace Cytatra.VendSys.UserInterface
 {

@@ -11,13 +11,10 @@ using Infragistics.Win.Misc;
 using Cytatra.VendSys.UserInterface.Classes;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.WebServiceProxy;
-using Cytatra.VendSys.UserControls.Classes;
 using System.ComponentModel;
 using Infragistics.Win;
 using Cytatra.VendSys.UserControls;
 using System.Drawing;
-using Cytatra.VendSys.UserInterface.Cytatra.VendSys.UserInterface;
-using Cytatra.VendSys.UserInterface.Application.Classes;
 
 namespace Cytatra.VendSys.UserInterface
 {
@@ -78,7 +75,6 @@ namespace Cytatra.VendSys.UserInterface
 		/// </summary>
 		private DataSavedEventHandler onAssetSaved = null;
 		private DataTable assetDataCopy;
-		private IEnumerable<ProductListModel> productsList;
 		/// <summary>
 		/// When true, saving writes only the values that changed, not the whole record.
 		/// </summary>

@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.WebServiceProxy;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.UserControls;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

@@ -13,6 +13,7 @@ using System.Linq;
 
 
 using Microsoft.Office.Interop.Excel;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

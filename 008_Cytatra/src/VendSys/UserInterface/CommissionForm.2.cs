@@ -4,7 +4,7 @@ namespace Cytatra.VendSys.UserInterface
     using Cytatra.VendSys.Core;
     using Cytatra.VendSys.Model;
     using Cytatra.VendSys.Model.Commission;
-    using Cytatra.VendSys.Model.Commission.CommissionModel;
+    using static Cytatra.VendSys.Model.Commission.CommissionModel;
     using Cytatra.VendSys.WebServiceProxy;
 
     using static Cytatra.VendSys.Model.Commission.CommissionConstants;

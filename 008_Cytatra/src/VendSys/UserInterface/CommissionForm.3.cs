@@ -13,6 +13,7 @@ using Cytatra.VendSys.Model.Commission;
 using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserControls;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

@@ -5,7 +5,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using Cytatra.VendSys.Resources.Localisation;
 using Cytatra.VendSys.UserControls;
 
 namespace Cytatra.VendSys.UserInterface
@@ -1930,7 +1929,7 @@ namespace Cytatra.VendSys.UserInterface
             resources.ApplyResources(this.gridCommissionDeductions, "gridCommissionDeductions");
             this.gridCommissionDeductions.Name = "gridCommissionDeductions";
             this.gridCommissionDeductions.AfterCellUpdate +=
-                new Infragistics.Win.UltraWinGrid.CellEventHandler(this.gridCommissionDeductions_AfterCellUpdate_1);
+                new Infragistics.Win.UltraWinGrid.CellEventHandler(this.gridCommissionDeductions_AfterCellUpdate);
             this.gridCommissionDeductions.InitializeLayout +=
                 new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.gridCommissionDeductions_InitializeLayout);
             this.gridCommissionDeductions.AfterRowInsert +=
@@ -2291,151 +2290,14 @@ namespace Cytatra.VendSys.UserInterface
 
         #region Control Declaration
 
-        private UltraTabPageControl tabPageRates;
 
-        private UltraTabPageControl ultraTabPageControl2;
-        private UltraTabStripControl tabLocations;
-        private UltraTabSharedControlsPage ultraTabSharedControlsPage2;
-        private UltraPanel locationTopPanel;
-        private UltraOptionSet optLocationRateOption;
-        private Label lblLocationPervendRate;
-        private UltraNumericEditor numLocationPercentRate;
-        private UltraNumericEditor numLocationPervendRate;
-        private Label lblLocationPercentRate;
-        private Label lblLocationSalesType;
-        private UltraOptionSet optLocationSalesType;
-        private UltraPanel locationFillPanel;
-        private Label label8;
-        private Label label9;
-        private CustomListGrid gridLocationRates;
-        private UltraTabPageControl ultraTabPageControl3;
-        private UltraTabStripControl tabModelCategories;
-        private UltraTabSharedControlsPage ultraTabSharedControlsPage3;
-        private UltraPanel modelCategoryTopPanel;
-        private UltraOptionSet optModelCategoryRateOption;
-        private Label label12;
-        private UltraNumericEditor numModelCategoryPercentRate;
-        private UltraNumericEditor numModelCategoryPervendRate;
-        private Label label13;
-        private Label label14;
-        private UltraOptionSet optModelCategorySalesType;
-        private UltraPanel modelCategoryFillPanel;
-        private Label label10;
-        private Label label11;
-        private CustomListGrid gridModelCategoryRates;
-        private UltraTabPageControl ultraTabPageControl4;
-        private UltraTabStripControl tabMachines;
-        private UltraTabSharedControlsPage ultraTabSharedControlsPage4;
-        private UltraPanel machineFillPanel;
-        private Label label15;
-        private Label label16;
-        private CustomListGrid gridMachineRates;
-        private UltraPanel machineTopPanel;
-        private UltraOptionSet optMachineRateOption;
-        private Label label17;
-        private UltraNumericEditor numMachinePercentRate;
-        private UltraNumericEditor numMachinePervendRate;
-        private Label label18;
-        private Label label19;
-        private UltraOptionSet optMachineSalesType;
-        private UltraTabPageControl ultraTabPageControl5;
-        private TextBox txtNotes;
-        private UltraTabControl tabRates;
-        private UltraTabSharedControlsPage ultraTabSharedControlsPage1;
-        private UltraComboEditor cmbReportType;
-        private UltraComboEditor cmbRoundingType;
-        private CheckBox chkReportCommissionableOnly;
-        private Label lblReportType;
-        private Label label5;
-        private Label lblPayableType;
-        private UltraOptionSet optPayableType;
-        private Label label1;
-        private Label lblPerMachineGuarantee;
-        private Label lblMonthlyMachineHurdle;
-        private GroupBox grpCardDeductions;
-        private GroupBox grpSurcharges;
-        private UltraOptionSet optSurchargeDeductedFromCommission;
-        private Label label7;
-        private AccountComboBox cmbSurchargeAccount;
-        private Label lblSurchargeAmount;
-        private Label lblSurchargePercent;
-        private Label lblDeductFrom;
-        private Label lblWeeklyMachineExemption;
-        private Label lblMonthlyHurdle;
-        private Label lblMonthlyGuarantee;
-        private CheckBox chkExcludeDeposits;
-        private CustomDateTimeEditor dtpFrom;
-        private UltraOptionSet optSalesType;
-        private Label label2;
-        private Label label20;
-        private CheckBox chkLocationActive;
-        private Label label22;
-        private CheckBox chkMachineActive;
-        private Label label21;
-        private CheckBox chkModelCategoryActive;
-        private UltraNumericEditor txtSurchargePercent;
-        private UltraNumericEditor txtSurchargeAmount;
-        private ModelCategoryComboEditor cmbExemptMachines;
-        private Label lblFrom;
 
         #endregion
 
         #region Components
 
-        private Label lblGrossSalesMultiplier;
-        private UltraNumericEditor numGrossSalesMultiplier;
-        private UltraNumericEditor numLocationGrossSalesMultiplier;
-        private UltraNumericEditor numModelGrossSalesMultiplier;
-        private UltraNumericEditor numMachineGrossSalesMultiplier;
-        private Label label24;
-        private CommissionGroupComboBox cmbCommissionGroup;
-        private UltraNumericEditor numServiceStop;
-        private Label lblServiceStop;
-        private Label label25;
-        private UltraComboEditor cmbPaymentType;
-        private UltraTabPageControl ultraTabPageControl1;
-        private CheckBox chkDeductRefunds;
-        private CheckBox chkDeductWaste;
-        private UltraNumericEditor txtWeeklyMachineExemption;
-        private UltraNumericEditor txtMonthlyMachineHurdle;
-        private UltraNumericEditor txtMonthlyHurdle;
-        private UltraNumericEditor txtMonthlyGuarantee;
-        private UltraNumericEditor txtPerMachineGuarantee;
-        private Button btnApply;
-        private Button btnApplyAll;
-        private Button btnLocationApply;
-        private Button btnLocationApplyAll;
-        private Button btnModelCategoryApply;
-        private Button btnModelCategoryApplyAll;
-        private Button btnMachineApply;
-        private Button btnMachineApplyAll;
-        private CustomListGrid gridRates;
-        private UltraOptionSet optRateOption;
-        private UltraNumericEditor numPercentRate;
-        private UltraNumericEditor numPervendRate;
-        private UltraNumericEditor numPervendGrid;
-        private UltraNumericEditor numPercentGrid;
-        private UltraNumericEditor numPervendLocationGrid;
-        private UltraNumericEditor numPercentLocationGrid;
-        private UltraNumericEditor numPervendModelCategoryGrid;
-        private UltraNumericEditor numPercentModelCategoryGrid;
-        private UltraNumericEditor numPervendMachineGrid;
-        private UltraNumericEditor numPercentMachineGrid;
-        private Label lblPervend;
-        private Label label3;
-        private Label label4;
-        private Label lblPercent;
-        private Label lblCardDeductionFixed;
-        private Label label6;
-        private Label lblCardPervend;
-        private CustomListGrid gridCommissionDeductions;
 
         #endregion
 
-        private UltraOptionSet optCardDeductionFromCommission;
-        private Label label23;
-        private UltraNumericEditor txtCardDeductionFixed;
-        private UltraNumericEditor txtCardDeductionPerVend;
-        private UltraNumericEditor txtCardDeductionPercent;
     }
 }

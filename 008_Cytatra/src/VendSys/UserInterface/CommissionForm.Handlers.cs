@@ -5,7 +5,7 @@ namespace Cytatra.VendSys.UserInterface
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinTabControl;
     using Cytatra.VendSys.Core;
-    using Cytatra.VendSys.Model.Commission.CommissionModel;
+    using static Cytatra.VendSys.Model.Commission.CommissionModel;
     using System;
     using System.ComponentModel;
     using System.Linq;

@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;

@@ -6,7 +6,7 @@ using Cytatra.VendSys.Model.Enums;
 
 namespace Cytatra.VendSys.UserInterface
 {
-    public class ContainerForm : BaseDataForm
+    public partial class ContainerForm : BaseDataForm
     {
         private DataRowView currentRow;
 

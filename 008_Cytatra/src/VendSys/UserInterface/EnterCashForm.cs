@@ -14,6 +14,7 @@ using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Core.Coin_Counters;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
+using ColumnAutoSizeMode = Infragistics.Win.UltraWinGrid.ColumnAutoSizeMode;
 
 namespace Cytatra.VendSys.UserInterface
 {

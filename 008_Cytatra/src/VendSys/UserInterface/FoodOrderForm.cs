@@ -1,5 +1,6 @@
 using Infragistics.Win;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model;
@@ -14,6 +15,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Cytatra.VendSys.Resources;
+using ButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

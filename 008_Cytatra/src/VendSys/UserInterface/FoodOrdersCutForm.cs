@@ -3,7 +3,6 @@ using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Core.Events;
 using Cytatra.VendSys.Model.Food;
 using Cytatra.VendSys.WebServiceProxy;
-using Cytatra.VendSys.WebServices.VendingService;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

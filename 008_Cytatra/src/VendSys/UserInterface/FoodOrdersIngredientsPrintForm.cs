@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Cytatra.VendSys.Core;
-using Cytatra.VendSys.Core.Exceptions;
 using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Food;

@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
 using Cytatra.VendSys.Core;
+using Cytatra.QuameZo.Core;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Reports;
 using Cytatra.VendSys.Model.Requests;

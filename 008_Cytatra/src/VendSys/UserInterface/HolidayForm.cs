@@ -6,6 +6,7 @@ using Cytatra.VendSys.WebServiceProxy;
 using System.Data;
 using Cytatra.VendSys.Core;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

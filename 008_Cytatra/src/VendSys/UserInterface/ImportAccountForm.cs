@@ -1,6 +1,7 @@
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Cytatra.VendSys.Core;
+using Cytatra.QuameZo.Core;
 using Cytatra.VendSys.Model.Excel;
 using Cytatra.VendSys.Model.Account;
 using Cytatra.VendSys.Model.Imports;

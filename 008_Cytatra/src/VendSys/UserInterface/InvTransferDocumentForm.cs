@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using Cytatra.VendSys.Core;
-using Cytatra.VendSys.Core.Security;
+using static Cytatra.VendSys.Core.Security;
 using Cytatra.VendSys.Model.Inventory;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserControls;
@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

@@ -10,6 +10,7 @@ using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Inventory;
 using Cytatra.VendSys.WebServiceProxy;
 using Strings = Cytatra.VendSys.Resources.Strings;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace Cytatra.VendSys.UserInterface

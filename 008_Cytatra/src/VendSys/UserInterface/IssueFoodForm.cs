@@ -3,13 +3,13 @@ using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model.Food;
 using Cytatra.VendSys.UserInterface.Properties;
-using Cytatra.VendSys.UserInterface.Warehouse;
 using Cytatra.VendSys.WebServiceProxy;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

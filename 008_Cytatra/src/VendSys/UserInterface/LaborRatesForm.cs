@@ -68,7 +68,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             // Without the permission the form stays in its current mode, so typing in an editor
             // never enables saving.
-            if (!Security.HasPermission(Enums.Permission.Labor_Rate_Update))
+            if (!Security.HasPermission(Model.Enums.Permission.Labor_Rate_Update))
             {
                 return;
             }

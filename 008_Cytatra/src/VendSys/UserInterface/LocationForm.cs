@@ -48,7 +48,7 @@ namespace Cytatra.VendSys.UserInterface
         /// Initializes a new instance of the <see cref="LocationForm" /> class.
         /// </summary>
         /// <param name="accountId">The account id.</param>
-        public LocationForm(int regionId, int accountId, int? locationId) : this()
+        public LocationForm(int regionId, int accountId, int? locationId = null) : this()
         {
             this.regionId = regionId;
             this.accountId = accountId;

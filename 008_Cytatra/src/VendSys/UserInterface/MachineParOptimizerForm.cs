@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {
@@ -961,9 +962,9 @@ namespace Cytatra.VendSys.UserInterface
         private Infragistics.Win.Misc.UltraLabel ultraLabel10;
         private Infragistics.Win.Misc.UltraLabel lblSpoilZone;
         private Infragistics.Win.Misc.UltraLabel lblCapacity;
-        private ToolTip sellZoneTip;
-        private ToolTip safetyZoneTip;
-        private ToolTip spoilZoneTip;
+        private System.Windows.Forms.ToolTip sellZoneTip;
+        private System.Windows.Forms.ToolTip safetyZoneTip;
+        private System.Windows.Forms.ToolTip spoilZoneTip;
         #endregion
     }
 }

@@ -5,7 +5,7 @@ namespace Cytatra.VendSys.UserInterface
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;
     using Cytatra.VendSys.Core;
-    using Cytatra.VendSys.Core.Security;
+    using static Cytatra.VendSys.Core.Security;
     using Cytatra.VendSys.Model;
     using Cytatra.VendSys.Model.Enums;
     using Cytatra.VendSys.UserInterface.Views;

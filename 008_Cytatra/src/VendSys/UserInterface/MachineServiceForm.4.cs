@@ -1,14 +1,9 @@
 using Cytatra.VendSys.Core;
-using Cytatra.VendSys.Core.AutoMapping;
 using Cytatra.VendSys.Integration;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.UserInterface.Controllers;
-using Cytatra.VendSys.UserInterface.Customizations;
-using Cytatra.VendSys.UserInterface.Models;
-using Cytatra.VendSys.UserInterface.Presenters;
-using Cytatra.VendSys.UserInterface.TransferObjects;
 using Cytatra.VendSys.UserInterface.Views;
 using System;
 using System.ComponentModel;
@@ -18,7 +13,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GMap.NET;
 using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -26,9 +20,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Microsoft.VisualBasic.PowerPacks;
-using USPS.Address;
-using IConfigurationProxy = Cytatra.VendSys.UserInterface.Proxies.IConfigurationProxy;
-using IDataProxy = Cytatra.VendSys.UserInterface.Proxies.IDataProxy;
 
 namespace Cytatra.VendSys.UserInterface
 {

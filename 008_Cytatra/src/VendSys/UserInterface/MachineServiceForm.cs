@@ -22,7 +22,6 @@ namespace Cytatra.VendSys.UserInterface
         #region Private Members
         bool spacebarPressed;
         MachineServiceFormController controller;
-        MachineServiceForecastModel forecast;
         #endregion
 
         #region Private Constants

@@ -1,9 +1,5 @@
-using Cytatra.VendSys.UserControls.Controllers;
-using Cytatra.VendSys.UserControls.EventArguments.UCAccountSearch;
-using Cytatra.VendSys.UserControls.Utility.Grid;
 using Cytatra.VendSys.UserInterface.Classes;
 using Cytatra.VendSys.UserInterface.Controllers;
-using Cytatra.VendSys.UserInterface.ViewModels;
 using Cytatra.VendSys.UserInterface.Views;
 using System;
 using System.Collections.Generic;
@@ -21,10 +17,7 @@ using Cytatra.VendSys.Model.Account;
 using Cytatra.VendSys.Model.Dynamic;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Resources;
-using Cytatra.VendSys.UserInterface.Forms;
-using Cytatra.VendSys.Integration.AllProAPI;
 using Cytatra.VendSys.Model.Requests;
-using Cytatra.VendSys.Model.Search;
 using Cytatra.VendSys.WebServiceProxy;
 using Cytatra.VendSys.VendsysConfig;
 

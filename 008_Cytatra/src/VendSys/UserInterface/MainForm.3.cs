@@ -208,13 +208,13 @@ namespace Cytatra.VendSys.UserInterface
             {
                 this.mainToolstrip.Dock = DockStyle.Left;
                 this.mniDockLeft.Text = "Dock Top";
-                this.mniDockLeft.Image = Resources.up24;
+                this.mniDockLeft.Image = Properties.Resources.up24;
             }
             else
             {
                 this.mainToolstrip.Dock = DockStyle.Top;
                 this.mniDockLeft.Text = "Dock Left";
-                this.mniDockLeft.Image = Resources.left24;
+                this.mniDockLeft.Image = Properties.Resources.left24;
             }
         }
 

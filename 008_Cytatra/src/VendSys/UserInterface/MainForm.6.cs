@@ -6,19 +6,12 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using MAX.USPS;
 using Cytatra.VendSys.Core;
+using Cytatra.QuameZo.Core;
 using Cytatra.VendSys.Core.Events;
-using Cytatra.VendSys.Core.Exceptions;
-using Cytatra.VendSys.Model.DataProviders;
 using Cytatra.VendSys.Model.Enums;
-using Cytatra.VendSys.Model.DataProviders.Schema;
-using Cytatra.VendSys.Model.TableAdapters;
 using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserInterface.Controllers;
-using Cytatra.VendSys.UserInterface.DatabaseForms;
-using Cytatra.VendSys.UserInterface.Interfaces;
-using Cytatra.VendSys.UserInterface.Support;
-using Cytatra.VendSys.UserInterface.ViewControllers.Forms;
 using Cytatra.VendSys.WebServiceProxy;
 
 namespace Cytatra.VendSys.UserInterface

@@ -16,6 +16,8 @@ using Cytatra.VendSys.Model.ServiceCall;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
+using AutoCompleteMode = Infragistics.Win.AutoCompleteMode;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

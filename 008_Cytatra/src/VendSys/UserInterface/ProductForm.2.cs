@@ -17,6 +17,7 @@ using Cytatra.VendSys.Model.Product;
 using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.WebServiceProxy;
 using Cytatra.VendSys.Resources;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

@@ -10,15 +10,14 @@ using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using GMap.NET.WindowsForms.Markers;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Inventory;
-using Cytatra.VendSys.Model.User;
 using Cytatra.VendSys.Model.Product;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.WebServiceProxy;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

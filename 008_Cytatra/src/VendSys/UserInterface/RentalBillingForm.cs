@@ -1,7 +1,7 @@
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Core;
-using Cytatra.VendSys.Core.Security;
+using static Cytatra.VendSys.Core.Security;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Inventory;

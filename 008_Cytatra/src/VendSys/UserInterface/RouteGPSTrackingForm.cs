@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinProgressBar;
 using GMap.NET;
 using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Core.Geocoding;

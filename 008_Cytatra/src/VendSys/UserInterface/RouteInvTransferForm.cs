@@ -13,6 +13,8 @@ using Cytatra.VendSys.Model.Responses;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
+using ButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 #endregion
 

@@ -5,12 +5,12 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Core;
-using Cytatra.VendSys.Model.Base;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Food;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace Cytatra.VendSys.UserInterface {

@@ -20,7 +20,7 @@ using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Trips;
 using Cytatra.VendSys.Resources;
-using Cytatra.VendSys.Model.Trips.RouteTripsModel;
+using static Cytatra.VendSys.Model.Trips.RouteTripsModel;
 using Cytatra.VendSys.WebServiceProxy;
 using Cytatra.VendSys.Core.Extensions;
 

@@ -1,7 +1,7 @@
 using Infragistics.Win.UltraWinEditors;
 using Cytatra.VendSys.Core;
-using Cytatra.VendSys.Core.Security;
-using Cytatra.VendSys.Model.Entities;
+using Cytatra.QuameZo.Core;
+using static Cytatra.VendSys.Core.Security;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.UserInterface.Classes;
@@ -50,7 +50,7 @@ namespace Cytatra.VendSys.UserInterface
             }
         }
 
-        public SalesInvoicePrintForm(TransferType transferType, SalesInvoice invoice, bool isAuto, bool printDeliveryNote)
+        public SalesInvoicePrintForm(TransferType transferType, SalesInvoice invoice, bool isAuto, bool printDeliveryNote = false)
             : this()
         {
             this.transferType = transferType;

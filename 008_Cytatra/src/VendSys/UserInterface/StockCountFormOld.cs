@@ -10,6 +10,7 @@ using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.WebServiceProxy;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

@@ -8,6 +8,7 @@ using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cytatra.VendSys.UserInterface
 {

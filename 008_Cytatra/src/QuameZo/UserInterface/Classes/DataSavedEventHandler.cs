@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.UserInterface.Classes
+namespace Cytatra.VendSys.UserInterface.Classes
 {
     /// <summary>
     /// Signature for handlers of a data-saved notification; the sender is the object raising it and

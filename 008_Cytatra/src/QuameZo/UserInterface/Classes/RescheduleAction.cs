@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.UserInterface.Classes
+namespace Cytatra.VendSys.UserInterface.Classes
 {
     /// <summary>
     /// Choice of what to change when rescheduling; None is the default value of the enum, so an

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Cytatra.QuameZo.UserInterface.Views
+namespace Cytatra.VendSys.UserInterface.Views
 {
     /// <summary>
     /// Parameterless predicate; a view raises it to ask listeners for a yes or no answer, as

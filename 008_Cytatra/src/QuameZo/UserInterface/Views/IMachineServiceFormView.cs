@@ -3,9 +3,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Cytatra.QuameZo.Model;
+using Cytatra.VendSys.Model;
 
-namespace Cytatra.QuameZo.UserInterface.Views
+namespace Cytatra.VendSys.UserInterface.Views
 {
     /// <summary>
     /// Screen contract for choosing which vending machines to service on a given date, using rules

@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.UserInterface.Views
+namespace Cytatra.VendSys.UserInterface.Views
 {
     /// <summary>
     /// Minimal contract for a view that can show a message to the user.

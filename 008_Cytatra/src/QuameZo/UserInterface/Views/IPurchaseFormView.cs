@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Cytatra.QuameZo.Model.Inventory;
-using Cytatra.QuameZo.UserControls;
+using Cytatra.VendSys.Model.Inventory;
+using Cytatra.VendSys.UserControls;
 
-namespace Cytatra.QuameZo.UserInterface.Views
+namespace Cytatra.VendSys.UserInterface.Views
 {
     /// <summary>
     /// Screen contract for supplier purchase orders, covering order details, line items, GL codes

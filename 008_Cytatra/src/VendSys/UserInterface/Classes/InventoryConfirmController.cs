@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Cytatra.VendSys.Core.BusinessLogic;
 using Cytatra.VendSys.Integration;
 using Cytatra.VendSys.Integration.Exports;
 using Cytatra.VendSys.Model;

@@ -1,4 +1,3 @@
-using Cytatra.VendSys.UserInterface.Controls.ScheduleManager;
 
 using System;
 

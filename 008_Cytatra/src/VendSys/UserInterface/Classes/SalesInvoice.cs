@@ -1,5 +1,5 @@
 using Cytatra.VendSys.Core;
-using Cytatra.VendSys.Core.Security;
+using static Cytatra.VendSys.Core.Security;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.UserControls;
 using System;

@@ -10,7 +10,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model;
-using Cytatra.VendSys.Model.Accounting;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Inventory;
 using Cytatra.VendSys.Model.Requests;

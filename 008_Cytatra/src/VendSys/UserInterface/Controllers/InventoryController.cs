@@ -1,13 +1,10 @@
 using System.Linq;
-using Cytatra.VendSys.Core.Services;
 using System.Windows.Forms;
 using Cytatra.VendSys.Core;
+using Cytatra.QuameZo.Core;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.UserControls;
-using Cytatra.VendSys.UserControls.Documents;
-using Cytatra.VendSys.UserControls.Inventory;
-using Cytatra.VendSys.UserInterface.Forms;
 
 using SRes = Cytatra.VendSys.Resources.Strings;
 

@@ -1,4 +1,5 @@
 using Cytatra.VendSys.Core;
+using Cytatra.QuameZo.Core;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Dynamic;
 using Cytatra.VendSys.Model.Enums;
@@ -237,7 +238,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 			}
 			catch (Exception ex)
 			{
-				ex.Display();
+				ErrorHandler.Display(ex);
 			}
 
 			SyncServiceRulesWithView();
@@ -2128,7 +2129,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 					if (failedGeocodeAccountIds.Count > 0)
 					{
 						view.RouteDistanceLabelText = string.Format("{0} {1} not mapped, verify account addresses", failedGeocodeAccountIds.Count, (failedGeocodeAccountIds.Count == 1 ? "stop was" : "stops were"));
-						view.RouteDistanceLabelImage = Resources.RedCross;
+						view.RouteDistanceLabelImage = Properties.Resources.RedCross;
 					}
 					// The trip is saved only when this run was not loaded from a saved trip. The
 					// saved route also has to hold more than the warehouse stop.
@@ -2189,7 +2190,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 				{
 					view.RouteDistanceLabelText = "Map error (click to retry)";
 					view.ViewMapButtonEnabled = true;
-					view.RouteDistanceLabelImage = Resources.RedCross;
+					view.RouteDistanceLabelImage = Properties.Resources.RedCross;
 					routeMapError = ex.Message;
 				}
 			}
@@ -2235,7 +2236,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 		private void BeginComputingDrivingRoute()
 		{
 			view.ViewMapButtonEnabled = false;
-			view.RouteDistanceLabelImage = Resources.hourglass;
+			view.RouteDistanceLabelImage = Properties.Resources.hourglass;
 			view.RouteDistanceLabelText = "Loading route...";
 
 			//cancel the running route thread and release any geocode requests it is waiting on
@@ -2588,7 +2589,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 				{
 					view.SplitterDistance = view.SplitterWidth;
 					detailsVisible = false;
-					view.ShowHideDetailsButtonImage = Resources.left24;
+					view.ShowHideDetailsButtonImage = Properties.Resources.left24;
 				}
 				ShowHideWarningCriticalColumns(true);
 			}
@@ -2597,7 +2598,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 				if (view.LockHistoryDetailsPanel != true)
 				{
 					view.SplitterDistance = 700;
-					view.ShowHideDetailsButtonImage = Resources.right24;
+					view.ShowHideDetailsButtonImage = Properties.Resources.right24;
 				}
 				ShowHideWarningCriticalColumns(false);
 				detailsVisible = true;

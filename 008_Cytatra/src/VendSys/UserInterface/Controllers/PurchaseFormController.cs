@@ -60,7 +60,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 		/// <summary>
 		/// Every transfer type opens in its own new form and controller.
 		/// </summary>
-		public static void LoadPurchase(Form parentForm, Model.Enums.TransferType transferType, int invTransferId, int? orderId)
+		public static void LoadPurchase(Form parentForm, Model.Enums.TransferType transferType, int invTransferId, int? orderId = null)
 		{
 			var purchaseController = new PurchaseFormController(new PurchaseForm());
 			purchaseController.ShowView(parentForm, purchaseType: transferType, invTransferId: invTransferId, orderId: orderId);
@@ -455,7 +455,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                     var CC = model.PurchaseManagerEmailAddress ?? string.Empty;
                     if (Core.Security.User.EmailAddress != string.Empty)
                     {
-                        CC = string.Join(Core.Email.ADDRESS_SEPERATOR.First().ToString(), CC, Core.Security.User.EmailAddress);
+                        CC = string.Join(QuameZo.Core.Email.ADDRESS_SEPERATOR.First().ToString(), CC, Core.Security.User.EmailAddress);
                     }
 
                     var sendEmailTo = model.Supplier.OrderEmailAddress;
@@ -466,7 +466,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                         sendEmailTo = Core.Security.GetSetting("PurchaseOrderSendEmail");
                     }
 
-                    Core.Email.SendMail(sendEmailTo, model.Supplier.OrderEmailAddress, CC, $"Purchase Order - {view.SupplierCombo.Text} (Order ID:{model.Id})", "", attachments, false);
+                    QuameZo.Core.Email.SendMail(sendEmailTo, model.Supplier.OrderEmailAddress, CC, $"Purchase Order - {view.SupplierCombo.Text} (Order ID:{model.Id})", "", attachments, false);
                     MessageBox.Show("Purchase order email sent.");
                     // The sent flag is recorded only after the mail call returns without throwing.
                     ServiceProxy.ClientProxy.Instance.UpdateInvTransferEmailFlag(model.Id);

@@ -19,7 +19,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 {
     public partial class SalesFormController
     {
-        private void RecalculateTotals(decimal? salesTax, bool? gotoEditMode = null)
+        private void RecalculateTotals(decimal? salesTax = null, bool? gotoEditMode = null)
         {
             // Rates are held as whole percentages, so 7.5 means 7.5% and is divided by this value.
             const int percentFormulaMultiplier = 100;

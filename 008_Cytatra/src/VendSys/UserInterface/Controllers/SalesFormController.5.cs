@@ -16,8 +16,6 @@ using Cytatra.VendSys.Model.Promotions;
 using Cytatra.VendSys.Model.Requests;
 using Cytatra.VendSys.Model.Responses;
 using Cytatra.VendSys.Resources;
-using Cytatra.VendSys.UserControls.Misc;
-using Cytatra.VendSys.UserControls.SqlControls.Inventory;
 using Cytatra.VendSys.UserInterface.Views;
 using Cytatra.VendSys.WebServiceProxy;
 

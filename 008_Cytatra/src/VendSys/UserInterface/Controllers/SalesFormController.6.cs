@@ -11,28 +11,15 @@ using Infragistics.Win;
 
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.Core;
-using Cytatra.VendSys.Core.Classes.NetworkLogging;
-using Cytatra.VendSys.Core.Enums;
-using Cytatra.VendSys.Core.Exceptions;
-using Cytatra.VendSys.Core.Models.Menus;
-using Cytatra.VendSys.Model.Accounting;
-using Cytatra.VendSys.Model.Boomer;
 using Cytatra.VendSys.Model.Enums;
-using Cytatra.VendSys.Model.FPO;
-using Cytatra.VendSys.Model.Helpers;
 using Cytatra.VendSys.Model.Inventory;
+using static Cytatra.VendSys.Model.Inventory.InvTransferModel;
 using Cytatra.VendSys.Model.Promotions;
 using Cytatra.VendSys.Model.Requests;
-using Cytatra.VendSys.Model.UserSettings;
-using Cytatra.VendSys.Model.Delivery;
 using Cytatra.VendSys.WebServiceProxy;
 using Cytatra.VendSys.UserInterface.Properties;
 using Cytatra.VendSys.UserInterface.Views;
-using Cytatra.VendSys.UserInterface.AddForms;
 using Cytatra.VendSys.UserInterface.Classes;
-using Cytatra.VendSys.UserInterface.Classes.Note;
-using Cytatra.VendSys.UserInterface.Classes.PreviousCount;
-using Cytatra.VendSys.UserInterface.Enums;
 
 
 namespace Cytatra.VendSys.UserInterface.Controllers

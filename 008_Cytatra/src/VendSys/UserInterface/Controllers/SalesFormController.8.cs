@@ -4,46 +4,19 @@ using System.Linq;
 using Cytatra.VendSys.Model.Inventory;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model;
-using Cytatra.VendSys.Core.Web;
-using Cytatra.VendSys.Core.Logging;
 using Cytatra.VendSys.UserInterface.Classes;
 using Cytatra.VendSys.Integration;
 using Cytatra.VendSys.Model.Promotions;
-using Cytatra.VendSys.Core.Platforms.WinForms;
 using System.Windows.Forms;
-using Cytatra.VendSys.Model.Constants;
-using Cytatra.VendSys.Model.Datasets;
 using Cytatra.VendSys.Resources;
-using Cytatra.VendSys.UserInterface.Classes.Promotions;
 using Infragistics.Win.UltraWinDataSource;
 using Cytatra.VendSys.Model.Enums;
-using Cytatra.VendSys.Model.Products;
 
 namespace Cytatra.VendSys.UserInterface.Controllers
 {
     public partial class SalesFormController
     {
         #region Private Members
-
-        private readonly static string[] LOOKUP_COLUMNS =
-        {
-            "Number",
-            "Description"
-        };
-
-        /// <summary>
-        /// Only these grid columns stay editable; the others are read-only.
-        /// </summary>
-        private readonly static string[] ALLOWED_EDIT_COLUMNS =
-        {
-            "Number",
-            "Description",
-            "Package",
-            "PackagePrice",
-            "ExtendedPrice",
-            "ProductLot",
-            "ProductTemp"
-        };
 
         #endregion
 

@@ -1,16 +1,11 @@
 using Cytatra.VendSys.Core;
-using Cytatra.VendSys.Core.Enums;
 using Cytatra.VendSys.Core.Events;
 using Cytatra.VendSys.Model;
-using Cytatra.VendSys.Model.Administration;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Inventory;
 using Cytatra.VendSys.Model.Product;
-using Cytatra.VendSys.Model.QB;
 using Cytatra.VendSys.Resources;
-using Cytatra.VendSys.Resources.Model.QB;
 using Cytatra.VendSys.UserInterface.Classes;
-using Cytatra.VendSys.UserInterface.Reports;
 using Cytatra.VendSys.UserInterface.Views;
 using Cytatra.VendSys.WebServiceProxy;
 using System;
@@ -217,7 +212,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
         /// Each call creates a new form and controller pair, so several sales documents can be open
         /// at once.
         /// </summary>
-        public static void LoadSale(Form parentForm, TransferType transferType, int invTransferId, int? orderId)
+        public static void LoadSale(Form parentForm, TransferType transferType, int invTransferId, int? orderId = null)
         {
             SalesFormController controller = new SalesFormController(new SalesForm());
             controller.ShowView(parentForm, transferType, invTransferId, orderId);

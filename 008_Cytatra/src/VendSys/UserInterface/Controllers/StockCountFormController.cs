@@ -3,7 +3,6 @@ using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Inventory;
 using Cytatra.VendSys.Model.Requests;
 using Cytatra.VendSys.Model.Responses;
-using Cytatra.VendSys.Model.Sales;
 using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserInterface.Views;

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Cytatra.VendSys.Model.Inventory;
-using Cytatra.VendSys.Model.Product.SubstituteProductFormModel;
+using static Cytatra.VendSys.Model.Product.SubstituteProductFormModel;
 using Cytatra.VendSys.UserControls;
 
 namespace Cytatra.VendSys.UserInterface.Views

@@ -1,0 +1,81 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.WebServiceProxy;
+using VendSysServer;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>The back-end stand-in hosted in this process; the tests start behind the licence
+    /// check, logged in as a user of its data.</summary>
+    public class ServerFixture : IDisposable
+    {
+        readonly ServiceHost host;
+
+        public ServerFixture()
+        {
+            var port = int.Parse(ConfigurationManager.AppSettings[ClientProxy.ServerPortSetting]);
+            host = VendSysHost.Start(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "VendSysData.xml"));
+            Security.CompanyID = "SAMPLE";
+            Assert.True(ClientProxy.Instance.DoLogin("admin", "vendsys", "1.0").Success);
+        }
+
+        public void Dispose() => host.Close();
+    }
+
+    [CollectionDefinition("Server")]
+    public class ServerCollection : ICollectionFixture<ServerFixture>
+    {
+    }
+
+    [Collection("Server")]
+    public class MainFormTests
+    {
+        public MainFormTests(ServerFixture server)
+        {
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        [Fact]
+        public void MainFormOpensLoggedInWithItsMenus()
+        {
+            using (var main = new MainForm("admin", "vendsys", false, "SAMPLE"))
+            {
+                // What LoginForm hands on after a successful login.
+                typeof(MainForm).GetMethod("HandleUserLogin", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { false });
+
+                Assert.True(main.Visible);
+                Assert.Contains(Security.CompanyName ?? "", main.Text);
+                Assert.NotEmpty(main.MainMenuStrip.Items.Cast<ToolStripItem>().Where(i => i.Visible));
+            }
+        }
+
+        [Fact]
+        public void NewPaymentTermsAreSavedToTheServer()
+        {
+            // The logged-in user may manage payment terms.
+            Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.PaymentTerms_Manage);
+            using (var form = new PaymentTermsForm())
+            {
+                form.Show();
+                form.ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "New").PerformClick();
+                Assert.True(form.InEditMode);
+
+                Find<Control>(form, "txtDescription").Text = "Net 30 test";
+                form.ValidateChildren();
+                Find<Button>(form, "btnSave").PerformClick();
+
+                Assert.True(form.InViewMode);
+                Assert.Contains(ClientProxy.Instance.GetPaymentTerms(false), t => t.Description == "Net 30 test");
+            }
+        }
+    }
+}
