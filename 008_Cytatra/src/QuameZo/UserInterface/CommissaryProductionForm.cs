@@ -169,7 +169,7 @@ namespace Cytatra.VendSys.UserInterface
             // produced row lacks an expiry date.
             if (this.ValidateProducts())
             {
-                int reportId = WebServiceProxy.ClientProxy.Instance.GetCommissaryOrderSheets(this.dtpServiceDate.Date, this.GetProductsXml());
+                var reportId = WebServiceProxy.ClientProxy.Instance.GetCommissaryOrderSheets(this.dtpServiceDate.Date, this.GetProductsXml());
 
                 //Display the order sheet report
                 PrintCommissaryOrderSheetsForm frmPrintOrderSheets = new PrintCommissaryOrderSheetsForm(reportId);
@@ -213,7 +213,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 // Labels use the production date, while the grid and the order sheets use the
                 // service date.
-                int reportId = WebServiceProxy.ClientProxy.Instance.CreateCommissaryLabels(this.cmbWarehouse.WarehouseId, this.cmbWarehouseSection.WarehouseSectionId, this.cmbMenu.MenuId, this.dtpProductionDate.Date, this.GetProductsXml());
+                var reportId = WebServiceProxy.ClientProxy.Instance.CreateCommissaryLabels(this.cmbWarehouse.WarehouseId, this.cmbWarehouseSection.WarehouseSectionId, this.cmbMenu.MenuId, this.dtpProductionDate.Date, this.GetProductsXml());
 
                 PrintCommissaryLabelsForm frmPrintLabels = new PrintCommissaryLabelsForm(reportId);
                 frmPrintLabels.ShowDialog(this);

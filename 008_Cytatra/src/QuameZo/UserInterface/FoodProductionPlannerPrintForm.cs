@@ -20,10 +20,10 @@ namespace Cytatra.VendSys.UserInterface
             needData = true;
             InitializeComponent();
 
-            cmbWarehouse.Load(showSelectOption: false);
+            cmbWarehouse.Load(0, includeNullRow: false);
             cmbWarehouse.SelectSingleRecord();
 
-            cmbFoodProductionLine.Load(loadAll: false, showAll: false, showSelect: true);
+            cmbFoodProductionLine.Load(includeInactive: false, includeAll: false, includeNullRow: true);
 
             // Stays disabled until a warehouse is chosen, since accounts are loaded by the
             // warehouse's region.

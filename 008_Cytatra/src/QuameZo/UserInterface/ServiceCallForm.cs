@@ -4,6 +4,7 @@ using Infragistics.Win.UltraWinGrid;
 using Cytatra.QuameZo.Core;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.ServiceCall;
 using Cytatra.VendSys.UserInterface.Classes;
 using System;
 using System.Data;

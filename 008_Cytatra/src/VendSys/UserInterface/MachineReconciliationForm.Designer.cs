@@ -203,7 +203,7 @@ namespace Cytatra.VendSys.UserInterface
             appearance4.BackColor = System.Drawing.Color.White;
             this.cmbPeriod.Appearance = appearance4;
             this.cmbPeriod.BackColor = System.Drawing.Color.White;
-            this.cmbPeriod.IntValue = ((long)(0));
+            this.cmbPeriod.IntValue = 0;
             this.cmbPeriod.Item = null;
             this.cmbPeriod.LoadOnDemand = false;
             resources.ApplyResources(this.cmbPeriod, "cmbPeriod");
@@ -215,7 +215,7 @@ namespace Cytatra.VendSys.UserInterface
             appearance5.BackColor = System.Drawing.Color.White;
             this.cmbRegion.Appearance = appearance5;
             this.cmbRegion.BackColor = System.Drawing.Color.White;
-            this.cmbRegion.IntValue = ((long)(0));
+            this.cmbRegion.IntValue = 0;
             this.cmbRegion.Item = null;
             this.cmbRegion.LoadOnDemand = false;
             resources.ApplyResources(this.cmbRegion, "cmbRegion");
@@ -229,7 +229,7 @@ namespace Cytatra.VendSys.UserInterface
             this.cmbWarehouse.BackColor = System.Drawing.Color.White;
             this.cmbWarehouse.DisplayMember = "Description";
             resources.ApplyResources(this.cmbWarehouse, "cmbWarehouse");
-            this.cmbWarehouse.IntValue = ((long)(0));
+            this.cmbWarehouse.IntValue = 0;
             this.cmbWarehouse.Item = null;
             this.cmbWarehouse.LoadOnDemand = false;
             this.cmbWarehouse.Name = "cmbWarehouse";
@@ -243,7 +243,7 @@ namespace Cytatra.VendSys.UserInterface
             this.cmbRoute.Appearance = appearance7;
             this.cmbRoute.BackColor = System.Drawing.Color.White;
             resources.ApplyResources(this.cmbRoute, "cmbRoute");
-            this.cmbRoute.IntValue = ((long)(0));
+            this.cmbRoute.IntValue = 0;
             this.cmbRoute.Item = null;
             this.cmbRoute.LoadOnDemand = false;
             this.cmbRoute.Name = "cmbRoute";

@@ -159,7 +159,7 @@ namespace Cytatra.VendSys.UserInterface
 
                 if (!Security.User.DontShowSetupAtStartup)
                 {
-                    ShowForm(new VendSysSetupForm());
+                    ShowForm(new QuameZoSetupForm());
                 }
 
                 // -- restore saved main form size --

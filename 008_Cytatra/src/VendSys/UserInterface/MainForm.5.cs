@@ -955,7 +955,7 @@ namespace Cytatra.VendSys.UserInterface
 
         private void mniVendSysSetup_Click(object sender, EventArgs e)
         {
-            ShowSingletonForm<VendSysSetupForm>(ref frmVendSysSetup);
+            ShowSingletonForm<QuameZoSetupForm>(ref frmVendSysSetup);
         }
 
         private void mniRescheduleStops_Click(object sender, EventArgs e)

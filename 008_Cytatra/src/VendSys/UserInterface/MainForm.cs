@@ -42,7 +42,7 @@ namespace Cytatra.VendSys.UserInterface {
         private AssetCenterForm frmAssetCenter;
         private MachineServiceForm frmServiceMachines;
         private DailyOperationsReportForm frmDailyOperations;
-        private VendSysSetupForm frmVendSysSetup;
+        private QuameZoSetupForm frmVendSysSetup;
         private ImportAccountForm frmImportAccounts;
         private CashVarianceReportForm frmCashVariance;
         private ProductCenterForm frmProductCenter;

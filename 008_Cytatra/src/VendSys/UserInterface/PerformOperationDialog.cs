@@ -27,7 +27,8 @@ namespace Cytatra.VendSys.UserInterface
             Dialog = new PerformOperationDialog { Text = title };
             Dialog.Message = message;
             Dialog.progressBar.Style = indeterminateProgress ? ProgressBarStyle.Marquee : ProgressBarStyle.Continuous;
-            Dialog.Show(owner);
+            // An MDI child cannot own a top-level window; its main window does.
+            Dialog.Show((owner as Control)?.TopLevelControl ?? owner);
             Dialog.Refresh();
         }
 
@@ -67,7 +68,7 @@ namespace Cytatra.VendSys.UserInterface
             ControlBox = false;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             Text = "Please wait";
         }
     }

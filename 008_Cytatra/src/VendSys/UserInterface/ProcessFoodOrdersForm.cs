@@ -84,7 +84,8 @@ namespace Cytatra.VendSys.UserInterface
 
         void LoadWarehouses()
         {
-            cmbWarehouse.Load(notFoundValue: 0, selectSingleWarehouse: false, loadZeroId: false);
+            cmbWarehouse.SelectSingleWarehouse = false;
+            cmbWarehouse.Load(0, includeNullRow: false);
             cmbWarehouse.SelectSingleRecord();
         }
 

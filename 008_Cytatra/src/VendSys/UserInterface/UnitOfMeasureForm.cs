@@ -91,7 +91,9 @@ namespace Cytatra.VendSys.UserInterface
         {
             if (current == null || MessageBox.Show(this, "Make this record inactive?", "Confirm Delete", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
+            IsBinding = true;
             chkActive.Checked = false;
+            IsBinding = false;
             SaveRecord();
             ShowRecord();
         }

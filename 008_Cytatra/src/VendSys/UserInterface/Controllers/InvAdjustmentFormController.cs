@@ -1501,7 +1501,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             // Load the production lines once, when the picklist has no data source yet
             if (view.FoodProductionLineCombo.DataSource == null)
             {
-                var list = ClientProxy.Instance.GetFoodProductionLines(includeDisabled: false, includeExpired: false, includeHidden: false);
+                var list = ClientProxy.Instance.GetFoodProductionLines(false, false, false);
                 view.FoodProductionLineCombo.DataSource = list;
                 view.FoodProductionLineCombo.DisplayMember = PRODUCT_DESCRIPTION_COLUMN;
                 view.FoodProductionLineCombo.ValueMember = "Id";
