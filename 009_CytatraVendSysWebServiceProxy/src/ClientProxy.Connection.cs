@@ -196,9 +196,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         /// Runs a server operation with the wait cursor; an error is shown to the user with the
         /// given message. Returns whether the operation succeeded.
         /// </summary>
-        public bool PerformOperation(Action operation, Cursor cursor, string errorMessage)
+        public bool PerformOperation(MethodInvoker operation, Cursor cursor, string errorMessage)
         {
-            return TryCatch(operation, cursor, errorMessage);
+            return TryCatch(new Action(operation), cursor, errorMessage);
+        }
+
+        /// <summary>
+        /// TryCatch for callers that hand a MethodInvoker.
+        /// </summary>
+        public static bool TryCatch(MethodInvoker operation, Cursor cursor, string errorMessage)
+        {
+            return TryCatch(new Action(operation), cursor, errorMessage);
         }
 
         /// <summary>

@@ -53,7 +53,11 @@ namespace VendSysServer
                 {
                     var rows = table == null ? new DataRow[0] : table.Rows.Cast<DataRow>()
                         .Where(r => inputs.All(a => Matches(r, a.p.Name, a.v, table))).ToArray();
-                    result = Answer(method.ReturnType, table, rows, EntityName(name), (r, t) => inputs.All(a => Matches(r, a.p.Name, a.v, t)));
+                    var heads = inputs.Where(a => Equals(a.v, true) && Regex.IsMatch(a.p.Name, "^include(All|Null|Blank)")).Select(a => a.p.Name).ToList();
+                    // A data set asked for id 0 is the blank record a screen's New fills in.
+                    if (table != null && (method.ReturnType == typeof(DataSet) || method.ReturnType == typeof(DataTable)) &&
+                        inputs.Any(a => IsKey(table, a.p.Name) && a.v is int id && id <= 0)) heads.Add("new");
+                    result = Answer(method.ReturnType, table, rows, EntityName(name), (r, t) => inputs.All(a => Matches(r, a.p.Name, a.v, t)), heads);
                 }
                 else if (table != null && (verb == "Save" || verb == "Add" || verb == "Create" || verb == "Update"))
                 {
@@ -85,6 +89,15 @@ namespace VendSysServer
                     if (parameters[i].ParameterType.IsByRef) args[i] = Default(parameters[i].ParameterType.GetElementType());
                 }
                 if (method.ReturnType == typeof(void)) return null;
+                // A save answering a response (SaveAssetResponse) answers it with the row's id and Success.
+                if (result is int && verb != "Delete" && !IsSimple(method.ReturnType) && method.ReturnType.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    var response = Activator.CreateInstance(method.ReturnType);
+                    foreach (var property in method.ReturnType.GetProperties().Where(p => p.CanWrite &&
+                        (p.Name == "Success" && p.PropertyType == typeof(bool) || (p.Name == "Id" || p.Name == EntityName(name) + "Id") && p.PropertyType == typeof(int))))
+                        property.SetValue(response, property.Name == "Success" ? (object)true : result);
+                    result = response;
+                }
                 return method.ReturnType.IsInstanceOfType(result) ? result : Default(method.ReturnType);
             }
         }
@@ -137,11 +150,18 @@ namespace VendSysServer
             return verb == "Save" || verb == "Add" || verb == "Create" ? data.Tables.Add(entity) : null;
         }
 
+        /// <summary>Calls named after what they pick rather than the table they read.</summary>
+        static readonly Dictionary<string, string> Aliases = new Dictionary<string, string>
+        {
+            { "PreviousPeriod", "Period" },
+        };
+
         static string EntityName(string name)
         {
-            name = Regex.Replace(name, "(By|For)[A-Z].*$", "");
+            name = Regex.Replace(name, "(By|For|With)[A-Z].*$|All$", "");
+            if (Aliases.ContainsKey(name)) return Aliases[name];
             if (name.EndsWith("ies")) return name.Substring(0, name.Length - 3) + "y";
-            if (name.EndsWith("sses") || name.EndsWith("uses")) return name.Substring(0, name.Length - 2);
+            if (Regex.IsMatch(name, "(ss|tus|x|ch|sh)es$")) return name.Substring(0, name.Length - 2);
             if (name.EndsWith("s") && !name.EndsWith("ss")) return name.Substring(0, name.Length - 1);
             return name;
         }
@@ -166,17 +186,27 @@ namespace VendSysServer
         }
 
         /// <summary>
-        /// A row passes when the argument names its key and equals it, when the argument names
-        /// another column and equals it (an id of 0 or less means all), and, for includeInactive
-        /// false, when the row is active.
+        /// A row passes when the argument names its key (in a further table, its owner) and equals
+        /// it, when the argument names another column and equals it (an id of 0 or less means all;
+        /// a flag set true asks for rows with that flag; a from/to date bounds it), and, for
+        /// includeInactive false, when the row is active.
         /// </summary>
         static bool Matches(DataRow row, string parameterName, object value, DataTable table)
         {
+            // In a further table (Account_3) the id names the owner: its AccountId column.
+            var owner = Regex.Match(table.TableName, "^(.+)_[0-9]+$").Groups[1].Value + "Id";
+            if (parameterName == "id" && owner != "Id")
+                return !table.Columns.Contains(owner) || Equals(Convert.ToString(row[owner]), Convert.ToString(value));
             if (IsKey(table, parameterName)) return value != null && Equals(Convert.ToString(row[Key(table)]), Convert.ToString(value));
             if (parameterName == "includeInactive" && Equals(value, false) && table.Columns.Contains("Active"))
                 return !Equals(row["Active"], false);
             var column = Column(parameterName);
-            if (value == null || !IsSimple(value.GetType()) || value is bool || !table.Columns.Contains(column)) return true;
+            if (value == null || !IsSimple(value.GetType()) || Equals(value, false) || !table.Columns.Contains(column)) return true;
+            if (value is bool) return Equals(row[column], true);
+            // fromDate/startDate ask for rows on or after the date, toDate/endDate on or before it.
+            if (value is DateTime date && table.Columns[column].DataType == typeof(DateTime) && Regex.IsMatch(parameterName, "^(from|start|to|end)"))
+                return row.IsNull(column) || (Regex.IsMatch(parameterName, "^(from|start)") ? (DateTime)row[column] >= date : (DateTime)row[column] <= date);
+            if (value is Enum) value = Convert.ToInt32(value);
             if (parameterName.EndsWith("Id") && Convert.ToInt64(value) <= 0) return true;
             return Equals(Convert.ToString(row[column]), Convert.ToString(value));
         }
@@ -220,10 +250,25 @@ namespace VendSysServer
         /// The rows as the operation's answer type: a DataSet or DataTable named after the entity,
         /// a list of models, one model, or a count, a flag or the first row's value.
         /// </summary>
-        static object Answer(Type type, DataTable table, DataRow[] rows, string entity, Func<DataRow, DataTable, bool> matches)
+        static object Answer(Type type, DataTable table, DataRow[] rows, string entity, Func<DataRow, DataTable, bool> matches, IList<string> heads)
         {
             var answer = table != null ? table.Clone() : new DataTable(entity);
+            // includeNullRow (includeNull, includeBlankValue) heads the list with an empty row, includeAll with "(All)" of id 0;
+            // a new record fills the columns every stored row fills (with 0, false, "" or today) and leaves the others empty.
+            foreach (var head in heads.OrderBy(h => h == "includeAll"))
+            {
+                var row = answer.NewRow();
+                foreach (var column in answer.Columns.Cast<DataColumn>().Where(c => head == "new" && row.IsNull(c) &&
+                    (c.DataType.IsValueType || c.DataType == typeof(string)) && table.Rows.Cast<DataRow>().All(r => !r.IsNull(c.ColumnName))))
+                    row[column] = column.DataType == typeof(string) ? "" : column.DataType == typeof(DateTime) ? DateTime.Today : Activator.CreateInstance(column.DataType);
+                foreach (var column in answer.Columns.Cast<DataColumn>().Where(c => Regex.IsMatch(c.ColumnName, "^(Description|Name|FullName)$")))
+                    row[column] = head == "includeAll" ? "(All)" : "";
+                if (head == "includeAll" && answer.Columns.Contains(Key(answer))) row[Key(answer)] = 0;
+                answer.Rows.Add(row);
+            }
             foreach (var row in rows) answer.ImportRow(row);
+            rows = answer.Rows.Cast<DataRow>().ToArray();
+            answer.TableName = AnswerName(answer);
             if (type == typeof(DataTable)) return answer;
             if (type == typeof(DataSet))
             {
@@ -234,6 +279,7 @@ namespace VendSysServer
                 {
                     var more = data.Tables[table.TableName + "_" + n];
                     var part = more.Clone();
+                    part.TableName = AnswerName(more);
                     foreach (var row in more.Rows.Cast<DataRow>().Where(r => matches(r, more))) part.ImportRow(row);
                     set.Tables.Add(part);
                 }
@@ -250,6 +296,12 @@ namespace VendSysServer
             if (type == typeof(bool)) return rows.Length > 0;
             if (IsSimple(type)) return rows.Length > 0 && answer.Columns.Count > 0 && !rows[0].IsNull(0) ? rows[0][0] : null;
             return rows.Length > 0 && type.GetConstructor(Type.EmptyTypes) != null ? ToModel(type, rows[0]) : null;
+        }
+
+        /// <summary>The name the callers read a table under (the data file's AnswerName property), else its own.</summary>
+        static string AnswerName(DataTable table)
+        {
+            return table.ExtendedProperties["AnswerName"] as string ?? table.TableName;
         }
 
         static object ToModel(Type type, DataRow row)

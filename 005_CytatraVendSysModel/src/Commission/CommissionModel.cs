@@ -150,7 +150,7 @@ namespace Cytatra.VendSys.Model.Commission
             [DataMember]
             public string AssetNumber { get; set; }
             [DataMember]
-            public int? LocationId { get; set; }
+            public int LocationId { get; set; }
             [DataMember]
             public string Location { get; set; }
             [DataMember]

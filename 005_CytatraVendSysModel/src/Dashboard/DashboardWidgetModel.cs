@@ -34,7 +34,7 @@ namespace Cytatra.VendSys.Model.Dashboard
         [DataMember]
         public int? Row { get; set; }
         [DataMember]
-        public int? Height { get; set; }
+        public int Height { get; set; }
         [DataMember]
         public string XAxisName { get; set; }
         [DataMember]

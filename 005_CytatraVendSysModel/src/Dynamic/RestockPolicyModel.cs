@@ -25,7 +25,7 @@ namespace Cytatra.VendSys.Model.Dynamic
             UseMachineFillPercent = row.Field<bool?>("UseMachineFillPercent") ?? false;
             MachineFillPercent = row.Field<decimal?>("MachineFillPercent");
             UseCashInMachine = row.Field<bool?>("UseCashInMachine") ?? false;
-            CashInMachine = row.Field<decimal?>("CashInMachine");
+            CashInMachine = row.Field<decimal?>("CashInMachine") ?? 0;
             UseEmptyLanes = row.Field<bool?>("UseEmptyLanes") ?? false;
             EmptyLaneThreshold = row.Field<int?>("EmptyLaneThreshold");
             UseSoldoutItems = row.Field<bool?>("UseSoldoutItems") ?? false;
@@ -50,7 +50,7 @@ namespace Cytatra.VendSys.Model.Dynamic
         [DataMember]
         public bool UseCashInMachine { get; set; }
         [DataMember]
-        public decimal? CashInMachine { get; set; }
+        public decimal CashInMachine { get; set; }
         [DataMember]
         public bool UseEmptyLanes { get; set; }
         [DataMember]

@@ -50,6 +50,18 @@ namespace Cytatra.VendSys.UserControls
             Load(includeInactive, includeSales, includePurchase, includeRoute, includeOther);
         }
 
+        /// <summary>Active sales or purchase categories.</summary>
+        public void Load(bool isPurchases, bool isSales)
+        {
+            Load(false, isSales, isPurchases, false, false);
+        }
+
+        /// <summary>Active purchase categories, with a blank row when asked (a supplier's default category).</summary>
+        public void Load(bool loadNoneOption)
+        {
+            Load(false, false, true, false, false, loadNoneOption);
+        }
+
         public void Load(bool includeInactive, bool includeSales, bool includePurchase, bool includeRoute, bool includeOther)
         {
             this.includeInactive = includeInactive;

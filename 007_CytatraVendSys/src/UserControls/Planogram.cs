@@ -3600,6 +3600,8 @@ namespace Cytatra.VendSys.UserControls
 		{
 			Images = 0,
 			Text = 1,
+			Vending = 2,
+			Compact = 3,
 		}
 
 		public delegate void ProductChangedEventHandler(ProductChangedEventArgs e);

@@ -82,6 +82,7 @@ namespace Cytatra.VendSys.UserControls
         private bool includeAll;
         private int productCategoryId;
         private DataTable dtGroups;
+        private char productType;
 
         public ProductGroupComboEditor()
         {
@@ -94,9 +95,16 @@ namespace Cytatra.VendSys.UserControls
 
         public void Load(bool includeInactive, bool includeAll, int productCategoryId)
         {
+            Load(includeInactive, includeAll, productCategoryId, default(char));
+        }
+
+        /// <summary>As Load, keeping only the groups of one product type code (its ProductType column).</summary>
+        public void Load(bool includeInactive, bool includeAll, int productCategoryId, char productType)
+        {
             this.includeInactive = includeInactive;
             this.includeAll = includeAll;
             this.productCategoryId = productCategoryId;
+            this.productType = productType;
             LoadData();
         }
 
@@ -104,6 +112,11 @@ namespace Cytatra.VendSys.UserControls
         {
             if (!ShouldLoadNow()) return;
             dtGroups = ClientProxy.Instance.GetProductGroups(includeInactive, includeAll, productCategoryId).Tables[0];
+            if (productType != default(char) && dtGroups.Columns.Contains("ProductType"))
+            {
+                DataView view = new DataView(dtGroups) { RowFilter = string.Format("ProductType = '{0}'", productType) };
+                dtGroups = view.ToTable();
+            }
             BindDataSource();
         }
 
@@ -270,6 +283,7 @@ namespace Cytatra.VendSys.UserControls
         private int? routeId;
         private bool includeNullRow;
         private List<MenuListItemModel> menus;
+        private bool selectSingleRecord;
 
         public FoodMenuComboBox()
         {
@@ -281,13 +295,14 @@ namespace Cytatra.VendSys.UserControls
         public DateTime RotationStartDate => GetSelectedValue<DateTime>("RotationStartDate");
         public DateTime EarliestFoodOrderDate => GetSelectedValue<DateTime>("EarliestFoodOrderDate");
 
-        public void Load(bool includeInactive = false, bool includeAll = false, int? warehouseId = null, int? routeId = null, bool includeNullRow = false)
+        public void Load(bool includeInactive = false, bool includeAll = false, int? warehouseId = null, int? routeId = null, bool loadZeroIdRecord = false, bool selectSingleRecord = false)
         {
             this.includeInactive = includeInactive;
             this.includeAll = includeAll;
             this.warehouseId = warehouseId;
             this.routeId = routeId;
-            this.includeNullRow = includeNullRow;
+            this.includeNullRow = loadZeroIdRecord;
+            this.selectSingleRecord = selectSingleRecord;
             LoadData();
         }
 
@@ -308,6 +323,7 @@ namespace Cytatra.VendSys.UserControls
         protected override void OnBindDataUIThread()
         {
             DataSource = menus;
+            if (selectSingleRecord) SelectSingleRecord();
         }
 
         protected override void OnRefreshButtonClicked()

@@ -96,10 +96,10 @@ namespace Cytatra.VendSys.UserControls
             Load(LoadBy.Warehouse, 0, warehouseId, 0, includeInactive, includeAll, false);
         }
 
-        public void LoadFromRegionWarehouse(int regionId, int warehouseId, bool includeInactive = false, bool includeAll = false, bool includeNullRow = false, bool includeWarehouseOnly = false)
+        public void LoadFromRegionWarehouse(int regionId, int warehouseId, bool addInactiveItemToList = false, bool includeAllRoutesOption = false, bool showNoRouteOption = false, bool includeWarehouseOnly = false)
         {
             this.includeWarehouseOnly = includeWarehouseOnly;
-            Load(LoadBy.RegionWarehouse, regionId, warehouseId, 0, includeInactive, includeAll, includeNullRow);
+            Load(LoadBy.RegionWarehouse, regionId, warehouseId, 0, addInactiveItemToList, includeAllRoutesOption, showNoRouteOption);
         }
 
         public void LoadFromAccount(int accountId, bool includeInactive)

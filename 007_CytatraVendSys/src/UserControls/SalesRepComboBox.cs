@@ -52,7 +52,7 @@ namespace Cytatra.VendSys.UserControls
 
         #region Event Methods
 
-        public void Load(bool includeInactive)
+        public void Load(bool includeInactive = false)
         {
             this.includeInactive = includeInactive;
 

@@ -13,9 +13,12 @@ namespace Cytatra.QuameZo.Core
             ReportFromDate,
             ReportToDate,
             ReportPeriod,
-            UseNewStylePurchasingForm,
+            UseNewStylePurchaseForm,
             UseNewStyleSalesForm,
-            UseNewStyleStockCountForm
+            UseNewStockCountForm,
+            UseNewWarehouseTrans,
+            DateFrom,
+            DateTo
         }
 
         private static string GetCacheValueString(CacheValue key)

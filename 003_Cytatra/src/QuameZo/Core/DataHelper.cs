@@ -64,6 +64,16 @@ namespace Cytatra.QuameZo.Core
             return ds.Tables[tableIndex].Select<TResult, TMatch>(resultColumn, matchColumn, matchValue);
         }
 
+        public static TResult Select<TResult>(this DataTable dt, string resultColumn, string matchColumn, string matchValue)
+        {
+            return dt.Select<TResult, string>(resultColumn, matchColumn, matchValue);
+        }
+
+        public static TResult Select<TResult>(this DataSet ds, int tableIndex, string resultColumn, string matchColumn, string matchValue)
+        {
+            return ds.Tables[tableIndex].Select<TResult, string>(resultColumn, matchColumn, matchValue);
+        }
+
         /// <summary>
         /// Columns are mapped to properties of the same name, case-sensitive; unmatched columns are
         /// skipped, and DBNull becomes null, which throws for a non-nullable value-type property.

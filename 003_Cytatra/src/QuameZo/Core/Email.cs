@@ -161,7 +161,7 @@ namespace Cytatra.QuameZo.Core
             this.enableSSL = enableSSL;
         }
 
-        public void Send(string sender, string recipient, string cc, string subject, string body, string[] attachments, bool isBodyHtml, Attachment attachment = null)
+        public void Send(string sender, string recipient, string cc, string subject, string body, string[] attachments, bool isBodyHtml = false, Attachment attachment = null)
         {
             // Instantiate a new instance of MailMessage
             MailMessage mMailMessage = new MailMessage();

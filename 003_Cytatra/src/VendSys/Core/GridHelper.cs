@@ -36,7 +36,8 @@ namespace Cytatra.VendSys.Core
 			GreaterThan,
 			GreaterThanOrEqual,
 			Between,
-			NotNull
+			NotNull,
+			Empty
 		}
 
 		public static void HideIDColumn(this UltraGrid grid)
@@ -287,7 +288,7 @@ namespace Cytatra.VendSys.Core
 		/// </summary>
 		/// <param name="layout">The layout to autosize.</param>
 		/// <param name="autoSizeType">A PerformAutoSizeType that indicates how autosizing is to be performed.</param>
-		public static void AutoSizeGridLayout(this UltraGridLayout layout, PerformAutoSizeType autoSizeType)
+		public static void AutoSizeGridLayout(this UltraGridLayout layout, PerformAutoSizeType autoSizeType = PerformAutoSizeType.VisibleRows)
 		{
 			if( layout == null )
 				return;
@@ -297,7 +298,7 @@ namespace Cytatra.VendSys.Core
 			layout.Bands[0].PerformAutoResizeColumns(false, autoSizeType);
 		}
 
-		public static void AutoSizeGrid(this UltraGrid grid, PerformAutoSizeType autoSizeType)
+		public static void AutoSizeGrid(this UltraGrid grid, PerformAutoSizeType autoSizeType = PerformAutoSizeType.VisibleRows)
 		{
 			if (grid.IsDisposed)
 				return;
@@ -309,11 +310,11 @@ namespace Cytatra.VendSys.Core
 		/// Unlike the two-argument overload, this one sizes every band, always from visible rows.
 		/// The autoSizeType argument is not used.
 		/// </summary>
-		public static void AutoSizeGrid(this UltraGrid grid, PerformAutoSizeType autoSizeType, bool includeHeader)
+		public static void AutoSizeGrid(this UltraGrid grid, PerformAutoSizeType autoSizeType, bool includeColHeader)
 		{
 			foreach (UltraGridBand band in grid.DisplayLayout.Bands)
 			{
-				band.PerformAutoResizeColumns(false, PerformAutoSizeType.VisibleRows, includeHeader);
+				band.PerformAutoResizeColumns(false, PerformAutoSizeType.VisibleRows, includeColHeader);
 			}
 		}
 
@@ -654,7 +655,7 @@ namespace Cytatra.VendSys.Core
 		}
 
 		public static void SetColumnMaxWidth(this UltraGridBand band,
-											string columnName, PerformAutoSizeType autoSizeType, bool includeHeader)
+											string columnName, PerformAutoSizeType autoSizeType = PerformAutoSizeType.VisibleRows, bool includeHeader = true)
 		{
 			if( band.Columns.Exists(columnName) )
 			{
@@ -679,7 +680,7 @@ namespace Cytatra.VendSys.Core
 		}
 
 		public static void SetColumnMinWidth(this UltraGridBand band,
-											string columnName, PerformAutoSizeType autoSizeType, bool includeHeader)
+											string columnName, PerformAutoSizeType autoSizeType = PerformAutoSizeType.VisibleRows, bool includeHeader = true)
 		{
 			if( band.Columns.Exists(columnName) )
 			{
@@ -1204,7 +1205,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void SetCellHighlight(UltraGridCell cell, Color color, short alpha)
+		public static void SetCellHighlight(this UltraGridCell cell, Color color, short alpha)
 		{
 			cell.Appearance.BackColor = color;
 			cell.Appearance.BackColorAlpha = Alpha.UseAlphaLevel;
@@ -1224,7 +1225,7 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
-		public static void SetCellForeColor<T>(UltraGridCell cell, CompareType compareType, T value, Color colorIfTrue)
+		public static void SetCellForeColor<T>(this UltraGridCell cell, CompareType compareType, T value, Color colorIfTrue)
 			where T : IComparable
 		{
 			SetCellForeColor<T>(cell, compareType, value, default(T), colorIfTrue);
@@ -1297,6 +1298,13 @@ namespace Cytatra.VendSys.Core
 
 				case CompareType.NotNull:
 					if( compareCell.Value != System.DBNull.Value )
+						color = true;
+
+					break;
+
+				// Nothing entered: the compared value is zero.
+				case CompareType.Empty:
+					if( eval2.CompareTo(default(T)) == 0 )
 						color = true;
 
 					break;

@@ -70,6 +70,16 @@ namespace Cytatra.VendSys.Core
             get { return DateTime.SpecifyKind(DateTime.Today, DateTimeKind.Unspecified); }
         }
 
+        /// <summary>
+        /// Exchanges the items at the two positions of the list.
+        /// </summary>
+        public static void Swap<T>(this System.Collections.Generic.IList<T> list, int index1, int index2)
+        {
+            T item = list[index1];
+            list[index1] = list[index2];
+            list[index2] = item;
+        }
+
         public static bool AskYesNo(IWin32Window owner, string text, string caption)
         {
             return MessageBox.Show(owner, text, caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;

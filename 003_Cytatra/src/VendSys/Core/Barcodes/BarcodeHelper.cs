@@ -20,7 +20,7 @@ namespace Cytatra.VendSys.Core.Barcodes
 
         /// <summary>Create a new instance of our BarcodeHelper, verify that the requested barcode
         /// type is supported.</summary>
-        public BarcodeHelper(BarcodeType type)
+        public BarcodeHelper(BarcodeType type = BarcodeType.Code128)
         {
             // One Barcode instance is reused by every encode call on this helper.
             barcode = new Barcode();

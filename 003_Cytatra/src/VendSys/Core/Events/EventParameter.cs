@@ -62,6 +62,11 @@ namespace Cytatra.VendSys.Core.Events
             this.properties[name] = value;
         }
 
+        public void SetProperty(string name, object value)
+        {
+            this.properties[name] = value;
+        }
+
         public bool HasProperty(string name)
         {
             return this.properties.ContainsKey(name);

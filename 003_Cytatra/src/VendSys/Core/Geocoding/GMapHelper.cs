@@ -154,7 +154,7 @@ namespace Cytatra.VendSys.Core.Geocoding
             return point;
         }
 
-        public static double ConvertKmToMiles(double kilometers)
+        public static double ConvertKmToMiles(this double kilometers)
         {
             // Uses 1.61 as the factor, so 100 km gives about 62.11 miles. ConvertMilestoKm uses
             // the same factor, so the two convert back and forth exactly.

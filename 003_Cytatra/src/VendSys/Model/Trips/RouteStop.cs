@@ -59,7 +59,7 @@ namespace Cytatra.VendSys.Model.Trips
         public short? StopNumber { get; set; }
 
         [DataMember]
-        public short? TripStopNumber { get; set; }
+        public int? TripStopNumber { get; set; }
 
         /// <summary>
         /// The stop's place in the list as shown, counted from 1.
