@@ -437,10 +437,10 @@ namespace Cytatra.VendSys.Reports
             base.ReportGridInitializeRow(sender, e);
 
             //Set colors to red (Warning)
-            GridHelper.SetCellForeColor(e.Row, "NetContribution", GridHelper.CompareType.LessThanEqualTo, 0m, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "ContributionPercent", GridHelper.CompareType.LessThanEqualTo, 0m, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "ShrinkCost", GridHelper.CompareType.LessThanEqualTo, 0m, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "CashVariance", GridHelper.CompareType.LessThanEqualTo, 0m, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "NetContribution", GridHelper.CompareType.LessThanOrEqual, 0m, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "ContributionPercent", GridHelper.CompareType.LessThanOrEqual, 0m, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "ShrinkCost", GridHelper.CompareType.LessThanOrEqual, 0m, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "CashVariance", GridHelper.CompareType.LessThanOrEqual, 0m, Color.Red);
         }
 
         protected override void ReportGridAfterRowExpanded(object sender, RowEventArgs e)

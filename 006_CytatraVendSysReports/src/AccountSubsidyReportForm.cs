@@ -13,7 +13,6 @@ using Cytatra.VendSys.WebServiceProxy;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Resources;
 
-using C = Cytatra.VendSys.Core.Constants;
 
 namespace Cytatra.VendSys.Reports
 {

@@ -7,6 +7,7 @@ using Cytatra.VendSys.Core;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.WebServiceProxy;
+using Cytatra.QuameZo.Core;
 
 namespace Cytatra.VendSys.Reports
 {

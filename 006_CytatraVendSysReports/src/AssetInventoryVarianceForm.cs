@@ -281,8 +281,8 @@ namespace Cytatra.VendSys.Reports
                 // Shrink units turn red only when below zero, while cost and percent below turn
                 // red at zero as well.
                 GridHelper.SetCellForeColor(row.Cells["ShrinkUnits"], GridHelper.CompareType.LessThan, 0, Color.Red);
-                GridHelper.SetCellForeColor(row.Cells["ShrinkCost"], GridHelper.CompareType.LessThanOrEqualTo, 0M, Color.Red);
-                GridHelper.SetCellForeColor(row.Cells["ShrinkPercent"], GridHelper.CompareType.LessThanOrEqualTo, 0M, Color.Red);
+                GridHelper.SetCellForeColor(row.Cells["ShrinkCost"], GridHelper.CompareType.LessThanOrEqual, 0M, Color.Red);
+                GridHelper.SetCellForeColor(row.Cells["ShrinkPercent"], GridHelper.CompareType.LessThanOrEqual, 0M, Color.Red);
             }
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Infragistics.Win.Misc;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Resources;
-using Cytatra.VendSys.Model.Common;
 using Cytatra.VendSys.WebServiceProxy;
 
 namespace Cytatra.VendSys.Reports

@@ -8,13 +8,10 @@ using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Microsoft.Reporting.WinForms;
 using Ninject;
-using Cytatra.Security.ProductRole;
-using Cytatra.Security.Type;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.UserControls;
 using Workbook = Infragistics.Documents.Excel.Workbook;
 using Cytatra.VendSys.WebServiceProxy;
-using Cytatra.VendSys.Infragistics;
 using Cytatra.VendSys.Reports.Interfaces;
 using Cytatra.VendSys.Shared;
 using Infragistics.Win.UltraWinToolbars;
@@ -29,17 +26,6 @@ namespace Cytatra.VendSys.Reports
 		#region declaré modulaire
 
 		#endregion
-
-		/// <summary>
-		/// Initializes a new instance of the <see cref="BaseReportForm"/> class.
-		/// </summary>
-		public BaseReportForm()
-		{
-			//
-			// Required for Windows Form Designer support
-			//
-			InitializeComponent();
-		}
 
 		#region déclaration
 		#endregion
@@ -70,7 +56,7 @@ namespace Cytatra.VendSys.Reports
 		{
 			// A report counts as generated when either a data source is set or the local report
 			// already has data sources bound.
-			if (DataSource != null || reportViewer.LocalReport.DataSources.Count > 0)
+			if (reportGrid.DataSource != null || reportViewer.LocalReport.DataSources.Count > 0)
 			{
 				if (reportViewer.Visible)
 				{
@@ -87,12 +73,6 @@ namespace Cytatra.VendSys.Reports
 				ErrorHandler.Display(new System.ApplicationException("You must first generate a report before you may export it."));
 			}
 		}
-
-		/// <summary>
-		/// Hook for subclasses to shape the data sent with the exported workbook; the default
-		/// passes null.
-		/// </summary>
-		protected virtual DataSet BeforeExportDataSet() { return null; }
 
 		#endregion Export		
 
@@ -114,7 +94,7 @@ namespace Cytatra.VendSys.Reports
 				saveReportDlg.FileName = Path.ChangeExtension(String.Concat(this.Text, "-", DateTime.Now.ToString("ddMMyyyy-hh-mm")), "xls");
 				if (saveReportDlg.ShowDialog() == DialogResult.OK)
 				{
-					reportGrid.ExportForm(this.Text, this, true);
+					reportGrid.ExportForm(saveReportDlg.FileName, this, true);
 					MessageDialog.ShowInformationMessage("Report exported to Excel.", "Success");
 				}
 			}

@@ -32,7 +32,7 @@ namespace Cytatra.VendSys.Reports
     /// <summary>
     /// Provides a base class for displaying reports.
     /// </summary>
-    public partial class BaseReportForm : BaseBlankForm
+    public partial class BaseReportForm
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="BaseReportForm"/> class.
@@ -221,7 +221,13 @@ namespace Cytatra.VendSys.Reports
         protected enum ReportDisplayType
         {
             ReportViewer,
-            Grid
+            Grid,
+            // The same two displays under the names some report screens use: the viewer, or the grid
+            // that the screen lays out and prints itself.
+            Report = ReportViewer,
+            GridOnly = Grid,
+            Custom = Grid,
+            Multiple = Grid
         }
 
         private Form childReportForm;
@@ -1169,7 +1175,7 @@ namespace Cytatra.VendSys.Reports
                         // application's own mail sender.
                         if (IsOutlookInstalled() && AskToOpenOutlook())
                         {
-                            EmailReportUsingOutlook(Core.EmailManager.Sender, recipients);
+                            EmailReportUsingOutlook(Cytatra.QuameZo.Core.EmailManager.Sender, recipients);
                         }
                         else
                         {
@@ -1185,7 +1191,7 @@ namespace Cytatra.VendSys.Reports
                                     // stays open after sending.
                                     Attachment reportAttachment = new Attachment(GetReportAsStream(out attachmentName, out extension), attachmentName);
 
-                                    Core.Email.SendMail(Core.EmailManager.Sender, recipients, string.Empty, Text, tid2.InputText, reportAttachment);
+                                    Cytatra.QuameZo.Core.Email.SendMail(Cytatra.QuameZo.Core.EmailManager.Sender, recipients, string.Empty, Text, tid2.InputText, reportAttachment);
                                     MessageBox.Show(this, Strings.EmailSentSuccessfully, Strings.Success);
                                 }
                                 catch (Exception ex)
@@ -1295,7 +1301,7 @@ namespace Cytatra.VendSys.Reports
         {
             var mm = new MailMessage();
 
-            mm.From = new MailAddress(Core.EmailManager.Sender);
+            mm.From = new MailAddress(Cytatra.QuameZo.Core.EmailManager.Sender);
             foreach (string recipient in recipients.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 mm.To.Add(new MailAddress(recipient));

@@ -4,7 +4,6 @@ using Microsoft.Reporting.WinForms;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Core.Events;
 using Cytatra.VendSys.Model;
-using Cytatra.VendSys.Model.Access;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
@@ -222,43 +221,43 @@ namespace Cytatra.VendSys.Reports
 
             // These cells are indexed without a guard, so every band must carry these columns. A
             // column dropped from either keep list makes this line throw.
-            GridHelper.SetCellForeColor(e.Row.Cells["Coins"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row.Cells["Bills"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row.Cells["CardSales"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row.Cells["Refunds"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row.Cells["CashLost"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row.Cells["ProductLost"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row.Cells["CashCollectedVsExpected"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row.Cells["StdCashVariance"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row.Cells["Coins"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row.Cells["Bills"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row.Cells["CardSales"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row.Cells["Refunds"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row.Cells["CashLost"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row.Cells["ProductLost"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row.Cells["CashCollectedVsExpected"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row.Cells["StdCashVariance"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
 
             // These columns exist only in some bands or views, so each is checked before it is
             // indexed.
             if (e.Row.HasCell("RecyclerVariance"))
-                GridHelper.SetCellForeColor(e.Row.Cells["RecyclerVariance"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
+                GridHelper.SetCellForeColor(e.Row.Cells["RecyclerVariance"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
             if (e.Row.HasCell("CoinTubesVariance"))
-                GridHelper.SetCellForeColor(e.Row.Cells["CoinTubesVariance"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
+                GridHelper.SetCellForeColor(e.Row.Cells["CoinTubesVariance"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
             if (e.Row.HasCell("CoinsLost"))
-                GridHelper.SetCellForeColor(e.Row.Cells["CoinsLost"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
+                GridHelper.SetCellForeColor(e.Row.Cells["CoinsLost"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
             if (e.Row.HasCell("BillsLost"))
-                GridHelper.SetCellForeColor(e.Row.Cells["BillsLost"], GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
+                GridHelper.SetCellForeColor(e.Row.Cells["BillsLost"], GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
 
             // This overload takes the column by name on the row instead of indexing the cell
             // first.
-            GridHelper.SetCellForeColor(e.Row, "Commission", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "TestVends", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "ExpectedSales", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "MeteredSales", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "CoinsToCashBox", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "BillsIn", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "CoinsLost", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "BillsLost", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "CoinsToChanger", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "BillsToChangeFund", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "CouponsTokensVariance", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "RecyclerVariance", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "CoinTubesVariance", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "CashCollectedVsExpected", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
-            GridHelper.SetCellForeColor(e.Row, "StdCashVariance", GridHelper.CompareType.NotEquals, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "Commission", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "TestVends", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "ExpectedSales", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "MeteredSales", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "CoinsToCashBox", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "BillsIn", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "CoinsLost", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "BillsLost", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "CoinsToChanger", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "BillsToChangeFund", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "CouponsTokensVariance", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "RecyclerVariance", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "CoinTubesVariance", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "CashCollectedVsExpected", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
+            GridHelper.SetCellForeColor(e.Row, "StdCashVariance", GridHelper.CompareType.NotEqual, 0.0M, Color.Red);
         }
 
         protected override void ReportGridDoubleClickCell(object sender, DoubleClickCellEventArgs e)

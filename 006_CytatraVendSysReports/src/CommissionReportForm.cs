@@ -3,6 +3,7 @@ using Microsoft.Reporting.WinForms;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Enums;
+using Enums = Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Requests;
 using Cytatra.VendSys.Model.WellsFargo;
 using Cytatra.VendSys.Reports.Classes;
@@ -32,7 +33,7 @@ namespace Cytatra.VendSys.Reports
         /// This is static, so every open instance of this form shares it and it keeps its value
         /// between prints. The print handler reads it only after the format dialog has closed.
         /// </summary>
-        public static Model.Enums.CommissionCheckFormat checkFormat = Enums.CommissionCheckFormat.CheckFormatA;
+        public static Model.Enums.CommissionCheckFormat checkFormat = Enums.CommissionCheckFormat.A;
         /// <summary>
         /// Formats in this list are not written as raw text. They become CommissionCheckPrintModel
         /// rows and are rendered by CommissionChecksPrintForm, so no file or printer stream is
@@ -40,10 +41,10 @@ namespace Cytatra.VendSys.Reports
         /// </summary>
         private static readonly Model.Enums.CommissionCheckFormat[] RDLC_CHECK_FORMATS = new Enums.CommissionCheckFormat[]
         {
-            Enums.CommissionCheckFormat.CheckFormatC,
-            Enums.CommissionCheckFormat.CheckFormatD,
-            Enums.CommissionCheckFormat.CheckFormatH,
-            Enums.CommissionCheckFormat.CheckFormatI
+            Enums.CommissionCheckFormat.C,
+            Enums.CommissionCheckFormat.D,
+            Enums.CommissionCheckFormat.H,
+            Enums.CommissionCheckFormat.I
         };
 
         public CommissionReportForm()
@@ -167,11 +168,11 @@ namespace Cytatra.VendSys.Reports
 
                     // Destination rules: G always goes to a file. RDLC formats never use a stream.
                     // All other text formats ask whether to write to a file or to a printer.
-                    if (!RDLC_CHECK_FORMATS.Contains(checkFormat) && checkFormat != Enums.CommissionCheckFormat.CheckFormatG)
+                    if (!RDLC_CHECK_FORMATS.Contains(checkFormat) && checkFormat != Enums.CommissionCheckFormat.G)
                     {
                         printResult = MessageBox.Show(this, "Print checks to file?", "Print Option", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     }
-                    else if (checkFormat == Enums.CommissionCheckFormat.CheckFormatG)
+                    else if (checkFormat == Enums.CommissionCheckFormat.G)
                     {
                         printResult = DialogResult.Yes;
                     }
@@ -264,7 +265,7 @@ namespace Cytatra.VendSys.Reports
 
                     var checkPrintModelList = new List<CommissionCheckPrintModel>();
 
-                    if (checkFormat != Enums.CommissionCheckFormat.CheckFormatG)
+                    if (checkFormat != Enums.CommissionCheckFormat.G)
                     {
                         foreach (var checkNumber in checks)
                         {
@@ -281,43 +282,43 @@ namespace Cytatra.VendSys.Reports
 
                             switch (checkFormat)
                             {
-                                case Enums.CommissionCheckFormat.CheckFormatA:
+                                case Enums.CommissionCheckFormat.A:
                                     checkContentA = BuildFormatACheck(checkNumber, reportItems, totalCommission);
                                     break;
 
-                                case Enums.CommissionCheckFormat.CheckFormatB:
+                                case Enums.CommissionCheckFormat.B:
                                     checkContentA = BuildFormatBCheck(checkNumber, reportItems, totalCommission);
                                     break;
 
-                                case Enums.CommissionCheckFormat.CheckFormatC:
+                                case Enums.CommissionCheckFormat.C:
                                     var commissionCheckPrintModelListC = ReturnFormatCCheck(checkNumber, reportItems, totalCommission);
                                     checkPrintModelList.AddRange(commissionCheckPrintModelListC);
                                     break;
 
-                                case Enums.CommissionCheckFormat.CheckFormatD:
+                                case Enums.CommissionCheckFormat.D:
                                     var commissionCheckPrintModelListD = ReturnFormatCCheck(checkNumber, reportItems, totalCommission);
                                     checkPrintModelList.AddRange(commissionCheckPrintModelListD);
                                     break;
 
-                                case Enums.CommissionCheckFormat.CheckFormatE:
+                                case Enums.CommissionCheckFormat.E:
                                     checkContentA = BuildFormatECheck(checkNumber, reportItems, totalCommission);
                                     break;
 
-                                case Enums.CommissionCheckFormat.CheckFormatF:
+                                case Enums.CommissionCheckFormat.F:
                                     checkContentA = BuildFormatFCheck(checkNumber, reportItems, totalCommission);
                                     break;
 
-                                case Enums.CommissionCheckFormat.CheckFormatH:
+                                case Enums.CommissionCheckFormat.H:
                                     var commissionCheckPrintModelListH = ReturnFormatCCheck(checkNumber, reportItems, totalCommission);
                                     checkPrintModelList.AddRange(commissionCheckPrintModelListH);
                                     break;
 
-                                case Enums.CommissionCheckFormat.CheckFormatI:
+                                case Enums.CommissionCheckFormat.I:
                                     var commissionCheckPrintModelListI = ReturnFormatCCheck(checkNumber, reportItems, totalCommission);
                                     checkPrintModelList.AddRange(commissionCheckPrintModelListI);
                                     break;
 
-                                case Enums.CommissionCheckFormat.CheckFormatJ:
+                                case Enums.CommissionCheckFormat.J:
                                     var commissionCheckPrintModelListJ = ReturnFormatCCheck(checkNumber, reportItems, totalCommission);
                                     checkPrintModelList.AddRange(commissionCheckPrintModelListJ);
                                     break;
@@ -1198,7 +1199,7 @@ namespace Cytatra.VendSys.Reports
                 ToDate = dateRange.ToDate,
                 RouteId = 0,
                 PayableTypeId = (int)optPayableType.Value,
-                ReportFormat = isCheckPrintout ? GetCommissionReportFormat.ForCheckPrinting : GetCommissionReportFormat.Detailed,
+                ReportFormat = isCheckPrintout ? GetCommissionReportFormat.ForCheckPrinting : GetCommissionReportFormat.Detail,
                 CommissionGroupId = cmbCommissionGroup.CommissionGroupId, 
                 IncludeZeroDollarCommissions = chkIncludeZeroDollarCommissions.Checked,
                 ShowSummaryOnly = chkShowSummaryOnly.Checked

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using ColumnStyle = System.Windows.Forms.ColumnStyle;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Core;

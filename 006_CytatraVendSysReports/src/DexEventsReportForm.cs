@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.WebServiceProxy;
+using Cytatra.QuameZo.Core;
 
 namespace Cytatra.VendSys.Reports
 {
@@ -33,14 +34,14 @@ namespace Cytatra.VendSys.Reports
 
 			// Dates left in the shared cache by another report are reused so the range carries
 			// over between screens; absent entries keep the editor's defaults.
-			if (DataCache.Contains(DataCache.CacheValue.FromDate))
+			if (DataCache.Contains(DataCache.CacheValue.ReportFromDate))
 			{
-				this.dateRange.FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.FromDate);
+				this.dateRange.FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportFromDate);
 			}
 
-			if (DataCache.Contains(DataCache.CacheValue.ToDate))
+			if (DataCache.Contains(DataCache.CacheValue.ReportToDate))
 			{
-				this.dateRange.ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.ToDate);
+				this.dateRange.ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportToDate);
 			}
         }
 

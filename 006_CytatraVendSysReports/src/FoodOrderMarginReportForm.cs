@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Cytatra.VendSys.Core.WebService;
 using Cytatra.VendSys.Model.Reports;
 using Cytatra.VendSys.WebServiceProxy;
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using Cytatra.VendSys.Common;
 using Cytatra.VendSys.Model.Reports;
-using Cytatra.VendSys.UserControls.Utils;
 using Cytatra.VendSys.WebServiceProxy;
 
 namespace Cytatra.VendSys.Reports

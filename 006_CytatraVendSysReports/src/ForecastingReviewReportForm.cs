@@ -4,6 +4,7 @@ using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.WebServiceProxy;
+using Cytatra.QuameZo.Core;
 
 namespace Cytatra.VendSys.Reports
 {
@@ -24,13 +25,13 @@ namespace Cytatra.VendSys.Reports
             ClientProxy.TryCatch(TryLoadRoutes, this.Cursor, Strings.ErrorLoadingRoutes);
             // Cached default dates take precedence. Without them the range defaults to one month
             // back through today.
-            if (DataCache.Contains(DataCache.CacheValue.DefaultFromDate))
-                this.dateRange.FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.DefaultFromDate);
+            if (DataCache.Contains(DataCache.CacheValue.ReportFromDate))
+                this.dateRange.FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportFromDate);
             else
                 this.dateRange.FromDate = DateTime.Today.AddMonths(-1);
 
-            if (DataCache.Contains(DataCache.CacheValue.DefaultToDate))
-                this.dateRange.ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.DefaultToDate);
+            if (DataCache.Contains(DataCache.CacheValue.ReportToDate))
+                this.dateRange.ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportToDate);
             else
                 this.dateRange.ToDate = DateTime.Today;
         }
@@ -269,12 +270,12 @@ namespace Cytatra.VendSys.Reports
         {
             GridHelper.HideIDColumns(e.Layout);
 
-            GridHelper.FormatGridColumns(e.Layout.Grid);
+            GridHelper.FormatGridColumns((UltraGrid)e.Layout.Grid);
 
-            GridHelper.FormatGridAlignment(e.Layout.Grid);
+            GridHelper.FormatGridAlignment((UltraGrid)e.Layout.Grid);
 
             // Autosizes visible rows so the exported columns fit their content.
-            GridHelper.AutoSizeGrid(e.Layout.Grid, PerformAutoSizeType.VisibleRows);
+            GridHelper.AutoSizeGrid((UltraGrid)e.Layout.Grid, PerformAutoSizeType.VisibleRows);
         }
     }
 }

@@ -21,9 +21,9 @@ namespace Cytatra.VendSys.Reports
         private void LoadWarehouses()
         {
             // No value is auto-selected, so the user must choose each warehouse.
-            cmbSourceWarehouse.Load(0, formLoad: false, autoSelectValue: false, showInValidColour: true);
+            cmbSourceWarehouse.Load(0);
             cmbSourceWarehouse.Enabled = true;
-            cmbDestinationWarehouse.Load(0, formLoad: false, autoSelectValue: false, showInValidColour: true);
+            cmbDestinationWarehouse.Load(0);
             cmbDestinationWarehouse.Enabled = true;
         }
 

@@ -2,13 +2,14 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Core.Events;
-using Cytatra.VendSys.Core.Security;
+using static Cytatra.VendSys.Core.Security;
 using Cytatra.VendSys.Model.Reports;
 using Cytatra.VendSys.WebServiceProxy;
 using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Cytatra.QuameZo.Core;
 
 namespace Cytatra.VendSys.Reports
 {

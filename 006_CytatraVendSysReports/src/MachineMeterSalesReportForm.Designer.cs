@@ -150,7 +150,7 @@ namespace Cytatra.VendSys.Reports
             // cmbAccount
             // 
             resources.ApplyResources(this.cmbAccount, "cmbAccount");
-            this.cmbAccount.IntValue = ((uint)(0u));
+            this.cmbAccount.IntValue = 0;
             this.cmbAccount.Item = null;
             this.cmbAccount.Name = "cmbAccount";
             this.cmbAccount.BeforeDropDown += new System.ComponentModel.CancelEventHandler(this.cmbAccount_DropDown);
@@ -162,7 +162,7 @@ namespace Cytatra.VendSys.Reports
             // 
             // cmbRegion
             // 
-            this.cmbRegion.IntValue = ((uint)(0u));
+            this.cmbRegion.IntValue = 0;
             this.cmbRegion.Item = null;
             resources.ApplyResources(this.cmbRegion, "cmbRegion");
             this.cmbRegion.Name = "cmbRegion";
@@ -172,7 +172,7 @@ namespace Cytatra.VendSys.Reports
             // 
             this.cmbWarehouse.DisplayMember = "Description";
             resources.ApplyResources(this.cmbWarehouse, "cmbWarehouse");
-            this.cmbWarehouse.IntValue = ((uint)(0u));
+            this.cmbWarehouse.IntValue = 0;
             this.cmbWarehouse.Item = null;
             this.cmbWarehouse.Name = "cmbWarehouse";
             this.cmbWarehouse.SelectSingleWarehouse = false;
@@ -182,7 +182,7 @@ namespace Cytatra.VendSys.Reports
             // cmbRoute
             // 
             resources.ApplyResources(this.cmbRoute, "cmbRoute");
-            this.cmbRoute.IntValue = ((uint)(0u));
+            this.cmbRoute.IntValue = 0;
             this.cmbRoute.Item = null;
             this.cmbRoute.Name = "cmbRoute";
             this.cmbRoute.SelectSingleRoute = false;

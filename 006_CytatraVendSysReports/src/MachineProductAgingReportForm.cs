@@ -208,13 +208,13 @@ namespace Cytatra.VendSys.Reports
             if (this.cmbRegion.SelectedItem != null)
             {
                 this.LoadWarehouses(this.cmbRegion.RegionId);
-                this.SetCriteriaValid(isValid: true);
+                this.SetCriteriaValid(valid: true);
             }
             else
             {
                 this.cmbWarehouse.Value = null;
                 this.cmbWarehouse.Enabled = false;
-                this.SetCriteriaValid(isValid: false);
+                this.SetCriteriaValid(valid: false);
             }
         }
     }

@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using Microsoft.Reporting.WinForms;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model;
-using Cytatra.VendSys.Model.Sales;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
 

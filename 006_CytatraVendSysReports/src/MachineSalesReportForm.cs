@@ -1,4 +1,4 @@
-using Cytatra.VendSys.Infragistics;using Cytatra.VendSys.UserControls;
+using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.WebServiceProxy;
 using System;

@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Core.Events;
-using Cytatra.VendSys.Core.Printing;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Reports;
 using Cytatra.VendSys.WebServiceProxy;

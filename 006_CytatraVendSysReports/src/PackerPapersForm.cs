@@ -52,7 +52,7 @@ namespace Cytatra.VendSys.Reports
 
         private void LoadWarehouses()
         {
-            this.cmbWarehouse.Load(sortOrder: 0, allowEmptyValue: false, forceLoad: false, isRefresh: false);
+            this.cmbWarehouse.Load();
         }
         
         private void LoadPackoutLines()

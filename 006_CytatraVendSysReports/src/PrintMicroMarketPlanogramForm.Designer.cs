@@ -119,7 +119,7 @@ namespace Cytatra.VendSys.Reports
             // 
             // printMicroMarketPlanogramModelBindingSource
             // 
-            this.printMicroMarketPlanogramModelBindingSource.DataSource = typeof(Cytatra.VendSys.Reports.Classes.PrintMicroMarketPlanogramModel);
+            this.printMicroMarketPlanogramModelBindingSource.DataSource = typeof(Cytatra.VendSys.Model.PrintMicroMarketPlanogramModel);
             // 
             // PrintMicroMarketPlanogramForm
             // 

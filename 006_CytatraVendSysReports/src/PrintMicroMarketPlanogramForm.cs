@@ -1,3 +1,4 @@
+using Cytatra.QuameZo.Core;
 namespace Cytatra.VendSys.Reports
 {
     using System;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Cytatra.VendSys.Model.Documents;
 using Cytatra.VendSys.Model.Reports;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.UserControls;

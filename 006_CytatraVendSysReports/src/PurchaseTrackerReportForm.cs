@@ -199,7 +199,7 @@ namespace Cytatra.VendSys.Reports {
                 // last.
                 GridHelper.SetCellForeColor(e.Row.Cells["OrderByDate"], GridHelper.CompareType.GreaterThan, DateTime.Now.Date, Color.Red);
                 // The Ordered? column is compared as the text "No", not as a boolean.
-                GridHelper.SetCellForeColor(e.Row.Cells["IsOrdered"], GridHelper.CompareType.EqualTo, "No", Color.Red);
+                GridHelper.SetCellForeColor(e.Row.Cells["IsOrdered"], GridHelper.CompareType.Equal, "No", Color.Red);
             }
         } 
         #endregion

@@ -41,10 +41,10 @@ namespace Cytatra.VendSys.Reports
             ClientProxy.TryCatch(LoadRegions, Cursor, "Error loading regions");
            
             // set default dates from cache
-            if (Cytatra.VendSys.Core.DataCache.Contains(Cytatra.VendSys.Core.DataCache.CacheValue.FromDate))
-                dtpDate.FromDate = Cytatra.VendSys.Core.DataCache.Get<System.DateTime>(Cytatra.VendSys.Core.DataCache.CacheValue.FromDate);
-            if (Cytatra.VendSys.Core.DataCache.Contains(Cytatra.VendSys.Core.DataCache.CacheValue.ToDate))
-                dtpDate.ToDate = Cytatra.VendSys.Core.DataCache.Get<System.DateTime>(Cytatra.VendSys.Core.DataCache.CacheValue.ToDate);
+            if (Cytatra.QuameZo.Core.DataCache.Contains(Cytatra.QuameZo.Core.DataCache.CacheValue.ReportFromDate))
+                dtpDate.FromDate = Cytatra.QuameZo.Core.DataCache.Get<System.DateTime>(Cytatra.QuameZo.Core.DataCache.CacheValue.ReportFromDate);
+            if (Cytatra.QuameZo.Core.DataCache.Contains(Cytatra.QuameZo.Core.DataCache.CacheValue.ReportToDate))
+                dtpDate.ToDate = Cytatra.QuameZo.Core.DataCache.Get<System.DateTime>(Cytatra.QuameZo.Core.DataCache.CacheValue.ReportToDate);
 
             // Fields start from the editor so the parameterless form has a range even if
             // DateRangeChanged never fires.

@@ -6,10 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model;
-using Cytatra.VendSys.Model.DataSets;
-using Cytatra.VendSys.Model.DataTables;
 using Cytatra.VendSys.WebServiceProxy;
-using Cytatra.VendSys.WebServiceProxy.ProxyClasses;
 using Cytatra.VendSys.UserControls;
 
 namespace Cytatra.VendSys.Reports

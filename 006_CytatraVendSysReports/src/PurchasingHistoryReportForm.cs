@@ -7,8 +7,7 @@ using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Resources;
 using Cytatra.VendSys.WebServiceProxy;
 using Cytatra.VendSys.UserControls;
-using Cytatra.VendSys.Model.DataSets;
-using Cytatra.VendSys.Model.DataTables;
+using Cytatra.QuameZo.Core;
 
 namespace Cytatra.VendSys.Reports
 {
@@ -58,14 +57,14 @@ namespace Cytatra.VendSys.Reports
 
             // The date range is restored from the shared cache written when a report is fetched.
             // Dates chosen on one report screen then carry over to the next.
-            if (DataCache.Contains(DataCache.CacheValue.FromDate))
+            if (DataCache.Contains(DataCache.CacheValue.ReportFromDate))
             {
-                dtpDateRange.FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.FromDate);
+                dtpDateRange.FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportFromDate);
             }
 
-            if (DataCache.Contains(DataCache.CacheValue.ToDate))
+            if (DataCache.Contains(DataCache.CacheValue.ReportToDate))
             {
-                dtpDateRange.ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.ToDate);
+                dtpDateRange.ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportToDate);
             }
         }
 
@@ -185,8 +184,8 @@ namespace Cytatra.VendSys.Reports
 
 
             //Store the from and to dates into the cache - the DateRakngeEditor uses the values. 
-            DataCache.Set(DataCache.CacheValue.FromDate, dtpDateRange.FromDate);
-            DataCache.Set(DataCache.CacheValue.ToDate, dtpDateRange.ToDate);
+            DataCache.Set(DataCache.CacheValue.ReportFromDate, dtpDateRange.FromDate);
+            DataCache.Set(DataCache.CacheValue.ReportToDate, dtpDateRange.ToDate);
 
             return this.reportData;
         }

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Infragistics.Win.UltraWinGrid;
-using Cytatra.VendSys.Core.UI;
 using Cytatra.VendSys.Core.Events;
 using Cytatra.VendSys.Model.Requests;
 using Cytatra.VendSys.Core;

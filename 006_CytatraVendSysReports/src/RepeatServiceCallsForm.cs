@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Cytatra.VendSys.Model.ReportModel;
 using Cytatra.VendSys.Core;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;

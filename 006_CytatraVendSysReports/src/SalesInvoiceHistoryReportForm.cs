@@ -10,6 +10,7 @@ using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Core.Events;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
+using Cytatra.QuameZo.Core;
 
 namespace Cytatra.VendSys.Reports
 {
@@ -52,10 +53,10 @@ namespace Cytatra.VendSys.Reports
 
             // Dates cached by a previously opened report are carried over. A date that is not
             // cached keeps the editor's own default.
-            if (DataCache.Contains(DataCache.CacheValue.FromDate))
-                dtpFromTo.FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.FromDate);
-            if (DataCache.Contains(DataCache.CacheValue.ToDate))
-                dtpFromTo.ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.ToDate);
+            if (DataCache.Contains(DataCache.CacheValue.ReportFromDate))
+                dtpFromTo.FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportFromDate);
+            if (DataCache.Contains(DataCache.CacheValue.ReportToDate))
+                dtpFromTo.ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportToDate);
         }
 
         /// <summary>

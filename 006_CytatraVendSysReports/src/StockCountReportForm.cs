@@ -90,7 +90,7 @@ namespace Cytatra.VendSys.Reports
         {
             ClientProxy.Instance.PerformOperation(() =>
             {
-                cmbWarehouse.Load(0, onlyActive: false, showNameAndCode: false, selectSingleWarehouse: false);
+                cmbWarehouse.Load(0, includeInactive: true);
                 cmbWarehouse.Enabled = true;
             }, Cursor, "Error loading warehouses");
         }

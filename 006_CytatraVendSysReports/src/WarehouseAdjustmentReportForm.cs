@@ -12,6 +12,7 @@ using Cytatra.VendSys.Core;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
 using Strings = Cytatra.VendSys.Resources.Strings;
+using Cytatra.QuameZo.Core;
 
 #endregion
 
@@ -40,10 +41,10 @@ namespace Cytatra.VendSys.Reports
         {
             // Saved dates are applied only when present, so otherwise the editor keeps its
             // designer defaults.
-            if (DataCache.Contains(DataCache.CacheValue.FromDate))
-                dateRange.FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.FromDate);
-            if (DataCache.Contains(DataCache.CacheValue.ToDate))
-                dateRange.ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.ToDate);
+            if (DataCache.Contains(DataCache.CacheValue.ReportFromDate))
+                dateRange.FromDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportFromDate);
+            if (DataCache.Contains(DataCache.CacheValue.ReportToDate))
+                dateRange.ToDate = DataCache.Get<DateTime>(DataCache.CacheValue.ReportToDate);
 
             // Each load is wrapped on its own, so a failure loading regions still lets GL codes
             // load.

@@ -13,6 +13,12 @@ using System.Text;
 
 namespace Microsoft.Reporting.WinForms
 {
+    /// <summary>A failure while the local report is laid out from its data.</summary>
+    public class LocalProcessingException : Exception
+    {
+        public LocalProcessingException(string message, Exception innerException) : base(message, innerException) { }
+    }
+
     public enum ProcessingMode { Local, Remote }
     public enum DisplayMode { Normal, PrintLayout }
     public enum ZoomMode { Percent, FullPage, PageWidth }

@@ -105,7 +105,7 @@ namespace Microsoft.Reporting.WinForms
                 error = ex;
                 var args = new ReportErrorEventArgs(ex);
                 ReportError?.Invoke(this, args);
-                if (!args.Handled) throw;
+                if (!args.Handled) throw new LocalProcessingException("An error occurred during local report processing.", ex);
             }
             RenderingComplete?.Invoke(this, new RenderingCompleteEventArgs(new Warning[0], error));
         }

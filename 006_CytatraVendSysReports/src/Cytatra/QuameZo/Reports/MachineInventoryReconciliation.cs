@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-namespace Cytatra.QuameZo.Reports
+namespace Cytatra.VendSys.Reports
 {
     /// <summary>
     /// Which table is read depends on printBy: Route and Product Category read table 0, Asset and

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-namespace Cytatra.QuameZo.Reports
+namespace Cytatra.VendSys.Reports
 {
 	/// <summary>
 	/// Wraps the first table of the query result; one line item per row, kept in the row order the

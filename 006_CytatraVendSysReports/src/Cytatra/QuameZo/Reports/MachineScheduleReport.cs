@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-namespace Cytatra.QuameZo.Reports
+namespace Cytatra.VendSys.Reports
 {
     /// <summary>
     /// Week1 to Week4 arrive anchored to the schedule's own cycle. The constructor rotates them so

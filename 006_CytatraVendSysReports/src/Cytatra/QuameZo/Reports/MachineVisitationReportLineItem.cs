@@ -1,6 +1,6 @@
 using System.Data;
 
-namespace Cytatra.QuameZo.Reports
+namespace Cytatra.VendSys.Reports
 {
     /// <summary>
     /// One machine's visit count, par value and cash collected.

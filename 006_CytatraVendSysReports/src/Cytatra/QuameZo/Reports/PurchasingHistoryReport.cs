@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Model;
+using Cytatra.VendSys.Model;
 
-namespace Cytatra.QuameZo.Reports
+namespace Cytatra.VendSys.Reports
 {
     public class PurchasingHistoryReport
     {

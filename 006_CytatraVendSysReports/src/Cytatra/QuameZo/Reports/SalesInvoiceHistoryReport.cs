@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-namespace Cytatra.QuameZo.Reports
+namespace Cytatra.VendSys.Reports
 {
     public class SalesInvoiceHistoryReport
     {

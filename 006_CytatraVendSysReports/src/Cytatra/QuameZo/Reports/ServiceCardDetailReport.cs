@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 
-namespace Cytatra.QuameZo.Reports
+namespace Cytatra.VendSys.Reports
 {
     public class ServiceCardDetailReport
     {

@@ -1,4 +1,4 @@
-namespace Cytatra.QuameZo.Reports
+namespace Cytatra.VendSys.Reports
 {
 	partial class TenPeriodRouteSalesReportForm
 	{
@@ -63,20 +63,20 @@ namespace Cytatra.QuameZo.Reports
 			Infragistics.Win.ValueListItem valueListItem16 = new Infragistics.Win.ValueListItem();
 			this.TenPeriodRouteSalesLineItemModelBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.TenPeriodRouteSalesModelBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.cmbRegion = new Cytatra.QuameZo.UserControls.RegionComboBox();
-			this.cmbWarehouse = new Cytatra.QuameZo.UserControls.WarehouseCombo();
+			this.cmbRegion = new Cytatra.VendSys.UserControls.RegionComboBox();
+			this.cmbWarehouse = new Cytatra.VendSys.UserControls.WarehouseCombo();
 			this.lblRegion = new System.Windows.Forms.Label();
 			this.lblWarehouse = new System.Windows.Forms.Label();
 			this.optIncludeOption = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
 			this.optPeriodType = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
 			this.lblInclude = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
-			this.dtpToDate = new Cytatra.QuameZo.UserControls.CustomDateTimeEditor();
+			this.dtpToDate = new Cytatra.VendSys.UserControls.CustomDateTimeEditor();
 			this.label2 = new System.Windows.Forms.Label();
-			this.cmbRoute = new Cytatra.QuameZo.UserControls.RouteComboBox();
+			this.cmbRoute = new Cytatra.VendSys.UserControls.RouteComboBox();
 			this.label3 = new System.Windows.Forms.Label();
 			this.label4 = new System.Windows.Forms.Label();
-			this.cmbAccount = new Cytatra.QuameZo.UserControls.AccountComboBox();
+			this.cmbAccount = new Cytatra.VendSys.UserControls.AccountComboBox();
 			this.lblParentGroup = new System.Windows.Forms.Label();
 			this.label5 = new System.Windows.Forms.Label();
 			this.cmbChild = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
@@ -206,11 +206,11 @@ namespace Cytatra.QuameZo.Reports
 			// 
 			// TenPeriodRouteSalesLineItemModelBindingSource
 			// 
-			this.TenPeriodRouteSalesLineItemModelBindingSource.DataSource = typeof(Cytatra.QuameZo.Model.Reports.TenPeriodRouteSalesModel.TenPeriodRouteSalesLineItemModel);
+			this.TenPeriodRouteSalesLineItemModelBindingSource.DataSource = typeof(Cytatra.VendSys.Model.Reports.TenPeriodRouteSalesModel.TenPeriodRouteSalesLineItemModel);
 			// 
 			// TenPeriodRouteSalesModelBindingSource
 			// 
-			this.TenPeriodRouteSalesModelBindingSource.DataSource = typeof(Cytatra.QuameZo.Model.Reports.TenPeriodRouteSalesModel);
+			this.TenPeriodRouteSalesModelBindingSource.DataSource = typeof(Cytatra.VendSys.Model.Reports.TenPeriodRouteSalesModel);
 			// 
 			// cmbRegion
 			// 
@@ -434,22 +434,22 @@ namespace Cytatra.QuameZo.Reports
 
 		#endregion
 
-		private Cytatra.QuameZo.UserControls.RegionComboBox cmbRegion;
-		private Cytatra.QuameZo.UserControls.WarehouseCombo cmbWarehouse;
+		private Cytatra.VendSys.UserControls.RegionComboBox cmbRegion;
+		private Cytatra.VendSys.UserControls.WarehouseCombo cmbWarehouse;
 		private System.Windows.Forms.Label lblRegion;
 		private System.Windows.Forms.Label lblWarehouse;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet optPeriodType;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet optIncludeOption;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label lblInclude;
-		private Cytatra.QuameZo.UserControls.CustomDateTimeEditor dtpToDate;
+		private Cytatra.VendSys.UserControls.CustomDateTimeEditor dtpToDate;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.BindingSource TenPeriodRouteSalesLineItemModelBindingSource;
 		private System.Windows.Forms.BindingSource TenPeriodRouteSalesModelBindingSource;
-		private Cytatra.QuameZo.UserControls.RouteComboBox cmbRoute;
+		private Cytatra.VendSys.UserControls.RouteComboBox cmbRoute;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label4;
-		private Cytatra.QuameZo.UserControls.AccountComboBox cmbAccount;
+		private Cytatra.VendSys.UserControls.AccountComboBox cmbAccount;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.Label lblParentGroup;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cmbParent;

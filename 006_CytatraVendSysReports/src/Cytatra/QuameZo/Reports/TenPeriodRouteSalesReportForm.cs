@@ -1,15 +1,15 @@
 using System;
 using System.Collections.Generic;
-using Cytatra.QuameZo.Model.Reports;
+using Cytatra.VendSys.Model.Reports;
 using System.Windows.Forms;
-using Cytatra.QuameZo.WebServiceProxy;
+using Cytatra.VendSys.WebServiceProxy;
 using Microsoft.Reporting.WinForms;
 using Cytatra.QuameZo.Core;
-using Cytatra.QuameZo.Model.Enums;
-using Cytatra.QuameZo.Resources.Reporting;
-using ClientProxy = Cytatra.QuameZo.WebServiceProxy.ClientProxy;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
+using ClientProxy = Cytatra.VendSys.WebServiceProxy.ClientProxy;
 
-namespace Cytatra.QuameZo.Reports
+namespace Cytatra.VendSys.Reports
 {
 	public partial class TenPeriodRouteSalesReportForm : BaseReportForm
 	{
