@@ -380,7 +380,7 @@ namespace Cytatra.VendSys.Reports
                         // caller is one of the shared ones.
                         assesmblies.Add(Assembly.GetCallingAssembly());
                         Assembly reportsAssembly = Assembly.Load("Cytatra.VendSys.Reports");
-                        Assembly userInterfaceAssembly = Assembly.Load("Cytatra.VendSys.UserInterface");
+                        Assembly userInterfaceAssembly = Assembly.Load("QuameZo");
 
                         if (!assesmblies.Contains(reportsAssembly)) assesmblies.Add(reportsAssembly);
                         if (!assesmblies.Contains(userInterfaceAssembly)) assesmblies.Add(userInterfaceAssembly);
