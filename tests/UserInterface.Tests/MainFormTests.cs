@@ -2,11 +2,11 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.VendsysConfig;
 using Cytatra.VendSys.WebServiceProxy;
 using VendSysServer;
 using Xunit;
@@ -24,7 +24,15 @@ namespace UserInterface.Tests
             var port = int.Parse(ConfigurationManager.AppSettings[ClientProxy.ServerPortSetting]);
             host = VendSysHost.Start(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "VendSysData.xml"));
             Security.CompanyID = "SAMPLE";
-            Assert.True(ClientProxy.Instance.DoLogin("admin", "vendsys", "1.0").Success);
+            var login = ClientProxy.Instance.DoLogin("admin", "vendsys", "1.0");
+            Assert.True(login.Success);
+
+            // What LoginForm does with a successful login, for an (unlicensed) company of a company list of the tests' own.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "UserInterface.Tests"));
+            var companies = new CompanyConfigManager();
+            companies.LoadCurrentConfig(Utility.CompanyConfigFilename);
+            var company = companies.ConfigItems.ContainsKey("Sample") ? companies.ConfigItems["Sample"] : companies.AddCompany("Sample");
+            Assert.True(LoginForm.HandleUserLogin(login, "admin", "vendsys", company, companies, null));
         }
 
         public void Dispose() => host.Close();
@@ -47,14 +55,25 @@ namespace UserInterface.Tests
         [Fact]
         public void MainFormOpensLoggedInWithItsMenus()
         {
-            using (var main = new MainForm("admin", "vendsys", false, "SAMPLE"))
+            using (var main = new MainForm(null, null, false, null))
+            using (var timer = new Timer { Interval = 100 })
             {
-                // What LoginForm hands on after a successful login.
-                typeof(MainForm).GetMethod("HandleUserLogin", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { false });
+                // The login window MainForm opens is closed as logged in (the fixture logged in behind the licence check).
+                timer.Tick += (s, e) =>
+                {
+                    var login = Application.OpenForms.OfType<LoginForm>().FirstOrDefault();
+                    if (login != null)
+                    {
+                        timer.Stop();
+                        login.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                main.Show();
 
                 Assert.True(main.Visible);
-                Assert.Contains(Security.CompanyName ?? "", main.Text);
-                Assert.NotEmpty(main.MainMenuStrip.Items.Cast<ToolStripItem>().Where(i => i.Visible));
+                Assert.Contains("Sample", main.Text);
+                Assert.Contains(main.MainMenuStrip.Items.Cast<ToolStripItem>(), i => i.Visible);
             }
         }
 

@@ -224,7 +224,7 @@ namespace Infragistics.Win.UltraWinChart
         readonly List<(Rectangle Bounds, int Row, int Column, double Value)> hits = new List<(Rectangle, int, int, double)>();
         class LabelStyleHolder { public Infragistics.UltraChart.Resources.LabelStyle Style; }
 
-        public UltraChart() { DoubleBuffered = true; BackColor = Color.White; }
+        public UltraChart() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); DoubleBuffered = true; BackColor = Color.White; }
 
         public event ChartDataInvalidEventHandler InvalidDataReceived;
         public event ChartDataClickedEventHandler ChartDataClicked;

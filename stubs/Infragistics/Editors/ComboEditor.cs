@@ -54,7 +54,7 @@ namespace Infragistics.Win.UltraWinEditors
         public bool HasItems => Items.Count > 0;
         public bool IsItemInList => SelectedItem != null;
         public bool IsDroppedDown => DroppedDown;
-        public Color BackColorInternal { get => BackColor; set => BackColor = value; }
+        public Color BackColorInternal { get => BackColor; set { try { BackColor = value; } catch (ArgumentException) { } } }
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
         public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();
         public string FormatString { get; set; }
@@ -181,7 +181,8 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (!syncing && base.SelectedIndex < 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) ValueChanged?.Invoke(this, EventArgs.Empty);
+            // Typing a text that is no item changes Value (to the text); texts set by code or resources do not raise.
+            if (!syncing && Focused && base.SelectedIndex < 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void OnDropDown(EventArgs e)

@@ -22,11 +22,10 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler AfterCheckStateChanged;
 
         public new Appearance Appearance { get => appearance ?? (appearance = AppearanceApplier.Attach(this, null, new Appearance())); set => appearance = AppearanceApplier.Attach(this, appearance, value); }
-        public Color BackColorInternal { get => BackColor; set => BackColor = value; }
+        public Color BackColorInternal { get => BackColor; set { try { BackColor = value; } catch (ArgumentException) { } } }
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseAppStyling { get; set; } = true;
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public CheckStyle Style { get; set; }
 
         protected override void OnClick(EventArgs e)
         {
@@ -50,7 +49,7 @@ namespace Infragistics.Win.UltraWinEditors
         Appearance appearance;
         public new Appearance Appearance { get => appearance ?? (appearance = AppearanceApplier.Attach(this, null, new Appearance())); set => appearance = AppearanceApplier.Attach(this, appearance, value); }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public Color BackColorInternal { get => BackColor; set => BackColor = value; }
+        public Color BackColorInternal { get => BackColor; set { try { BackColor = value; } catch (ArgumentException) { } } }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -76,7 +75,7 @@ namespace Infragistics.Win.UltraWinEditors
         public ValueListItemsCollection Items => valueList.ValueListItems;
         public Appearance Appearance { get => appearance ?? (appearance = new Appearance()); set { appearance = value; if (value != null && !value.BackColor.IsEmpty) BackColor = value.BackColor; } }
         public Appearance ItemAppearance { get; set; } = new Appearance();
-        public Color BackColorInternal { get => BackColor; set => BackColor = value; }
+        public Color BackColorInternal { get => BackColor; set { try { BackColor = value; } catch (ArgumentException) { } } }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseAppStyling { get; set; } = true;
@@ -92,7 +91,8 @@ namespace Infragistics.Win.UltraWinEditors
             get => checkedIndex;
             set
             {
-                if (value < -1 || value >= Items.Count) value = -1;
+                // An index set before the items are added (as designers do) takes effect when they come.
+                if (value < -1) value = -1;
                 if (value == checkedIndex) return;
                 checkedIndex = value;
                 for (int i = 0; i < buttons.Count; i++) buttons[i].Checked = i == value;
@@ -125,7 +125,6 @@ namespace Infragistics.Win.UltraWinEditors
                 buttons.Add(b);
                 Controls.Add(b);
             }
-            if (checkedIndex >= Items.Count) checkedIndex = -1;
             Arrange();
         }
 
@@ -324,7 +323,7 @@ namespace Infragistics.Win.UltraWinEditors
         public int MaxValue { get => Maximum; set => Maximum = value; }
         public object ValueObject { get => Value; set => Value = value == null || value is DBNull ? Minimum : Math.Max(Minimum, Math.Min(Maximum, Convert.ToInt32(value))); }
         public Appearance Appearance { get; set; } = new Appearance();
-        public Color BackColorInternal { get => BackColor; set => BackColor = value; }
+        public Color BackColorInternal { get => BackColor; set { try { BackColor = value; } catch (ArgumentException) { } } }
         public TrackClickAction TrackClickAction { get; set; }
         /// <summary>Space around the track, as a width and height.</summary>
         public new Size Padding { get => new Size(base.Padding.Left, base.Padding.Top); set => base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }

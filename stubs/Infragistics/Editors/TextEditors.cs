@@ -42,7 +42,7 @@ namespace Infragistics.Win.UltraWinEditors
         public bool UseFlatMode { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
-        public Color BackColorInternal { get => BackColor; set => BackColor = value; }
+        public Color BackColorInternal { get => BackColor; set { try { BackColor = value; } catch (ArgumentException) { } } }
         public string NullText { get; set; }
         public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
         public EditorButtonsCollection ButtonsLeft { get; } = new EditorButtonsCollection();

@@ -76,13 +76,14 @@ namespace Infragistics.UltraGauge.Resources
         public BrushElementsCollection BrushElements { get; } = new BrushElementsCollection();
         /// <summary>The first brush element (setting it replaces the list).</summary>
         public BrushElement BrushElement { get => BrushElements.Count > 0 ? BrushElements[0] : null; set { BrushElements.Clear(); if (value != null) BrushElements.Add(value); } }
-        public StrokeElement StrokeElement { get; } = new StrokeElement();
+        StrokeElement stroke;
+        public StrokeElement StrokeElement => stroke ?? (stroke = new StrokeElement());
         internal Color Color(Color fallback) => BrushElement?.MainColor ?? fallback;
     }
-    public partial class StrokeElement : GaugeElement
+    public partial class StrokeElement
     {
+        public BrushElementsCollection BrushElements { get; } = new BrushElementsCollection();
         public double Thickness { get; set; } = 1;
-        public new BrushElementsCollection BrushElements => base.BrushElements;
     }
     public partial class GaugeLabel : GaugeElement
     {
@@ -203,7 +204,7 @@ namespace Infragistics.Win.UltraWinGauge
     /// <summary>Draws each radial gauge as an arc with its ranges and needle, each digital gauge as its text, and the annotations.</summary>
     public partial class UltraGauge : Control, ISupportInitialize
     {
-        public UltraGauge() { DoubleBuffered = true; }
+        public UltraGauge() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); DoubleBuffered = true; }
         public List<Gauge> Gauges { get; } = new List<Gauge>();
         public List<Annotation> Annotations { get; } = new List<Annotation>();
         public void BeginInit() { }

@@ -68,7 +68,7 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         UltraCalendarInfo calendarInfo;
         UltraCalendarLook calendarLook;
-        protected UltraScheduleControlBase() { DoubleBuffered = true; BackColor = SystemColors.Window; }
+        protected UltraScheduleControlBase() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); DoubleBuffered = true; BackColor = SystemColors.Window; }
         public UltraCalendarInfo CalendarInfo
         {
             get => calendarInfo ?? (CalendarInfo = new UltraCalendarInfo());
@@ -82,7 +82,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public bool AutoAppointmentDialog { get; set; }
         public bool AutoAppointmentCreate { get; set; }
         public IUIElementCreationFilter CreationFilter { get; set; }
-        public IUIElementDrawFilter DrawFilter { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseAppStyling { get; set; } = true;
@@ -208,6 +207,7 @@ namespace Infragistics.Win.UltraWinSchedule
         AppointmentUIElement pressed;
         Point pressPoint;
         bool dragging;
+        readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
 
         public UltraTimelineView() { AllowDrop = false; }
 
@@ -333,11 +333,20 @@ namespace Infragistics.Win.UltraWinSchedule
         {
             base.OnMouseMove(e);
             var el = ElementFromPoint(e.Location);
+            if (el != null && el == hovered) el.RaiseMouseMove(e);
             if (el != hovered)
             {
                 if (hovered != null) MouseLeaveElement?.Invoke(this, new UIElementEventArgs(hovered));
                 hovered = el;
                 if (el != null) { el.RaiseMouseMove(e); MouseEnterElement?.Invoke(this, new UIElementEventArgs(el)); }
+                var appEl = FindAppointmentElement(el);
+                if (appEl == null) tip.Hide(this);
+                else if (AppointmentToolTipVisibility != TimelineViewActivityToolTipVisibility.Never)
+                {
+                    var args = new AppointmentToolTipDisplayingEventArgs(appEl.Appointment) { ToolTipText = appEl.Appointment.Subject };
+                    AppointmentToolTipDisplaying?.Invoke(this, args);
+                    if (!args.Cancel && !string.IsNullOrEmpty(args.ToolTipText)) tip.Show(args.ToolTipText, this, e.X + 12, e.Y + 12, 3000);
+                }
             }
             if (pressed != null && !dragging && AppointmentDragMode != TimelineViewAppointmentDragMode.None
                 && (Math.Abs(e.X - pressPoint.X) > SystemInformation.DragSize.Width || Math.Abs(e.Y - pressPoint.Y) > SystemInformation.DragSize.Height))

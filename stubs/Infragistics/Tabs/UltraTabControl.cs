@@ -24,10 +24,15 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     using Infragistics.Win.UltraWinTabs;
 
-    public partial class SelectedTabChangedEventArgs : EventArgs
+    public partial class TabEventArgs : EventArgs
     {
-        public SelectedTabChangedEventArgs(UltraTab previousSelectedTab, UltraTab tab) { PreviousSelectedTab = previousSelectedTab; Tab = tab; }
+        public TabEventArgs(UltraTab tab) { Tab = tab; }
         public UltraTab Tab { get; }
+    }
+
+    public partial class SelectedTabChangedEventArgs : TabEventArgs
+    {
+        public SelectedTabChangedEventArgs(UltraTab previousSelectedTab, UltraTab tab) : base(tab) { PreviousSelectedTab = previousSelectedTab; }
         public UltraTab PreviousSelectedTab { get; }
     }
     public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);

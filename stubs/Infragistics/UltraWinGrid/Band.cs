@@ -43,20 +43,13 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public BandHeader Header { get; } = new BandHeader();
         public bool Hidden { get; set; }
-        public bool HiddenWhenEmpty { get; set; }
         public bool ColHeadersVisible { get; set; } = true;
-        public bool GroupHeadersVisible { get; set; } = true;
         public int ColHeaderLines { get; set; } = 1;
-        public bool CardView { get; set; }
         public string SummaryFooterCaption { get; set; }
         public bool SummaryFooterCaptionVisible { get; set; } = true;
         public RowLayoutStyle RowLayoutStyle { get; set; }
-        public bool UseRowLayout { get; set; }
         public int Indentation { get; set; }
         public object Tag { get; set; }
-
-        /// <summary>The band's depth (0 for the root band).</summary>
-        public int HierarchicalLevel { get { int n = 0; for (var b = ParentBand; b != null; b = b.ParentBand) n++; return n; } }
 
         /// <summary>Adds a row to the band's list (for a child band, under the active row's parent) and activates it.</summary>
         public UltraGridRow AddNew()
@@ -137,7 +130,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void Remove(UltraGridColumn column) { items.Remove(column); Band.Layout?.Grid?.RefreshDisplay(); }
         public void Remove(int index) => Remove(items[index]);
         public void RemoveAt(int index) => Remove(items[index]);
-        public void ClearUnbound() { items.RemoveAll(c => !c.IsBound); Band.Layout?.Grid?.RefreshDisplay(); }
         public UltraGridColumn[] All => items.ToArray();
         public IEnumerator<UltraGridColumn> GetEnumerator() => items.ToList().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
@@ -166,7 +158,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index => Band == null ? -1 : Band.Columns.IndexOf(this);
         public ColumnHeader Header { get; }
         public bool IsBound => Descriptor != null;
-        public bool IsChaptered => false;
         public Type DataType { get => dataType ?? Descriptor?.PropertyType ?? typeof(string); set => dataType = value; }
         public bool Hidden { get => hidden; set { if (hidden == value) return; hidden = value; Band?.Layout?.Grid?.RefreshDisplay(); } }
         public int Width { get; set; } = 100;
@@ -181,7 +172,6 @@ namespace Infragistics.Win.UltraWinGrid
         public IValueList ValueList { get; set; }
         public Appearance CellAppearance { get; set; } = new Appearance();
         public Appearance CellButtonAppearance { get; set; } = new Appearance();
-        public Appearance MergedCellAppearance { get; set; } = new Appearance();
         public DefaultableBoolean CellMultiLine { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
         public DefaultableBoolean AllowGroupBy { get; set; }
@@ -210,13 +200,10 @@ namespace Infragistics.Win.UltraWinGrid
         public object MaxValue { get; set; }
         public object DefaultCellValue { get; set; }
         public bool VertScrollBar { get; set; }
-        public bool ExcludeFromColumnChooser { get; set; }
-        public bool LockedWidth { get; set; }
         public string Formula { get; set; }
         public object Tag { get; set; }
         public object Editor { get; set; }
         public object EditorComponent { get; set; }
-        public object EditorControl { get => EditorComponent; set => EditorComponent = value; }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; } = new RowLayoutColumnInfo();
         public UltraGridGroup Group { get; set; }
 
@@ -228,12 +215,6 @@ namespace Infragistics.Win.UltraWinGrid
         {
             int p = Header.VisiblePosition; Header.VisiblePosition = column.Header.VisiblePosition; column.Header.VisiblePosition = p;
             Band?.Layout?.Grid?.RefreshDisplay();
-        }
-
-        internal void CopySettings(UltraGridColumn s)
-        {
-            hidden = s.hidden; Width = s.Width; Format = s.Format; CellActivation = s.CellActivation; Style = s.Style; ValueList = s.ValueList;
-            Header.Caption = s.Header.Caption; Header.VisiblePosition = s.Header.VisiblePosition;
         }
 
         /// <summary>Turns a value into the column's data type (what a bound field would store).</summary>
@@ -265,9 +246,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int SpanX { get; set; }
         public int SpanY { get; set; }
         public Size PreferredCellSize { get; set; }
-        public Size PreferredLabelSize { get; set; }
-        public Size MinimumCellSize { get; set; }
-        public Size MinimumLabelSize { get; set; }
         public UltraGridGroup ParentGroup { get; set; }
         public LabelPosition LabelPosition { get; set; }
     }
@@ -375,7 +353,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void Remove(UltraGridColumn column) { items.RemoveAll(e => e.column == column); Changed(); }
         public void Remove(string key) { items.RemoveAll(e => e.column.Key == key); Changed(); }
         public void Clear() { items.Clear(); Changed(); }
-        public void RefreshSort(bool regroup) => Changed();
         void Changed() => band.Layout?.Grid?.OnSortOrFilterChanged(band);
         public bool Exists(string key) => items.Any(e => e.column.Key == key);
         public IEnumerator<UltraGridColumn> GetEnumerator() => items.Select(e => e.column).ToList().GetEnumerator();
@@ -409,7 +386,6 @@ namespace Infragistics.Win.UltraWinGrid
         public object CompareValue { get; set; }
         public UltraGridColumn Column { get; internal set; }
 
-        public bool MeetsCriteria(UltraGridRow row) => Matches(Column == null ? null : row.GetCellValue(Column));
 
         internal bool Matches(object value)
         {
@@ -491,7 +467,6 @@ namespace Infragistics.Win.UltraWinGrid
             get { if (!items.TryGetValue(column, out var f)) items[column] = f = new ColumnFilter(column); return f; }
         }
         public int Count => items.Count;
-        public void ClearAllFilters() { foreach (var f in items.Values) f.FilterConditions.Clear(); }
         internal bool Passes(UltraGridRow row)
         {
             var active = items.Values.Where(f => f.FilterConditions.Count > 0 && band.Columns.Contains(f.Column)).ToList();

@@ -192,9 +192,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string DocumentName { get; set; }
         public bool Landscape { get; set; }
         public int FitWidthToPages { get; set; }
-        public Appearance PageHeaderAppearance { get; set; } = new Appearance();
         public string PageHeader { get; set; }
-        public string PageFooter { get; set; }
     }
 
     public partial class CancelablePrintEventArgs : CancelEventArgs

@@ -14,8 +14,6 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
         public Worksheet CurrentWorksheet { get; }
         public int CurrentRowIndex { get; set; }
         public bool SkipRow { get; set; }
-        public bool SkipDescendants { get; set; }
-        public bool SkipSiblings { get; set; }
         public bool TerminateExport { get; set; }
     }
     public delegate void ExcelExportInitializeRowEventHandler(object sender, ExcelExportInitializeRowEventArgs e);

@@ -79,7 +79,6 @@ namespace Infragistics.Win.UltraWinGrid
         int updateDepth;
 
         public RowScrollRegion ActiveRowScrollRegion => rowScrollRegion ?? (rowScrollRegion = new RowScrollRegion(this));
-        public ColScrollRegion ActiveColScrollRegion { get; } = new ColScrollRegion();
 
         internal int ShownRowIndex(UltraGridRow row) => shownRows.IndexOf(row);
         internal UltraGridRow ShownRow(int index) => index >= 0 && index < shownRows.Count ? shownRows[index] : null;

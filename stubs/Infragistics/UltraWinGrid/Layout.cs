@@ -13,7 +13,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public Appearance ActiveCellAppearance { get; set; } = new Appearance();
         public Appearance ActiveRowAppearance { get; set; } = new Appearance();
-        public Appearance ActiveRowCellAppearance { get; set; } = new Appearance();
         public Appearance CardAreaAppearance { get; set; } = new Appearance();
         public Appearance CardCaptionAppearance { get; set; } = new Appearance();
         public Appearance CellAppearance { get; set; } = new Appearance();
@@ -31,8 +30,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance RowSelectorAppearance { get; set; } = new Appearance();
         public Appearance SelectedCellAppearance { get; set; } = new Appearance();
         public Appearance SelectedRowAppearance { get; set; } = new Appearance();
-        public Appearance SummaryValueAppearance { get; set; } = new Appearance();
-        public Appearance SummaryFooterAppearance { get; set; } = new Appearance();
         public Appearance TemplateAddRowAppearance { get; set; } = new Appearance();
         public DefaultableBoolean AllowUpdate { get; set; }
         public DefaultableBoolean AllowDelete { get; set; }
@@ -71,7 +68,6 @@ namespace Infragistics.Win.UltraWinGrid
         public RowSizing RowSizing { get; set; }
         public int RowSizingAutoMaxLines { get; set; }
         public int RowSpacingAfter { get; set; }
-        public int RowSpacingBefore { get; set; }
         public SelectType SelectTypeCell { get; set; }
         public SelectType SelectTypeCol { get; set; }
         public SelectType SelectTypeGroupByRow { get; set; }
@@ -80,9 +76,6 @@ namespace Infragistics.Win.UltraWinGrid
         public DefaultableBoolean SummaryFooterCaptionVisible { get; set; }
         public SupportDataErrorInfo SupportDataErrorInfo { get; set; }
         public TipStyle TipStyleCell { get; set; }
-        public TipStyle TipStyleHeader { get; set; }
-        public TipStyle TipStyleRowConnector { get; set; }
-        public TipStyle TipStyleScroll { get; set; }
     }
 
     public enum BandExpansionIndicators { Default, Path, None }
@@ -97,7 +90,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UIElementBorderStyle ButtonBorderStyle { get; set; }
         public bool Hidden { get; set; } = true;
         public string Prompt { get; set; }
-        public bool ShowBandLabels { get; set; }
     }
 
     public partial class AddNewBox
@@ -156,7 +148,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int MaxBandDepth { get; set; } = 100;
         public int MaxColScrollRegions { get; set; }
         public int MaxRowScrollRegions { get; set; }
-        public int InterBandSpacing { get; set; }
         public RowConnectorStyle RowConnectorStyle { get; set; }
         public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; set; } = new Infragistics.Win.UltraWinScrollBar.ScrollBarLook();
         public ScrollBounds ScrollBounds { get; set; }
@@ -178,22 +169,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType, bool includeHeader)
             => PerformAutoResizeColumns(sizeHiddenColumns, autoSizeType);
 
-        public void RefreshSummaries() => Grid?.RefreshDisplay();
 
-        /// <summary>Copies the settings of another layout (bands and columns by key) onto this one.</summary>
-        public void CopyFrom(UltraGridLayout source)
-        {
-            if (source == null || source == this) return;
-            AutoFitStyle = source.AutoFitStyle; ViewStyle = source.ViewStyle; ViewStyleBand = source.ViewStyleBand;
-            foreach (UltraGridBand sb in source.Bands)
-            {
-                var b = bands.FindByKey(sb.Key);
-                if (b == null) continue;
-                foreach (UltraGridColumn sc in sb.Columns)
-                    if (b.Columns.Exists(sc.Key)) b.Columns[sc.Key].CopySettings(sc);
-            }
-            Grid?.RefreshDisplay();
-        }
 
         public void Dispose() { }
     }

@@ -112,11 +112,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int IndexOf(UltraGridRow row) => View.IndexOf(row);
         public bool Contains(UltraGridRow row) => View.Contains(row);
         public UltraGridRow[] All => View.ToArray();
-        public int VisibleRowCount => View.Count(r => !r.HiddenResolved);
         public int FilteredInRowCount => View.Count(r => !r.IsFilteredOut);
-        public int FilteredInNonGroupByRowCount => FilteredInRowCount;
-        public bool IsGroupByRows => false;
-        public UltraGridRow TemplateAddRow => null;
         public UltraGridRow FilterRow => null;
         ColumnFiltersCollection columnFilters;
         /// <summary>Filters on these rows only (besides the band's own filters).</summary>
@@ -126,20 +122,7 @@ namespace Infragistics.Win.UltraWinGrid
         SummaryValuesCollection summaryValues;
         public SummaryValuesCollection SummaryValues => summaryValues ?? (summaryValues = new SummaryValuesCollection(this));
 
-        public UltraGridRow GetRowWithListIndex(int listIndex)
-        {
-            EnsureSynced();
-            if (list == null || listIndex < 0 || listIndex >= list.Count) return null;
-            object key = KeyOf(list[listIndex]);
-            return rows.FirstOrDefault(r => ItemComparer.Instance.Equals(KeyOf(r.ListObject), key));
-        }
-        public UltraGridRow GetRowAtVisibleIndex(int visibleIndex)
-        {
-            var vis = View.Where(r => !r.HiddenResolved).ToList();
-            return visibleIndex >= 0 && visibleIndex < vis.Count ? vis[visibleIndex] : null;
-        }
         public UltraGridRow[] GetFilteredInNonGroupByRows() => View.Where(r => !r.IsFilteredOut).ToArray();
-        public UltraGridRow[] GetFilteredOutNonGroupByRows() => View.Where(r => r.IsFilteredOut).ToArray();
         public UltraGridRow[] GetAllNonGroupByRows() => View.ToArray();
         public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType rowTypes) => View.ToList();
         public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType rowTypes, UltraGridBand band, UltraGridBand lowestLevelBand) => View.ToList();
@@ -287,31 +270,23 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridLayout Layout => Band?.Layout;
         public int Index => parentCollection.IndexOf(this);
         public int ListIndex { get { var l = parentCollection.List; return l == null ? -1 : l.IndexOf(ListObject); } }
-        public int VisibleIndex => parentCollection.Where(r => !r.HiddenResolved).ToList().IndexOf(this);
         public CellsCollection Cells => cells ?? (cells = new CellsCollection(this));
         public ChildBandsCollection ChildBands => childBands ?? (childBands = new ChildBandsCollection(this));
         public bool IsDataRow => true;
-        public bool IsGroupByRow => false;
         public bool IsFilterRow => false;
-        public bool IsTemplateAddRow => false;
-        public bool IsSummaryRow => false;
         public bool IsAddRow { get; internal set; }
-        public bool IsUnmodifiedTemplateAddRow => false;
         public bool IsActiveRow => Grid != null && Grid.ActiveRow == this;
         public bool IsDeleted => ListObject is DataRowView drv && (drv.Row.RowState == DataRowState.Deleted || drv.Row.RowState == DataRowState.Detached && !drv.IsNew);
         public bool DataChanged { get; internal set; }
         public bool Expanded { get; set; }
-        public bool IsExpanded => Expanded;
         public bool IsExpandable => ChildBands.Count > 0;
         public bool Hidden { get => hidden; set { if (hidden == value) return; hidden = value; Grid?.RefreshDisplay(); } }
         public bool IsFilteredOut => Band != null && (!Band.ColumnFilters.Passes(this) || !parentCollection.PassesOwnFilters(this));
         internal bool HiddenResolved => hidden || IsFilteredOut;
-        public bool Activated => IsActiveRow;
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance CellAppearance { get; set; } = new Appearance();
         public Appearance RowSelectorAppearance { get; set; } = new Appearance();
         public Appearance SelectedAppearance { get; set; } = new Appearance();
-        public Appearance PreviewAppearance { get; set; } = new Appearance();
         public Activation Activation { get; set; }
         public int Height { get; set; } = 20;
         public string Description { get; set; }
@@ -483,11 +458,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public RowUIElement GetUIElement() => Grid?.CreateRowElement(this);
         public UIElement GetUIElement(bool verifyElements) => GetUIElement();
-        public string GetCellText(UltraGridColumn column) => Cells[column].Text;
         public object GetCellValue(string key) => GetCellValue(Band.Columns[key]);
-        public bool IsStillValid => !IsDeleted && Grid != null;
         public void PerformAutoSize() { }
-        public void Fixup() { }
 
         public override string ToString() => ListObject?.ToString() ?? base.ToString();
     }
@@ -576,16 +548,9 @@ namespace Infragistics.Win.UltraWinGrid
         public string ToolTipText { get; set; }
         public object Editor { get; set; }
         public object EditorComponent { get; set; }
-        public object EditorResolved => Editor ?? Column.Editor;
-        public object EditorComponentResolved => EditorComponent ?? Column.EditorComponent;
-        public int SelStart { get; set; }
-        public int SelLength { get; set; }
-        public string SelText { get; set; }
         public bool DroppedDown { get; set; }
         public bool IsActiveCell => Grid != null && Grid.ActiveCell == this;
         public bool IsInEditMode => Grid != null && Grid.ActiveCell == this && Grid.IsInEditMode;
-        public bool IsDataErrorCell => false;
-        public bool CanEnterEditMode => ActivationResolved == Activation.AllowEdit;
 
         /// <summary>Whether the cell may be edited: the lowest of the cell's, row's and column's activations and the grid's AllowUpdate.</summary>
         public Activation ActivationResolved

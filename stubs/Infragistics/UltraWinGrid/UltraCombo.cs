@@ -26,7 +26,6 @@ namespace Infragistics.Win.UltraWinGrid
         public string DisplayMember { get => displayMember; set { displayMember = value; RefreshDisplay(); } }
         public int MaxDropDownItems { get; set; } = 8;
         public int DropDownWidth { get; set; }
-        public bool LimitToList { get; set; }
         public string NullText { get; set; }
 
         public event RowSelectedEventHandler RowSelected;
@@ -167,6 +166,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
+        public ValueListItemMatchingMode ItemMatchingMode { get; set; }
         public Infragistics.Win.ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
         public UltraComboStyle DropDownStyle { get => box.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; set => box.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
         public bool ReadOnly { get; set; }

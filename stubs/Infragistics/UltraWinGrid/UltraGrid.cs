@@ -117,9 +117,7 @@ namespace Infragistics.Win.UltraWinGrid
         public event CellDataErrorEventHandler CellDataError;
         public event ErrorEventHandler Error;
         public event RowEventHandler AfterRowExpanded;
-        public event RowEventHandler AfterRowCollapsed;
         public event CancelableRowEventHandler BeforeRowExpanded;
-        public event CancelableRowEventHandler BeforeRowCollapsed;
         public event CancelEventHandler SelectionDrag;
         public event InitializeGroupByRowEventHandler InitializeGroupByRow;
         public event InitializePrintEventHandler InitializePrint;
@@ -167,6 +165,7 @@ namespace Infragistics.Win.UltraWinGrid
                 string sig = string.Join("|", cols.Select(c => c.Key + ":" + c.Header.Caption + ":" + c.Width + ":" + (c.DataType == typeof(bool) || c.Style == ColumnStyle.CheckBox) + ":" + (c.Style == ColumnStyle.Button) + ":" + (ListTexts(c.ValueList) is string[] t ? string.Join(",", t) : "")));
                 if (sig != columnSignature || !cols.SequenceEqual(shownColumns))
                 {
+                    if (view.IsCurrentCellInEditMode) view.EndEdit();
                     columnSignature = sig;
                     shownColumns = cols;
                     view.RowCount = 0;
@@ -231,6 +230,9 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal override void OnDataBound() { if (IsHandleCreated) RefreshNow(); }
+
+        /// <summary>Shows the summaries again; with recalculate, worked out from the rows as they are now.</summary>
+        public void ResumeSummaryUpdates(bool recalculate) { if (recalculate && IsHandleCreated) RefreshNow(); }
         internal override void OnActiveRowChanged() { if (!updating) { updating = true; try { SyncCurrentCell(); } finally { updating = false; } } }
 
         void SyncCurrentCell()
@@ -593,7 +595,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void Refresh(RefreshRow action) => Rows.Refresh(action);
         public override void Refresh() { if (IsHandleCreated) RefreshNow(); base.Refresh(); }
-        public void ResetDisplayLayout() { DisplayLayout.Bands.Clear(); DataBind(); }
         public void Export(string fileName) { }
 
         internal override UIElement GetMainElement() => new UltraGridUIElement(this);

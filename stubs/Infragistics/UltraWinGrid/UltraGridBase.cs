@@ -35,14 +35,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UpdateMode UpdateMode { get; set; } = UpdateMode.OnRowChangeOrLostFocus;
         public bool SyncWithCurrencyManager { get; set; } = true;
         public IUIElementCreationFilter CreationFilter { get; set; }
-        public IUIElementDrawFilter DrawFilter { get; set; }
-        public object StyleLibraryName { get; set; }
-        public string StyleSetName { get; set; }
-        public bool UseAppStyling { get; set; } = true;
         public DefaultableBoolean UseOsThemes { get; set; }
-        public bool UseFlatMode { get; set; }
         public object ImageList { get; set; }
-        public object Tag2 { get; set; }
         public virtual bool IsInEditMode { get; internal set; }
         internal string EditText { get; set; }
 
@@ -322,7 +316,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public UltraGridRow ActiveRowScrollRegionFirstRow => Rows.Count > 0 ? Rows[0] : null;
         internal virtual void OnActiveRowChanged() { }
         internal virtual void OnRowRemoved(UltraGridRow row)
         {

@@ -23,7 +23,11 @@ namespace Infragistics.Win
         public static void Apply(Control c, Appearance a)
         {
             if (a == null) return;
-            if (!a.BackColor.IsEmpty && a.BackColorAlpha != Alpha.Transparent) c.BackColor = a.BackColor;
+            if (!a.BackColor.IsEmpty && a.BackColorAlpha != Alpha.Transparent)
+            {
+                // Text boxes and the like take no see-through colour; they keep their own then.
+                try { c.BackColor = a.BackColor; } catch (ArgumentException) { }
+            }
             if (!a.ForeColor.IsEmpty) c.ForeColor = a.ForeColor;
             ContentAlignment? align = null;
             if (a.TextHAlign != HAlign.Default || a.TextVAlign != VAlign.Default)

@@ -34,17 +34,5 @@ namespace Infragistics.Win
     public enum ValueListItemMatchingMode { MatchDisplayText, MatchDataValue, StartsWith, Contains }
     public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
     public enum TextFlowDirection { Horizontal, Vertical }
-    public enum EmbeddableElementType { Default }
-    public enum DropDownButtonDisplayStyle { Always, Never, OnMouseEnter, OnFocus }
-    public enum ShowInkButton { Default, Always, Never }
     public enum ToolTipImage { Default, None, Info, Warning, Error }
-    public enum DisplayStyle { Default }
-    public enum UIElementDrawPhase { None = 0, BeforeDrawBackColor = 1, AfterDrawBackColor = 2, BeforeDrawImageBackground = 4, AfterDrawImageBackground = 8, BeforeDrawBorders = 16, AfterDrawBorders = 32, BeforeDrawImage = 64, AfterDrawImage = 128, BeforeDrawForeground = 256, AfterDrawForeground = 512, BeforeDrawChildElements = 1024, AfterDrawChildElements = 2048, BeforeDrawElement = 4096, AfterDrawElement = 8192, BeforeDrawFocus = 16384, AfterDrawFocus = 32768, AllPhases = 65535 }
-    public enum ExpansionIndicatorStyle { Default }
-    public enum SortIndicator { Default, None, Disabled, Ascending, Descending }
-    public enum AlphaBlendMode { Default, Disabled, Optimized, Standard }
-    public enum Appearances { None }
-    public enum DragDropIndicatorPosition { Default }
-    public enum CheckStyle { Default, CheckBox, RadioButton }
-    public enum AllowWrap { Default, True, False }
 }

@@ -29,12 +29,6 @@ namespace Infragistics.Win
         bool BeforeCreateChildElements(UIElement parent);
     }
 
-    public partial interface IUIElementDrawFilter
-    {
-        UIElementDrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams);
-        bool DrawElement(UIElementDrawPhase drawPhase, ref UIElementDrawParams drawParams);
-    }
-
     public partial interface IToolTipItem
     {
         ToolTipInfo GetToolTipInfo(Point mousePosition, UIElement element, UIElement previousToolTipElement, ToolTipInfo toolTipInfoDefault);

@@ -31,8 +31,16 @@ namespace Cytatra.VendSys.UserInterface
     {
         #region Private methods
 
+        // Mono raises Load again when the window is recreated while Load runs (ShowInTaskbar in
+        // HandleUserLogin); the start and the login run once.
+        private bool loadStarted;
+
         private void MainForm_Load(object sender, EventArgs e)
         {
+            if (loadStarted)
+                return;
+            loadStarted = true;
+
             // init timer used for number search delay
             globalSearchTimer = new System.Windows.Forms.Timer();
             globalSearchTimer.Interval = GLOBAL_SEARCH_DELAY;
