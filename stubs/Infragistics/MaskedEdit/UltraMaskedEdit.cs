@@ -80,6 +80,8 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             get
             {
                 var text = MaskText(DataMode != MaskMode.Raw, false).Trim();
+                // Nothing typed: DBNull, whatever the type.
+                if (MaskText(false, false).Trim().Length == 0) return DBNull.Value;
                 switch (EditAs)
                 {
                     case EditAsType.DateTime: case EditAsType.Date: case EditAsType.Time:
