@@ -17,16 +17,17 @@ namespace Core.Tests
         }
 
         [Fact]
-        public void ARegisteredListenerHearsEveryEventUntilItUnregisters()
+        public void AListenerHearsTheTypesItRegisteredForUnderEitherNameUntilItUnregisters()
         {
-            // MainForm registers once and picks the events it handles in OnEvent.
+            // MainForm registers for CreateServiceCall; screens raise it as NewServiceCall.
             var listener = new Listener();
-            EventBroker.RegisterListener(listener, EventType.VendSysShutdown);
-            EventBroker.FireEvent(EventType.CreateServiceCall, new EventParameter(this, 1));
+            EventBroker.RegisterListener(listener, EventType.CreateServiceCall);
+            EventBroker.FireEvent(EventType.NewServiceCall, new EventParameter(this, 1));
+            EventBroker.FireEvent(EventType.EditAccount, new EventParameter(this, 1));
             EventBroker.UnregisterListener(listener);
-            EventBroker.FireEvent(EventType.CreateServiceCall);
+            EventBroker.FireEvent(EventType.NewServiceCall);
 
-            Assert.Single(listener.Heard, EventType.CreateServiceCall);
+            Assert.Equal(EventType.CreateServiceCall, Assert.Single(listener.Heard));
         }
     }
 }

@@ -75,6 +75,17 @@ namespace Cytatra.VendSys.UserInterface
             // register with event broker that VendSys is about to get shutdown
 
             EventBroker.RegisterListener(this, EventType.VendSysShutdown);
+
+            // and for the events OnEvent opens screens for
+            EventBroker.RegisterListener(this, EventType.VendSysFailover, EventType.ViewOrModifyAccount, EventType.ViewOrModifyAsset,
+                EventType.ViewOrModifyRoute, EventType.ViewOrModifyWarehouse, EventType.ViewOrModifyCompanyInfo, EventType.EnterServiceCards,
+                EventType.ViewOrModifyProduct, EventType.ViewOrModifyRegion, EventType.ViewOrModifyTaxCode, EventType.ViewWarehouseTransaction,
+                EventType.EmailCompany, EventType.CreateServiceCall, EventType.ViewOrModifyServiceCall, EventType.QueryCacheCheckHit,
+                EventType.ViewAccountImport, EventType.ViewAssetImport, EventType.ViewProductImport, EventType.ViewPurchaseOrderItemsForm,
+                EventType.ViewOrModifyWarehouseProduct, EventType.ViewOrModifySupplierProduct, EventType.ViewCashVarianceDetails,
+                EventType.ViewRestockForecastDetails, EventType.ViewMachineServiceHistory, EventType.AuditHistory, EventType.ViewOrModifyFoodOrder,
+                EventType.ViewOrModifyAccountSource, EventType.ViewOrModifySalesRep, EventType.ViewOrModifyPaymentTerms,
+                EventType.ViewOrEditConfirmedTransfers, EventType.EditLocation, EventType.ViewOrModifyCommission);
         }
 
         private void HandleUserLogin(bool alreadyLoggedIn)

@@ -5,9 +5,9 @@ using System.Linq;
 namespace Cytatra.VendSys.Core.Events
 {
     /// <summary>
-    /// Passes events from the screens that raise them to the registered listeners. A listener
-    /// receives every event type and switches on it (IEventListener); listeners are called on the
-    /// raising thread, in the order they registered.
+    /// Passes events from the screens that raise them to the listeners registered for their type
+    /// (EventType.All registers for every type). Listeners are called on the raising thread, in
+    /// the order they registered.
     /// </summary>
     public static class EventBroker
     {
@@ -43,7 +43,8 @@ namespace Cytatra.VendSys.Core.Events
             List<IEventListener> targets;
             lock (lockObject)
             {
-                targets = listeners.Select(l => l.Key).Distinct().ToList();
+                targets = listeners.Where(l => l.Value == eventType || l.Value == EventType.All)
+                    .Select(l => l.Key).Distinct().ToList();
             }
 
             foreach (var listener in targets)
