@@ -9,6 +9,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Xml;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Responses;
 using Cytatra.VendSys.WebServiceProxy.ServiceRef;
@@ -62,7 +63,30 @@ namespace VendSysServer
                 else if (table != null && (verb == "Save" || verb == "Add" || verb == "Create" || verb == "Update"))
                 {
                     var models = inputs.Where(a => !IsSimple(a.p.ParameterType) && a.v != null && !(a.v is DataSet)).ToList();
-                    if (models.Count > 0)
+                    var sets = inputs.Where(a => a.v is DataSet).Select(a => (DataSet)a.v).ToList();
+                    // A data set of changes (SaveModelProductCategories) writes its first table's rows, by their key.
+                    foreach (var row in sets.Where(d => d.Tables.Count > 0).SelectMany(d => d.Tables[0].Rows.Cast<DataRow>()).Where(r => r.RowState != DataRowState.Deleted))
+                        result = Store(table, row.Table.Columns.Cast<DataColumn>().Where(c => table.Columns.Contains(c.ColumnName))
+                            .ToDictionary(c => c.ColumnName, c => row.IsNull(c) ? null : row[c]), null);
+                    // A list sent as XML (<root><wp><Id>..</Id>..</wp>..</root>) writes a row an element, its children matching the
+                    // table's columns by name; the other arguments (warehouseId) fill their columns.
+                    var xml = inputs.FirstOrDefault(a => a.v is string text && text.StartsWith("<root>"));
+                    if (xml != null)
+                    {
+                        var document = new XmlDocument();
+                        document.LoadXml((string)xml.v);
+                        foreach (XmlNode element in document.DocumentElement.ChildNodes)
+                        {
+                            var values = inputs.Where(a => a != xml && IsSimple(a.p.ParameterType) && !IsKey(table, a.p.Name)).ToDictionary(a => Column(a.p.Name), a => a.v);
+                            foreach (XmlNode field in element.ChildNodes)
+                            {
+                                var column = table.Columns.Cast<DataColumn>().FirstOrDefault(c => string.Equals(c.ColumnName, field.Name, StringComparison.OrdinalIgnoreCase));
+                                if (column != null) values[column.ColumnName] = field.InnerText == "" ? null : Convert.ChangeType(field.InnerText, column.DataType, System.Globalization.CultureInfo.InvariantCulture);
+                            }
+                            result = Store(table, values, null);
+                        }
+                    }
+                    else if (models.Count > 0)
                     {
                         foreach (var model in models)
                             foreach (var item in model.v is IList list ? list.Cast<object>() : new[] { model.v })
@@ -71,7 +95,7 @@ namespace VendSysServer
                                 result = method.ReturnType.IsInstanceOfType(item) ? item : id;
                             }
                     }
-                    else if (verb != "Update" || table.Rows.Cast<DataRow>().Any(r => inputs.Any(a => IsKey(table, a.p.Name) && Matches(r, a.p.Name, a.v, table))))
+                    else if (sets.Count == 0 && xml == null && (verb != "Update" || table.Rows.Cast<DataRow>().Any(r => inputs.Any(a => IsKey(table, a.p.Name) && Matches(r, a.p.Name, a.v, table)))))
                     {
                         result = Store(table, inputs.Where(a => IsSimple(a.p.ParameterType))
                             .ToDictionary(a => IsKey(table, a.p.Name) ? Key(table) : Column(a.p.Name), a => a.v), null);
@@ -154,6 +178,7 @@ namespace VendSysServer
         static readonly Dictionary<string, string> Aliases = new Dictionary<string, string>
         {
             { "PreviousPeriod", "Period" },
+            { "UnitsOfMeasure", "UnitOfMeasure" },
         };
 
         static string EntityName(string name)
@@ -177,12 +202,15 @@ namespace VendSysServer
         }
 
         /// <summary>
-        /// "id" or "&lt;table&gt;Id" is the argument naming a row of the table.
+        /// "id", "&lt;table&gt;Id" or "&lt;last word of table&gt;Id" is the argument naming a row of the table.
         /// </summary>
         static bool IsKey(DataTable table, string parameterName)
         {
+            // periodId names a row of FinancialPeriod (the table's last word), when no column of that name is there.
             return table.Columns.Contains(Key(table)) &&
-                (parameterName == "id" || string.Equals(parameterName, table.TableName + "Id", StringComparison.OrdinalIgnoreCase));
+                (parameterName == "id" || string.Equals(parameterName, table.TableName + "Id", StringComparison.OrdinalIgnoreCase) ||
+                 parameterName.EndsWith("Id") && parameterName.Length > 2 && !table.Columns.Contains(Column(parameterName)) &&
+                 table.TableName.EndsWith(Column(parameterName.Substring(0, parameterName.Length - 2))));
         }
 
         /// <summary>
@@ -224,13 +252,17 @@ namespace VendSysServer
                 table.Columns.Add(value.Key, type.IsEnum ? typeof(int) : type);
             }
             var key = Key(table);
+            // A table without a key of its own (GLAccountRegion, MachineCashMeterEntry) names a row by its ids: a save updates the row with the same ids.
+            var ids = table.Columns.Contains(key) ? new List<KeyValuePair<string, object>>() : values.Where(v => v.Key.EndsWith("Id") && table.Columns.Contains(v.Key)).ToList();
             if (!table.Columns.Contains(key)) table.Columns.Add(key, typeof(int));
             var id = values.ContainsKey(key) && values[key] != null ? Convert.ToInt32(values[key]) : 0;
-            var row = table.Rows.Cast<DataRow>().FirstOrDefault(r => id > 0 && Equals(Convert.ToInt32(r[key]), id));
+            var row = table.Rows.Cast<DataRow>().FirstOrDefault(r => id > 0 && !r.IsNull(key) && Equals(Convert.ToInt32(r[key]), id) ||
+                ids.Count > 0 && ids.All(v => Equals(Convert.ToString(r[v.Key]), Convert.ToString(v.Value))));
+            if (row != null && id <= 0 && !row.IsNull(key)) id = Convert.ToInt32(row[key]);
+            if (id <= 0) id = table.Rows.Cast<DataRow>().Select(r => r.IsNull(key) ? 0 : Convert.ToInt32(r[key])).DefaultIfEmpty(0).Max() + 1;
             if (row == null)
             {
                 row = table.NewRow();
-                if (id <= 0) id = table.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[key])).DefaultIfEmpty(0).Max() + 1;
                 table.Rows.Add(row);
             }
             foreach (var value in values) row[value.Key] = value.Value == null ? DBNull.Value : value.Value is Enum ? Convert.ToInt32(value.Value) : value.Value;
@@ -295,7 +327,18 @@ namespace VendSysServer
             if (type == typeof(int)) return rows.Length;
             if (type == typeof(bool)) return rows.Length > 0;
             if (IsSimple(type)) return rows.Length > 0 && answer.Columns.Count > 0 && !rows[0].IsNull(0) ? rows[0][0] : null;
-            return rows.Length > 0 && type.GetConstructor(Type.EmptyTypes) != null ? ToModel(type, rows[0]) : null;
+            var model = rows.Length > 0 && type.GetConstructor(Type.EmptyTypes) != null ? ToModel(type, rows[0]) : null;
+            // A model of lists (TaxCodeDetailsModel) answers each list from the table of its items, filtered by the same arguments.
+            foreach (var property in type.GetProperties().Where(p => p.CanWrite && p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(List<>)))
+            {
+                var itemType = property.PropertyType.GetGenericArguments()[0];
+                var items = data.Tables[Regex.Replace(itemType.Name, "Model$", "")];
+                if (items == null || IsSimple(itemType) || model != null && property.GetValue(model) != null) continue;
+                var list = (IList)Activator.CreateInstance(property.PropertyType);
+                foreach (var row in items.Rows.Cast<DataRow>().Where(r => matches(r, items))) list.Add(ToModel(itemType, row));
+                property.SetValue(model = model ?? Activator.CreateInstance(type), list);
+            }
+            return model;
         }
 
         /// <summary>The name the callers read a table under (the data file's AnswerName property), else its own.</summary>

@@ -1,7 +1,9 @@
 using System;
 using System.Configuration;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
 using Cytatra.VendSys.Core;
@@ -36,6 +38,35 @@ namespace UserInterface.Tests
         }
 
         public void Dispose() => host.Close();
+
+        /// <summary>Message boxes the screens showed (closed by the timer), to tell why a save did not reach the server.</summary>
+        public static readonly List<string> Messages = new List<string>();
+        static MainForm main;
+
+        /// <summary>Shows one MainForm for all the tests (closing it would log out), its login window closed as logged
+        /// in; a timer closes every message box and keeps its text.</summary>
+        public static MainForm Main()
+        {
+            if (main != null) return main;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Concat(new[] { Form.ActiveForm }).Where(f => f is LoginForm || f != null && f.Modal).Distinct().ToList())
+                {
+                    if (form is LoginForm) form.DialogResult = DialogResult.OK;
+                    else
+                    {
+                        Messages.Add(form.Text + ": " + string.Join(" ", form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(form))));
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
+            main = new MainForm(null, null, false, null);
+            main.Show();
+            return main;
+        }
     }
 
     [CollectionDefinition("Server")]
@@ -55,26 +86,11 @@ namespace UserInterface.Tests
         [Fact]
         public void MainFormOpensLoggedInWithItsMenus()
         {
-            using (var main = new MainForm(null, null, false, null))
-            using (var timer = new Timer { Interval = 100 })
-            {
-                // The login window MainForm opens is closed as logged in (the fixture logged in behind the licence check).
-                timer.Tick += (s, e) =>
-                {
-                    var login = Application.OpenForms.OfType<LoginForm>().FirstOrDefault();
-                    if (login != null)
-                    {
-                        timer.Stop();
-                        login.DialogResult = DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                main.Show();
+            var main = ServerFixture.Main();
 
-                Assert.True(main.Visible);
-                Assert.Contains("Sample", main.Text);
-                Assert.Contains(main.MainMenuStrip.Items.Cast<ToolStripItem>(), i => i.Visible);
-            }
+            Assert.True(main.Visible);
+            Assert.Contains("Sample", main.Text);
+            Assert.Contains(main.MainMenuStrip.Items.Cast<ToolStripItem>(), i => i.Visible);
         }
 
         [Fact]

@@ -76,7 +76,7 @@ namespace Cytatra.VendSys.UserInterface
         public override bool LoadRecord(object key)
         {
             current = Data.Tables[0].NewRow();
-            current["Id"] = 0;
+            current["ServiceTaskId"] = 0;
             current["Description"] = "";
             current["Active"] = true;
             ShowRecord();
@@ -97,7 +97,7 @@ namespace Cytatra.VendSys.UserInterface
             current["Billable"] = chkBillable.Checked;
             current["Driver"] = chkDriver.Checked;
             current["Technician"] = chkTechnician.Checked;
-            current["Id"] = ClientProxy.Instance.SaveServiceTask((int)current["Id"], txtDescription.Text, txtDetails.Text, chkActive.Checked,
+            current["ServiceTaskId"] = ClientProxy.Instance.SaveServiceTask((int)current["ServiceTaskId"], txtDescription.Text, txtDetails.Text, chkActive.Checked,
                 chkBillable.Checked, chkDriver.Checked, chkTechnician.Checked);
             if (current.RowState == DataRowState.Detached)
                 Data.Tables[0].Rows.Add(current);
