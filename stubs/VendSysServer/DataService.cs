@@ -41,6 +41,7 @@ namespace VendSysServer
                 {
                     case "DoLogin": return DoLogin((string)args[1], (string)args[2]);
                     case "IsOnline": return true;
+                    case "ChangePassword": ChangePassword((SecurityInfo)args[0], (string)args[1], (string)args[2]); return null;
                 }
 
                 var verb = Regex.Match(operation, "^[A-Z][a-z]+").Value;
@@ -124,6 +125,20 @@ namespace VendSysServer
                 }
                 return method.ReturnType.IsInstanceOfType(result) ? result : Default(method.ReturnType);
             }
+        }
+
+        /// <summary>
+        /// The calling user's password becomes the new one when the old one is right.
+        /// </summary>
+        static void ChangePassword(SecurityInfo client, string oldPassword, string newPassword)
+        {
+            var user = data.Tables["User"].Rows.Cast<DataRow>().FirstOrDefault(r =>
+                string.Equals((string)r["Username"], client.Username, StringComparison.OrdinalIgnoreCase) && (string)r["Password"] == oldPassword);
+            if (user == null)
+            {
+                throw new System.ServiceModel.FaultException("The current password is not right.");
+            }
+            user["Password"] = newPassword;
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace UserInterface.Tests
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (var form in Application.OpenForms.Cast<Form>().Concat(new[] { Form.ActiveForm }).Where(f => f is LoginForm || f != null && f.Modal).Distinct().ToList())
+                foreach (var form in Application.OpenForms.Cast<Form>().Concat(new[] { Form.ActiveForm }).Where(f => f is LoginForm || f != null && (f.Modal || f.GetType().Name == "MessageBoxForm")).Distinct().ToList())
                 {
                     if (form is LoginForm) form.DialogResult = DialogResult.OK;
                     else
