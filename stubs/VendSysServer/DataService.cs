@@ -11,6 +11,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Xml;
 using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Inventory;
 using Cytatra.VendSys.Model.Responses;
 using Cytatra.VendSys.WebServiceProxy.ServiceRef;
 
@@ -24,6 +25,8 @@ namespace VendSysServer
         {
             var loaded = new DataSet("VendSys");
             loaded.ReadXml(dataFile, XmlReadMode.ReadSchema);
+            // Stored rows are unchanged, as a database hands them out: a screen's GetChanges(Modified) sees only its own edits.
+            loaded.AcceptChanges();
             data = loaded;
         }
 
@@ -42,6 +45,8 @@ namespace VendSysServer
                     case "DoLogin": return DoLogin((string)args[1], (string)args[2]);
                     case "IsOnline": return true;
                     case "ChangePassword": ChangePassword((SecurityInfo)args[0], (string)args[1], (string)args[2]); return null;
+                    case "GetInvTransferRequest": return GetInvTransfer((Cytatra.VendSys.Model.Requests.GetInvTransferRequest)args[1]);
+                    case "SaveInvTransferRequest": return SaveInvTransfer(((Cytatra.VendSys.Model.Requests.SaveInvTransferRequest)args[1]).InvTransfer);
                 }
 
                 var verb = Regex.Match(operation, "^[A-Z][a-z]+").Value;
@@ -53,8 +58,11 @@ namespace VendSysServer
 
                 if (verb == "Get" || verb == "Search")
                 {
+                    // A request's ids (GetRoutePaymentRequest.RouteId) filter like id arguments.
+                    var ids = inputs.Where(a => a.v != null && a.p.ParameterType.Name.EndsWith("Request")).SelectMany(a => a.v.GetType().GetProperties()
+                        .Where(p => p.Name.EndsWith("Id") && p.Name != "Id" && IsSimple(p.PropertyType)).Select(p => new { name = char.ToLowerInvariant(p.Name[0]) + p.Name.Substring(1), v = p.GetValue(a.v) })).ToList();
                     var rows = table == null ? new DataRow[0] : table.Rows.Cast<DataRow>()
-                        .Where(r => inputs.All(a => Matches(r, a.p.Name, a.v, table))).ToArray();
+                        .Where(r => inputs.All(a => Matches(r, a.p.Name, a.v, table)) && ids.All(f => Matches(r, f.name, f.v, table))).ToArray();
                     var heads = inputs.Where(a => Equals(a.v, true) && Regex.IsMatch(a.p.Name, "^include(All|Null|Blank)")).Select(a => a.p.Name).ToList();
                     // A data set asked for id 0 is the blank record a screen's New fills in.
                     if (table != null && (method.ReturnType == typeof(DataSet) || method.ReturnType == typeof(DataTable)) &&
@@ -108,6 +116,7 @@ namespace VendSysServer
                     rows.ForEach(table.Rows.Remove);
                     result = rows.Count;
                 }
+                data.AcceptChanges();
 
                 for (var i = 0; i < parameters.Length; i++)
                 {
@@ -139,6 +148,68 @@ namespace VendSysServer
                 throw new System.ServiceModel.FaultException("The current password is not right.");
             }
             user["Password"] = newPassword;
+        }
+
+        /// <summary>
+        /// A transfer (InvTransfer) with its lines (InvTransferDetail): the saved one of the request's id, else a new one
+        /// of the request's kind and ids; its lines are the warehouse's products (numbered by their ids) with what was saved for them, its lists
+        /// the rows of their tables (ProductCategory, InvGLCode, WarehouseSection...) and the warehouses.
+        /// </summary>
+        static InvTransferModel GetInvTransfer(Cytatra.VendSys.Model.Requests.GetInvTransferRequest request)
+        {
+            var saved = Table("InvTransfer").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], request.Id));
+            var model = saved != null ? (InvTransferModel)ToModel(typeof(InvTransferModel), saved) : new InvTransferModel { TransferType = request.TransferType ?? 0, TransferStatus = Cytatra.VendSys.Model.Enums.TransferStatus.Open,
+                TransferDate = request.Date ?? DateTime.Today, DeliveryDate = request.Date ?? DateTime.Today, SupplierId = request.SupplierId, AccountId = request.AccountId,
+                Source_WarehouseId = request.WarehouseId, Source_RouteId = request.RouteId, OrderId = request.OrderId, LocationId = request.LocationId, InvTransferCategoryId = request.InvTransferCategoryId };
+            var warehouseId = request.WarehouseId ?? model.Source_WarehouseId ?? model.Dest_WarehouseId;
+            var lines = Table("InvTransferDetail").Rows.Cast<DataRow>().Where(r => saved != null && Equals(r["InvTransferId"], model.Id)).ToList();
+            var lists = (InvTransferModel)Answer(typeof(InvTransferModel), null, new DataRow[0], "InvTransfer", (r, t) => !t.Columns.Contains("WarehouseId") || Equals(r["WarehouseId"], warehouseId), new string[0]);
+            model.Details = data.Tables["WarehouseProduct"].Rows.Cast<DataRow>().Where(r => Equals(r["WarehouseId"], warehouseId) && !Equals(r["Active"], false)).Select(r =>
+            {
+                var line = lines.FirstOrDefault(l => Equals(l["ProductId"], r["ProductId"]));
+                var detail = line != null ? (InvTransferModel.DetailModel)ToModel(typeof(InvTransferModel.DetailModel), line) : new InvTransferModel.DetailModel();
+                detail.Id = (int)r["ProductId"];
+                detail.Number = Convert.ToString(r["ProductId"]);
+                detail.Description = (string)r["Product"];
+                detail.Units = 1;
+                return detail;
+            }).ToList();
+            foreach (var owner in new[] { "Supplier", "Account" })
+            {
+                var ownerRow = data.Tables[owner].Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], owner == "Supplier" ? model.SupplierId : model.AccountId));
+                var property = typeof(InvTransferModel).GetProperty(owner);
+                if (ownerRow != null) property.SetValue(model, ToModel(property.PropertyType, ownerRow));
+            }
+            var warehouses = data.Tables["Warehouse"].Rows.Cast<DataRow>();
+            model.Sources = warehouses.Select(r => (InvTransferModel.SourceModel)ToModel(typeof(InvTransferModel.SourceModel), r)).ToList();
+            model.Destinations = warehouses.Select(r => (InvTransferModel.DestinationModel)ToModel(typeof(InvTransferModel.DestinationModel), r)).ToList();
+            foreach (var list in typeof(InvTransferModel).GetProperties().Where(p => p.PropertyType.IsGenericType && p.GetValue(model) == null))
+                list.SetValue(model, lists?.GetType().GetProperty(list.Name).GetValue(lists) ?? Activator.CreateInstance(list.PropertyType));
+            return model;
+        }
+
+        /// <summary>The transfer's simple values as its InvTransfer row, each line to save as an InvTransferDetail row (a deleted one removed).</summary>
+        static SaveInvTransferResponse SaveInvTransfer(InvTransferModel transfer)
+        {
+            var id = (int)Store(Table("InvTransfer"), ModelValues(transfer), transfer);
+            var lines = Table("InvTransferDetail");
+            // Each line stored answers its new id for the id the screen gave it.
+            var relations = new List<SaveInvTransferResponse.DetailIdRelation>();
+            foreach (var detail in transfer.DetailsToSave ?? new List<InvTransferModel.DetailSaveModel>())
+            {
+                var values = ModelValues(detail);
+                values["ProductId"] = values["Id"];
+                values["InvTransferId"] = id;
+                values.Remove("Id");
+                if (!detail.Deleted) relations.Add(new SaveInvTransferResponse.DetailIdRelation { OldId = detail.InvTransferDetailId ?? 0, NewId = (int)Store(lines, values, null) });
+                else lines.Rows.Cast<DataRow>().Where(r => Equals(r["InvTransferDetailId"], detail.InvTransferDetailId)).ToList().ForEach(lines.Rows.Remove);
+            }
+            return new SaveInvTransferResponse { Id = id, detailIdRelations = relations };
+        }
+
+        static DataTable Table(string name)
+        {
+            return data.Tables[name] ?? data.Tables.Add(name);
         }
 
         /// <summary>
@@ -194,6 +265,7 @@ namespace VendSysServer
         {
             { "PreviousPeriod", "Period" },
             { "UnitsOfMeasure", "UnitOfMeasure" },
+            { "ServiceAdjustments", "Restock" },
         };
 
         static string EntityName(string name)
@@ -240,7 +312,8 @@ namespace VendSysServer
             var owner = Regex.Match(table.TableName, "^(.+)_[0-9]+$").Groups[1].Value + "Id";
             if (parameterName == "id" && owner != "Id")
                 return !table.Columns.Contains(owner) || Equals(Convert.ToString(row[owner]), Convert.ToString(value));
-            if (IsKey(table, parameterName)) return value != null && Equals(Convert.ToString(row[Key(table)]), Convert.ToString(value));
+            // A key left null (GetServiceCalls' serviceCallId) asks for every row.
+            if (IsKey(table, parameterName)) return value == null || Equals(Convert.ToString(row[Key(table)]), Convert.ToString(value));
             if (parameterName == "includeInactive" && Equals(value, false) && table.Columns.Contains("Active"))
                 return !Equals(row["Active"], false);
             var column = Column(parameterName);
@@ -268,8 +341,9 @@ namespace VendSysServer
             }
             var key = Key(table);
             // A table without a key of its own (GLAccountRegion, MachineCashMeterEntry) names a row by its ids: a save updates the row with the same ids.
-            var ids = table.Columns.Contains(key) ? new List<KeyValuePair<string, object>>() : values.Where(v => v.Key.EndsWith("Id") && table.Columns.Contains(v.Key)).ToList();
-            if (!table.Columns.Contains(key)) table.Columns.Add(key, typeof(int));
+            // (and keeps doing so once the key column below is added: the second save of a reading updates it too).
+            var ids = table.Columns.Contains(key) && !table.Columns[key].ExtendedProperties.Contains("ByIds") ? new List<KeyValuePair<string, object>>() : values.Where(v => v.Key.EndsWith("Id") && table.Columns.Contains(v.Key)).ToList();
+            if (!table.Columns.Contains(key)) table.Columns.Add(key, typeof(int)).ExtendedProperties["ByIds"] = true;
             var id = values.ContainsKey(key) && values[key] != null ? Convert.ToInt32(values[key]) : 0;
             var row = table.Rows.Cast<DataRow>().FirstOrDefault(r => id > 0 && !r.IsNull(key) && Equals(Convert.ToInt32(r[key]), id) ||
                 ids.Count > 0 && ids.All(v => Equals(Convert.ToString(r[v.Key]), Convert.ToString(v.Value))));
@@ -321,6 +395,7 @@ namespace VendSysServer
             {
                 var set = new DataSet("NewDataSet");
                 set.Tables.Add(answer);
+                var sources = new Dictionary<DataTable, DataTable> { { table ?? answer, answer } };
                 // The data file's tables <Entity>_1, <Entity>_2, ... follow, filtered by the same arguments.
                 for (var n = 1; table != null && data.Tables.Contains(table.TableName + "_" + n); n++)
                 {
@@ -329,6 +404,14 @@ namespace VendSysServer
                     part.TableName = AnswerName(more);
                     foreach (var row in more.Rows.Cast<DataRow>().Where(r => matches(r, more))) part.ImportRow(row);
                     set.Tables.Add(part);
+                    sources[more] = part;
+                }
+                // The data file's relations between tables of the answer (AccountReviewReport's nested bands) come with it.
+                foreach (DataRelation relation in data.Relations)
+                {
+                    if (sources.TryGetValue(relation.ParentTable, out var parent) && sources.TryGetValue(relation.ChildTable, out var child))
+                        set.Relations.Add(relation.RelationName, relation.ParentColumns.Select(c => parent.Columns[c.ColumnName]).ToArray(),
+                            relation.ChildColumns.Select(c => child.Columns[c.ColumnName]).ToArray(), false);
                 }
                 return set;
             }
@@ -344,12 +427,12 @@ namespace VendSysServer
             if (IsSimple(type)) return rows.Length > 0 && answer.Columns.Count > 0 && !rows[0].IsNull(0) ? rows[0][0] : null;
             var model = rows.Length > 0 && type.GetConstructor(Type.EmptyTypes) != null ? ToModel(type, rows[0]) : null;
             // A model of lists (TaxCodeDetailsModel) answers each list from the table of its items, filtered by the same arguments.
-            foreach (var property in type.GetProperties().Where(p => p.CanWrite && p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(List<>)))
+            foreach (var property in type.GetProperties().Where(p => p.CanWrite && p.PropertyType.IsGenericType && (p.PropertyType.GetGenericTypeDefinition() == typeof(List<>) || p.PropertyType.GetGenericTypeDefinition() == typeof(IList<>))))
             {
                 var itemType = property.PropertyType.GetGenericArguments()[0];
                 var items = data.Tables[Regex.Replace(itemType.Name, "Model$", "")];
                 if (items == null || IsSimple(itemType) || model != null && property.GetValue(model) != null) continue;
-                var list = (IList)Activator.CreateInstance(property.PropertyType);
+                var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
                 foreach (var row in items.Rows.Cast<DataRow>().Where(r => matches(r, items))) list.Add(ToModel(itemType, row));
                 property.SetValue(model = model ?? Activator.CreateInstance(type), list);
             }

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using Cytatra.QuameZo.Core;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Requests;
 using Cytatra.VendSys.UserInterface;
-using Cytatra.VendSys.UserInterface.Controllers;
 using Cytatra.VendSys.WebServiceProxy;
 using Xunit;
 
@@ -81,27 +81,50 @@ namespace UserInterface.Tests
         }
 
         /// <summary>
-        /// A new warehouse transaction of each view opens through its controller's load method, as an
-        /// MDI child of the main window that lists the server's warehouses. (The menus reach these methods
-        /// through InventoryController.ShowWarehouseTransaction, whose cases name kinds the controllers refuse.)
+        /// Each transaction view opened from its item of the main window's menu (InventoryController's case for the item's
+        /// kind picks the controller), given a warehouse (and what else the view asks for) and a product line with a
+        /// quantity, is saved: the transfer read back from the server is of the item's kind and holds the line.
         /// </summary>
         [Theory]
-        [InlineData(typeof(PurchaseFormController), TransferType.PurchaseOrder, typeof(PurchaseForm))]
-        [InlineData(typeof(SalesFormController), TransferType.SalesOrder, typeof(SalesForm))]
-        [InlineData(typeof(StockCountFormController), TransferType.WarehouseInventoryCheck, typeof(StockCountForm))]
-        [InlineData(typeof(InvAdjustmentFormController), TransferType.InventoryAdjustment, typeof(InvAdjustmentForm))]
-        public void TransactionViewOpensThroughItsController(Type controller, TransferType transferType, Type viewType)
+        [InlineData("mniPurchaseOrder", TransferType.PurchaseOrder, typeof(PurchaseForm), Permission.AddPurchaseOrder, "OrderQty", new object[] { "cmbWarehouse", 1, "cmbSection", 1, "cmbSupplier", 1 })]
+        [InlineData("mniSalesOrder", TransferType.SaleOrder, typeof(SalesForm), Permission.EnterSale, "OrderQty", new object[] { "cmbWarehouse", 1, "cmbAccount", 1, "cmbLocation", 1 })]
+        [InlineData("mniNewWarehouseCount", TransferType.WarehouseCount, typeof(StockCountForm), Permission.CountWarehouseDelete, "Qty", new object[] { "cmbWarehouse", 1, "cmbSection", 1 })]
+        [InlineData("mniInventoryAdjustment", TransferType.WarehouseAdjustment, typeof(InvAdjustmentForm), Permission.Can_EnterInventoryAdjustments, "Qty", new object[] { "cmbWarehouse", 1, "cmbFromSection", 1, "cmbGLCode", 1, "txtReason", "Breakage" })]
+        public void TransactionFromItsMenuIsSavedToTheServer(string menuItem, TransferType kind, Type viewType, Permission enter, string qtyColumn, object[] input)
         {
+            // The logged-in user may enter the transaction and works with the new purchase and sales forms (no question asked).
+            Security.Permissions.Add(enter);
+            Security.Permissions.Add(Permission.CanUseNewPurchaseForm);
             var main = ServerFixture.Main();
+            ServerFixture.Messages.Clear();
+            var open = main.MdiChildren;
+            ((ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            using (var view = (BaseDataForm)main.MdiChildren.Except(open).Single())
             {
-                var load = controller.GetMethods(BindingFlags.Public | BindingFlags.Static).Single(m => m.Name.StartsWith("Load") && m.GetParameters()[1].ParameterType == typeof(TransferType));
-                load.Invoke(null, new object[] { main, transferType, 0 }.Concat(load.GetParameters().Skip(3).Select(p => Type.Missing)).ToArray());
+                try
+                {
+                    Assert.IsType(viewType, view);
+                    var grid = Find<Infragistics.Win.UltraWinGrid.UltraGrid>(view, "gridItems");
+                    for (var i = 0; i < input.Length; i += 2)
+                    {
+                        var control = Find<Control>(view, (string)input[i]);
+                        if (input[i + 1] is string text) control.Text = text;
+                        else control.GetType().GetProperty("Value").SetValue(control, input[i + 1]);
+                    }
+                    // The product typed into the view's blank line (else a new one).
+                    var row = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().LastOrDefault(r => r.Cells["Number"].Value == null) ?? grid.DisplayLayout.Bands[0].AddNew();
+                    row.Cells["Number"].Value = "1";
+                    row.Cells[qtyColumn].Value = 7;
+                    Find<Button>(view, "btnSave").PerformClick();
 
-                var view = main.MdiChildren.Single(f => f.GetType() == viewType);
-                Assert.True(view.Visible);
-                var warehouses = Find<ComboBox>(view, "cmbWarehouse");
-                Assert.Contains("Main Warehouse", warehouses.Items.Cast<object>().Select(warehouses.GetItemText));
-                view.Close();
+                    Assert.True(view.InViewMode, string.Join("; ", ServerFixture.Messages));
+                    var id = int.Parse(view.Controls.Find("lblId", true).Concat(view.Controls.Find("lblTransferId", true)).First().Text);
+                    var saved = ClientProxy.Instance.GetInvTransferRequest(new GetInvTransferRequest { Id = id });
+                    Assert.Equal(kind, saved.TransferType);
+                    var line = saved.Details.Single(d => d.InvTransferDetailId != null);
+                    Assert.Equal(new int?[] { 1, 7 }, new[] { line.Id, qtyColumn == "Qty" ? line.Qty : line.OrderQty });
+                }
+                catch (Exception e) when (ServerFixture.Messages.Count > 0) { throw new Exception(string.Join("; ", ServerFixture.Messages), e); }
             }
         }
     }

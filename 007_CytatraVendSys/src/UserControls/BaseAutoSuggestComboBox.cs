@@ -63,11 +63,11 @@ namespace Cytatra.VendSys.UserControls
             get { return SelectedItem != null; }
         }
 
-        /// <summary>The selected item (a ValueListItem); null clears the selection.</summary>
+        /// <summary>The list object of the selected item (the bound row or model); null clears the selection.</summary>
         [Browsable(false)]
         public object Item
         {
-            get { return SelectedItem; }
+            get { return SelectedItem?.ListObject; }
             set { SelectedItem = value as ValueListItem; }
         }
 

@@ -362,6 +362,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
+            if (updating) { e.Cancel = true; return; } // no edit starts while the grid refreshes
             if (enteringByAction) return;
             if (showTemplate && e.RowIndex == shownRows.Count && ColumnAt(e.ColumnIndex) != null)
             {

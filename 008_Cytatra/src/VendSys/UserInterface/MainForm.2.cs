@@ -31,7 +31,7 @@ namespace Cytatra.VendSys.UserInterface
     {
         #region Private methods
 
-        // Mono raises Load again when the window is recreated while Load runs (ShowInTaskbar in
+        // Mono raises Load again each time the window is recreated (ShowInTaskbar in
         // HandleUserLogin); the start and the login run once.
         private bool loadStarted;
 
@@ -84,7 +84,7 @@ namespace Cytatra.VendSys.UserInterface
                 EventType.ViewAccountImport, EventType.ViewAssetImport, EventType.ViewProductImport, EventType.ViewPurchaseOrderItemsForm,
                 EventType.ViewOrModifyWarehouseProduct, EventType.ViewOrModifySupplierProduct, EventType.ViewCashVarianceDetails,
                 EventType.ViewRestockForecastDetails, EventType.ViewMachineServiceHistory, EventType.AuditHistory, EventType.ViewOrModifyFoodOrder,
-                EventType.ViewOrModifyAccountSource, EventType.ViewOrModifySalesRep, EventType.ViewOrModifyPaymentTerms,
+                EventType.ViewOrModifyAccountSource, EventType.ViewOrModifySalesRep, EventType.ViewOrModifyPaymentTerms, EventType.ViewOrModifyRestockPolicy,
                 EventType.ViewOrEditConfirmedTransfers, EventType.EditLocation, EventType.ViewOrModifyCommission);
         }
 
@@ -216,9 +216,13 @@ namespace Cytatra.VendSys.UserInterface
 
                 // The window was made visible after the login dialog, and its border style
                 // changed. Turning ShowInTaskbar off and then on again refreshes the taskbar entry
-                // for the now-visible window. Keep both assignments and keep their order.
-                ShowInTaskbar = false;
-                ShowInTaskbar = true;
+                // for the now-visible window. Keep both assignments and keep their order. They run
+                // once Load has returned: a window recreated while Load runs loses its handle on Mono.
+                BeginInvoke(new MethodInvoker(() =>
+                {
+                    ShowInTaskbar = false;
+                    ShowInTaskbar = true;
+                }));
             }
         }
 

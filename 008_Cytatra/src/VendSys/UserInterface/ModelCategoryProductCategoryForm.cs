@@ -1,10 +1,3 @@
-using System;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
-using Cytatra.VendSys.Core;
-using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
 
 namespace Cytatra.VendSys.UserInterface
@@ -12,58 +5,12 @@ namespace Cytatra.VendSys.UserInterface
     /// <summary>
     /// Which product categories each model category holds: the grid of model categories against product categories is ticked and the changed rows are saved.
     /// </summary>
-    public class ModelCategoryProductCategoryForm : BaseDataForm
+    public class ModelCategoryProductCategoryForm : DataSetGridForm
     {
-        private CustomListGrid gridData;
-
         public ModelCategoryProductCategoryForm()
+            : base("Product Categories by Model Category", () => ClientProxy.Instance.GetModelProductCategories(),
+                  changes => ClientProxy.Instance.SaveModelProductCategories(changes), "Error loading product categories by model category")
         {
-            InitializeComponent();
-            NewButtonVisible = false;
-            DeleteButtonVisible = false;
-            SearchButtonVisible = false;
-            Load += (s, e) => LoadData();
-        }
-
-        private void LoadData()
-        {
-            ClientProxy.TryCatch(() =>
-            {
-                Data = ClientProxy.Instance.GetModelProductCategories();
-                gridData.DataSource = Data.Tables[0];
-            }, Cursor, "Error loading product categories by model category");
-            EnterViewMode();
-        }
-
-        private void gridData_AfterCellUpdate(object sender, CellEventArgs e)
-        {
-            if (!IsBinding)
-                EnterEditMode();
-        }
-
-        protected override void SaveRecord()
-        {
-            gridData.UpdateData();
-            DataSet changes = Data.GetChanges();
-            if (changes == null)
-                return;
-            ClientProxy.Instance.SaveModelProductCategories(changes);
-            Data.AcceptChanges();
-        }
-
-        protected override void CancelRecord()
-        {
-            Data.RejectChanges();
-        }
-
-        private void InitializeComponent()
-        {
-            gridData = new CustomListGrid { Name = "gridData", Location = new Point(12, 30), Size = new Size(760, 385), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right };
-            gridData.InitializeLayout += (s, e) => GridHelper.HideIDColumns(e.Layout);
-            gridData.AfterCellUpdate += gridData_AfterCellUpdate;
-            Controls.Add(gridData);
-            ClientSize = new Size(784, 460);
-            Text = "Product Categories by Model Category";
         }
     }
 }

@@ -1,12 +1,5 @@
-using System;
 using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinEditors;
-using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model.Warehouse;
-using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
 
 namespace Cytatra.VendSys.UserInterface
@@ -14,115 +7,15 @@ namespace Cytatra.VendSys.UserInterface
     /// <summary>
     /// Maintains the warehouses: listed in a grid, the selected warehouse's description and active flag are edited and saved. Delete makes the warehouse inactive.
     /// </summary>
-    public class WarehouseForm : BaseDataForm
+    public class WarehouseForm : DescriptionListForm<DataRow>
     {
-        private DataRow current;
-        private CustomListGrid gridWarehouses;
-        private UltraCheckEditor chkIncludeInactive;
-        private UltraLabel lblDescription;
-        private UltraTextEditor txtDescription;
-        private UltraCheckEditor chkActive;
-
-        public WarehouseForm()
+        public WarehouseForm() : base("Warehouses", "gridWarehouses", "Error loading warehouses")
         {
-            InitializeComponent();
-            SearchButtonVisible = false;
-            Load += (s, e) => LoadWarehouses();
         }
 
-        private void LoadWarehouses()
-        {
-            ClientProxy.TryCatch(() =>
-            {
-                Data = ClientProxy.Instance.GetWarehouses(chkIncludeInactive.Checked, false, false);
-                gridWarehouses.DataSource = Data.Tables[0];
-            }, Cursor, "Error loading warehouses");
-            EnterSearchMode();
-        }
+        protected override object LoadRecords(bool includeInactive) => ClientProxy.Instance.GetWarehouses(includeInactive, false, false);
 
-        private void gridWarehouses_AfterRowActivate(object sender, EventArgs e)
-        {
-            current = (gridWarehouses.ActiveRow?.ListObject as DataRowView)?.Row;
-            if (current == null)
-                return;
-            ShowRecord();
-            EnterViewMode();
-        }
-
-        private void ShowRecord()
-        {
-            IsBinding = true;
-            txtDescription.Text = current == null ? "" : current["Description"] as string ?? "";
-            chkActive.Checked = current == null || current["Active"] as bool? != false;
-            IsBinding = false;
-        }
-
-        private void Editor_ValueChanged(object sender, EventArgs e)
-        {
-            if (!IsBinding && current != null)
-                EnterEditMode();
-        }
-
-        public override bool LoadRecord(object key)
-        {
-            current = Data.Tables[0].NewRow();
-            current["Id"] = 0;
-            current["Description"] = "";
-            current["Active"] = true;
-            ShowRecord();
-            txtDescription.Focus();
-            return true;
-        }
-
-        protected override bool ValidateRecord()
-        {
-            return Validator.ValidateUltraTextBoxNotEmpty(txtDescription, "Description is required");
-        }
-
-        protected override void SaveRecord()
-        {
-            current["Description"] = txtDescription.Text;
-            current["Active"] = chkActive.Checked;
-            current["Id"] = ClientProxy.Instance.SaveWarehouse(new WarehouseModel { Id = (int)current["Id"], Description = txtDescription.Text, Active = chkActive.Checked });
-            if (current.RowState == DataRowState.Detached)
-                Data.Tables[0].Rows.Add(current);
-            current.AcceptChanges();
-        }
-
-        protected override void DeleteRecord()
-        {
-            if (current == null || MessageBox.Show(this, "Make this record inactive?", "Confirm Delete", MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
-            IsBinding = true;
-            chkActive.Checked = false;
-            IsBinding = false;
-            SaveRecord();
-            ShowRecord();
-        }
-
-        protected override void CancelRecord()
-        {
-            current = (gridWarehouses.ActiveRow?.ListObject as DataRowView)?.Row;
-            ShowRecord();
-            if (current == null)
-                EnterSearchMode();
-        }
-
-        private void InitializeComponent()
-        {
-            chkIncludeInactive = new UltraCheckEditor { Name = "chkIncludeInactive", Text = "Include inactive", Location = new Point(12, 30), Size = new Size(200, 20) };
-            gridWarehouses = new CustomListGrid { Name = "gridWarehouses", ReadOnly = true, Location = new Point(12, 55), Size = new Size(300, 360), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left };
-            lblDescription = new UltraLabel { Name = "lblDescription", Text = "Description:", Location = new Point(330, 58), Size = new Size(80, 20) };
-            txtDescription = new UltraTextEditor { Name = "txtDescription", Location = new Point(415, 55), Size = new Size(220, 21) };
-            chkActive = new UltraCheckEditor { Name = "chkActive", Text = "Active", Location = new Point(415, 82), Size = new Size(100, 20) };
-            chkIncludeInactive.CheckedChanged += (s, e) => LoadWarehouses();
-            gridWarehouses.InitializeLayout += (s, e) => GridHelper.HideIDColumns(e.Layout);
-            gridWarehouses.AfterRowActivate += gridWarehouses_AfterRowActivate;
-            txtDescription.TextChanged += Editor_ValueChanged;
-            chkActive.CheckedChanged += Editor_ValueChanged;
-            Controls.AddRange(new Control[] { chkIncludeInactive, gridWarehouses, lblDescription, txtDescription, chkActive });
-            ClientSize = new Size(660, 460);
-            Text = "Warehouses";
-        }
+        protected override int Save(DataRow record) =>
+            ClientProxy.Instance.SaveWarehouse(new WarehouseModel { Id = (int)record["Id"], Description = txtDescription.Text, Active = chkActive.Checked });
     }
 }

@@ -1,3 +1,4 @@
+using System.Data;
 using Cytatra.VendSys.WebServiceProxy;
 
 namespace Cytatra.VendSys.UserInterface
@@ -5,12 +6,14 @@ namespace Cytatra.VendSys.UserInterface
     /// <summary>
     /// Maintains the warehouse sections (the areas stock is kept in): listed in a grid, the selected section's description and active flag are edited and saved. Delete makes the section inactive.
     /// </summary>
-    public class WarehouseSectionForm : DescriptionListForm
+    public class WarehouseSectionForm : DescriptionListForm<DataRow>
     {
-        public WarehouseSectionForm()
-            : base("Warehouse Sections", "gridWarehouseSections", includeInactive => ClientProxy.Instance.GetWarehouseSections(includeInactive, false),
-                  (id, description, active) => ClientProxy.Instance.SaveWarehouseSection(id, description, active), "Error loading warehouse sections")
+        public WarehouseSectionForm() : base("Warehouse Sections", "gridWarehouseSections", "Error loading warehouse sections")
         {
         }
+
+        protected override object LoadRecords(bool includeInactive) => ClientProxy.Instance.GetWarehouseSections(includeInactive, false);
+
+        protected override int Save(DataRow record) => ClientProxy.Instance.SaveWarehouseSection((int)record["Id"], txtDescription.Text, chkActive.Checked);
     }
 }

@@ -119,7 +119,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                 case TransferType.StockEod:
                     // Only an explicit true selects the new stock count form; null or false falls
                     // back to the old form, and the user is never asked here.
-                    if (DataCache.Get<bool?>(DataCache.CacheValue.UseNewStockCountForm) == true)
+                    if (DataCache.Get<bool?>(DataCache.CacheValue.UseNewWarehouseTrans) == true)
                     {
                         StockCountFormController.LoadStockCount(parentForm, transferType, invTransferId);
                     }

@@ -485,7 +485,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
           view.TitleText = string.Format(Strings.SalesForm_TitleForMasterInvoice, id);
           break;
         default:
-          // Transfer types other than these four, including SalesCredit, throw here.
+          // Transfer types other than these four throw here.
           throw new NotSupportedException(InternalStrings.Error_UnsupportedTransferType);
       }
     }

@@ -1,0 +1,172 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Requests;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.WebServiceProxy;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issues 12/13: the entry screens and the feedback dialog MainForm's menus open, given input and saved or sent.</summary>
+    [Collection("Server")]
+    public class EntryScreenTests
+    {
+        public EntryScreenTests(ServerFixture server)
+        {
+        }
+
+        static ClientProxy Server => ClientProxy.Instance;
+
+        /// <summary>Clicks the menu item of MainForm and hands the MDI child it opened to the test.</summary>
+        static void FromMenu(string menuItem, Action<BaseDataForm> test)
+        {
+            ServerFixture.Messages.Clear();
+            var open = ServerFixture.Main().MdiChildren;
+            MenuItem(menuItem).PerformClick();
+            using (var screen = (BaseDataForm)ServerFixture.Main().MdiChildren.Except(open).Single())
+                test(screen);
+        }
+
+        static ToolStripMenuItem MenuItem(string name) =>
+            (ToolStripMenuItem)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>Gives the control a value: its own Value when it declares one, else the one it inherits.</summary>
+        static void Set(Control screen, string name, object value)
+        {
+            var control = Find<Control>(screen, name);
+            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
+        }
+
+        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
+
+        static void Saved(BaseDataForm screen)
+        {
+            Assert.True(screen.InEditMode, string.Join("; ", ServerFixture.Messages));
+            Click(screen, "btnSave");
+            Assert.True(screen.InViewMode, string.Join("; ", ServerFixture.Messages));
+        }
+
+        /// <summary>A reading typed in the route's grid is saved, and so is a second one typed over it.</summary>
+        [Fact]
+        public void CashMeterReadingIsSavedToTheServer()
+        {
+            FromMenu("mniMachineMeterEntry", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbRoute", 1);
+                Click(screen, "btnLoad");
+                foreach (var reading in new[] { 15400L, 15460L })
+                {
+                    Find<UltraGrid>(screen, "gridMachines").Rows[0].Cells["CashMeter"].Value = reading;
+                    Saved(screen);
+
+                    var machines = Server.GetMachineCashMeterEntry(1, DateTime.Today).Tables[0];
+                    Assert.Equal(reading, machines.Rows.Cast<DataRow>().Single(r => (int)r["AssetId"] == 1)["CashMeter"]);
+                }
+            });
+        }
+
+        [Fact]
+        public void RoutePaymentIsSavedToTheServer()
+        {
+            FromMenu("mniEnterRoutePayment", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbRoute", 2);
+                Click(screen, "btnLoad");
+                Set(screen, "numBills", 120m);
+                Set(screen, "numCoins", 14.25m);
+                Saved(screen);
+
+                var payment = Server.GetRoutePayment(new GetRoutePaymentRequest { RouteId = 2, InvoiceDate = DateTime.Today });
+                Assert.Equal(new[] { 120m, 14.25m }, new[] { payment.Bills, payment.Coins });
+            });
+        }
+
+        /// <summary>A route's service is chosen and a quantity of one of its lines changed.</summary>
+        [Fact]
+        public void ServiceAdjustmentIsSavedToTheServer()
+        {
+            FromMenu("mniServiceAdjustments", screen =>
+            {
+                Set(screen, "cmbRoute", 1);
+                Find<UltraGrid>(screen, "gridServices").Rows[0].Activate();
+                Find<UltraGrid>(screen, "gridAdjustments").Rows[1].Cells["Added"].Value = 9;
+                Saved(screen);
+
+                Assert.Equal(new object[] { 6, 9 }, Server.GetServiceAdjustment(1).Tables[0].Rows.Cast<DataRow>().Select(r => r["Added"]));
+            });
+        }
+
+        /// <summary>The feedback typed in the dialog reaches the company's mail server: here an SMTP listener of the test's on this machine.</summary>
+        [Fact]
+        public void FeedbackIsMailedToSupport()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Security.Company.EmailServer = "127.0.0.1";
+            Security.Company.EmailPort = ((IPEndPoint)listener.LocalEndpoint).Port;
+            // Email keeps the mail server it first built for the process: it is built again from these settings.
+            typeof(Cytatra.QuameZo.Core.Email).GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            var mail = Task.Run(() => Receive(listener));
+
+            // The dialog is modal: it is filled in and sent at the first message of its loop.
+            var fill = new Filter();
+            fill.Message = () =>
+            {
+                var dialog = Application.OpenForms.OfType<FeedbackDialog>().SingleOrDefault();
+                if (dialog == null) return;
+                Application.RemoveMessageFilter(fill);
+                Find<Control>(dialog, "txtDetails").Text = "Please add a <route> filter";
+                Click(dialog, "btnSend");
+            };
+            ServerFixture.Messages.Clear();
+            Application.AddMessageFilter(fill);
+            MenuItem("mniMakeASuggestion").PerformClick();
+            Application.RemoveMessageFilter(fill);
+            listener.Stop();
+
+            Assert.Empty(ServerFixture.Messages);
+            Assert.Contains("RCPT TO:<support@mail.example>", mail.Result);
+            Assert.Contains("Please add a &lt;route&gt; filter", mail.Result);
+        }
+
+        class Filter : IMessageFilter
+        {
+            public Action Message;
+            public bool PreFilterMessage(ref Message m) { Message(); return false; }
+        }
+
+        /// <summary>One SMTP conversation: what the client sent.</summary>
+        static string Receive(TcpListener listener)
+        {
+            using (var client = listener.AcceptTcpClient())
+            using (var reader = new StreamReader(client.GetStream()))
+            using (var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+            {
+                var text = new StringBuilder();
+                writer.WriteLine("220 localhost");
+                for (string line; (line = reader.ReadLine()) != null; )
+                {
+                    text.AppendLine(line);
+                    if (line.StartsWith("DATA")) writer.WriteLine("354 go on");
+                    else if (line.StartsWith("QUIT")) { writer.WriteLine("221 bye"); break; }
+                    else if (line == "." || !text.ToString().Contains("DATA")) writer.WriteLine("250 ok");
+                }
+                return text.ToString();
+            }
+        }
+    }
+}

@@ -1,0 +1,177 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Reports;
+using Cytatra.VendSys.UserControls;
+using Cytatra.VendSys.UserInterface;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>The report screens MainForm's menus open, loaded from the back-end stand-in's data, and the windows they drill into.</summary>
+    [Collection("Server")]
+    public class ReportDrillTests
+    {
+        public ReportDrillTests(ServerFixture server)
+        {
+        }
+
+        /// <summary>Clicks the menu (or tool bar) item of MainForm and hands the MDI child it opened to the test, closing it after.</summary>
+        static void FromMenu(string menuItem, Action<Form> test)
+        {
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            using (var screen = main.MdiChildren.Except(open).Single())
+            {
+                // What the screen's opening showed (its combos' background loads) is not the job's.
+                Settle();
+                ServerFixture.Messages.Clear();
+                test(screen);
+                screen.Close();
+                Settle();
+            }
+        }
+
+        /// <summary>Lets the screens' background loads hand their rows to the window before going on.</summary>
+        static void Settle()
+        {
+            for (var until = DateTime.Now.AddSeconds(0.5); DateTime.Now < until;) Application.DoEvents();
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        static void Set(Control screen, string name, object value)
+        {
+            var control = Find<Control>(screen, name);
+            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
+        }
+
+        /// <summary>Runs the report as its Load button does and gives the grid's rows.</summary>
+        static RowsCollection Run(Form screen)
+        {
+            typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+            Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+            return Find<UltraGrid>(screen, "reportGrid").Rows;
+        }
+
+        static object[] Column(RowsCollection rows, string key) => rows.Cast<UltraGridRow>().Select(r => r.Cells[key].Value).ToArray();
+
+        [Fact]
+        public void SalesInvoiceHistoryListsTheCustomersInvoices()
+        {
+            FromMenu("mniSalesInvoiceHistory", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbCustomer", 1);
+                Find<CheckBox>(screen, "chkShowInvoiceDetail").Checked = true;
+
+                Assert.Equal(new object[] { "501", "502" }, Column(Run(screen), "ID"));
+            });
+        }
+
+        /// <summary>Grouped by route, each route holds its accounts, each account its machines, each machine its products.</summary>
+        [Fact]
+        public void AccountReviewNestsAccountsMachinesAndProductsUnderTheirRoute()
+        {
+            Security.Permissions.Add(Permission.VIEW_ACCOUNT_REVIEW_REPORT);
+            FromMenu("mniAccountReview", screen =>
+            {
+                Find<CheckBox>(screen, "chkGroupByRoute").Checked = true;
+
+                var route = Run(screen).Cast<UltraGridRow>().Single(r => Equals(r.Cells["Route"].Value, "Route 101"));
+                var account = route.ChildBands[0].Rows.Single();
+                var machine = account.ChildBands[0].Rows.Single();
+                Assert.Equal("Acme Offices", account.Cells["AccountName"].Value);
+                Assert.Equal("1001", machine.Cells["AssetNumber"].Value);
+                Assert.Equal(new object[] { "Potato chips", "Candy bar" }, Column(machine.ChildBands[0].Rows, "Product"));
+            });
+        }
+
+        /// <summary>The reconciliations by product list the stand-in's product categories.</summary>
+        [Theory]
+        [InlineData("mniMachineRec", "Product Category")]
+        [InlineData("mniWarehouseRec", "CategoryDescription")]
+        public void ReconciliationListsTheProductCategories(string menuItem, string category)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbPeriod", 2);
+
+                Assert.Equal(new object[] { "Beverage", "Snack" }, Column(Run(screen), category));
+            });
+        }
+
+        /// <summary>The swap lists what stocks the product; the ticked rows are counted in the question before the swap.</summary>
+        [Fact]
+        public void BulkProductSwapCountsTheTickedMachinesAccountsAndPricingGroups()
+        {
+            FromMenu("mniBulkProductSwap", screen =>
+            {
+                Set(screen, "cmbProductGroup", 1);
+                Set(screen, "cmbProduct", 1);
+                Assert.Equal(new object[] { "Asset", "Account", "Pricing Group" }, Column(Run(screen), "Type"));
+
+                Find<LinkLabel>(screen, "lnkCheckAll").GetType().GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Find<LinkLabel>(screen, "lnkCheckAll"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+                Set(screen, "cmbNewProduct", 3);
+                Find<Button>(screen, "btnApply").PerformClick();
+
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("in 1 machines, 1 OCS accounts and 1 pricing groups"));
+            });
+        }
+
+        /// <summary>The service call list fills from the server; a double-clicked call opens in its own window.</summary>
+        [Fact]
+        public void ServiceCallListOpensTheDoubleClickedCall()
+        {
+            FromMenu("mniServiceCalls", screen =>
+            {
+                var grid = Find<UltraGrid>(screen, "gridCalls");
+                for (var wait = DateTime.Now.AddSeconds(10); grid.Rows.Count == 0 && DateTime.Now < wait;) Application.DoEvents();
+                var call = grid.Rows.Cast<UltraGridRow>().Single(r => Equals(r.Cells["Id"].Value, 1));
+
+                var open = ServerFixture.Main().MdiChildren;
+                screen.GetType().GetMethod("gridCalls_DoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(screen, new object[] { grid, new DoubleClickCellEventArgs(call.Cells["Account"]) });
+
+                using (var window = ServerFixture.Main().MdiChildren.Except(open).Single())
+                {
+                    Assert.Equal("Service call 1", window.Text);
+                    Assert.Equal("Acme Offices", Find<Control>(window, "lblAccount").Text);
+                }
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+            });
+        }
+
+        /// <summary>The daily operations report's Cash Variance button on a serviced machine's row raises the event MainForm opens
+        /// that restock's cash variance detail for.</summary>
+        [Fact]
+        public void CashVarianceOfAServicedMachineOpensItsDetail()
+        {
+            Security.Permissions.Add(Permission.Permission_ViewCashVariance);
+            FromMenu("toolDailyOperations", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                var restock = Run(screen).Cast<UltraGridRow>().First().ChildBands["Restock"].Rows.Single();
+                Find<UltraGrid>(screen, "reportGrid").ActiveRow = restock;
+
+                var open = ServerFixture.Main().MdiChildren;
+                ((ToolStripItem)typeof(DailyOperationsReportForm).GetField("cashVarianceButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick();
+
+                using (var form = ServerFixture.Main().MdiChildren.Except(open).OfType<CashVarianceDetailForm>().Single())
+                {
+                    Assert.Equal(301, Find<CashVarianceDetailView>(form, "detailView").Model.RestockId);
+                    Assert.Equal("Acme Offices", Find<Control>(form, "txtAccountName").Text);
+                }
+            });
+        }
+    }
+}
