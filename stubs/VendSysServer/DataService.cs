@@ -77,6 +77,10 @@ namespace VendSysServer
                     foreach (var row in sets.Where(d => d.Tables.Count > 0).SelectMany(d => d.Tables[0].Rows.Cast<DataRow>()).Where(r => r.RowState != DataRowState.Deleted))
                         result = Store(table, row.Table.Columns.Cast<DataColumn>().Where(c => table.Columns.Contains(c.ColumnName))
                             .ToDictionary(c => c.ColumnName, c => row.IsNull(c) ? null : row[c]), null);
+                    // Its further tables' changed rows (a service card's lines) write the data file's <Entity>_1, <Entity>_2... by their key.
+                    foreach (var part in sets.SelectMany(d => d.Tables.Cast<DataTable>().Skip(1).Select((t, n) => new { t, to = data.Tables[table.TableName + "_" + (n + 1)] })).Where(p => p.to != null))
+                        foreach (var row in part.t.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Modified || r.RowState == DataRowState.Added))
+                            Store(part.to, part.t.Columns.Cast<DataColumn>().Where(c => part.to.Columns.Contains(c.ColumnName)).ToDictionary(c => c.ColumnName, c => row.IsNull(c) ? null : row[c]), null);
                     // A list sent as XML (<root><wp><Id>..</Id>..</wp>..</root>) writes a row an element, its children matching the
                     // table's columns by name; the other arguments (warehouseId) fill their columns.
                     var xml = inputs.FirstOrDefault(a => a.v is string text && text.StartsWith("<root>"));
@@ -98,7 +102,8 @@ namespace VendSysServer
                     else if (models.Count > 0)
                     {
                         foreach (var model in models)
-                            foreach (var item in model.v is IList list ? list.Cast<object>() : new[] { model.v })
+                            // A form's model (ProductFormModel) saves its record, the model of the entity it carries (Product).
+                            foreach (var item in model.v is IList list ? list.Cast<object>() : new[] { model.v.GetType().GetProperty(EntityName(name))?.GetValue(model.v) is object record && !IsSimple(record.GetType()) ? record : model.v })
                             {
                                 var id = Store(table, ModelValues(item), item);
                                 result = method.ReturnType.IsInstanceOfType(item) ? item : id;
@@ -266,6 +271,7 @@ namespace VendSysServer
             { "PreviousPeriod", "Period" },
             { "UnitsOfMeasure", "UnitOfMeasure" },
             { "ServiceAdjustments", "Restock" },
+            { "ServiceMachine", "Restock" },
         };
 
         static string EntityName(string name)
@@ -426,14 +432,20 @@ namespace VendSysServer
             if (type == typeof(bool)) return rows.Length > 0;
             if (IsSimple(type)) return rows.Length > 0 && answer.Columns.Count > 0 && !rows[0].IsNull(0) ? rows[0][0] : null;
             var model = rows.Length > 0 && type.GetConstructor(Type.EmptyTypes) != null ? ToModel(type, rows[0]) : null;
-            // A model of lists (TaxCodeDetailsModel) answers each list from the table of its items, filtered by the same arguments.
-            foreach (var property in type.GetProperties().Where(p => p.CanWrite && p.PropertyType.IsGenericType && (p.PropertyType.GetGenericTypeDefinition() == typeof(List<>) || p.PropertyType.GetGenericTypeDefinition() == typeof(IList<>))))
+            // A form's model (ProductFormModel) carries its record as a model of the entity (Product): the same row.
+            foreach (var property in type.GetProperties().Where(p => model != null && p.CanWrite && p.PropertyType.Name == entity + "Model" && p.PropertyType.GetConstructor(Type.EmptyTypes) != null))
+                property.SetValue(model, ToModel(property.PropertyType, rows[0]));
+            // A model of lists (TaxCodeDetailsModel) answers each list from the table of its items, filtered by the same arguments
+            // (the record's own items, where they name it by <entity>Id); a list of a table the data lacks is empty.
+            foreach (var property in type.GetProperties().Where(p => p.CanWrite && p.PropertyType.IsGenericType && (p.PropertyType.GetGenericTypeDefinition() == typeof(List<>) || p.PropertyType.GetGenericTypeDefinition() == typeof(IList<>) || p.PropertyType.GetGenericTypeDefinition() == typeof(System.ComponentModel.BindingList<>))))
             {
                 var itemType = property.PropertyType.GetGenericArguments()[0];
                 var items = data.Tables[Regex.Replace(itemType.Name, "Model$", "")];
-                if (items == null || IsSimple(itemType) || model != null && property.GetValue(model) != null) continue;
-                var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
-                foreach (var row in items.Rows.Cast<DataRow>().Where(r => matches(r, items))) list.Add(ToModel(itemType, row));
+                if (items == null && model == null || IsSimple(itemType) || model != null && property.GetValue(model) != null) continue;
+                var list = (IList)Activator.CreateInstance((property.PropertyType.IsInterface ? typeof(List<>) : property.PropertyType.GetGenericTypeDefinition()).MakeGenericType(itemType));
+                var owner = entity + "Id";
+                foreach (var row in items == null ? new DataRow[0] : items.Rows.Cast<DataRow>().Where(r => items.Columns.Contains(owner) && rows.Length > 0 && table != null
+                    ? Equals(Convert.ToString(r[owner]), Convert.ToString(rows[0][Key(table)])) : matches(r, items))) list.Add(ToModel(itemType, row));
                 property.SetValue(model = model ?? Activator.CreateInstance(type), list);
             }
             return model;

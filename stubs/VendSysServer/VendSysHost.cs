@@ -36,6 +36,8 @@ namespace VendSysServer
             var debug = host.Description.Behaviors.Find<ServiceDebugBehavior>();
             if (debug == null) host.Description.Behaviors.Add(debug = new ServiceDebugBehavior());
             debug.IncludeExceptionDetailInFaults = true;
+            // Calls are served on WCF's own threads, not posted to the opening thread's context (a test runner's or a form's).
+            host.Description.Behaviors.Find<ServiceBehaviorAttribute>().UseSynchronizationContext = false;
             host.Open();
             return host;
         }

@@ -65,6 +65,7 @@ namespace UserInterface.Tests
             timer.Start();
             main = new MainForm(null, null, false, null);
             main.Show();
+            Application.DoEvents(); // its start-up work deferred past Load runs before any screen opens
             return main;
         }
     }

@@ -120,7 +120,7 @@ namespace Cytatra.VendSys.Model.Commission
         /// </summary>
         public List<string> LocationNames
         {
-            get { return AssetLocations.Select(al => al.Location).Where(n => !string.IsNullOrEmpty(n)).Distinct().OrderBy(n => n).ToList(); }
+            get { return DistinctNames(al => al.Location); }
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace Cytatra.VendSys.Model.Commission
         /// </summary>
         public List<string> ModelCategoryNames
         {
-            get { return AssetLocations.Select(al => al.ModelCategory).Where(n => !string.IsNullOrEmpty(n)).Distinct().OrderBy(n => n).ToList(); }
+            get { return DistinctNames(al => al.ModelCategory); }
         }
 
         /// <summary>
@@ -136,7 +136,12 @@ namespace Cytatra.VendSys.Model.Commission
         /// </summary>
         public List<string> MachineNames
         {
-            get { return AssetLocations.Select(al => al.AssetNumber).Where(n => !string.IsNullOrEmpty(n)).Distinct().OrderBy(n => n).ToList(); }
+            get { return DistinctNames(al => al.AssetNumber); }
+        }
+
+        private List<string> DistinctNames(Func<AssetLocation, string> name)
+        {
+            return AssetLocations.Select(name).Where(n => !string.IsNullOrEmpty(n)).Distinct().OrderBy(n => n).ToList();
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Cytatra.VendSys.Core;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
@@ -22,6 +23,7 @@ namespace Cytatra.VendSys.UserControls
 
         private bool enabledBeforeLoad = true;
         private bool loadingInBackground;
+        private object boundList;
 
         public event Action RefreshButtonClicked;
 
@@ -92,15 +94,18 @@ namespace Cytatra.VendSys.UserControls
             ShowButton(NewKey, true);
         }
 
-        private void ShowButton(string key, bool visible)
+        private void ShowButton(string key, bool visible) => ShowButton(ButtonsRight, key, visible, EditorButton_Click);
+
+        /// <summary>Shows or hides the button key of buttons, adding it (clicks going to click) when first shown.</summary>
+        internal static void ShowButton(EditorButtonsCollection buttons, string key, bool visible, EditorButtonEventHandler click)
         {
-            var button = ButtonsRight[key];
+            var button = buttons[key];
             if (button == null)
             {
                 if (!visible) return;
                 var editorButton = new EditorButton(key);
-                editorButton.Click += EditorButton_Click;
-                ButtonsRight.Add(editorButton);
+                editorButton.Click += click;
+                buttons.Add(editorButton);
                 button = editorButton;
             }
             button.Visible = visible;
@@ -135,8 +140,18 @@ namespace Cytatra.VendSys.UserControls
         protected virtual void OnEditRecordButtonClicked() { }
         protected virtual void OnNewRecordButtonClicked() { }
 
-        /// <summary>Binds the loaded list; called on the UI thread by BindDataSource.</summary>
-        protected virtual void OnBindDataUIThread() { }
+        /// <summary>Binds the loaded list (by default the one given to BindList); called on the UI thread by BindDataSource.</summary>
+        protected virtual void OnBindDataUIThread()
+        {
+            if (boundList != null) DataSource = boundList;
+        }
+
+        /// <summary>Binds list (a table or a list of models) on the UI thread.</summary>
+        protected void BindList(object list)
+        {
+            boundList = list;
+            BindDataSource();
+        }
 
         /// <summary>Disables the combo until the background load has bound its list.</summary>
         protected void StartBackgroundLoad()
@@ -279,6 +294,38 @@ namespace Cytatra.VendSys.UserControls
             var type = System.Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
             if (type.IsEnum) return (T)Enum.ToObject(type, value);
             return (T)System.Convert.ChangeType(value, type);
+        }
+    }
+
+    /// <summary>
+    /// A lookup combo whose Load stores its filter and fetches the list in FetchList: LoadList (now, or
+    /// when an on-demand combo is first opened), LoadCombo() and the refresh button (which first drops
+    /// the cacheName queries from the cache) fetch and bind it again.
+    /// </summary>
+    public abstract class ReloadableComboBox : BaseAutoSuggestComboBox
+    {
+        private readonly string cacheName;
+
+        /// <summary>With a cacheName the combo shows the refresh button.</summary>
+        protected ReloadableComboBox(string cacheName = null)
+        {
+            this.cacheName = cacheName;
+            if (cacheName != null) AddRefreshButton();
+        }
+
+        protected abstract object FetchList();
+
+        protected void LoadList()
+        {
+            if (ShouldLoadNow()) BindList(FetchList());
+        }
+
+        public override void LoadCombo() => LoadList();
+
+        protected override void OnRefreshButtonClicked()
+        {
+            if (cacheName != null) QueryCache.Invalidate(cacheName);
+            LoadList();
         }
     }
 }

@@ -69,19 +69,7 @@ namespace Cytatra.VendSys.UserControls
             ShowButton(RefreshKey, true);
         }
 
-        private void ShowButton(string key, bool visible)
-        {
-            var button = buttonsRight[key];
-            if (button == null)
-            {
-                if (!visible) return;
-                var editorButton = new EditorButton(key);
-                editorButton.Click += EditorButton_Click;
-                buttonsRight.Add(editorButton);
-                button = editorButton;
-            }
-            button.Visible = visible;
-        }
+        private void ShowButton(string key, bool visible) => BaseAutoSuggestComboBox.ShowButton(buttonsRight, key, visible, EditorButton_Click);
 
         private void EditorButton_Click(object sender, EditorButtonEventArgs e)
         {

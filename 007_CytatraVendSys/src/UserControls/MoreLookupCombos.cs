@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using System.Data;
-using Cytatra.VendSys.Model;
 using Cytatra.VendSys.WebServiceProxy;
 
 namespace Cytatra.VendSys.UserControls
@@ -8,54 +6,21 @@ namespace Cytatra.VendSys.UserControls
     /// <summary>Picker for cash variance types.</summary>
     public class CashVarianceTypeComboBox : BaseAutoSuggestComboBox
     {
-        private DataTable dtTypes;
-
-        public void Load(bool includeInactive)
-        {
-            dtTypes = ClientProxy.Instance.GetCashVarianceTypes(includeInactive);
-            BindDataSource();
-        }
-
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = dtTypes;
-        }
+        public void Load(bool includeInactive) => BindList(ClientProxy.Instance.GetCashVarianceTypes(includeInactive));
     }
 
     /// <summary>Picker for planogram types; PlanogramType is the selected type's number.</summary>
     public class PlanogramTypeComboBox : BaseAutoSuggestComboBox
     {
-        private DataTable dtTypes;
-
         public int PlanogramType => GetSelectedValue<int>();
 
-        public void Load()
-        {
-            dtTypes = ClientProxy.Instance.GetPlanogramTypes().Tables[0];
-            BindDataSource();
-        }
-
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = dtTypes;
-        }
+        public void Load() => BindList(ClientProxy.Instance.GetPlanogramTypes().Tables[0]);
     }
 
     /// <summary>Picker for price types.</summary>
     public class PriceTypeComboBox : BaseAutoSuggestComboBox
     {
-        private DataTable dtTypes;
-
-        public void Load()
-        {
-            dtTypes = ClientProxy.Instance.GetPriceTypes().Tables[0];
-            BindDataSource();
-        }
-
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = dtTypes;
-        }
+        public void Load() => BindList(ClientProxy.Instance.GetPriceTypes().Tables[0]);
     }
 
     /// <summary>
@@ -64,24 +29,13 @@ namespace Cytatra.VendSys.UserControls
     /// </summary>
     public class BillChangerSetComboBox : BaseAutoSuggestComboBox
     {
-        private BindingList<BillChangerSetModel> sets;
-
-        public void Load()
-        {
-            sets = ClientProxy.Instance.GetBillChangerSets(false);
-            BindDataSource();
-        }
+        public void Load() => BindList(ClientProxy.Instance.GetBillChangerSets(false));
 
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
             if (!DesignMode && LicenseManager.UsageMode != LicenseUsageMode.Designtime && DataSource == null)
                 Load();
-        }
-
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = sets;
         }
     }
 

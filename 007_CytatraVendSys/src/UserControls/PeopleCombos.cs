@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using System.Data;
-using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model.Account;
 using Cytatra.VendSys.WebServiceProxy;
 
@@ -10,20 +7,18 @@ namespace Cytatra.VendSys.UserControls
     /// Picker for users with a role flag (route supervisors or technicians); optionally with a
     /// blank row, and with the only user selected when selectSingleRecord is set.
     /// </summary>
-    public abstract class UserWithFlagComboBox : BaseAutoSuggestComboBox
+    public abstract class UserWithFlagComboBox : ReloadableComboBox
     {
         private readonly bool isTechnician;
         private readonly bool isRouteSupervisor;
         private bool includeBlankValue;
         private bool selectSingleRecord;
-        private DataTable dtUsers;
 
-        protected UserWithFlagComboBox(bool isTechnician, bool isRouteSupervisor)
+        protected UserWithFlagComboBox(bool isTechnician, bool isRouteSupervisor) : base("UsersWithFlags")
         {
             this.isTechnician = isTechnician;
             this.isRouteSupervisor = isRouteSupervisor;
             DisplayMember = "FullName";
-            AddRefreshButton();
         }
 
         public int? UserId => GetSelectedValue<int?>();
@@ -33,20 +28,15 @@ namespace Cytatra.VendSys.UserControls
         {
             this.includeBlankValue = includeBlankValue;
             this.selectSingleRecord = selectSingleRecord;
-            dtUsers = ClientProxy.Instance.GetUsersWithFlags(isTechnician, includeBlankValue, isRouteSupervisor, false).Tables[0];
-            BindDataSource();
+            LoadList();
         }
+
+        protected override object FetchList() => ClientProxy.Instance.GetUsersWithFlags(isTechnician, includeBlankValue, isRouteSupervisor, false).Tables[0];
 
         protected override void OnBindDataUIThread()
         {
-            DataSource = dtUsers;
+            base.OnBindDataUIThread();
             if (selectSingleRecord) SelectSingleRecord();
-        }
-
-        protected override void OnRefreshButtonClicked()
-        {
-            QueryCache.Invalidate("UsersWithFlags");
-            Load(includeBlankValue, selectSingleRecord);
         }
     }
 
@@ -63,8 +53,6 @@ namespace Cytatra.VendSys.UserControls
     /// <summary>Picker for employees.</summary>
     public class EmployeeComboBox : BaseAutoSuggestComboBox
     {
-        private List<EmployeeModel> employees;
-
         public EmployeeComboBox()
         {
             DisplayMember = "FullName";
@@ -72,32 +60,19 @@ namespace Cytatra.VendSys.UserControls
 
         public EmployeeModel SelectedEmployee => SelectedItem == null ? null : SelectedItem.ListObject as EmployeeModel;
 
-        public void Load(bool includeInactive)
-        {
-            employees = ClientProxy.Instance.GetEmployees(includeInactive);
-            BindDataSource();
-        }
-
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = employees;
-        }
+        public void Load(bool includeInactive) => BindList(ClientProxy.Instance.GetEmployees(includeInactive));
     }
 
     /// <summary>Picker for suppliers, all of them or those of a warehouse or region.</summary>
-    public class SupplierComboBox : BaseAutoSuggestComboBox
+    public class SupplierComboBox : ReloadableComboBox
     {
         private int warehouseId;
         private int regionId;
         private bool includeInactive;
         private bool includeNullRow;
         private bool includeAll;
-        private DataTable dtSuppliers;
 
-        public SupplierComboBox()
-        {
-            AddRefreshButton();
-        }
+        public SupplierComboBox() : base("Supplier") { }
 
         public int SupplierId => GetSelectedValue<int>();
         public string SupplierName => GetSelectedValue<string>("Description");
@@ -110,32 +85,15 @@ namespace Cytatra.VendSys.UserControls
             this.includeInactive = includeInactive;
             this.includeNullRow = includeNullRow;
             this.includeAll = includeAll;
-            LoadData();
+            LoadList();
         }
 
-        private void LoadData()
-        {
-            if (!ShouldLoadNow()) return;
-            dtSuppliers = ClientProxy.Instance.GetSuppliers(warehouseId, regionId, includeInactive, includeNullRow, includeAll);
-            BindDataSource();
-        }
-
-        public override void LoadCombo() => LoadData();
+        protected override object FetchList() => ClientProxy.Instance.GetSuppliers(warehouseId, regionId, includeInactive, includeNullRow, includeAll);
 
         public override void LoadCombo(LookupComboLoadParams param)
         {
             Load(param.WarehouseId, param.RegionId, param.IncludeInactive, param.IncludeNullRow, param.IncludeAll);
         }
 
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = dtSuppliers;
-        }
-
-        protected override void OnRefreshButtonClicked()
-        {
-            QueryCache.Invalidate("Supplier");
-            LoadData();
-        }
     }
 }

@@ -1,16 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using Cytatra.VendSys.Core;
-using Cytatra.VendSys.Model;
-using Cytatra.VendSys.Model.Food;
-using Cytatra.VendSys.Model.Product;
 using Cytatra.VendSys.WebServiceProxy;
 
 namespace Cytatra.VendSys.UserControls
 {
     /// <summary>Picker for products: all products (with filters) or those of one product group.</summary>
-    public class ProductComboBox : BaseAutoSuggestComboBox
+    public class ProductComboBox : ReloadableComboBox
     {
         private bool byProductGroup;
         private int productGroupId;
@@ -19,7 +15,6 @@ namespace Cytatra.VendSys.UserControls
         private bool productGroupsOnly;
         private bool recipeIngredientOnly;
         private bool recipeProductsOnly;
-        private DataTable dtProducts;
 
         public ProductComboBox()
         {
@@ -38,7 +33,7 @@ namespace Cytatra.VendSys.UserControls
             this.productGroupsOnly = productGroupsOnly;
             this.recipeIngredientOnly = recipeIngredientOnly;
             this.recipeProductsOnly = recipeProductsOnly;
-            LoadData();
+            LoadList();
         }
 
         public void LoadProductsByProductGroup(int productGroupId, bool includeAll)
@@ -46,48 +41,35 @@ namespace Cytatra.VendSys.UserControls
             byProductGroup = true;
             this.productGroupId = productGroupId;
             this.includeAll = includeAll;
-            LoadData();
+            LoadList();
         }
 
-        private void LoadData()
+        protected override object FetchList()
         {
-            if (!ShouldLoadNow()) return;
-            dtProducts = byProductGroup
+            return byProductGroup
                 ? ClientProxy.Instance.GetProductsByProductGroup(productGroupId, includeAll).Tables[0]
                 : ClientProxy.Instance.GetProducts(includeInactive, productGroupsOnly, 0, false, false, false, recipeIngredientOnly, recipeProductsOnly);
-            BindDataSource();
         }
-
-        public override void LoadCombo() => LoadData();
 
         /// <summary>Loads the products of the given product group.</summary>
         public override void LoadCombo(LookupComboLoadParams param) => LoadProductsByProductGroup(param.ProductGroupId, param.IncludeAll);
 
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = dtProducts;
-        }
-
         protected override void OnRefreshButtonClicked()
         {
             QueryCache.Invalidate(byProductGroup ? "ProductByGroup" : "Product");
-            LoadData();
+            LoadList();
         }
     }
 
     /// <summary>Picker for product groups, all of them or those of a product category.</summary>
-    public class ProductGroupComboEditor : BaseAutoSuggestComboBox
+    public class ProductGroupComboEditor : ReloadableComboBox
     {
         private bool includeInactive;
         private bool includeAll;
         private int productCategoryId;
-        private DataTable dtGroups;
         private char productType;
 
-        public ProductGroupComboEditor()
-        {
-            AddRefreshButton();
-        }
+        public ProductGroupComboEditor() : base("ProductGroup") { }
 
         public int ProductGroupId => GetSelectedValue<int>();
 
@@ -105,48 +87,30 @@ namespace Cytatra.VendSys.UserControls
             this.includeAll = includeAll;
             this.productCategoryId = productCategoryId;
             this.productType = productType;
-            LoadData();
+            LoadList();
         }
 
-        private void LoadData()
+        protected override object FetchList()
         {
-            if (!ShouldLoadNow()) return;
-            dtGroups = ClientProxy.Instance.GetProductGroups(includeInactive, includeAll, productCategoryId).Tables[0];
+            DataTable dtGroups = ClientProxy.Instance.GetProductGroups(includeInactive, includeAll, productCategoryId).Tables[0];
             if (productType != default(char) && dtGroups.Columns.Contains("ProductType"))
             {
                 DataView view = new DataView(dtGroups) { RowFilter = string.Format("ProductType = '{0}'", productType) };
                 dtGroups = view.ToTable();
             }
-            BindDataSource();
+            return dtGroups;
         }
-
-        public override void LoadCombo() => LoadData();
 
         public override void LoadCombo(LookupComboLoadParams param) => Load(param.IncludeInactive, param.IncludeAll, param.ProductCategoryId);
-
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = dtGroups;
-        }
-
-        protected override void OnRefreshButtonClicked()
-        {
-            QueryCache.Invalidate("ProductGroup");
-            LoadData();
-        }
     }
 
     /// <summary>Picker for product categories.</summary>
-    public class ProductCategoryComboEditor : BaseAutoSuggestComboBox
+    public class ProductCategoryComboEditor : ReloadableComboBox
     {
         private bool includeInactive;
         private bool includeAll;
-        private DataTable dtCategories;
 
-        public ProductCategoryComboEditor()
-        {
-            AddRefreshButton();
-        }
+        public ProductCategoryComboEditor() : base("ProductCategory") { }
 
         public int ProductCategoryId => GetSelectedValue<int>();
 
@@ -154,30 +118,12 @@ namespace Cytatra.VendSys.UserControls
         {
             this.includeInactive = includeInactive;
             this.includeAll = includeAll;
-            LoadData();
+            LoadList();
         }
 
-        private void LoadData()
-        {
-            if (!ShouldLoadNow()) return;
-            dtCategories = ClientProxy.Instance.GetProductCategories(includeInactive, includeAll).Tables[0];
-            BindDataSource();
-        }
-
-        public override void LoadCombo() => LoadData();
+        protected override object FetchList() => ClientProxy.Instance.GetProductCategories(includeInactive, includeAll).Tables[0];
 
         public override void LoadCombo(LookupComboLoadParams param) => Load(param.IncludeInactive, param.IncludeAll);
-
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = dtCategories;
-        }
-
-        protected override void OnRefreshButtonClicked()
-        {
-            QueryCache.Invalidate("ProductCategory");
-            LoadData();
-        }
     }
 
     /// <summary>Picker for product packages; the screen fills it (Binder.LoadComboEditor).</summary>
@@ -187,11 +133,10 @@ namespace Cytatra.VendSys.UserControls
     }
 
     /// <summary>Picker for nutritional groups.</summary>
-    public class NutritionalGroupComboBox : BaseAutoSuggestComboBox
+    public class NutritionalGroupComboBox : ReloadableComboBox
     {
         private bool includeInactive;
         private bool includeNullRow;
-        private List<NutritionalGroupModel> groups;
 
         public int Id => GetSelectedValue<int>();
 
@@ -199,57 +144,29 @@ namespace Cytatra.VendSys.UserControls
         {
             this.includeInactive = includeInactive;
             this.includeNullRow = includeNullRow;
-            LoadData();
+            LoadList();
         }
 
-        private void LoadData()
-        {
-            if (!ShouldLoadNow()) return;
-            groups = ClientProxy.Instance.GetNutritionalGroups(includeInactive, includeNullRow);
-            BindDataSource();
-        }
-
-        public override void LoadCombo() => LoadData();
-
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = groups;
-        }
+        protected override object FetchList() => ClientProxy.Instance.GetNutritionalGroups(includeInactive, includeNullRow);
     }
 
     /// <summary>Picker for USDA compliance levels.</summary>
-    public class UsdaComplianceLevelComboBox : BaseAutoSuggestComboBox
+    public class UsdaComplianceLevelComboBox : ReloadableComboBox
     {
-        private List<UsdaComplianceLevel> levels;
-
         public int Id => GetSelectedValue<int>();
 
-        public void Load()
-        {
-            if (!ShouldLoadNow()) return;
-            levels = ClientProxy.Instance.GetUsdaComplianceLevels();
-            BindDataSource();
-        }
+        public void Load() => LoadList();
 
-        public override void LoadCombo() => Load();
-
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = levels;
-        }
+        protected override object FetchList() => ClientProxy.Instance.GetUsdaComplianceLevels();
     }
 
     /// <summary>Picker for inventory GL codes.</summary>
-    public class InvGLCodeComboBox : BaseAutoSuggestComboBox
+    public class InvGLCodeComboBox : ReloadableComboBox
     {
         private bool includeInactive;
         private bool includeAll;
-        private DataTable dtCodes;
 
-        public InvGLCodeComboBox()
-        {
-            AddRefreshButton();
-        }
+        public InvGLCodeComboBox() : base("InvGLCode") { }
 
         public int InvGLCodeId => GetSelectedValue<int>();
         public string Description => GetSelectedValue<string>("Description");
@@ -258,31 +175,20 @@ namespace Cytatra.VendSys.UserControls
         {
             this.includeInactive = includeInactive;
             this.includeAll = includeAll;
-            dtCodes = ClientProxy.Instance.GetInvGLCodes(includeInactive, includeAll).Tables[0];
-            BindDataSource();
+            LoadList();
         }
 
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = dtCodes;
-        }
-
-        protected override void OnRefreshButtonClicked()
-        {
-            QueryCache.Invalidate("InvGLCode");
-            Load(includeInactive, includeAll);
-        }
+        protected override object FetchList() => ClientProxy.Instance.GetInvGLCodes(includeInactive, includeAll).Tables[0];
     }
 
     /// <summary>Picker for food menus, all of them or those of a warehouse or route.</summary>
-    public class FoodMenuComboBox : BaseAutoSuggestComboBox
+    public class FoodMenuComboBox : ReloadableComboBox
     {
         private bool includeInactive;
         private bool includeAll;
         private int? warehouseId;
         private int? routeId;
         private bool includeNullRow;
-        private List<MenuListItemModel> menus;
         private bool selectSingleRecord;
 
         public FoodMenuComboBox()
@@ -303,17 +209,10 @@ namespace Cytatra.VendSys.UserControls
             this.routeId = routeId;
             this.includeNullRow = loadZeroIdRecord;
             this.selectSingleRecord = selectSingleRecord;
-            LoadData();
+            LoadList();
         }
 
-        private void LoadData()
-        {
-            if (!ShouldLoadNow()) return;
-            menus = ClientProxy.Instance.GetMenus(warehouseId, includeInactive, includeAll, routeId, includeNullRow);
-            BindDataSource();
-        }
-
-        public override void LoadCombo() => LoadData();
+        protected override object FetchList() => ClientProxy.Instance.GetMenus(warehouseId, includeInactive, includeAll, routeId, includeNullRow);
 
         public override void LoadCombo(LookupComboLoadParams param)
         {
@@ -322,13 +221,8 @@ namespace Cytatra.VendSys.UserControls
 
         protected override void OnBindDataUIThread()
         {
-            DataSource = menus;
+            base.OnBindDataUIThread();
             if (selectSingleRecord) SelectSingleRecord();
-        }
-
-        protected override void OnRefreshButtonClicked()
-        {
-            LoadData();
         }
     }
 }

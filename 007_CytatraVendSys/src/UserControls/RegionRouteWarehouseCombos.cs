@@ -1,21 +1,15 @@
 using System;
-using System.Data;
-using Cytatra.VendSys.Core;
 using Cytatra.VendSys.WebServiceProxy;
 
 namespace Cytatra.VendSys.UserControls
 {
     /// <summary>Picker for regions.</summary>
-    public class RegionComboBox : BaseAutoSuggestComboBox
+    public class RegionComboBox : ReloadableComboBox
     {
         private bool includeInactive;
         private bool includeAll;
-        private DataTable dtRegions;
 
-        public RegionComboBox()
-        {
-            AddRefreshButton();
-        }
+        public RegionComboBox() : base("Region") { }
 
         public int RegionId => GetSelectedValue<int>();
         public string Description => GetSelectedValue<string>("Description");
@@ -28,37 +22,19 @@ namespace Cytatra.VendSys.UserControls
         {
             this.includeInactive = includeInactive;
             this.includeAll = includeAll;
-            LoadData();
+            LoadList();
         }
 
-        private void LoadData()
-        {
-            if (!ShouldLoadNow()) return;
-            dtRegions = ClientProxy.Instance.GetRegions(includeInactive, includeAll).Tables[0];
-            BindDataSource();
-        }
-
-        public override void LoadCombo() => LoadCombo(new LookupComboLoadParams { IncludeInactive = includeInactive, IncludeAll = includeAll });
+        protected override object FetchList() => ClientProxy.Instance.GetRegions(includeInactive, includeAll).Tables[0];
 
         public override void LoadCombo(LookupComboLoadParams param) => Load(param.IncludeInactive, param.IncludeAll);
-
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = dtRegions;
-        }
-
-        protected override void OnRefreshButtonClicked()
-        {
-            QueryCache.Invalidate("Region");
-            LoadData();
-        }
     }
 
     /// <summary>
     /// Picker for routes, loaded for a region, a warehouse, a region and warehouse, or an account.
     /// With SelectSingleRoute, a list of one route has it selected.
     /// </summary>
-    public class RouteComboBox : BaseAutoSuggestComboBox
+    public class RouteComboBox : ReloadableComboBox
     {
         private enum LoadBy { Region, Warehouse, RegionWarehouse, Account }
 
@@ -70,12 +46,8 @@ namespace Cytatra.VendSys.UserControls
         private bool includeAll;
         private bool includeNullRow;
         private bool includeWarehouseOnly;
-        private DataTable dtRoutes;
 
-        public RouteComboBox()
-        {
-            AddRefreshButton();
-        }
+        public RouteComboBox() : base("Route") { }
 
         public bool SelectSingleRoute { get; set; } = true;
 
@@ -116,31 +88,23 @@ namespace Cytatra.VendSys.UserControls
             this.includeInactive = includeInactive;
             this.includeAll = includeAll;
             this.includeNullRow = includeNullRow;
-            LoadData();
+            LoadList();
         }
 
-        private void LoadData()
+        protected override object FetchList()
         {
-            if (!ShouldLoadNow()) return;
             switch (loadBy)
             {
                 case LoadBy.Warehouse:
-                    dtRoutes = ClientProxy.Instance.GetRoutesByWarehouse(warehouseId, includeInactive, includeAll).Tables[0];
-                    break;
+                    return ClientProxy.Instance.GetRoutesByWarehouse(warehouseId, includeInactive, includeAll).Tables[0];
                 case LoadBy.RegionWarehouse:
-                    dtRoutes = ClientProxy.Instance.GetRoutesByRegionWarehouse(regionId, warehouseId, includeInactive, includeAll, includeNullRow, includeWarehouseOnly);
-                    break;
+                    return ClientProxy.Instance.GetRoutesByRegionWarehouse(regionId, warehouseId, includeInactive, includeAll, includeNullRow, includeWarehouseOnly);
                 case LoadBy.Account:
-                    dtRoutes = ClientProxy.Instance.GetRoutesByAccount(accountId, includeInactive);
-                    break;
+                    return ClientProxy.Instance.GetRoutesByAccount(accountId, includeInactive);
                 default:
-                    dtRoutes = ClientProxy.Instance.GetRoutesByRegion(regionId, includeInactive, includeAll, includeNullRow);
-                    break;
+                    return ClientProxy.Instance.GetRoutesByRegion(regionId, includeInactive, includeAll, includeNullRow);
             }
-            BindDataSource();
         }
-
-        public override void LoadCombo() => LoadData();
 
         /// <summary>Loads the routes of the given region and warehouse.</summary>
         public override void LoadCombo(LookupComboLoadParams param)
@@ -150,14 +114,8 @@ namespace Cytatra.VendSys.UserControls
 
         protected override void OnBindDataUIThread()
         {
-            DataSource = dtRoutes;
+            base.OnBindDataUIThread();
             if (SelectSingleRoute) SelectSingleRecord();
-        }
-
-        protected override void OnRefreshButtonClicked()
-        {
-            QueryCache.Invalidate("Route");
-            LoadData();
         }
     }
 
@@ -165,18 +123,14 @@ namespace Cytatra.VendSys.UserControls
     /// Picker for warehouses, all of them or those of a region. With SelectSingleWarehouse, a list
     /// of one warehouse has it selected.
     /// </summary>
-    public class WarehouseCombo : BaseAutoSuggestComboBox
+    public class WarehouseCombo : ReloadableComboBox
     {
         private int regionId;
         private bool includeInactive;
         private bool includeNullRow;
         private bool includeAll;
-        private DataTable dtWarehouses;
 
-        public WarehouseCombo()
-        {
-            AddRefreshButton();
-        }
+        public WarehouseCombo() : base("Warehouse") { }
 
         public bool SelectSingleWarehouse { get; set; } = true;
 
@@ -198,19 +152,15 @@ namespace Cytatra.VendSys.UserControls
             this.includeInactive = includeInactive;
             this.includeNullRow = includeNullRow;
             this.includeAll = includeAll;
-            LoadData();
+            LoadList();
         }
 
-        private void LoadData()
+        protected override object FetchList()
         {
-            if (!ShouldLoadNow()) return;
-            dtWarehouses = (regionId == 0
+            return (regionId == 0
                 ? ClientProxy.Instance.GetWarehouses(includeInactive, includeNullRow, includeAll)
                 : ClientProxy.Instance.GetWarehouses(regionId, includeInactive, includeNullRow, includeAll)).Tables[0];
-            BindDataSource();
         }
-
-        public override void LoadCombo() => LoadData();
 
         public override void LoadCombo(LookupComboLoadParams param)
         {
@@ -219,28 +169,18 @@ namespace Cytatra.VendSys.UserControls
 
         protected override void OnBindDataUIThread()
         {
-            DataSource = dtWarehouses;
+            base.OnBindDataUIThread();
             if (SelectSingleWarehouse) SelectSingleRecord();
-        }
-
-        protected override void OnRefreshButtonClicked()
-        {
-            QueryCache.Invalidate("Warehouse");
-            LoadData();
         }
     }
 
     /// <summary>Picker for warehouse sections.</summary>
-    public class WarehouseSectionComboBox : BaseAutoSuggestComboBox
+    public class WarehouseSectionComboBox : ReloadableComboBox
     {
         private bool includeInactive;
         private bool includeAll;
-        private DataTable dtSections;
 
-        public WarehouseSectionComboBox()
-        {
-            AddRefreshButton();
-        }
+        public WarehouseSectionComboBox() : base("WarehouseSection") { }
 
         public int? WarehouseSectionId => GetSelectedValue<int?>();
 
@@ -250,29 +190,11 @@ namespace Cytatra.VendSys.UserControls
         {
             this.includeInactive = includeInactive;
             this.includeAll = includeAll;
-            LoadData();
+            LoadList();
         }
 
-        private void LoadData()
-        {
-            if (!ShouldLoadNow()) return;
-            dtSections = ClientProxy.Instance.GetWarehouseSections(includeInactive, includeAll).Tables[0];
-            BindDataSource();
-        }
-
-        public override void LoadCombo() => LoadData();
+        protected override object FetchList() => ClientProxy.Instance.GetWarehouseSections(includeInactive, includeAll).Tables[0];
 
         public override void LoadCombo(LookupComboLoadParams param) => Load(param.IncludeInactive, param.IncludeAll);
-
-        protected override void OnBindDataUIThread()
-        {
-            DataSource = dtSections;
-        }
-
-        protected override void OnRefreshButtonClicked()
-        {
-            QueryCache.Invalidate("WarehouseSection");
-            LoadData();
-        }
     }
 }

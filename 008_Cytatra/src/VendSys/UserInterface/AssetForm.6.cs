@@ -230,6 +230,9 @@ namespace Cytatra.VendSys.UserInterface
 
         private void AssetForm_Shown(object sender, EventArgs e)
         {
+            // The asset id the form was opened for (0 a new asset) is loaded once the lookups are.
+            if (assetId >= 0)
+                LoadRecord(assetId);
             txtFindAsset.Focus();
         }
 
@@ -311,11 +314,10 @@ namespace Cytatra.VendSys.UserInterface
         private void cmbAccount_ValueChanged(object sender, EventArgs e)
         {
             if (!IsBinding)
-            {
                 routesLoaded = routes2Loaded = proposedRoutesLoaded = false;
-                if (cmbAccount.AccountId > 0)
-                    ClientProxy.TryCatch(() => cmbLocation.Load(cmbAccount.AccountId, false, false), Cursor, "Error loading locations");
-            }
+            // The account's locations are listed while a record loads too, so its LocationId finds its item.
+            if (cmbAccount.AccountId > 0)
+                ClientProxy.TryCatch(() => cmbLocation.Load(cmbAccount.AccountId, false, false), Cursor, "Error loading locations");
             EnterEditMode();
         }
 

@@ -12,11 +12,17 @@ namespace Cytatra.VendSys.UserInterface
     /// </summary>
     public class RouteInvMultiPrintForm : BaseBlankForm
     {
-        private ReportViewer reportViewer;
+        protected ReportViewer reportViewer;
 
-        public RouteInvMultiPrintForm(List<DataSet> invoices, bool isAuto)
+        public RouteInvMultiPrintForm(List<DataSet> invoices, bool isAuto) : this(invoices, isAuto, "Inventory Transactions")
+        {
+        }
+
+        /// <summary>The viewer, titled text, given the tables of every data set (RouteInvPrintForm gives one).</summary>
+        protected RouteInvMultiPrintForm(IEnumerable<DataSet> invoices, bool isAuto, string text)
         {
             InitializeComponent();
+            Text = text;
             foreach (DataSet invoice in invoices)
                 foreach (DataTable table in invoice.Tables)
                     reportViewer.LocalReport.DataSources.Add(new ReportDataSource(table.TableName, table));
@@ -30,7 +36,6 @@ namespace Cytatra.VendSys.UserInterface
             reportViewer = new ReportViewer { Name = "reportViewer", Dock = DockStyle.Fill };
             Controls.Add(reportViewer);
             ClientSize = new Size(900, 600);
-            Text = "Inventory Transactions";
         }
     }
 }

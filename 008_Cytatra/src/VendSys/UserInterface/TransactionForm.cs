@@ -140,8 +140,8 @@ namespace Cytatra.VendSys.UserInterface
 
         #endregion
 
-        protected UltraLabel NewLabel(string name, string text, int x, int y) =>
-            new UltraLabel { Name = name, Text = text, Location = new Point(x, y + 3), Size = new Size(95, 20) };
+        protected UltraLabel NewLabel(string name, string text, int x, int y, int width = 95) =>
+            new UltraLabel { Name = name, Text = text, Location = new Point(x, y + 3), Size = new Size(width, 20) };
 
         protected ToolStripButton NewButton(string text, Action click)
         {

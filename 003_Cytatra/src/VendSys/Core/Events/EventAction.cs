@@ -7,10 +7,11 @@ namespace Cytatra.VendSys.Core.Events
     {
         None,
         Modified,
-        Changed,
-        DataUpdated,
-        RecordUpdated,
-        Saved,
-        UpdateForm
+        // The callers name "the record was changed" in these words too: one value with Modified.
+        Changed = Modified,
+        DataUpdated = Modified,
+        RecordUpdated = Modified,
+        Saved = Modified,
+        UpdateForm = Modified
     }
 }

@@ -6,85 +6,53 @@ namespace Cytatra.VendSys.Core.TamuGeoservices
     using System.Xml.Serialization;
 
     // Completed-event arguments of the geocoder service's asynchronous calls, in the form the
-    // web reference generator gives them.
+    // web reference generator gives them; the four calls share one result set.
 
     [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
-    public partial class GeocodeAddressNonParsedCompletedEventArgs : AsyncCompletedEventArgs {
+    public abstract class GeocodeQueryCompletedEventArgs : AsyncCompletedEventArgs {
 
         private object[] results;
+
+        internal GeocodeQueryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public WebServiceGeocodeQueryResultSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WebServiceGeocodeQueryResultSet)(this.results[0]));
+            }
+        }
+    }
+
+    public partial class GeocodeAddressNonParsedCompletedEventArgs : GeocodeQueryCompletedEventArgs {
 
         internal GeocodeAddressNonParsedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        public WebServiceGeocodeQueryResultSet Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((WebServiceGeocodeQueryResultSet)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 
-    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
-    public partial class GeocodeAddressParsedCompletedEventArgs : AsyncCompletedEventArgs {
-
-        private object[] results;
+    public partial class GeocodeAddressParsedCompletedEventArgs : GeocodeQueryCompletedEventArgs {
 
         internal GeocodeAddressParsedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        public WebServiceGeocodeQueryResultSet Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((WebServiceGeocodeQueryResultSet)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 
-    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
-    public partial class GeocodeAddressNonParsedAdvancedCompletedEventArgs : AsyncCompletedEventArgs {
-
-        private object[] results;
+    public partial class GeocodeAddressNonParsedAdvancedCompletedEventArgs : GeocodeQueryCompletedEventArgs {
 
         internal GeocodeAddressNonParsedAdvancedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        public WebServiceGeocodeQueryResultSet Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((WebServiceGeocodeQueryResultSet)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 
-    [GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
-    public partial class GeocodeAddressParsedAdvancedCompletedEventArgs : AsyncCompletedEventArgs {
-
-        private object[] results;
+    public partial class GeocodeAddressParsedAdvancedCompletedEventArgs : GeocodeQueryCompletedEventArgs {
 
         internal GeocodeAddressParsedAdvancedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        public WebServiceGeocodeQueryResultSet Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((WebServiceGeocodeQueryResultSet)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 

@@ -1,0 +1,101 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Core.Events;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.WebServiceProxy;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>The service card and asset screens, opened by the events MainForm handles for a record of the back-end stand-in,
+    /// given input and saved; what they saved is read back from the stand-in.</summary>
+    [Collection("Server")]
+    public class ServiceCardTests
+    {
+        public ServiceCardTests(ServerFixture server)
+        {
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>Fires the event as its first-commit firer does and hands the MDI child MainForm opened to the test.</summary>
+        static void Opened<T>(EventType type, int id, Action<T> test) where T : Form
+        {
+            var main = ServerFixture.Main();
+            // MainForm's own deferred start (its window recreated once) runs before the screen opens.
+            Application.DoEvents();
+            var open = main.MdiChildren;
+            ServerFixture.Messages.Clear();
+            EventBroker.FireEvent(type, new EventParameter(null, id));
+            using (var screen = (T)main.MdiChildren.Except(open).Single())
+            {
+                // The screen's BeginInvoke'd mode change runs.
+                Application.DoEvents();
+                try { test(screen); }
+                catch (Exception e) when (ServerFixture.Messages.Count > 0) { throw new Exception(string.Join("; ", ServerFixture.Messages), e); }
+            }
+        }
+
+        [Fact]
+        public void ServiceCardOfARestockSavesItsCountsAndCash()
+        {
+            Security.Permissions.Add(Permission.Permission_ModifyPeriod);
+            Security.Permissions.Add(Permission.ENTERSERVICECARD_WITHHELDFORM);
+            Security.Permissions.Add(Permission.EditServicing);
+            Security.Permissions.Add(Permission.CompleteServicing);
+
+            // CashVarianceDetailView's restock link: a restock id.
+            Opened<EnterServiceCardsForm>(EventType.OpenRestock, 1, screen =>
+            {
+                foreach (var line in Find<UltraGrid>(screen, "gridServiceDetail").Rows)
+                {
+                    line.Cells["QtyIn"].Value = 4;
+                    line.Cells["Waste"].Value = 0;
+                }
+                Find<UltraNumericEditor>(screen, "curCoins").Value = 12.5m;
+                Find<UltraNumericEditor>(screen, "curBills").Value = 40m;
+                Find<UltraNumericEditor>(screen, "txtCashMeter").Value = 15290;
+                screen.ValidateChildren();
+                Find<Button>(screen, "btnSave").PerformClick();
+
+                Assert.True(screen.InViewMode, string.Join("; ", ServerFixture.Messages));
+                var card = ClientProxy.Instance.GetServiceMachineByRestockId(1);
+                var restock = card.Tables[0].Rows[0];
+                Assert.Equal(new object[] { 12.5m, 40m, 15290L }, new[] { restock["CountedCoins"], restock["CountedBills"], restock["SalesMeter"] });
+                Assert.Equal(new object[] { 4, 4 }, card.Tables[1].Rows.Cast<DataRow>().Select(r => r["QtyIn"]));
+            });
+        }
+
+        [Fact]
+        public void AssetOfAnIdSavesAnEditedField()
+        {
+            Security.Permissions.Add(Permission.Permission_ModifyAsset);
+            Security.Permissions.Add(Permission.AddNewAsset);
+
+            // AssetCenterForm's edit: an asset id.
+            Opened<AssetForm>(EventType.EditAsset, 1, screen =>
+            {
+                Assert.Equal("1001", Find<TextBox>(screen, "txtAssetNumber").Text);
+                // The field's tab is chosen, as the user does, and the field filled in.
+                var lockNumber = Find<UltraTextEditor>(screen, "txtLockNo");
+                var page = lockNumber.Parent;
+                while (!(page is UltraTabPageControl)) page = page.Parent;
+                ((UltraTabPageControl)page).TabControl.SelectedTab = ((UltraTabPageControl)page).Tab;
+                lockNumber.Text = "L-77";
+                screen.ValidateChildren();
+                Find<Button>(screen, "btnSave").PerformClick();
+
+                // Opened for MainForm's callback, the screen closes once saved.
+                Assert.True(screen.IsDisposed, string.Join("; ", ServerFixture.Messages));
+                Assert.Equal("L-77", ClientProxy.Instance.GetAsset(1).Tables["Asset"].Rows[0]["LockNumber"]);
+            });
+        }
+    }
+}
