@@ -75,12 +75,11 @@ namespace VendSysServer
                     var sets = inputs.Where(a => a.v is DataSet).Select(a => (DataSet)a.v).ToList();
                     // A data set of changes (SaveModelProductCategories) writes its first table's rows, by their key.
                     foreach (var row in sets.Where(d => d.Tables.Count > 0).SelectMany(d => d.Tables[0].Rows.Cast<DataRow>()).Where(r => r.RowState != DataRowState.Deleted))
-                        result = Store(table, row.Table.Columns.Cast<DataColumn>().Where(c => table.Columns.Contains(c.ColumnName))
-                            .ToDictionary(c => c.ColumnName, c => row.IsNull(c) ? null : row[c]), null);
+                        result = Store(table, RowValues(row, table), null);
                     // Its further tables' changed rows (a service card's lines) write the data file's <Entity>_1, <Entity>_2... by their key.
                     foreach (var part in sets.SelectMany(d => d.Tables.Cast<DataTable>().Skip(1).Select((t, n) => new { t, to = data.Tables[table.TableName + "_" + (n + 1)] })).Where(p => p.to != null))
                         foreach (var row in part.t.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Modified || r.RowState == DataRowState.Added))
-                            Store(part.to, part.t.Columns.Cast<DataColumn>().Where(c => part.to.Columns.Contains(c.ColumnName)).ToDictionary(c => c.ColumnName, c => row.IsNull(c) ? null : row[c]), null);
+                            Store(part.to, RowValues(row, part.to), null);
                     // A list sent as XML (<root><wp><Id>..</Id>..</wp>..</root>) writes a row an element, its children matching the
                     // table's columns by name; the other arguments (warehouseId) fill their columns.
                     var xml = inputs.FirstOrDefault(a => a.v is string text && text.StartsWith("<root>"));
@@ -210,6 +209,12 @@ namespace VendSysServer
                 else lines.Rows.Cast<DataRow>().Where(r => Equals(r["InvTransferDetailId"], detail.InvTransferDetailId)).ToList().ForEach(lines.Rows.Remove);
             }
             return new SaveInvTransferResponse { Id = id, detailIdRelations = relations };
+        }
+
+        /// <summary>A sent row's values of the columns the stored table has.</summary>
+        static Dictionary<string, object> RowValues(DataRow row, DataTable into)
+        {
+            return row.Table.Columns.Cast<DataColumn>().Where(c => into.Columns.Contains(c.ColumnName)).ToDictionary(c => c.ColumnName, c => row.IsNull(c) ? null : row[c]);
         }
 
         static DataTable Table(string name)

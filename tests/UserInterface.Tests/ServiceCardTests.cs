@@ -29,8 +29,6 @@ namespace UserInterface.Tests
         static void Opened<T>(EventType type, int id, Action<T> test) where T : Form
         {
             var main = ServerFixture.Main();
-            // MainForm's own deferred start (its window recreated once) runs before the screen opens.
-            Application.DoEvents();
             var open = main.MdiChildren;
             ServerFixture.Messages.Clear();
             EventBroker.FireEvent(type, new EventParameter(null, id));
