@@ -17,14 +17,24 @@ using Cytatra.VendSys.WebServiceProxy.ServiceRef;
 
 namespace VendSysServer
 {
-    public static class DataService
+    public static partial class DataService
     {
         static DataSet data = new DataSet("VendSys");
 
+        /// <summary>
+        /// Loads the data file and every VendSysData.*.xml beside it (one file a group of jobs) as one data set.
+        /// </summary>
         public static void Load(string dataFile)
         {
             var loaded = new DataSet("VendSys");
             loaded.ReadXml(dataFile, XmlReadMode.ReadSchema);
+            foreach (var file in System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(dataFile)),
+                System.IO.Path.GetFileNameWithoutExtension(dataFile) + ".*.xml").OrderBy(f => f, StringComparer.Ordinal))
+            {
+                var part = new DataSet("VendSys");
+                part.ReadXml(file, XmlReadMode.ReadSchema);
+                loaded.Merge(part, false, MissingSchemaAction.Add);
+            }
             // Stored rows are unchanged, as a database hands them out: a screen's GetChanges(Modified) sees only its own edits.
             loaded.AcceptChanges();
             data = loaded;
@@ -40,6 +50,23 @@ namespace VendSysServer
             var parameters = method.GetParameters();
             lock (data)
             {
+                // An operation with a handler of its own (a static method of its name taking the arguments, in any of
+                // DataService's files) is answered by it.
+                var own = typeof(DataService).GetMethod(operation, BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(object[]) }, null);
+                if (own != null)
+                {
+                    try
+                    {
+                        var answer = own.Invoke(null, new object[] { args });
+                        data.AcceptChanges();
+                        return answer;
+                    }
+                    catch (TargetInvocationException e)
+                    {
+                        System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                        throw;
+                    }
+                }
                 switch (operation)
                 {
                     case "DoLogin": return DoLogin((string)args[1], (string)args[2]);
