@@ -892,17 +892,16 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                 case TransferType.CommissaryWaste:
                     {
                         // The screen always shows one warehouse, but its role depends on the type.
-                        // A commissary return puts stock into it, while manufactured goods and the
-                        // other commissary types take stock out of it. BindModelToView reads
-                        // Manufactured back from the destination warehouse instead.
-                        if (model.TransferType == TransferType.CommissaryReturn)
+                        // A commissary return and manufactured goods put stock into it, while the
+                        // other commissary types take stock out of it.
+                        if (model.TransferType == TransferType.CommissaryReturn || model.TransferType == TransferType.Manufactured)
                         {
-                            // Commissary Return stock goes into this warehouse
+                            // Commissary Return and Manufactured stock goes into this warehouse
                             model.Dest_WarehouseId = view.WarehouseCombo.IntValue;
                         }
                         else
                         {
-                            // however stock that is manufactured commes OUT of this warehouse
+                            // however stock that is issued or wasted commes OUT of this warehouse
                             model.Source_WarehouseId = view.WarehouseCombo.IntValue;
                         }
                         model.FoodProductionLineId = view.FoodProductionLineCombo.IsItemSelected ? (int?)view.FoodProductionLineCombo.Value : null;

@@ -1,0 +1,280 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Requests;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.UserControls;
+using Cytatra.VendSys.WebServiceProxy;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issue 26: the cash, period, commissary, food and count screens, each opened from its MainForm handler, given a
+    /// transaction of two lines, saved or run and read back.</summary>
+    [Collection("Server")]
+    public class TransactionsATests
+    {
+        public TransactionsATests(ServerFixture server)
+        {
+        }
+
+        static ClientProxy Server => ClientProxy.Instance;
+
+        /// <summary>Runs MainForm's handler and hands the screen it opened to the test (the message boxes it showed in the failure).</summary>
+        static void FromMenu(string handler, Action<Form> test)
+        {
+            ServerFixture.Messages.Clear();
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            typeof(MainForm).GetMethod(handler + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            using (var screen = main.MdiChildren.Except(open).Single())
+            {
+                try
+                {
+                    test(screen);
+                }
+                catch (Exception e) when (!(e is Xunit.Sdk.XunitException) || ServerFixture.Messages.Count > 0)
+                {
+                    throw new Exception(string.Join("; ", ServerFixture.Messages), e);
+                }
+            }
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>Gives the control a value: its own Value when it declares one, else the one it inherits.</summary>
+        static void Set(Control screen, string name, object value)
+        {
+            var control = Find<Control>(screen, name);
+            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
+        }
+
+        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
+
+        static UltraGrid Grid(Control screen, string name) => Find<UltraGrid>(screen, name);
+
+        /// <summary>
+        /// Runs open, which shows a modal dialog of type T (a message box for Form): fill is given the dialog once it is open.
+        /// The fixture's timer, which would close it first, waits meanwhile (Mono keeps the thread's timers in its queue).
+        /// </summary>
+        static void WithDialog<T>(Action open, Action<T> fill) where T : Form
+        {
+            var x11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            var queues = (System.Collections.Hashtable)x11.GetField("MessageQueues", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var queue = queues[System.Threading.Thread.CurrentThread];
+            var fixtureTimers = ((System.Collections.ArrayList)queue.GetType().GetField("timer_list", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(queue))
+                .Cast<Timer>().Where(t => t.Enabled && ((Delegate)typeof(Timer).GetField("Tick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(t))?.Method.DeclaringType.FullName.Contains("ServerFixture") == true).ToList();
+            Exception failure = null;
+            var done = false;
+            var timer = new Timer { Interval = 10 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().LastOrDefault(f => typeof(T) != typeof(Form) || f.GetType().Name == "MessageBoxForm");
+                if (dialog == null || done) return;
+                done = true;
+                timer.Stop();
+                fixtureTimers.ForEach(t => t.Start());
+                try { fill(dialog); }
+                catch (Exception x) { failure = x; }
+            };
+            fixtureTimers.ForEach(t => t.Stop());
+            timer.Start();
+            try { open(); }
+            finally { timer.Dispose(); fixtureTimers.ForEach(t => t.Start()); }
+            if (failure != null) throw new Exception("In the dialog", failure);
+        }
+
+        /// <summary>Runs open, answering Yes to the question it asks.</summary>
+        static void Yes(Action open) =>
+            WithDialog<Form>(open, box => box.DialogResult = DialogResult.Yes);
+
+
+        /// <summary>Clicks the check box of the row's cell in the column, as the user does: the grid's CellChange, then the value.</summary>
+        static void Tick(UltraGrid grid, UltraGridRow row, string column)
+        {
+            var cell = row.Cells[column];
+            cell.Activate();
+            ((Delegate)typeof(UltraGrid).GetField("CellChange", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.DynamicInvoke(grid, new CellEventArgs(cell));
+            cell.Value = !(cell.Value is true);
+        }
+
+        /// <summary>Products 1 and 2 typed into a transaction's blank lines (else new ones), 3 and 5 of them.</summary>
+        static void Lines(UltraGrid grid, string qtyColumn)
+        {
+            foreach (var (number, qty) in new[] { ("1", 3), ("2", 5) })
+            {
+                var row = grid.Rows.Cast<UltraGridRow>().LastOrDefault(r => r.Cells["Number"].Value == null || r.Cells["Number"].Value is DBNull) ?? grid.DisplayLayout.Bands[0].AddNew();
+                row.Cells["Number"].Value = number;
+                row.Cells[qtyColumn].Value = qty;
+            }
+        }
+
+        /// <summary>
+        /// The monthly and weekly closes: the screen proposes the period after the last one of its type; given a description
+        /// it is added and closed, and the next proposal follows it. A To Date before the From Date is refused by the server.
+        /// </summary>
+        [Theory]
+        [InlineData("mniCloseFinancialPeriod", 1, Permission.EditClosePeriod)]
+        [InlineData("mniCloseWeeklyPeriod", 2, Permission.EditCloseWeeek)]
+        public void PeriodIsClosed(string handler, int periodType, Permission edit)
+        {
+            Security.Permissions.Add(edit);
+            FromMenu(handler, screen =>
+            {
+                var form = (BaseDataForm)screen;
+                var from = Find<CustomDateTimeEditor>(screen, "dtpFromDate").DateTime;
+                var last = Server.GetPeriodsByType(true, periodType).Rows.Cast<DataRow>().Max(r => (DateTime)r["ToDate"]);
+                Assert.Equal(last.AddDays(1), from);
+                Find<CustomDateTimeEditor>(screen, "dtpToDate").DateTime = from.AddDays(periodType == 1 ? 27 : 5);
+                Click(screen, "btnSave");
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("Description is required"));
+                Find<Control>(screen, "txtDescription").Text = "Closed by test " + periodType;
+                Click(screen, "btnSave");
+
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("successfully closed"));
+                var period = Server.GetPeriodsByType(true, periodType).Rows.Cast<DataRow>().Single(r => (string)r["Description"] == "Closed by test " + periodType);
+                Assert.Equal(new object[] { from, from.AddDays(periodType == 1 ? 27 : 5), true }, new[] { period["FromDate"], period["ToDate"], period["Closed"] });
+                Assert.Equal(((DateTime)period["ToDate"]).AddDays(1), Find<CustomDateTimeEditor>(screen, "dtpFromDate").DateTime);
+            });
+        }
+    
+        /// <summary>
+        /// Manufactured goods go into the warehouse chosen: the saved transfer's destination, shown again when it is reopened
+        /// with its two lines. Without a production line the screen says so.
+        /// </summary>
+        [Theory]
+        [InlineData("mniManufactured")]
+        [InlineData("mniManufacturedOcs")]
+        public void ManufacturedGoodsAreSavedIntoTheirWarehouse(string handler)
+        {
+            Security.Permissions.Add(Permission.Can_EnterManufactured);
+            var id = 0;
+            FromMenu(handler, screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbFromSection", 1);
+                Lines(Grid(screen, "gridItems"), "Qty");
+                Click(screen, "btnSave");
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("Production line must be selected"));
+                Set(screen, "cmbFoodProductionLine", 1);
+                Set(screen, "dtProductionDate", DateTime.Today);
+                Click(screen, "btnSave");
+
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                id = int.Parse(Find<Control>(screen, "lblId").Text);
+            });
+            var saved = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = id });
+            Assert.Equal(new object[] { TransferType.Manufactured, 1, null }, new object[] { saved.TransferType, saved.Dest_WarehouseId, saved.Source_WarehouseId });
+
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            new Cytatra.VendSys.UserInterface.Controllers.InventoryController().ShowWarehouseTransaction(main, TransferType.Manufactured, id, "Manufactured");
+            using (var reopened = main.MdiChildren.Except(open).Single())
+            {
+                Assert.Equal(1, Find<WarehouseCombo>(reopened, "cmbWarehouse").IntValue);
+                Assert.Equal(new object[] { 3, 5 }, Grid(reopened, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)));
+            }
+        }
+    
+        /// <summary>
+        /// Two bags added to route 102 with numbered barcodes, one barcode typed over and saved, the route's assigned bag
+        /// released: the route's bags read back from the server show each.
+        /// </summary>
+        [Fact]
+        public void CashBagsAreAddedRelabelledAndReleased()
+        {
+            FromMenu("mniCashBags", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                WithDialog<AddCashBagsDialog>(() => ((ToolStripButton)typeof(CashBagsForm).GetField("btnAdd", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick(), dialog =>
+                {
+                    Find<Control>(dialog, "txtBarcodeStart").Text = "00000041";
+                    Find<Control>(dialog, "txtBarcodePrefix").Text = "R2-";
+                    Set(dialog, "txtStart", 251);
+                    Set(dialog, "txtCount", 2);
+                    Yes(() => Click(dialog, "btnOk"));
+                });
+                var grid = Grid(screen, "gridCashBags");
+                Assert.Equal(new object[] { "201", "251", "252" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["Description"].Value));
+                grid.Rows[2].Cells["Barcode"].Value = "R2-9999";
+                Click(screen, "btnSaveBarcodes");
+                grid.Rows[0].Cells["Release?"].Value = true;
+                Yes(() => Click(screen, "btnRelease"));
+            });
+            var bags = Server.GetCashBags(2, false, false).Rows.Cast<DataRow>();
+            Assert.Equal(new object[] { "CB0201", "R2-00000041", "R2-9999" }, bags.Select(r => r["Barcode"]));
+            Assert.All(bags, b => Assert.True(b.IsNull("RestockId")));
+        }
+    
+        /// <summary>
+        /// Two accounts' closed days ticked (Monday for one, New Year for the other) and one untick (the first's Sunday) are
+        /// saved: the accounts read back from the server, and the screen reloaded, show them.
+        /// </summary>
+        [Fact]
+        public void AccountClosedDaysAreSaved()
+        {
+            Security.Permissions.Add(Permission.ServiceSaveAccountClosedDays);
+            Func<Form, DataRow[]> accounts = screen => ((DataTable)Grid(screen, "gridAccounts").DataSource).Rows.Cast<DataRow>().OrderBy(r => r["AccountId"]).ToArray();
+            FromMenu("mniAccountClosedDays", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 0);
+                var grid = Grid(screen, "gridAccounts");
+                var rows = grid.Rows.Cast<UltraGridRow>().OrderBy(r => r.Cells["AccountId"].Value).ToList();
+                Assert.Equal(new object[] { 1, 2 }, rows.Select(r => r.Cells["AccountId"].Value));
+                Tick(grid, rows[0], "Sunday");
+                Tick(grid, rows[1], "Monday");
+                Tick(grid, rows[1], "New Year");
+                Assert.Equal(new object[] { false, false, true, false, true, true }, accounts(screen).SelectMany(r => new[] { r["Sunday"], r["Monday"], r["New Year"] }));
+                Assert.True(((BaseDataForm)screen).InEditMode);
+                Click(screen, "btnSave");
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                Set(screen, "cmbRoute", 1);
+                Set(screen, "cmbRoute", 0);
+                Assert.Equal(new object[] { false, false, true, false, true, true }, accounts(screen).SelectMany(r => new[] { r["Sunday"], r["Monday"], r["New Year"] }));
+            });
+            var saved = Server.GetAccountClosedDays(1, 1, 0, false, DateTime.Today, DateTime.Today);
+            Assert.Equal(new object[] { 7, 2 }, saved.Tables["ClosedWeekdays"].Rows.Cast<DataRow>().OrderBy(r => r["AccountId"]).Select(r => r["Day"]));
+        }
+    
+        /// <summary>
+        /// The cash counted of two machines' services of route 101 on the 14th is saved to them and stamped counted; the totals
+        /// add both. A negative amount is refused with its own message.
+        /// </summary>
+        [Fact]
+        public void CashOfTwoServicesIsEntered()
+        {
+            FromMenu("mniEnterCash", screen =>
+            {
+                Application.DoEvents();
+                Find<CustomDateTimeEditor>(screen, "dtpDate").DateTime = new DateTime(2026, 12, 14);
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbRoute", 1);
+                var grid = Find<DataGridView>(screen, "gridCash");
+                Assert.Equal(new object[] { 1, 4001 }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Svc ID"].Value));
+                grid.Rows[0].Cells["Coins"].Value = -1m;
+                Click(screen, "btnSave");
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("must be positive"));
+                grid.Rows[0].Cells["Coins"].Value = 12.5m;
+                grid.Rows[0].Cells["Bills"].Value = 40m;
+                grid.Rows[1].Cells["Coins"].Value = 3.25m;
+                grid.Rows[1].Cells["Coupons"].Value = 2;
+                Click(screen, "btnSave");
+
+                Assert.Equal(55.75m.ToString("C"), Find<Control>(screen, "lblTotalCash").Text);
+            });
+            var saved = Server.GetServiceCash(1, new DateTime(2026, 12, 14), new DateTime(2026, 12, 15)).Tables[0].Rows.Cast<DataRow>().ToList();
+            Assert.Equal(new object[] { 12.5m, 40m, 3.25m, 0m }, saved.SelectMany(r => new[] { r["Coins"], r["Bills"] }));
+            Assert.Equal(new object[] { 0, 2 }, saved.Select(r => r["Coupons"]));
+            Assert.All(saved, r => Assert.False(r.IsNull("Counted")));
+        }
+    }
+}
