@@ -15,6 +15,7 @@ namespace Infragistics.Win.UltraWinEditors
         object dataSource;
         string valueMember, displayMember;
         bool syncing;
+        object freeValue;
         Appearance appearance;
         int lastIndex = -1;
 
@@ -99,10 +100,11 @@ namespace Infragistics.Win.UltraWinEditors
                 if (list != null)
                 {
                     var props = ListBindingHelper.GetListItemProperties(list);
-                    var vp = string.IsNullOrEmpty(valueMember) ? null : props.Find(valueMember, true);
-                    var dp = string.IsNullOrEmpty(displayMember) ? null : props.Find(displayMember, true);
                     foreach (var row in list)
                     {
+                        // A list may hold items of several types: each item's members are its own type's.
+                        var vp = Member(props, row, valueMember);
+                        var dp = Member(props, row, displayMember);
                         var item = new ValueListItem(vp != null ? vp.GetValue(row) : row, dp != null ? Convert.ToString(dp.GetValue(row)) : (vp == null ? row?.ToString() : Convert.ToString(vp.GetValue(row))));
                         item.ListObject = row;
                         valueList.ValueListItems.Add(item);
@@ -112,6 +114,14 @@ namespace Infragistics.Win.UltraWinEditors
             finally { syncing = false; }
             SyncItems();
             if (old != null && valueList.FindByDataValue(old) != null) Value = old;
+            else if (freeValue != null && base.DropDownStyle != ComboBoxStyle.DropDownList) { syncing = true; Text = freeValue.ToString(); syncing = false; }
+        }
+
+        static PropertyDescriptor Member(PropertyDescriptorCollection props, object row, string name)
+        {
+            if (string.IsNullOrEmpty(name)) return null;
+            var p = props.Find(name, true);
+            return p == null || row == null || p.ComponentType.IsInstanceOfType(row) ? p : TypeDescriptor.GetProperties(row).Find(name, true);
         }
 
         void SyncItems()
@@ -138,10 +148,11 @@ namespace Infragistics.Win.UltraWinEditors
         public new int SelectedIndex
         {
             get => base.SelectedIndex;
-            set { if (value < 0 && base.SelectedIndex >= 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) { base.SelectedIndex = -1; Text = string.Empty; } else base.SelectedIndex = value; }
+            set { if (value != base.SelectedIndex) freeValue = null; if (value < 0 && base.SelectedIndex >= 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) { base.SelectedIndex = -1; Text = string.Empty; } else base.SelectedIndex = value; }
         }
 
-        /// <summary>DataValue of the selected item; for a free-typed text, the text; setting it selects the matching item.</summary>
+        /// <summary>DataValue of the selected item; a value given that no item holds, as given (until other text or an item
+        /// is chosen); for a free-typed text, the text; setting it selects the matching item.</summary>
         [Bindable(true)]
         public object Value
         {
@@ -149,16 +160,19 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 var i = SelectedItem;
                 if (i != null) return i.DataValue;
+                if (freeValue != null) return freeValue;
                 return string.IsNullOrEmpty(Text) ? null : Text;
             }
             set
             {
                 var i = value == null || value is DBNull ? null : valueList.FindByDataValue(value);
-                if (i != null) SelectedItem = i;
+                if (i != null) { freeValue = null; SelectedItem = i; }
                 else
                 {
+                    freeValue = null;
                     base.SelectedIndex = -1;
                     if (base.DropDownStyle != ComboBoxStyle.DropDownList) Text = value == null || value is DBNull ? string.Empty : value.ToString();
+                    freeValue = value is DBNull || value is string ? null : value;
                     if (lastIndex != -1) { lastIndex = -1; RaiseChanged(); }
                 }
             }
@@ -174,6 +188,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             base.OnSelectedIndexChanged(e);
             if (syncing || base.SelectedIndex == lastIndex) return;
+            if (base.SelectedIndex >= 0) freeValue = null;
             lastIndex = base.SelectedIndex;
             RaiseChanged();
         }
@@ -181,6 +196,7 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
+            if (!syncing && freeValue != null && Text != freeValue.ToString()) freeValue = null;
             // Typing a text that is no item changes Value (to the text); texts set by code or resources do not raise.
             if (!syncing && Focused && base.SelectedIndex < 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) ValueChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -205,7 +221,7 @@ namespace Infragistics.Win.UltraWinEditors
         public new int FindString(string s, int startIndex) => valueList.FindString(s, startIndex);
         public new int FindStringExact(string s) => valueList.FindStringExact(s);
         public new int FindStringExact(string s, int startIndex) => valueList.FindStringExact(s, startIndex);
-        public void Clear() { base.SelectedIndex = -1; Text = string.Empty; }
+        public void Clear() { freeValue = null; base.SelectedIndex = -1; Text = string.Empty; }
         public void SelectAll() => base.SelectAll();
         public void PerformEditorButtonClick(EditorButton button) { button.PerformClick(); EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(button, this)); }
 

@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Integration;
+using Cytatra.VendSys.UserInterface;
+using Infragistics.Win.UltraWinEditors;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>What the screens read back from the controls they are built on: a combo's value that no item holds,
+    /// lists of several item types, the record a screen's edit boxes follow.</summary>
+    [Collection("Server")]
+    public class ControlTests
+    {
+        public ControlTests(ServerFixture server)
+        {
+        }
+
+        /// <summary>Clicks the menu item of MainForm and hands the MDI child it opened to the test.</summary>
+        static void FromMenu(string menuItem, Action<Form> test)
+        {
+            ServerFixture.Messages.Clear();
+            var item = (ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
+            var open = ServerFixture.Main().MdiChildren;
+            item.PerformClick();
+            Application.DoEvents();
+            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
+            {
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                test(screen);
+            }
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>The transfer screens start with no warehouse: the warehouse combo hands back the 0 it was given, so
+        /// the screen opens in search mode with the route combo off until a warehouse is chosen.</summary>
+        [Theory]
+        [InlineData("mniRouteRequisition")]
+        [InlineData("mniRouteWaste")]
+        [InlineData("mniRouteTransferOcs")]
+        public void TransferScreenOpensWithNoWarehouseChosen(string menuItem)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                var warehouse = Find<UltraComboEditor>(screen, "cmbWarehouse");
+                Assert.Equal(0, warehouse.Value);
+                Assert.False(Find<UltraComboEditor>(screen, "cmbRoute").Enabled);
+
+                warehouse.Value = 1;
+                Assert.Equal(1, warehouse.Value);
+                Assert.True(Find<UltraComboEditor>(screen, "cmbRoute").Enabled);
+            });
+        }
+
+        /// <summary>The data export lists every integrator and export type, though each is a class of its own.</summary>
+        [Fact]
+        public void DataExportListsEveryIntegrator()
+        {
+            FromMenu("mniDataExport", screen =>
+            {
+                var integrators = Find<UltraComboEditor>(screen, "cmbIntegrator");
+                Assert.Equal(IntegratorFactory.GetIntegrators().Select(i => i.Name), integrators.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+                Assert.IsType<QuickbooksIntegrator>(integrators.SelectedItem.ListObject);
+                Assert.Equal(ExportFactory.GetExports().Count, Find<UltraComboEditor>(screen, "cmbExportType").Items.Count);
+            });
+        }
+    }
+}
