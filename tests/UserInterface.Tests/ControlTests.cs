@@ -1,9 +1,13 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Integration;
+using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
 
@@ -32,6 +36,8 @@ namespace UserInterface.Tests
                 test(screen);
             }
         }
+
+        static ClientProxy Server => ClientProxy.Instance;
 
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
@@ -65,6 +71,34 @@ namespace UserInterface.Tests
                 Assert.Equal(IntegratorFactory.GetIntegrators().Select(i => i.Name), integrators.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
                 Assert.IsType<QuickbooksIntegrator>(integrators.SelectedItem.ListObject);
                 Assert.Equal(ExportFactory.GetExports().Count, Find<UltraComboEditor>(screen, "cmbExportType").Items.Count);
+            });
+        }
+
+        /// <summary>New on a list screen puts its edit box on the new row: an empty description gets the screen's own
+        /// message and a typed one is saved as a new record.</summary>
+        [Theory]
+        [InlineData("mniContainers", Permission.Maintenance, "Crate")]
+        [InlineData("mniManufacturers", Permission.SaveRecord, "Crane Merchandising")]
+        [InlineData("mniAppRoles", Permission.UpdateAppRoles, "Route supervisor")]
+        public void NewRecordIsEditedInItsOwnRow(string menuItem, Permission edit, string description)
+        {
+            Security.Permissions.Add(edit);
+            FromMenu(menuItem, screen =>
+            {
+                var form = (BaseDataForm)screen;
+                var saved = Server.GetType().GetMethod(menuItem == "mniAppRoles" ? "GetAppRoles" : "Get" + menuItem.Substring(3));
+                form.ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick();
+                Assert.Equal("", Find<Control>(screen, "txtDescription").Text);
+                Find<Button>(screen, "btnSave").PerformClick();
+                Assert.Equal(new[] { "Validation: Description is required" }, ServerFixture.Messages.Select(m => m.Trim()));
+
+                Find<Control>(screen, "txtDescription").Text = description;
+                screen.ValidateChildren();
+                Find<Button>(screen, "btnSave").PerformClick();
+                Assert.True(form.InViewMode, string.Join("; ", ServerFixture.Messages));
+                var rows = ((DataSet)saved.Invoke(Server, saved.GetParameters().Select(p => (object)true).ToArray())).Tables[0].Rows.Cast<DataRow>();
+                Assert.Contains(description, rows.Select(r => r["Description"]));
+                Assert.DoesNotContain("", rows.Select(r => r["Description"]));
             });
         }
     }

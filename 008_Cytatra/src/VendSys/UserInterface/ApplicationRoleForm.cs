@@ -132,7 +132,7 @@ namespace Cytatra.VendSys.UserInterface
                     grdAppRoles.ClearSelection();
                     // The new row was added to the end of the table, so selecting its last grid
                     // row makes it the current row for the bound editors and the permission grid.
-                    grdAppRoles.Rows[grdAppRoles.Rows.Count - 1].Cells["Description"].Selected = true;
+                    grdAppRoles.CurrentCell = grdAppRoles.Rows[grdAppRoles.Rows.Count - 1].Cells["Description"];
                     currentRow = (DataRowView)grdAppRoles.SelectedCells[0].OwningRow.DataBoundItem;
                     // With id 0 this asks the service for the permissions of a role that does not
                     // yet exist, giving the starting permission list for the new role.

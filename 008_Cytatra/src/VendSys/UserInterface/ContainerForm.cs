@@ -87,7 +87,7 @@ namespace Cytatra.VendSys.UserInterface
                     this.grdContainers.ClearSelection();
                     // The grid sorts nothing here, so the appended row is the last one; selecting
                     // it moves currentRow and the bound editors onto the new record.
-                    this.grdContainers.Rows[this.grdContainers.Rows.Count - 1].Cells["Description"].Selected = true;
+                    this.grdContainers.CurrentCell = this.grdContainers.Rows[this.grdContainers.Rows.Count - 1].Cells["Description"];
                     this.currentRow = (DataRowView)this.grdContainers.SelectedCells[0].OwningRow.DataBoundItem;
                 }
                 catch (Exception ex)

@@ -144,7 +144,7 @@ namespace Cytatra.VendSys.UserInterface
                     grdManufacturers.ClearSelection();
                     // The new row is selected by index as the grid's last row, which assumes the
                     // grid keeps the table's insertion order.
-                    grdManufacturers.Rows[grdManufacturers.Rows.Count - 1].Cells["Description"].Selected = true;
+                    grdManufacturers.CurrentCell = grdManufacturers.Rows[grdManufacturers.Rows.Count - 1].Cells["Description"];
                     currentRow = (DataRowView)grdManufacturers.SelectedCells[0].OwningRow.DataBoundItem;
 
                 }
