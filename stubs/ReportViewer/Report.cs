@@ -1,5 +1,6 @@
 // Stand-in for Microsoft.Reporting.WinForms report objects (LocalReport, ServerReport, ReportDataSource,
-// ReportParameter, rendering): keeps what it is given and renders the data sources' rows as plain text.
+// ReportParameter, rendering): keeps what it is given and renders the definition's tables (or, with no
+// definition loaded, every data source) as plain text.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -45,7 +46,7 @@ namespace Microsoft.Reporting.WinForms
         public bool Visible { get; set; }
     }
 
-    public class ReportDataSource
+    public partial class ReportDataSource
     {
         public ReportDataSource() { }
         public ReportDataSource(string name) { Name = name; }
@@ -131,8 +132,13 @@ namespace Microsoft.Reporting.WinForms
         {
             if (parameters == null) return;
             foreach (ReportParameter p in parameters)
+            {
+                CheckParameter(p.Name);
                 this.parameters[p.Name] = p;
+            }
         }
+
+        internal virtual void CheckParameter(string name) { }
 
         public IList<ReportParameterInfo> GetParameters()
         {
@@ -151,6 +157,9 @@ namespace Microsoft.Reporting.WinForms
     {
         private string reportPath;
         private string reportEmbeddedResource;
+        private string reportDefinition;
+        private Definition definition;
+        private readonly Dictionary<string, string> subreportDefinitions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         public LocalReport()
         {
@@ -162,8 +171,13 @@ namespace Microsoft.Reporting.WinForms
         public ReportDataSourceCollection DataSources { get; private set; }
         public bool EnableExternalImages { get; set; }
         public bool EnableHyperlinks { get; set; }
+
         /// <summary>The report definition (RDLC text) last loaded, if any.</summary>
-        public string ReportDefinition { get; private set; }
+        public string ReportDefinition
+        {
+            get { return reportDefinition; }
+            private set { reportDefinition = value; definition = null; }
+        }
 
         public string ReportPath
         {
@@ -188,9 +202,31 @@ namespace Microsoft.Reporting.WinForms
             ReportDefinition = report.ReadToEnd();
         }
 
-        public void LoadSubreportDefinition(string reportName, Stream report) { }
+        public void LoadSubreportDefinition(string reportName, Stream report)
+        {
+            using (var reader = new StreamReader(report))
+                subreportDefinitions[reportName] = reader.ReadToEnd();
+        }
 
         public void Refresh() { }
+
+        /// <summary>The loaded definition, parsed; null when none is loaded.</summary>
+        internal Definition Definition
+        {
+            get
+            {
+                if (definition == null && !string.IsNullOrEmpty(reportDefinition)) definition = Definition.Parse(reportDefinition);
+                return definition;
+            }
+        }
+
+        /// <summary>Like the report viewer, refuses a parameter that the loaded definition does not declare.</summary>
+        internal override void CheckParameter(string name)
+        {
+            if (Definition != null && !Definition.Parameters.Contains(name))
+                throw new LocalProcessingException("An error occurred during local report processing.",
+                    new ArgumentException(string.Format("An attempt was made to set a report parameter '{0}' that is not defined in this report.", name)));
+        }
 
         internal string Name
         {
@@ -202,20 +238,105 @@ namespace Microsoft.Reporting.WinForms
             }
         }
 
-        /// <summary>The report as text lines: its name, its parameters, then each data source's columns and rows.</summary>
-        internal List<string> ToLines()
+        /// <summary>
+        /// The report's tables: with a definition loaded, its tables, each of the rows of the data source
+        /// its data set names, then its sub-reports' tables (their data sources asked for through
+        /// SubreportProcessing); with none, every data source with all its columns.
+        /// </summary>
+        internal List<ReportTable> Tables(List<Warning> warnings)
+        {
+            Definition d;
+            try
+            {
+                d = Definition;
+            }
+            catch (LocalProcessingException ex)
+            {
+                throw new LocalProcessingException("An error occurred during local report processing.", ex);
+            }
+            if (d == null)
+            {
+                var all = new List<ReportTable>();
+                foreach (ReportDataSource ds in DataSources)
+                {
+                    string[] columns;
+                    List<string[]> rows = ds.GetRows(out columns);
+                    all.Add(new ReportTable { Name = ds.Name, Columns = columns, Rows = rows.Where(r => r.Length == columns.Length && r.Length > 0).ToList() });
+                }
+                return all;
+            }
+            List<ReportTable> tables;
+            try
+            {
+                tables = d.Lay(DataSources, parameters, warnings);
+            }
+            catch (LocalProcessingException ex)
+            {
+                throw new LocalProcessingException("An error occurred during local report processing.", ex);
+            }
+            foreach (DefinitionSubreport s in d.Subreports)
+            {
+                Definition sub = SubreportDefinition(s.ReportName);
+                if (sub == null)
+                {
+                    warnings.Add(new Warning { Code = "rsErrorLoadingSubreport", Severity = Severity.Warning, Message = string.Format("The definition of the subreport '{0}' cannot be found.", s.ReportName) });
+                    continue;
+                }
+                var subParameters = s.Parameters.Select(p => new ReportParameterInfo { Name = p.Key, Values = new List<string> { Definition.Evaluate(p.Value, f => null, parameters) }, Visible = true }).ToList();
+                var e = new SubreportProcessingEventArgs(s.ReportName, subParameters);
+                foreach (string name in sub.DataSets.Keys) e.DataSourceNames.Add(name);
+                OnSubreportProcessing(e);
+                try
+                {
+                    var values = subParameters.ToDictionary(p => p.Name, p => new ReportParameter(p.Name, p.Values.ToArray()));
+                    tables.AddRange(sub.Lay(e.DataSources, values, warnings));
+                }
+                catch (LocalProcessingException ex)
+                {
+                    warnings.Add(new Warning { Code = "rsErrorExecutingSubreport", Severity = Severity.Warning, Message = string.Format("The subreport '{0}' could not be shown: {1}", s.Name, ex.Message) });
+                }
+            }
+            return tables;
+        }
+
+        /// <summary>A sub-report's definition: given by LoadSubreportDefinition, else the resource of its name beside the report's own.</summary>
+        private Definition SubreportDefinition(string reportName)
+        {
+            string text;
+            if (!subreportDefinitions.TryGetValue(reportName, out text) && !string.IsNullOrEmpty(reportEmbeddedResource))
+            {
+                string main = reportEmbeddedResource.EndsWith(".rdlc", StringComparison.OrdinalIgnoreCase) ? reportEmbeddedResource.Substring(0, reportEmbeddedResource.Length - 5) : reportEmbeddedResource;
+                string name = main.Substring(0, main.LastIndexOf('.') + 1) + reportName + ".rdlc";
+                foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
+                {
+                    if (!a.GetManifestResourceNames().Contains(reportEmbeddedResource)) continue;
+                    using (Stream s = a.GetManifestResourceStream(name))
+                        if (s != null) text = new StreamReader(s).ReadToEnd();
+                    break;
+                }
+            }
+            return text == null ? null : Definition.Parse(text);
+        }
+
+        /// <summary>The parameters shown: with a definition, those it declares, in its order.</summary>
+        internal IEnumerable<ReportParameter> ShownParameters()
+        {
+            Definition d = Definition;
+            return d == null ? parameters.Values : d.Parameters.Where(parameters.ContainsKey).Select(p => parameters[p]);
+        }
+
+        /// <summary>The report as text lines: its name, its parameters, then each table's name, columns and rows.</summary>
+        internal List<string> ToLines(List<Warning> warnings)
         {
             var lines = new List<string> { Name, "" };
-            foreach (ReportParameter p in parameters.Values)
+            foreach (ReportParameter p in ShownParameters())
                 lines.Add(p.Name + ": " + string.Join(", ", p.Values.Cast<string>()));
-            foreach (ReportDataSource ds in DataSources)
+            foreach (ReportTable table in Tables(warnings))
             {
-                string[] columns;
-                List<string[]> rows = ds.GetRows(out columns);
                 lines.Add("");
-                lines.Add(ds.Name);
-                lines.Add(string.Join("\t", columns));
-                lines.AddRange(rows.Select(r => string.Join("\t", r)));
+                lines.Add(table.Name);
+                lines.Add(string.Join("\t", table.Columns));
+                lines.AddRange(table.Rows.Select(r => string.Join("\t", r)));
             }
             return lines;
         }
@@ -232,9 +353,10 @@ namespace Microsoft.Reporting.WinForms
         public byte[] Render(string format, string deviceInfo, out string mimeType, out string encoding, out string fileNameExtension, out string[] streams, out Warning[] warnings)
         {
             streams = new string[0];
-            warnings = new Warning[0];
             encoding = "utf-8";
-            List<string> lines = ToLines();
+            var found = new List<Warning>();
+            List<string> lines = ToLines(found);
+            warnings = found.ToArray();
             if (string.Equals(format, "PDF", StringComparison.OrdinalIgnoreCase))
             {
                 mimeType = "application/pdf";

@@ -1,6 +1,7 @@
 // Stand-in for the Microsoft.Reporting.WinForms.ReportViewer control: shows the local report's
-// name, parameters and data sources' rows in plain grids; refresh, print and export run in-process.
+// name, parameters and its definition's tables (rows of the data sets they name) in plain grids; refresh, print and export run in-process.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
@@ -75,27 +76,26 @@ namespace Microsoft.Reporting.WinForms
         public void RefreshReport()
         {
             Exception error = null;
+            var warnings = new List<Warning>();
             try
             {
                 page.SuspendLayout();
                 page.Controls.Clear();
                 page.Controls.Add(new Label { Text = LocalReport.Name, AutoSize = true, Font = new Font(Font.FontFamily, 12f, FontStyle.Bold) });
-                foreach (ReportParameterInfo p in LocalReport.GetParameters().Where(p => p.Visible))
-                    page.Controls.Add(new Label { Text = p.Name + ": " + string.Join(", ", p.Values), AutoSize = true });
-                foreach (ReportDataSource ds in LocalReport.DataSources)
+                foreach (ReportParameter p in LocalReport.ShownParameters().Where(p => p.Visible))
+                    page.Controls.Add(new Label { Text = p.Name + ": " + string.Join(", ", p.Values.Cast<string>()), AutoSize = true });
+                foreach (ReportTable table in LocalReport.Tables(warnings))
                 {
-                    string[] columns;
-                    var rows = ds.GetRows(out columns);
                     var grid = new DataGridView
                     {
-                        ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false,
-                        Width = Math.Max(200, ClientSize.Width - 30), Height = Math.Min(400, 30 + 22 * rows.Count), BackgroundColor = Color.White
+                        Name = table.Name, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false,
+                        Width = Math.Max(200, ClientSize.Width - 30), Height = Math.Min(400, 30 + 22 * table.Rows.Count), BackgroundColor = Color.White
                     };
-                    foreach (string c in columns)
-                        grid.Columns.Add(c, c);
-                    foreach (string[] r in rows)
-                        if (r.Length == columns.Length && r.Length > 0) grid.Rows.Add(r);
-                    page.Controls.Add(new Label { Text = ds.Name, AutoSize = true });
+                    for (int c = 0; c < table.Columns.Length; c++)
+                        grid.Columns.Add("c" + c, table.Columns[c]);
+                    foreach (string[] r in table.Rows)
+                        if (r.Length > 0) grid.Rows.Add(r);
+                    page.Controls.Add(new Label { Text = table.Name, AutoSize = true });
                     page.Controls.Add(grid);
                 }
                 page.ResumeLayout();
@@ -107,7 +107,7 @@ namespace Microsoft.Reporting.WinForms
                 ReportError?.Invoke(this, args);
                 if (!args.Handled) throw new LocalProcessingException("An error occurred during local report processing.", ex);
             }
-            RenderingComplete?.Invoke(this, new RenderingCompleteEventArgs(new Warning[0], error));
+            RenderingComplete?.Invoke(this, new RenderingCompleteEventArgs(warnings.ToArray(), error));
         }
 
         public void Reset()
@@ -124,7 +124,7 @@ namespace Microsoft.Reporting.WinForms
             {
                 DialogResult result = dlg.ShowDialog(this);
                 if (result != DialogResult.OK) return result;
-                var lines = LocalReport.ToLines();
+                var lines = LocalReport.ToLines(new List<Warning>());
                 int next = 0;
                 doc.DocumentName = LocalReport.Name;
                 doc.PrintPage += (s, e) =>

@@ -1,0 +1,98 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Cytatra.VendSys.Reports;
+using Cytatra.VendSys.UserInterface;
+using Microsoft.Reporting.WinForms;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issue 22: the report-viewer screens load their report definitions and show, in the definition's table,
+    /// the rows they hand the viewer.</summary>
+    [Collection("Server")]
+    public class ReportDefinitionTests
+    {
+        public ReportDefinitionTests(ServerFixture server)
+        {
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        static void Set(Control screen, string name, object value)
+        {
+            var control = Find<Control>(screen, name);
+            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
+        }
+
+        static void Settle()
+        {
+            for (var until = DateTime.Now.AddSeconds(0.5); DateTime.Now < until;) Application.DoEvents();
+        }
+
+        /// <summary>Runs the action and hands the MDI child it opened to the test, closing it after.</summary>
+        static void Opened(Action action, Action<Form> test)
+        {
+            var open = ServerFixture.Main().MdiChildren;
+            action();
+            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
+            {
+                Settle();
+                test(screen);
+                screen.Close();
+            }
+        }
+
+        static void FromMenu(string menuItem, Action<Form> test) =>
+            Opened(() => ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main())).PerformClick(), test);
+
+        static void Run(Form screen) => typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+
+        static System.Collections.Generic.IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        /// <summary>The viewer's tables: for each, its column headers and its rows' cells.</summary>
+        static string[][][] Shown(Form screen) =>
+            All(Find<ReportViewer>(screen, "reportViewer")).OfType<DataGridView>()
+                .Select(g => new[] { g.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray() }
+                    .Concat(g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray())).ToArray())
+                .ToArray();
+
+        /// <summary>The definition loaded without error and each data source the screen handed the viewer shows its rows.</summary>
+        static string[][][] AssertShown(Form screen)
+        {
+            Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+            var report = Find<ReportViewer>(screen, "reportViewer").LocalReport;
+            Assert.NotNull(report.ReportDefinition);
+            var warnings = new Warning[0];
+            string mime, encoding, extension;
+            string[] streams;
+            report.Render("PDF", null, out mime, out encoding, out extension, out streams, out warnings);
+            Assert.Empty(warnings.Select(w => w.Message));
+            return Shown(screen);
+        }
+
+        [Fact]
+        public void SalesInvoiceHistoryPrintShowsTheInvoicesLines()
+        {
+            FromMenu("mniSalesInvoiceHistory", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbCustomer", 1);
+                Find<CheckBox>(screen, "chkShowInvoiceDetail").Checked = true;
+                Run(screen);
+                ServerFixture.Messages.Clear();
+
+                Opened(() => ((ToolStripItem)screen.GetType().GetField("printButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick(), print =>
+                {
+                    var table = AssertShown(print).Single();
+                    Assert.Contains("InvoiceNumber", table[0]);
+                    Assert.Equal(new[] { "501", "502" }, table.Skip(1).Select(r => r[Array.IndexOf(table[0], "ID")]));
+                });
+            });
+        }
+    }
+}
