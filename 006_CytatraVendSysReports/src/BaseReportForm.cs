@@ -222,9 +222,9 @@ namespace Cytatra.VendSys.Reports
         {
             ReportViewer,
             Grid,
-            // The same two displays under the names some report screens use: the viewer, or the grid
-            // that the screen lays out and prints itself.
-            Report = ReportViewer,
+            // The grid under the names some report screens use: the grid that the screen lays out and
+            // prints itself.
+            Report = Grid,
             GridOnly = Grid,
             Custom = Grid,
             Multiple = Grid

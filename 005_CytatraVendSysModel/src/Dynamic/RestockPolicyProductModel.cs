@@ -17,6 +17,8 @@ namespace Cytatra.VendSys.Model.Dynamic
         [DataMember]
         public string ProductGroup { get; set; }
         [DataMember]
+        public bool IsProductGroup { get; set; }
+        [DataMember]
         public int Machines { get; set; }
         [DataMember]
         public int Lanes { get; set; }

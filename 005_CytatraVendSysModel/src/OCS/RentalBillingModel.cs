@@ -58,5 +58,7 @@ namespace Cytatra.VendSys.Model.OCS
         public int? InvTransferId { get; set; }
         [DataMember]
         public int? LastBillingId { get; set; }
+        [DataMember]
+        public string GroupBySource { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace Cytatra.VendSys.UserInterface
     /// </summary>
     public class IntegrationResultsForm : BaseBlankForm
     {
-        private readonly BindingList<IntegrationResult> results = new BindingList<IntegrationResult>();
+        private readonly BindingList<ReturnValue> results = new BindingList<ReturnValue>();
         private CustomListGrid gridResults;
 
         public IntegrationResultsForm()
@@ -22,9 +22,14 @@ namespace Cytatra.VendSys.UserInterface
             gridResults.DataSource = results;
         }
 
+        /// <summary>A line for each transaction the integrator reports in its return values; a result's own message
+        /// (an export type not supported, a retry) is a line of its own.</summary>
         public void AddResult(IntegrationResult result)
         {
-            results.Add(result);
+            foreach (var value in result.ReturnValues)
+                results.Add(value);
+            if (result.Message != null)
+                results.Add(new ReturnValue(0, result.Succeeded, result.Message, null, null, null));
         }
 
         private void InitializeComponent()
@@ -32,7 +37,7 @@ namespace Cytatra.VendSys.UserInterface
             gridResults = new CustomListGrid { Name = "gridResults", Dock = DockStyle.Fill };
             gridResults.InitializeLayout += (s, e) =>
             {
-                GridHelper.KeepNamedColumnsInBand(e.Layout.Bands[0], "Succeeded", "Message");
+                GridHelper.KeepNamedColumnsInBand(e.Layout.Bands[0], "Succeeded", "TransactionType", "Source", "Destination", "ErrorMessage");
                 GridHelper.AutoSizeGridLayout(e.Layout, Infragistics.Win.UltraWinGrid.PerformAutoSizeType.VisibleRows);
             };
             Controls.Add(gridResults);

@@ -643,7 +643,7 @@ namespace Cytatra.VendSys.UserInterface
 
         private void mniRouteReturnOcs_Click(object sender, EventArgs e)
         {
-            ShowForm(new RouteInvTransferForm(null, TransferType.Return, mniRouteReturn.Text));
+            ShowForm(new RouteInvTransferForm(null, TransferType.RouteReturn, mniRouteReturn.Text));
         }
 
         private void mniRouteWasteOcs_Click(object sender, EventArgs e)
