@@ -115,7 +115,7 @@ namespace Cytatra.VendSys.Reports
 
         protected override void SetReportDataSource(object dataSource)
         {
-
+            AccountActivitySalesLineItemBindingSource.DataSource = dataSource;
         }
     }
 }

@@ -1,0 +1,116 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Reports;
+using Cytatra.VendSys.UserControls;
+using Cytatra.VendSys.UserInterface;
+using Infragistics.Win.UltraWinGrid;
+using Microsoft.Reporting.WinForms;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>The report screens of issue 23 opened from MainForm's menus: each shows the rows of the back-end stand-in that its
+    /// criteria select, in its grid or handed to its report viewer.</summary>
+    [Collection("Server")]
+    public class ReportsATests
+    {
+        public ReportsATests(ServerFixture server)
+        {
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).First();
+
+        static void Settle()
+        {
+            for (var until = DateTime.Now.AddSeconds(0.3); DateTime.Now < until;) Application.DoEvents();
+        }
+
+        /// <summary>Sets criteria given as "control=value;...": a date range as "from..to", a date, a flag, or a combo's value.</summary>
+        static void SetCriteria(Control screen, string criteria)
+        {
+            foreach (var setting in criteria.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var name = setting.Substring(0, setting.IndexOf('='));
+                var text = setting.Substring(name.Length + 1);
+                var control = Find<Control>(screen, name);
+                if (control is DateRangeEditor range)
+                {
+                    var dates = text.Split(new[] { ".." }, StringSplitOptions.None).Select(d => DateTime.Parse(d, CultureInfo.InvariantCulture)).ToArray();
+                    range.FromDate = dates[0];
+                    range.ToDate = dates[1];
+                }
+                else if (DateTime.TryParseExact(text, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var date))
+                    (control.GetType().GetProperty("Date", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, date);
+                else if (control is CheckBox check)
+                    check.Checked = bool.Parse(text);
+                else
+                    (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value"))
+                        .SetValue(control, int.TryParse(text, out var number) ? (object)number : text);
+                Settle();
+            }
+        }
+
+        /// <summary>Runs the report as its Load button does and gives the column's values as the screen shows them: its grid's
+        /// rows, or the rows handed to its report viewer.</summary>
+        static string Run(Form screen, string column)
+        {
+            ServerFixture.Messages.Clear();
+            typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+            Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+            var grid = Find<UltraGrid>(screen, "reportGrid");
+            if (Convert.ToInt32(typeof(BaseReportForm).GetField("reportType", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)) != 0)
+                return string.Join(",", grid.Rows.Cast<UltraGridRow>().Select(r => Convert.ToString(r.Cells[column].Value, CultureInfo.InvariantCulture)));
+            var viewer = Find<ReportViewer>(screen, "reportViewer");
+            Assert.NotNull(viewer.LocalReport.ReportDefinition);
+            var items = viewer.LocalReport.DataSources.Select(s => (s.Value is BindingSource b ? b.List : s.Value as IEnumerable)?.Cast<object>().ToList())
+                .FirstOrDefault(l => l != null && l.Count > 0 && TypeDescriptor.GetProperties(l[0])[column] != null);
+            return items == null ? "" : string.Join(",", items.Select(i => Convert.ToString(TypeDescriptor.GetProperties(i)[column].GetValue(i), CultureInfo.InvariantCulture)));
+        }
+
+        /// <summary>Each screen, opened from its MainForm menu item, shows the rows its first criteria select, then (on changing some
+        /// of them) the rows of the second.</summary>
+        [Theory]
+        [InlineData("mniBillChangerCollectsReport", "cmbWarehouse=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbWarehouse=2", "B100")]
+        [InlineData("mniBillChangerDriverCheckoutReport", "cmbWarehouse=1;dtpDate=2026-12-09", "AssetNumber", "1001,1002", "cmbWarehouse=2", "1003")]
+        [InlineData("mniBillChangerLoadSheetReport", "cmbWarehouse=1;dtpDate=2026-12-09", "Coin2Value", "0,100,0", "dtpDate=2026-12-10", "")]
+        [InlineData("mniBillChangerTagsReport", "cmbWarehouse=2;dtpDate=2026-12-09", "Message", "Key at front desk", "cmbWarehouse=1", "Refill hopper 1,")]
+        [InlineData("mniCashHolding", "cmbWarehouse=1;cmbRoute=1", "Asset", "1001", "cmbRoute=2", "1002")]
+        [InlineData("mniCashCollection", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
+        [InlineData("mniMachineMeterSalesReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
+        [InlineData("mniAccountSubsidy", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "ProductDescription", "Potato chips,Cola 12oz", "cmbRegion=2", "Candy bar")]
+        [InlineData("mniAssetListingReport", "cmbRegion=1", "SerialNumber", "SN-5501,SN-8802", "cmbRegion=2", "SN-5503")]
+        [InlineData("mniCashBagAuditReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "Bag", "11,12", "cmbRegion=2", "21")]
+        [InlineData("mniCashVarianceHistoryReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
+        [InlineData("mniAccountActivityReport", "regionCmb=1;accountCmb=1;dateRange=2026-11-01..2026-12-31", "GrossSales", "250,170", "accountCmb=2", "310")]
+        [InlineData("mniGlAdjustments", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "Product", "Cola 12oz,Potato chips", "cmbRegion=2", "Candy bar")]
+        [InlineData("mniIngredientStaging", "cmbWarehouse=1;dtpProductionDate=2026-12-09", "Ingredient", "Sliced turkey,Wheat bread", "dtpProductionDate=2026-12-10", "Sliced ham")]
+        [InlineData("mniDailyIngredientStaging", "cmbWarehouse=1;dtpProductionDate=2026-12-09", "Ingredient", "Sliced turkey", "cmbWarehouse=2", "Eggs")]
+        [InlineData("mniLotReconciliationReport", "cmbWarehouse=1;dtpProductionFromDate=2026-11-01;dtpProductionToDate=2026-12-31", "ProductLot", "L-1101,L-1209", "cmbWarehouse=2", "L-1210")]
+        [InlineData("mniDexEventsReport", "cmbWarehouse=1;dateRange=2026-11-01..2026-12-31", "EventCode", "EGS,EJJ", "cmbRoute=2", "EJJ")]
+        [InlineData("mniIngredientCodeNumberReport", "cmbWarehouse=1", "SupplierProductCode", "MB-12,SW-CH1", "cmbWarehouse=2", "SW-CB3")]
+        [InlineData("mniFoodMachinePerformance", "cmbWarehouse=1;dtpDateRange=2026-11-01..2026-12-31", "Product", "Turkey sandwich,Ham sandwich", "cmbRoute=1", "Turkey sandwich")]
+        [InlineData("mniBlankOrders", "cmbWarehouse=1;cmbMenu=1;dtpFromDate=2026-12-14", "Product", "Turkey sandwich,Ham sandwich", "cmbRoute=2", "Ham sandwich")]
+        [InlineData("mniIngredientRequirement", "cmbWarehouse=1;cmbFoodMenu=1;dtpFromDate=2026-12-14;dtpToDate=2026-12-20", "Ingredient", "Cola 12oz,Potato chips", "cmbSupplier=1", "Cola 12oz")]
+        public void ReportShowsTheRowsItsCriteriaSelect(string menuItem, string criteria, string column, string rows, string otherCriteria, string otherRows)
+        {
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            using (var screen = main.MdiChildren.Except(open).Single())
+            {
+                Settle();
+                SetCriteria(screen, criteria);
+                Assert.Equal(rows, Run(screen, column));
+                SetCriteria(screen, otherCriteria);
+                Assert.Equal(otherRows, Run(screen, column));
+                screen.Close();
+                Settle();
+            }
+        }
+    }
+}
