@@ -276,5 +276,36 @@ namespace UserInterface.Tests
             Assert.Equal(new object[] { 0, 2 }, saved.Select(r => r["Coupons"]));
             Assert.All(saved, r => Assert.False(r.IsNull("Counted")));
         }
+    
+        /// <summary>
+        /// A warehouse's new-style count of two products typed in is saved; the count reopened shows both lines and
+        /// the server holds them.
+        /// </summary>
+        [Theory]
+        [InlineData("mniNewWarehouseCount", TransferType.WarehouseCount, Permission.CountWarehouseDelete, null)]
+        public void CountOfTwoProductsIsSaved(string handler, TransferType kind, Permission enter, string place)
+        {
+            Security.Permissions.Add(enter);
+            var id = 0;
+            FromMenu(handler, screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                if (place != null) Set(screen, place, 1);
+                Set(screen, "cmbSection", 1);
+                Lines(Grid(screen, "gridItems"), "Qty");
+                Click(screen, "btnSave");
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                id = int.Parse(Find<Control>(screen, "lblId").Text);
+            });
+            var saved = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = id });
+            Assert.Equal(kind, saved.TransferType);
+            Assert.Equal(new int?[] { 3, 5 }, saved.Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.Qty));
+
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            new Cytatra.VendSys.UserInterface.Controllers.InventoryController().ShowWarehouseTransaction(main, kind, id, "Count");
+            using (var reopened = main.MdiChildren.Except(open).Single())
+                Assert.Equal(new object[] { 3, 5 }, Grid(reopened, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)).Select(Convert.ToInt32).Cast<object>());
+        }
     }
 }
