@@ -274,5 +274,58 @@ namespace VendSysServer
             }
             return null;
         }
+    
+        /// <summary>
+        /// The machines' planned maintenance tasks (AssetTaskPlan) due from fromDate to toDate, and with includeOpenPriorOrders the
+        /// earlier ones still without a sales order, each with its machine's account and the parts planned (AssetTaskPlanProduct).
+        /// A task can be processed when it has no sales order yet and its machine is placed at an account.
+        /// </summary>
+        static List<Cytatra.VendSys.Model.ServiceCall.MaintenancePicksModel> GetMaintenancePicks(object[] args)
+        {
+            DateTime from = ((DateTime)args[1]).Date, to = ((DateTime)args[2]).Date;
+            var includeOpenPrior = (bool)args[3];
+            var picks = new List<Cytatra.VendSys.Model.ServiceCall.MaintenancePicksModel>();
+            foreach (var plan in Table("AssetTaskPlan").Rows.Cast<DataRow>().Where(r => (DateTime)r["TaskDate"] <= to &&
+                ((DateTime)r["TaskDate"] >= from || includeOpenPrior && r.IsNull("SalesOrder_InvTransferID"))).OrderBy(r => r["TaskDate"]))
+            {
+                var asset = Table("Asset").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], plan["AssetId"]));
+                var account = Table("Account").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], asset["AccountId"]));
+                var pick = new Cytatra.VendSys.Model.ServiceCall.MaintenancePicksModel
+                {
+                    AssetTaskPlanId = (int)plan["Id"], AssetId = (int)asset["Id"], AssetNumber = (string)asset["AssetNumber"], Location = asset["Location"] as string,
+                    AccountId = account == null ? 0 : (int)account["Id"], AccountNumber = account?["AccountNumber"] as string, AccountName = account?["AccountName"] as string,
+                    ServiceTaskId = (int)plan["ServiceTaskId"], ServiceTask = (string)Table("ServiceTask").Rows.Cast<DataRow>().Single(r => Equals(r["ServiceTaskId"], plan["ServiceTaskId"]))["Description"],
+                    AssetTaskDate = (DateTime)plan["TaskDate"], SalesOrder_InvTransferID = plan["SalesOrder_InvTransferID"] as int?,
+                };
+                pick.CanProcess = pick.SalesOrder_InvTransferID == null && account != null;
+                pick.StatusMessage = account == null ? "The machine is not placed at an account." : null;
+                pick.MaintenancePicksProducts = Table("AssetTaskPlanProduct").Rows.Cast<DataRow>().Where(r => Equals(r["AssetTaskPlanId"], plan["Id"])).Select(r =>
+                    new Cytatra.VendSys.Model.ServiceCall.MaintenancePicksProductModel { AssetTaskPlanId = pick.AssetTaskPlanId, ProductId = (int)r["ProductId"], Qty = (int)r["Qty"], Price = (decimal)r["Price"],
+                        Product = (string)Table("Product").Rows.Cast<DataRow>().Single(p => Equals(p["Id"], r["ProductId"]))["Description"] }).ToList();
+                picks.Add(pick);
+            }
+            return picks;
+        }
+
+        /// <summary>
+        /// Each task of GetMaintenancePicks' answer that can be processed gets a sales order to its machine's account and location,
+        /// from the machine's warehouse, for the task's date, of the parts planned; the task keeps the order's id.
+        /// </summary>
+        static object SaveMaintenancePicks(object[] args)
+        {
+            foreach (var pick in GetMaintenancePicks(args).Where(p => p.CanProcess))
+            {
+                var asset = Table("Asset").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], pick.AssetId));
+                var order = new InvTransferModel
+                {
+                    TransferType = Cytatra.VendSys.Model.Enums.TransferType.SalesOrder, TransferStatus = Cytatra.VendSys.Model.Enums.TransferStatus.Open,
+                    TransferDate = pick.AssetTaskDate, DeliveryDate = pick.AssetTaskDate, AccountId = pick.AccountId, LocationId = asset["LocationId"] as int?, Source_WarehouseId = asset["WarehouseId"] as int?,
+                    DetailsToSave = pick.MaintenancePicksProducts.Select(p => new InvTransferModel.DetailSaveModel { Id = p.ProductId, OrderQty = p.Qty, Qty = p.Qty, ExtendedCost = p.Qty * p.Price, Description = p.Product }).ToList(),
+                };
+                var saved = SaveInvTransfer(order);
+                Table("AssetTaskPlan").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], pick.AssetTaskPlanId))["SalesOrder_InvTransferID"] = saved.Id;
+            }
+            return null;
+        }
     }
 }

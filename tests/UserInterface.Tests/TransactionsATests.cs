@@ -307,5 +307,33 @@ namespace UserInterface.Tests
             using (var reopened = main.MdiChildren.Except(open).Single())
                 Assert.Equal(new object[] { 3, 5 }, Grid(reopened, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)).Select(Convert.ToInt32).Cast<object>());
         }
+    
+        /// <summary>
+        /// The maintenance due from the 16th to the 17th lists three machines' tasks, one of a machine at no account (not
+        /// processed, its message shown); creating the orders makes a sales order of each other task's parts, and the reloaded
+        /// list shows their ids.
+        /// </summary>
+        [Fact]
+        public void MaintenanceOrdersAreCreated()
+        {
+            FromMenu("mniProcessMaintenanceOrders", screen =>
+            {
+                Find<CustomDateTimeEditor>(screen, "dtpFromDate").DateTime = new DateTime(2026, 12, 16);
+                Find<CustomDateTimeEditor>(screen, "dtpToDate").DateTime = new DateTime(2026, 12, 17);
+                Click(screen, "btnLoad");
+                var picks = Grid(screen, "gridPicks");
+                Assert.Equal(new object[] { "1001", "1002", "1003" }, picks.Rows.Cast<UltraGridRow>().Select(r => r.Cells["AssetNumber"].Value));
+                Click(screen, "btnCreatePicks");
+
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("Sales Orders have been created"));
+                var orders = picks.Rows.Cast<UltraGridRow>().Select(r => r.Cells["SalesOrder_InvTransferID"].Value as int?).ToList();
+                Assert.Null(orders[2]);
+                Assert.Equal("The machine is not placed at an account.", picks.Rows[2].Cells["StatusMessage"].Value);
+                var second = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = orders[1].Value });
+                Assert.Equal(new object[] { TransferType.SalesOrder, 2 }, new object[] { second.TransferType, second.AccountId });
+                Assert.Equal(new int?[] { 3 }, second.Details.Where(d => d.InvTransferDetailId != null).Select(d => d.OrderQty));
+                Assert.Equal(2, Server.GetInvTransferRequest(new GetInvTransferRequest { Id = orders[0].Value }).Details.Count(d => d.InvTransferDetailId != null));
+            });
+        }
     }
 }
