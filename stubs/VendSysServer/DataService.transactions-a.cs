@@ -327,5 +327,39 @@ namespace VendSysServer
             }
             return null;
         }
+    
+        /// <summary>
+        /// The deliveries invoiced to accounts billed by master invoice (MasterInvoiceDetail) of the region and account (0: all) up
+        /// to the billing date, each due on the master invoice of its month's end.
+        /// </summary>
+        static List<MasterInvoiceDetailModel> GetMasterInvoiceDetails(object[] args)
+        {
+            int regionId = (int)args[1], accountId = (int)args[2];
+            var billingDate = ((DateTime)args[3]).Date;
+            return Table("MasterInvoiceDetail").Rows.Cast<DataRow>().Where(r => (regionId <= 0 || Equals(r["RegionId"], regionId)) && (accountId <= 0 || Equals(r["AccountId"], accountId)) &&
+                (DateTime)r["InvoiceDate"] <= billingDate).OrderBy(r => r["InvoiceDate"]).Select(r =>
+                {
+                    var detail = (MasterInvoiceDetailModel)ToModel(typeof(MasterInvoiceDetailModel), r);
+                    detail.MasterInvoiceDate = detail.InvoiceDate.Date.AddDays(1 - detail.InvoiceDate.Day).AddMonths(1).AddDays(-1);
+                    return detail;
+                }).ToList();
+        }
+
+        /// <summary>
+        /// The delivery goes on its account's master invoice of its date (MasterInvoice, made when the first delivery comes),
+        /// whose total it adds to; answers the master invoice's id.
+        /// </summary>
+        static int CreateMasterInvoice(object[] args)
+        {
+            var detail = (MasterInvoiceDetailModel)args[1];
+            var row = Table("MasterInvoiceDetail").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], detail.Id));
+            if (!row.IsNull("MasterInvoiceId")) throw new System.ServiceModel.FaultException("Delivery " + detail.InvoiceNumber + " is on master invoice " + row["MasterInvoiceId"] + " already.");
+            var invoices = Table("MasterInvoice");
+            var invoice = invoices.Columns.Contains("AccountId") ? invoices.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["AccountId"], row["AccountId"]) && Equals(r["MasterInvoiceDate"], detail.MasterInvoiceDate.Date)) : null;
+            var id = (int)Store(invoices, new Dictionary<string, object> { { "Id", invoice?["Id"] }, { "AccountId", row["AccountId"] }, { "MasterInvoiceDate", detail.MasterInvoiceDate.Date },
+                { "InvoiceTotal", (invoice == null ? 0m : (decimal)invoice["InvoiceTotal"]) + (decimal)row["InvoiceTotal"] } }, null);
+            row["MasterInvoiceId"] = id;
+            return id;
+        }
     }
 }

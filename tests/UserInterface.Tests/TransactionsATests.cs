@@ -335,5 +335,30 @@ namespace UserInterface.Tests
                 Assert.Equal(2, Server.GetInvTransferRequest(new GetInvTransferRequest { Id = orders[0].Value }).Details.Count(d => d.InvTransferDetailId != null));
             });
         }
+    
+        /// <summary>
+        /// The region's deliveries up to the 31st (two of Acme's, one of Lakeside's) all go on master invoices: Acme's two on one
+        /// master invoice, Lakeside's on another; loaded again, each delivery shows its master invoice.
+        /// </summary>
+        [Fact]
+        public void MasterInvoicesAreCreated()
+        {
+            FromMenu("mniMasterInvoicing", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbAccount", 0);
+                Find<CustomDateTimeEditor>(screen, "dtpBillingDate").DateTime = new DateTime(2026, 12, 31);
+                Click(screen, "btnLoad");
+                typeof(MasterInvoicingForm).GetMethod("lnkSelectAll_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, null });
+                Yes(() => Click(screen, "btnCreateMasterInvoices"));
+                Click(screen, "btnLoad");
+
+                var details = (System.Collections.Generic.List<Cytatra.VendSys.Model.Inventory.MasterInvoiceDetailModel>)Grid(screen, "invoiceGrid").DataSource;
+                Assert.Equal(new[] { "SI-4001", "SI-4002", "SI-4003" }, details.Select(d => d.InvoiceNumber));
+                Assert.All(details, d => Assert.NotNull(d.MasterInvoiceId));
+                Assert.Equal(details[0].MasterInvoiceId, details[1].MasterInvoiceId);
+                Assert.NotEqual(details[0].MasterInvoiceId, details[2].MasterInvoiceId);
+            });
+        }
     }
 }
