@@ -361,5 +361,40 @@ namespace VendSysServer
             row["MasterInvoiceId"] = id;
             return id;
         }
+    
+        /// <summary>
+        /// The food products (FoodProduct) the route's warehouse stocks (route 0: every warehouse), with their group, for the
+        /// user to give quantities and expiry dates to.
+        /// </summary>
+        static List<Cytatra.VendSys.Model.Food.IssueFoodModel> GetFoodToIssue(object[] args)
+        {
+            var route = Table("Route").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], args[1]));
+            var products = Table("Product").Rows.Cast<DataRow>();
+            var groups = Table("ProductGroup").Rows.Cast<DataRow>();
+            return Table("WarehouseProduct").Rows.Cast<DataRow>().Where(r => (route == null || Equals(r["WarehouseId"], route["WarehouseId"])) && !Equals(r["Active"], false))
+                .Select(r => products.Single(p => Equals(p["Id"], r["ProductId"]))).Where(p => Table("FoodProduct").Rows.Cast<DataRow>().Any(f => Equals(f["ProductId"], p["Id"]))).Distinct().OrderBy(p => p["Id"])
+                .Select(p => new Cytatra.VendSys.Model.Food.IssueFoodModel { ProductId = (int)p["Id"], Product = (string)p["Description"],
+                    Group = groups.FirstOrDefault(g => Equals(g["Id"], p["ProductGroupId"]))?["Description"] as string }).ToList();
+        }
+
+        /// <summary>
+        /// qty food items of the product (FoodItem), each with a barcode of its own, made on the day in the warehouse (and section)
+        /// or on the route, expiring on expiryDate; answers them.
+        /// </summary>
+        static List<Cytatra.VendSys.Model.Food.CreateFoodProductModel> CreateFoodProducts(object[] args)
+        {
+            var product = Table("Product").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], args[1]));
+            var items = new List<Cytatra.VendSys.Model.Food.CreateFoodProductModel>();
+            for (var n = 0; n < (int)args[8]; n++)
+            {
+                var values = new Dictionary<string, object> { { "ProductId", args[1] }, { "Product", product["Description"] }, { "WarehouseId", args[2] }, { "WarehouseSectionId", args[3] },
+                    { "RouteId", args[4] }, { "ManufacturedDate", args[5] ?? args[6] }, { "ExpiryDate", args[7] }, { "FoodStatusId", 1 } };
+                var id = (int)Store(Table("FoodItem"), values, null);
+                var row = Table("FoodItem").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], id));
+                row["Barcode"] = "F" + id.ToString("D8");
+                items.Add(new Cytatra.VendSys.Model.Food.CreateFoodProductModel { Id = id, Barcode = (string)row["Barcode"], Product = (string)product["Description"], FoodStatusId = 1 });
+            }
+            return items;
+        }
     }
 }

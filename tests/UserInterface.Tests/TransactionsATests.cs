@@ -360,5 +360,33 @@ namespace UserInterface.Tests
                 Assert.NotEqual(details[0].MasterInvoiceId, details[2].MasterInvoiceId);
             });
         }
+    
+        /// <summary>
+        /// Route 101's food products are issued, 3 and 5 of them: without an expiry date the screen says so; with one, a food item
+        /// with a barcode of its own is made of each unit on the route.
+        /// </summary>
+        [Fact]
+        public void FoodIsIssuedToTheRoute()
+        {
+            FromMenu("mniIssueFood", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Find<RadioButton>(screen, "rdRoute").Checked = true;
+                var grid = Grid(screen, "gridProducts");
+                Assert.Equal(new object[] { 1, 2 }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["ProductId"].Value));
+                grid.Rows[0].Cells["Qty"].Value = 3;
+                grid.Rows[1].Cells["Qty"].Value = 5;
+                Click(screen, "btnSaveAndPrint");
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("Expiry date is required"));
+                grid.Rows[0].Cells["ExpiryDate"].Value = DateTime.Today.AddDays(5);
+                grid.Rows[1].Cells["ExpiryDate"].Value = DateTime.Today.AddDays(3);
+                Yes(() => Click(screen, "btnSaveAndPrint"));
+            });
+            var data = (DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var items = data.Tables["FoodItem"].Rows.Cast<DataRow>().Where(r => Equals(r["RouteId"], 1) && Equals(r["ManufacturedDate"], DateTime.Today)).ToList();
+            Assert.Equal(new[] { 3, 5 }, items.GroupBy(r => r["ProductId"]).OrderBy(g => g.Key).Select(g => g.Count()));
+            Assert.Equal(8, items.Select(r => r["Barcode"]).Distinct().Count());
+        }
     }
 }
