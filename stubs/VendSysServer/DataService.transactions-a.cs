@@ -379,7 +379,7 @@ namespace VendSysServer
 
         /// <summary>
         /// qty food items of the product (FoodItem), each with a barcode of its own, made on the day in the warehouse (and section)
-        /// or on the route, expiring on expiryDate; answers them.
+        /// or on the route's truck, expiring on expiryDate; answers them.
         /// </summary>
         static List<Cytatra.VendSys.Model.Food.CreateFoodProductModel> CreateFoodProducts(object[] args)
         {
@@ -388,13 +388,100 @@ namespace VendSysServer
             for (var n = 0; n < (int)args[8]; n++)
             {
                 var values = new Dictionary<string, object> { { "ProductId", args[1] }, { "Product", product["Description"] }, { "WarehouseId", args[2] }, { "WarehouseSectionId", args[3] },
-                    { "RouteId", args[4] }, { "ManufacturedDate", args[5] ?? args[6] }, { "ExpiryDate", args[7] }, { "FoodStatusId", 1 } };
+                    { "RouteId", args[4] }, { "ManufacturedDate", args[5] ?? args[6] }, { "ExpiryDate", args[7] },
+                    { "FoodStatusId", (int)(args[4] == null ? Cytatra.VendSys.Model.Enums.FoodStatus.InWarehouse : Cytatra.VendSys.Model.Enums.FoodStatus.OnTruck) }, { "LastUpdate", DateTime.Now } };
                 var id = (int)Store(Table("FoodItem"), values, null);
                 var row = Table("FoodItem").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], id));
                 row["Barcode"] = "F" + id.ToString("D8");
-                items.Add(new Cytatra.VendSys.Model.Food.CreateFoodProductModel { Id = id, Barcode = (string)row["Barcode"], Product = (string)product["Description"], FoodStatusId = 1 });
+                items.Add(new Cytatra.VendSys.Model.Food.CreateFoodProductModel { Id = id, Barcode = (string)row["Barcode"], Product = (string)product["Description"], FoodStatusId = (int)row["FoodStatusId"] });
             }
             return items;
+        }
+    
+        /// <summary>
+        /// The warehouse's food items (0: all) of the route (0: all) and product (0: all): the deleted ones only with showDeleted,
+        /// the sold ones only with showSales and when last updated in the sales dates.
+        /// </summary>
+        static IEnumerable<DataRow> FoodItems(int warehouseId, int routeId, int productId, bool showSales, DateTime salesFrom, DateTime salesTo, bool showDeleted)
+        {
+            return Table("FoodItem").Rows.Cast<DataRow>().Where(r => (warehouseId <= 0 || Equals(r["WarehouseId"], warehouseId)) && (routeId <= 0 || Equals(r["RouteId"], routeId)) &&
+                (productId <= 0 || Equals(r["ProductId"], productId)) && (showDeleted || !Equals(r["FoodStatusId"], (int)Cytatra.VendSys.Model.Enums.FoodStatus.Deleted)) &&
+                (!Equals(r["FoodStatusId"], (int)Cytatra.VendSys.Model.Enums.FoodStatus.Sold) || showSales && (DateTime)r["LastUpdate"] >= salesFrom.Date && (DateTime)r["LastUpdate"] < salesTo.Date.AddDays(1)));
+        }
+
+        /// <summary>The food items (FoodItems) counted by product and status, an expired flag a status and the expired ones in all.</summary>
+        static List<Cytatra.VendSys.Model.Food.FoodItemSummaryModel> GetFoodItemsSummary(object[] args)
+        {
+            var groups = Table("ProductGroup").Rows.Cast<DataRow>();
+            var products = Table("Product").Rows.Cast<DataRow>();
+            return FoodItems((int)args[1], (int)args[2], 0, (bool)args[3], (DateTime)args[4], (DateTime)args[5], (bool)args[6]).GroupBy(r => (int)r["ProductId"]).OrderBy(g => g.Key).Select(g =>
+            {
+                var product = products.Single(p => Equals(p["Id"], g.Key));
+                int Count(Cytatra.VendSys.Model.Enums.FoodStatus status) => g.Count(r => Equals(r["FoodStatusId"], (int)status));
+                bool Expired(Cytatra.VendSys.Model.Enums.FoodStatus status) => g.Any(r => Equals(r["FoodStatusId"], (int)status) && (DateTime)r["ExpiryDate"] < DateTime.Today);
+                return new Cytatra.VendSys.Model.Food.FoodItemSummaryModel
+                {
+                    Id = g.Key, Product = (string)product["Description"], Group = groups.FirstOrDefault(x => Equals(x["Id"], product["ProductGroupId"]))?["Description"] as string,
+                    InWarehouse = Count(Cytatra.VendSys.Model.Enums.FoodStatus.InWarehouse), InWarehouseExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.InWarehouse),
+                    Requisitioned = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Requisitioned), RequisitionedExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.Requisitioned),
+                    OnTruck = Count(Cytatra.VendSys.Model.Enums.FoodStatus.OnTruck), OnTruckExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.OnTruck),
+                    InMachine = Count(Cytatra.VendSys.Model.Enums.FoodStatus.InMachine), InMachineExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.InMachine),
+                    Sold = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Sold), Spoiled = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Spoiled),
+                    Deleted = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Deleted), Returned = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Returned),
+                    Expired = g.Count(r => (int)r["FoodStatusId"] <= (int)Cytatra.VendSys.Model.Enums.FoodStatus.InMachine && (DateTime)r["ExpiryDate"] < DateTime.Today),
+                    Total = g.Count(), Details = new System.ComponentModel.BindingList<Cytatra.VendSys.Model.Food.FoodItemDetailModel>(),
+                };
+            }).ToList();
+        }
+
+        /// <summary>The product's food items (FoodItems), each with its barcode, dates, status and route.</summary>
+        static List<Cytatra.VendSys.Model.Food.FoodItemDetailModel> GetFoodItemsDetail(object[] args)
+        {
+            var routes = Table("Route").Rows.Cast<DataRow>();
+            return FoodItems((int)args[1], (int)args[2], (int)args[3], (bool)args[4], (DateTime)args[5], (DateTime)args[6], (bool)args[7]).OrderBy(r => r["Id"]).Select(r =>
+                new Cytatra.VendSys.Model.Food.FoodItemDetailModel
+                {
+                    Id = (int)r["Id"], Barcode = (string)r["Barcode"], DateMade = r["ManufacturedDate"] as DateTime?, DateIssued = (DateTime)r["ManufacturedDate"], Expires = (DateTime)r["ExpiryDate"],
+                    Status = ((Cytatra.VendSys.Model.Enums.FoodStatus)(int)r["FoodStatusId"]).ToString(), Route = routes.FirstOrDefault(x => Equals(x["Id"], r["RouteId"]))?["Description"] as string,
+                    LastUpdate = (DateTime)r["LastUpdate"],
+                }).ToList();
+        }
+    
+        /// <summary>The food ordered of the warehouse for the production date (FoodOrderLine), of the production line (0: all).</summary>
+        static List<Cytatra.VendSys.Model.Food.FoodOrderDetailModel> GetManufacturedFoodOrder(object[] args)
+        {
+            var productionDate = ((DateTime)args[3]).Date;
+            return Table("FoodOrderLine").Rows.Cast<DataRow>().Where(r => Equals(r["WarehouseId"], args[1]) && ((int)args[2] <= 0 || Equals(r["FoodProductionLineId"], args[2])) &&
+                Equals(r["ProductionDate"], productionDate)).OrderBy(r => r["Id"]).Select(r => (Cytatra.VendSys.Model.Food.FoodOrderDetailModel)ToModel(typeof(Cytatra.VendSys.Model.Food.FoodOrderDetailModel), r)).ToList();
+        }
+
+        /// <summary>
+        /// The quantities made of each order's product, sent as &lt;root&gt;&lt;order&gt;&lt;id&gt;..&lt;/id&gt;&lt;productId&gt;..&lt;/productId&gt;...&lt;manQty&gt;..&lt;/manQty&gt;&lt;/order&gt;&lt;/root&gt;,
+        /// are kept on the orders, and what was made comes into the warehouse as one Manufactured transfer of the production date.
+        /// </summary>
+        static object ProcessManufacturedFoodOrders(object[] args)
+        {
+            var productionDate = ((DateTime)args[2]).Date;
+            var document = new System.Xml.XmlDocument();
+            document.LoadXml((string)args[4]);
+            var made = new Dictionary<int, int>();
+            foreach (System.Xml.XmlNode order in document.DocumentElement.ChildNodes)
+            {
+                var line = Table("FoodOrderLine").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["FoodOrderId"]) == order["id"].InnerText && Convert.ToString(r["ProductId"]) == order["productId"].InnerText &&
+                    Equals(r["WarehouseId"], args[1]) && Equals(r["ProductionDate"], productionDate));
+                var qty = int.Parse(order["manQty"].InnerText);
+                if (qty < 0) throw new System.ServiceModel.FaultException("The quantity made of " + line["Product"] + " cannot be negative.");
+                line["ManufacturedQty"] = qty;
+                made[(int)line["ProductId"]] = (made.TryGetValue((int)line["ProductId"], out var sum) ? sum : 0) + qty;
+            }
+            if (made.Values.Sum() > 0)
+                SaveInvTransfer(new InvTransferModel
+                {
+                    TransferType = Cytatra.VendSys.Model.Enums.TransferType.Manufactured, TransferStatus = Cytatra.VendSys.Model.Enums.TransferStatus.Open, Dest_WarehouseId = (int)args[1],
+                    TransferDate = productionDate, DeliveryDate = productionDate, ProductionDate = productionDate,
+                    DetailsToSave = made.Where(m => m.Value > 0).Select(m => new InvTransferModel.DetailSaveModel { Id = m.Key, Qty = m.Value }).ToList(),
+                });
+            return null;
         }
     }
 }

@@ -388,5 +388,60 @@ namespace UserInterface.Tests
             Assert.Equal(new[] { 3, 5 }, items.GroupBy(r => r["ProductId"]).OrderBy(g => g.Key).Select(g => g.Count()));
             Assert.Equal(8, items.Select(r => r["Barcode"]).Distinct().Count());
         }
+    
+        /// <summary>
+        /// The food items of route 102 in December, sales shown: one Cola in a machine and one bag of chips sold, counted by
+        /// product; the Cola's line opens to its barcode.
+        /// </summary>
+        [Fact]
+        public void FoodItemsAreCountedByProductAndStatus()
+        {
+            FromMenu("mniFoodItems", screen =>
+            {
+                var dates = Find<DateRangeEditor>(screen, "dtpSalesDates");
+                dates.FromDate = new DateTime(2026, 12, 1);
+                dates.ToDate = new DateTime(2026, 12, 31);
+                Find<CheckBox>(screen, "chkShowSales").Checked = true;
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                Click(screen, "btnRefresh");
+                var items = Grid(screen, "itemsGrid");
+                var summary = items.Rows.Cast<UltraGridRow>().Select(r => (Cytatra.VendSys.Model.Food.FoodItemSummaryModel)r.ListObject).ToList();
+                Assert.Equal(new[] { "Cola 12oz/1/0", "Potato chips/0/1" }, summary.Select(m => m.Product + "/" + m.InMachine + "/" + m.Sold));
+                items.Rows[0].Expanded = true;
+                Assert.Equal(new[] { "F00004003" }, summary[0].Details.Select(d => d.Barcode));
+            });
+        }
+    
+        /// <summary>
+        /// The two orders for the 14th are filled from their adjusted quantities, one made short, and processed: reloaded, they
+        /// show what was made, and a Manufactured transfer of both products came into the warehouse. A future production date is
+        /// refused with its message.
+        /// </summary>
+        [Fact]
+        public void ManufacturedFoodIsProcessed()
+        {
+            FromMenu("mniProcessManufacturedFood", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                var date = Find<CustomDateTimeEditor>(screen, "dtpProductionDate");
+                date.DateTime = DateTime.Today.AddDays(1);
+                Click(screen, "btnLoadOrders");
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("must be on or before today"));
+                date.DateTime = new DateTime(2026, 12, 14);
+                Click(screen, "btnLoadOrders");
+                var grid = Grid(screen, "gridOrders");
+                Assert.Equal(new object[] { "Cola 12oz", "Potato chips" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["Product"].Value));
+                Click(screen, "btnAutoFillManufactured");
+                grid.Rows[1].Cells["ManufacturedQty"].Value = 7;
+                Click(screen, "btnProcessFood");
+
+                Assert.Equal(new object[] { 10, 7 }, Grid(screen, "gridOrders").Rows.Cast<UltraGridRow>().Select(r => r.Cells["ManufacturedQty"].Value));
+            });
+            var data = (DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var made = data.Tables["InvTransfer"].Rows.Cast<DataRow>().Single(r => Equals(r["TransferType"], (int)TransferType.Manufactured) && Equals(r["ProductionDate"], new DateTime(2026, 12, 14)) && Equals(r["Dest_WarehouseId"], 1));
+            var lines = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = (int)made["Id"] }).Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id);
+            Assert.Equal(new int?[] { 10, 7 }, lines.Select(d => d.Qty));
+        }
     }
 }

@@ -278,7 +278,19 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsActiveRow => Grid != null && Grid.ActiveRow == this;
         public bool IsDeleted => ListObject is DataRowView drv && (drv.Row.RowState == DataRowState.Deleted || drv.Row.RowState == DataRowState.Detached && !drv.IsNew);
         public bool DataChanged { get; internal set; }
-        public bool Expanded { get; set; }
+        bool expanded;
+        /// <summary>Expanding the row asks the grid's BeforeRowExpanded first (which may cancel) and tells AfterRowExpanded.</summary>
+        public bool Expanded
+        {
+            get => expanded;
+            set
+            {
+                if (expanded == value) return;
+                if (value && Grid is UltraGrid grid && !grid.FireBeforeRowExpanded(this)) return;
+                expanded = value;
+                if (value && Grid is UltraGrid expandedIn) expandedIn.FireAfterRowExpanded(this);
+            }
+        }
         public bool IsExpandable => ChildBands.Count > 0;
         public bool Hidden { get => hidden; set { if (hidden == value) return; hidden = value; Grid?.RefreshDisplay(); } }
         public bool IsFilteredOut => Band != null && (!Band.ColumnFilters.Passes(this) || !parentCollection.PassesOwnFilters(this));

@@ -118,6 +118,8 @@ namespace Infragistics.Win.UltraWinGrid
         public event ErrorEventHandler Error;
         public event RowEventHandler AfterRowExpanded;
         public event CancelableRowEventHandler BeforeRowExpanded;
+        internal bool FireBeforeRowExpanded(UltraGridRow row) { var e = new CancelableRowEventArgs(row); BeforeRowExpanded?.Invoke(this, e); return !e.Cancel; }
+        internal void FireAfterRowExpanded(UltraGridRow row) => AfterRowExpanded?.Invoke(this, new RowEventArgs(row));
         public event CancelEventHandler SelectionDrag;
         public event InitializeGroupByRowEventHandler InitializeGroupByRow;
         public event InitializePrintEventHandler InitializePrint;
