@@ -12,8 +12,8 @@ namespace VendSysServer
     public static partial class DataService
     {
         /// <summary>
-        /// The period a close would make of the type: from the day after the latest period of the type (PrevPeriodId) to the
-        /// same length on, without a description yet.
+        /// The previous period of the type: the latest closed one (closed by CloseFinancialPeriod, or over before today), its
+        /// dates, description and id (PrevPeriodId).
         /// </summary>
         static DataSet GetPreviousPeriod(object[] args)
         {
@@ -25,8 +25,7 @@ namespace VendSysServer
             answer.Columns.Add("ToDate", typeof(DateTime));
             answer.Columns.Add("Description", typeof(string));
             answer.Columns.Add("PeriodType", typeof(int));
-            var from = last == null ? DateTime.Today.AddDays(1 - DateTime.Today.Day) : ((DateTime)last["ToDate"]).AddDays(1);
-            answer.Rows.Add(last == null ? 0 : last["Id"], from, from.AddDays(((DateTime)(last?["ToDate"] ?? from.AddMonths(1).AddDays(-1)) - (DateTime)(last?["FromDate"] ?? from)).TotalDays), "", periodType);
+            if (last != null) answer.Rows.Add(last["Id"], last["FromDate"], last["ToDate"], last["Description"], periodType);
             var set = new DataSet("NewDataSet");
             set.Tables.Add(answer);
             return set;
@@ -34,20 +33,22 @@ namespace VendSysServer
 
         static DataRow LastPeriod(int periodType)
         {
-            return Table("Period").Rows.Cast<DataRow>().Where(r => Equals(r["PeriodType"], periodType)).OrderBy(r => (DateTime)r["ToDate"]).LastOrDefault();
+            var periods = Table("Period");
+            return periods.Rows.Cast<DataRow>().Where(r => Equals(r["PeriodType"], periodType) &&
+                (periods.Columns.Contains("Closed") && Equals(r["Closed"], true) || (DateTime)r["ToDate"] < DateTime.Today)).OrderBy(r => (DateTime)r["ToDate"]).LastOrDefault();
         }
 
         /// <summary>
-        /// Closes the period from fromDate to toDate in steps: the first call (no step yet) checks that it follows the latest
-        /// period of its type and adds it (to Period, which the period lists read, and FinancialPeriod under the same id); step 1
-        /// marks it closed by the user. A later call finds its period by its type and dates.
+        /// Closes the period that follows the previous one of its type (GetPreviousPeriod, whose From Date the screen sends) up to
+        /// toDate, in steps: the first call (no step yet) adds it, closed, to Period (which the period lists read) and FinancialPeriod
+        /// under the same id; step 1 records who closed it and when. A later call finds its period by its type and dates.
         /// </summary>
         static CloseFinancialPeriodResultModel CloseFinancialPeriod(object[] args)
         {
             var client = (SecurityInfo)args[0];
-            var toDate = (DateTime)args[1];
+            var toDate = ((DateTime)args[1]).Date;
             var description = (string)args[2];
-            var fromDate = (DateTime)args[3];
+            var previousFrom = ((DateTime)args[3]).Date;
             var periodType = (int)args[4];
             var nextStep = (int?)args[5] ?? 0;
             const int totalSteps = 1;
@@ -55,18 +56,19 @@ namespace VendSysServer
             if (nextStep == 0)
             {
                 var last = LastPeriod(periodType);
-                if (last != null && fromDate.Date != ((DateTime)last["ToDate"]).AddDays(1))
-                    throw new System.ServiceModel.FaultException(string.Format("The period must begin on {0:d}, the day after the last closed period.", ((DateTime)last["ToDate"]).AddDays(1)));
-                if (toDate.Date <= fromDate.Date) throw new System.ServiceModel.FaultException("The period must end after it begins.");
-                var values = new Dictionary<string, object> { { "Description", description }, { "FromDate", fromDate.Date }, { "ToDate", toDate.Date }, { "PeriodType", periodType } };
+                if (last == null || !Equals(last["FromDate"], previousFrom))
+                    throw new System.ServiceModel.FaultException("The previous period has changed: load it again before closing.");
+                var from = ((DateTime)last["ToDate"]).AddDays(1);
+                if (toDate < from) throw new System.ServiceModel.FaultException(string.Format("The period must end on or after {0:d}.", from));
+                var values = new Dictionary<string, object> { { "Description", description }, { "FromDate", from }, { "ToDate", toDate }, { "PeriodType", periodType }, { "Closed", true } };
                 var id = (int)Store(periods, values, null);
                 values["Id"] = id;
                 Store(Table("FinancialPeriod"), values, null);
                 return new CloseFinancialPeriodResultModel { PeriodId = id, TotalSteps = totalSteps, NextStep = 1, Description = "Period " + description + " added" };
             }
-            var period = periods.Rows.Cast<DataRow>().Single(r => Equals(r["PeriodType"], periodType) && Equals(r["FromDate"], fromDate.Date) && Equals(r["ToDate"], toDate.Date));
+            var period = periods.Rows.Cast<DataRow>().Last(r => Equals(r["PeriodType"], periodType) && Equals(r["ToDate"], toDate) && Equals(r["Closed"], true));
             foreach (var table in new[] { periods, Table("FinancialPeriod") })
-                Store(table, new Dictionary<string, object> { { "Id", period["Id"] }, { "Closed", true }, { "ClosedBy", client.Username }, { "DateClosed", DateTime.Now } }, null);
+                Store(table, new Dictionary<string, object> { { "Id", period["Id"] }, { "ClosedBy", client.Username }, { "DateClosed", DateTime.Now } }, null);
             return new CloseFinancialPeriodResultModel { PeriodId = (int)period["Id"], TotalSteps = totalSteps, NextStep = nextStep + 1, Description = "Period " + description + " closed" };
         }
 
@@ -482,6 +484,21 @@ namespace VendSysServer
                     DetailsToSave = made.Where(m => m.Value > 0).Select(m => new InvTransferModel.DetailSaveModel { Id = m.Key, Qty = m.Value }).ToList(),
                 });
             return null;
+        }
+    
+        /// <summary>The route's services (Restock) scheduled on the day: each one's id, account, machine and whether it was entered.</summary>
+        static DataSet GetServicesForRoute(object[] args)
+        {
+            var services = new DataTable("Services");
+            services.Columns.Add("RestockId", typeof(int));
+            services.Columns.Add("Account");
+            services.Columns.Add("Machine");
+            services.Columns.Add("Entered", typeof(bool));
+            foreach (var service in Table("Restock").Rows.Cast<DataRow>().Where(r => Equals(r["RouteId"], args[1]) && Equals(r["ScheduleDate"], ((DateTime)args[2]).Date)).OrderBy(r => r["Id"]))
+                services.Rows.Add(service["Id"], service["AccountName"], service["Asset"], !service.IsNull("DateEntered"));
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(services);
+            return set;
         }
     }
 }

@@ -115,22 +115,24 @@ namespace UserInterface.Tests
         }
 
         /// <summary>
-        /// The monthly and weekly closes: the screen proposes the period after the last one of its type; given a description
-        /// it is added and closed, and the next proposal follows it. A To Date before the From Date is refused by the server.
+        /// The monthly and weekly closes: the screen shows the previous period of its type; given a To Date and a description
+        /// the period after it is closed, and shown as the previous one; deleting it brings the earlier one back. An empty
+        /// description is refused with its message.
         /// </summary>
         [Theory]
-        [InlineData("mniCloseFinancialPeriod", 1, Permission.EditClosePeriod)]
-        [InlineData("mniCloseWeeklyPeriod", 2, Permission.EditCloseWeeek)]
-        public void PeriodIsClosed(string handler, int periodType, Permission edit)
+        [InlineData("mniCloseFinancialPeriod", 1, Permission.EditClosePeriod, Permission.CloseClosePeriod)]
+        [InlineData("mniCloseWeeklyPeriod", 2, Permission.EditCloseWeeek, Permission.CloseCloseWeeek)]
+        public void PeriodIsClosedAndDeleted(string handler, int periodType, Permission edit, Permission delete)
         {
             Security.Permissions.Add(edit);
+            Security.Permissions.Add(delete);
             FromMenu(handler, screen =>
             {
-                var form = (BaseDataForm)screen;
-                var from = Find<CustomDateTimeEditor>(screen, "dtpFromDate").DateTime;
-                var last = Server.GetPeriodsByType(true, periodType).Rows.Cast<DataRow>().Max(r => (DateTime)r["ToDate"]);
-                Assert.Equal(last.AddDays(1), from);
-                Find<CustomDateTimeEditor>(screen, "dtpToDate").DateTime = from.AddDays(periodType == 1 ? 27 : 5);
+                var from = Find<CustomDateTimeEditor>(screen, "dtpFromDate");
+                var to = Find<CustomDateTimeEditor>(screen, "dtpToDate");
+                DateTime previousFrom = from.DateTime, previousTo = to.DateTime;
+                to.DateTime = previousTo.AddDays(periodType == 1 ? 31 : 7);
+                Find<Control>(screen, "txtDescription").Text = "";
                 Click(screen, "btnSave");
                 Assert.Contains(ServerFixture.Messages, m => m.Contains("Description is required"));
                 Find<Control>(screen, "txtDescription").Text = "Closed by test " + periodType;
@@ -138,11 +140,16 @@ namespace UserInterface.Tests
 
                 Assert.Contains(ServerFixture.Messages, m => m.Contains("successfully closed"));
                 var period = Server.GetPeriodsByType(true, periodType).Rows.Cast<DataRow>().Single(r => (string)r["Description"] == "Closed by test " + periodType);
-                Assert.Equal(new object[] { from, from.AddDays(periodType == 1 ? 27 : 5), true }, new[] { period["FromDate"], period["ToDate"], period["Closed"] });
-                Assert.Equal(((DateTime)period["ToDate"]).AddDays(1), Find<CustomDateTimeEditor>(screen, "dtpFromDate").DateTime);
+                Assert.Equal(new object[] { previousTo.AddDays(1), previousTo.AddDays(periodType == 1 ? 31 : 7) }, new[] { period["FromDate"], period["ToDate"] });
+                Assert.Equal(previousTo.AddDays(1), from.DateTime);
+
+                Yes(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Delete").PerformClick());
+                Assert.Equal(previousFrom, from.DateTime);
+                var stored = (DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                Assert.DoesNotContain(stored.Tables["Period"].Rows.Cast<DataRow>(), r => (string)r["Description"] == "Closed by test " + periodType);
             });
         }
-    
+
         /// <summary>
         /// Manufactured goods go into the warehouse chosen: the saved transfer's destination, shown again when it is reopened
         /// with its two lines. Without a production line the screen says so.
@@ -442,6 +449,43 @@ namespace UserInterface.Tests
             var made = data.Tables["InvTransfer"].Rows.Cast<DataRow>().Single(r => Equals(r["TransferType"], (int)TransferType.Manufactured) && Equals(r["ProductionDate"], new DateTime(2026, 12, 14)) && Equals(r["Dest_WarehouseId"], 1));
             var lines = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = (int)made["Id"] }).Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id);
             Assert.Equal(new int?[] { 10, 7 }, lines.Select(d => d.Qty));
+        }
+    
+        /// <summary>
+        /// Route 101's services of the 14th list both machines; the second machine's card, its two lanes filled and its cash
+        /// counted, is saved and read back.
+        /// </summary>
+        [Fact]
+        public void ServiceCardOfTheRouteIsEntered()
+        {
+            Security.Permissions.Add(Permission.Permission_ModifyPeriod);
+            Security.Permissions.Add(Permission.ENTERSERVICECARD_WITHHELDFORM);
+            Security.Permissions.Add(Permission.EditServicing);
+            Security.Permissions.Add(Permission.CompleteServicing);
+            FromMenu("mniEnterServiceCards", screen =>
+            {
+                Application.DoEvents();
+                Find<CustomDateTimeEditor>(screen, "dtpScheduleDate").DateTime = new DateTime(2026, 12, 14);
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbRoute", 1);
+                var services = Grid(screen, "gridServices");
+                Assert.Equal(new object[] { 1, 4001 }, services.Rows.Cast<UltraGridRow>().Select(r => r.Cells["RestockId"].Value));
+                services.Rows[1].Activate();
+                foreach (var (line, qty) in Grid(screen, "gridServiceDetail").Rows.Cast<UltraGridRow>().Zip(new[] { 5, 7 }, (l, q) => (l, q)))
+                {
+                    line.Cells["QtyIn"].Value = qty;
+                    line.Cells["Waste"].Value = 0;
+                }
+                Find<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(screen, "curCoins").Value = 6.5m;
+                Find<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(screen, "curBills").Value = 20m;
+                screen.ValidateChildren();
+                Click(screen, "btnSave");
+
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+            });
+            var card = Server.GetServiceMachineByRestockId(4001);
+            Assert.Equal(new object[] { 6.5m, 20m }, new[] { card.Tables[0].Rows[0]["CountedCoins"], card.Tables[0].Rows[0]["CountedBills"] });
+            Assert.Equal(new object[] { 5, 7 }, card.Tables[1].Rows.Cast<DataRow>().Select(r => r["QtyIn"]));
         }
     }
 }
