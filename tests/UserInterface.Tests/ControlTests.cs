@@ -101,5 +101,52 @@ namespace UserInterface.Tests
                 Assert.DoesNotContain("", rows.Select(r => r["Description"]));
             });
         }
+
+        /// <summary>Runs the action answering Yes to the question it asks. The fixture's timer closes a question as Cancel
+        /// (the action then does nothing) when it comes first: the action is asked again until Yes reached it.</summary>
+        static void AnswerYes(Action action)
+        {
+            var answered = false;
+            EventHandler idle = (s, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().Concat(new[] { Form.ActiveForm }).FirstOrDefault(f => f != null && f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None);
+                if (box != null) { box.DialogResult = DialogResult.Yes; answered = true; }
+            };
+            Application.Idle += idle;
+            try
+            {
+                for (var tries = 0; !answered && tries < 20; tries++) action();
+            }
+            finally { Application.Idle -= idle; }
+            Assert.True(answered);
+        }
+
+        /// <summary>Delete on the category screens inactivates the chosen record: the screen clears its Active and saves it.</summary>
+        public static TheoryData<string, Permission, string, Func<DataSet>> Inactivations => new TheoryData<string, Permission, string, Func<DataSet>>
+        {
+            { "mniAccountCategories", Permission.VendSys_ManageProductCategories, "gridAccountCategories", () => Server.GetAccountCategories(true, false, false) },
+            { "mniModelCategories", Permission.ManageModelCategories, "gridModelCategories", () => Server.GetModelCategories(false, true) },
+            { "mniProductCategories", Permission.ViewProductCategory, "gridProductCategories", () => Server.GetProductCategories(true, false) },
+            { "mniRegions", Permission.AdministerUsers, "gridRegions", () => Server.GetRegions(true, false) },
+        };
+
+        [Theory]
+        [MemberData(nameof(Inactivations))]
+        public void DeleteInactivatesTheRecord(string menuItem, Permission edit, string grid, Func<DataSet> readBack)
+        {
+            Security.Permissions.Add(edit);
+            FromMenu(menuItem, screen =>
+            {
+                var rows = Find<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, grid).Rows;
+                var row = rows[rows.Count - 1];
+                row.Activate();
+                var id = Convert.ToInt32(row.Cells["Id"].Value);
+                AnswerYes(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "Delete").PerformClick());
+
+                var all = readBack().Tables[0].Rows.Cast<DataRow>();
+                Assert.False((bool)all.Single(r => Convert.ToInt32(r["Id"]) == id)["Active"], string.Join("; ", ServerFixture.Messages));
+                Assert.True(all.Count(r => (bool)r["Active"]) > 0);
+            });
+        }
     }
 }

@@ -86,6 +86,7 @@ namespace Cytatra.VendSys.UserInterface
                 // Deleting never removes the category. It clears the row's Active flag and saves,
                 // so the category remains and is shown only when inactive categories are included.
                 currentRow["Active"] = false;
+                chkActive.Checked = false;
                 base.OnSave();
             }
         }

@@ -140,6 +140,7 @@ namespace Cytatra.VendSys.UserInterface
                 // Deleting only clears the Active flag and saves, so the row remains and can be
                 // made active again. Only Yes proceeds; No and Cancel leave the row unchanged.
                 this.currentRow["Active"] = false;
+                this.chkActive.Checked = false;
                 base.OnSave();
             }
         }

@@ -92,6 +92,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 // Deleting only clears Active and saves. The row and its Id are kept.
                 currentRow["Active"] = false;
+                chkActive.Checked = false;
                 base.OnSave();
             }
         }

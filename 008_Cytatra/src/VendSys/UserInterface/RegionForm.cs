@@ -115,6 +115,7 @@ namespace Cytatra.VendSys.UserInterface
                 // Inactivating a region is a save with Active set to false; the row is kept in the
                 // table and on the server.
                 currentRow["Active"] = false;
+                chkActive.Checked = false;
                 base.OnSave();
             }
         }
