@@ -1,0 +1,112 @@
+// Stand-in for the VendSys back-end server: the operations of the accounting exports and their setups whose answers
+// the generic ones cannot give (the one setup record a save replaces, the program setup's phases with their steps, the
+// export batches made from the general ledger entries of a region and period). Each works from the data set's tables.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Imports;
+using Cytatra.VendSys.Model.Integration;
+using Cytatra.VendSys.WebServiceProxy.ServiceRef;
+
+namespace VendSysServer
+{
+    public static partial class DataService
+    {
+        /// <summary>The QuickBooks setup is one record: a save replaces its values.</summary>
+        static object SaveQuickbooksSetup(object[] args)
+        {
+            var table = Table("QuickbooksSetup");
+            var row = table.Rows.Count > 0 ? table.Rows[0] : table.Rows.Add();
+            foreach (var value in ModelValues((QuickbooksSetupModel)args[1]).Where(v => table.Columns.Contains(v.Key)))
+                row[value.Key] = value.Value ?? DBNull.Value;
+            return null;
+        }
+
+        /// <summary>The setup phases in order, each with its steps (SetupStep rows naming it) by step number.</summary>
+        static SetupStatusModel GetSetupStatus(object[] args)
+        {
+            return new SetupStatusModel
+            {
+                Phases = Rows("SetupPhase").OrderBy(r => Value<int>(r, "Id")).Select(r =>
+                {
+                    var phase = (SetupPhase)ToModel(typeof(SetupPhase), r);
+                    phase.Steps = Rows("SetupStep").Where(s => Value<int>(s, "SetupPhaseId") == phase.Id).OrderBy(s => Value<int>(s, "StepNumber"))
+                        .Select(s => (SetupStep)ToModel(typeof(SetupStep), s)).ToList();
+                    return phase;
+                }).ToList()
+            };
+        }
+
+        /// <summary>Whether the setup is shown at start, kept for the calling user.</summary>
+        static object UpdateSetupStatusVisibility(object[] args)
+        {
+            foreach (var user in Rows("User").Where(r => string.Equals(Value<string>(r, "Username"), ((SecurityInfo)args[0]).Username, StringComparison.OrdinalIgnoreCase)))
+                user["DontShowSetupAtStartup"] = args[1];
+            return null;
+        }
+
+        /// <summary>The batches of the export type, region, period and warehouse (0: any), after the new batch (Id 0) to create.</summary>
+        static DataTable GetExportBatches(object[] args)
+        {
+            var batches = Table("ExportBatch");
+            var criteria = new[] { "ExportTypeId", "RegionId", "PeriodId", "WarehouseId" };
+            var answer = batches.Clone();
+            var head = answer.NewRow();
+            head["Id"] = 0;
+            head["BatchNumber"] = "(New Batch)";
+            answer.Rows.Add(head);
+            foreach (var row in batches.Rows.Cast<DataRow>().Where(r => criteria.Select((c, i) => (int)args[i + 1] <= 0 || Value<int>(r, c) == (int)args[i + 1]).All(m => m)))
+                answer.ImportRow(row);
+            return answer;
+        }
+
+        /// <summary>
+        /// A general ledger batch: table 0 the batch, 1 its entries (the batch's own child rows), 2 the export statuses.
+        /// Batch 0 makes a new batch (its number given or the next one) of the region's entries in the period's dates
+        /// that no batch holds yet.
+        /// </summary>
+        static DataSet GetGeneralLedgerExport(object[] args)
+        {
+            int batchId = (int)args[1], regionId = (int)args[4], periodId = (int)args[5];
+            var batches = Table("ExportBatch");
+            var entries = Table("GeneralLedgerExport");
+            if (batchId == 0)
+            {
+                var period = Rows("FinancialPeriod").First(r => Value<int>(r, "Id") == periodId);
+                batchId = (int)Store(batches, new Dictionary<string, object>
+                {
+                    { "Date", DateTime.Today }, { "ExportTypeId", (int)ExportType.GeneralLedger }, { "RegionId", regionId }, { "PeriodId", periodId },
+                    { "Source", "QuameZo" }, { "Description", "Ledger " + period["Description"] },
+                }, null);
+                batches.Rows.Cast<DataRow>().Single(r => Value<int>(r, "Id") == batchId)["BatchNumber"] = (bool)args[2] || string.IsNullOrEmpty((string)args[3]) ? "GL-" + batchId : (string)args[3];
+                foreach (var entry in entries.Rows.Cast<DataRow>().Where(r => r.IsNull("ExportBatchId") && (regionId <= 0 || Value<int>(r, "RegionId") == regionId)
+                    && Value<DateTime>(r, "Date") >= (DateTime)period["FromDate"] && Value<DateTime>(r, "Date") <= (DateTime)period["ToDate"]))
+                    entry["ExportBatchId"] = batchId;
+            }
+            var set = new DataSet("NewDataSet");
+            var batch = batches.Clone();
+            set.Tables.Add(batch);
+            batch.ImportRow(batches.Rows.Cast<DataRow>().Single(r => Value<int>(r, "Id") == batchId));
+            var lines = entries.Clone();
+            set.Tables.Add(lines);
+            foreach (var entry in entries.Rows.Cast<DataRow>().Where(r => Value<int>(r, "ExportBatchId") == batchId)) lines.ImportRow(entry);
+            set.Tables.Add(Table("ExportStatus").Copy());
+            set.Relations.Add("ExportBatch_GeneralLedgerExport", batch.Columns["Id"], lines.Columns["ExportBatchId"], false);
+            return set;
+        }
+
+        /// <summary>An exported record's status and message, in the entries of its export type.</summary>
+        static object UpdateExportStatus(object[] args)
+        {
+            foreach (var row in Rows(args[2] + "Export").Where(r => Value<int>(r, "Id") == (int)args[3]))
+            {
+                row["ExportStatusId"] = (int)(ExportStatus)args[4];
+                row["ErrorMessage"] = args[5] ?? DBNull.Value;
+            }
+            return null;
+        }
+    }
+}
