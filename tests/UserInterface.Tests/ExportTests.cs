@@ -77,5 +77,49 @@ namespace UserInterface.Tests
                 Assert.True(cells.IndexOf("JE-6003") > cells.IndexOf(batchNumber) && cells.Contains("JE-6004") && cells.Contains("211.40"), string.Join(",", cells));
             });
         }
+
+        /// <summary>The QuickBooks setup opens on the saved setup; a company file and application name typed and saved
+        /// come back from the server.</summary>
+        [Fact]
+        public void QuickBooksSetupIsSavedAndReadBack()
+        {
+            FromMenu("mniQuickBooksSetup", screen =>
+            {
+                Assert.Equal("QuameZo", Find<Control>(screen, "txtAppName").Text);
+                Find<Control>(screen, "txtQbFile").Text = "/srv/quickbooks/Zenith Vending.qbw";
+                Find<Control>(screen, "txtAppName").Text = "QuameZo Exports";
+                screen.ValidateChildren();
+                Find<Button>(screen, "btnSave").PerformClick();
+
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                var saved = Server.GetQuickbooksSetup();
+                Assert.Equal(new[] { "/srv/quickbooks/Zenith Vending.qbw", "QuameZo Exports", "QZ-6001" }, new[] { saved.QbFile, saved.AppName, saved.AppID });
+            });
+        }
+
+        /// <summary>The Dynamics setup opens on the saved eConnect connection.</summary>
+        [Fact]
+        public void DynamicsSetupShowsTheSavedConnection()
+        {
+            FromMenu("mniDynamicsSetup", screen =>
+                Assert.Equal(Server.GetDynamicsSetup().eConnectConnectionString, Find<Control>(screen, "txteConnectConnectionString").Text));
+        }
+
+        /// <summary>The program setup lists its phases with their steps; a step ticked as completed is kept.</summary>
+        [Fact]
+        public void ProgramSetupKeepsACompletedStep()
+        {
+            FromMenu("mniVendSysSetup", screen =>
+            {
+                var grid = Find<UltraGrid>(screen, "setupGrid");
+                Assert.Equal(new[] { "Company and regions", "Products and warehouses" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Description"].Value));
+                var steps = grid.Rows[0].ChildBands[0].Rows;
+                Assert.Equal(new[] { "Enter the company information", "Add the regions" }, steps.Cast<UltraGridRow>().Select(r => (string)r.Cells["Description"].Value));
+
+                steps[1].Cells["Completed"].Value = true;
+                Assert.True(Server.GetSetupStatus().Phases[0].Steps[1].Completed, string.Join("; ", ServerFixture.Messages));
+                Assert.False(Server.GetSetupStatus().Phases[1].Steps[0].Completed);
+            });
+        }
     }
 }

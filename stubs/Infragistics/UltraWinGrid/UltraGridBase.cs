@@ -107,7 +107,18 @@ namespace Infragistics.Win.UltraWinGrid
             if (list != null) BuildBands(list);
             rows = new RowsCollection(layout.Bands.Count > 0 ? layout.Bands[0] : null, null, list);
             OnBeforeInitializeLayout();
-            if (list != null) OnInitializeLayout(new InitializeLayoutEventArgs(layout));
+            if (list != null)
+            {
+                // Rows the layout's handler brings about (expanding them) are initialized once the layout is done.
+                layoutRows = new List<UltraGridRow>();
+                try { OnInitializeLayout(new InitializeLayoutEventArgs(layout)); }
+                finally
+                {
+                    var made = layoutRows;
+                    layoutRows = null;
+                    foreach (var row in made) FireInitializeRow(row, false);
+                }
+            }
             rows.EnsureSynced();
             if (layout.LoadStyle != LoadStyle.LoadOnDemand) PreloadChildren(rows, 0);
             HookCurrencyManager();
@@ -223,9 +234,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected virtual void OnInitializeLayout(InitializeLayoutEventArgs e) => InitializeLayout?.Invoke(this, e);
 
+        List<UltraGridRow> layoutRows;
+
         internal void FireInitializeRow(UltraGridRow row, bool reInitialize)
         {
             if (row.initializing || InitializeRow == null) return;
+            if (layoutRows != null) { if (!layoutRows.Contains(row)) layoutRows.Add(row); return; }
             row.initializing = true;
             try { InitializeRow(this, new InitializeRowEventArgs(row, reInitialize)); }
             finally { row.initializing = false; }
