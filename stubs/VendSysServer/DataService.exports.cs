@@ -108,5 +108,57 @@ namespace VendSysServer
             }
             return null;
         }
+
+        /// <summary>The GL codes (the inactive ones too when asked) with their types (InvGLCode_1); a flag a code leaves
+        /// unset is false.</summary>
+        static DataSet GetInvGLCodes(object[] args)
+        {
+            var table = Table("InvGLCode");
+            var set = (DataSet)Answer(typeof(DataSet), table, table.Rows.Cast<DataRow>().Where(r => (bool)args[1] || Value(r, "Active", true)).ToArray(),
+                "InvGLCode", (r, t) => true, (bool)args[2] ? new[] { "includeAll" } : new string[0]);
+            foreach (var row in set.Tables[0].Rows.Cast<DataRow>())
+                foreach (var column in set.Tables[0].Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(bool) && row.IsNull(c)))
+                    row[column] = false;
+            return set;
+        }
+
+        /// <summary>A row a region (the active ones) with the code's account number there.</summary>
+        static DataSet GetInvGLCodeRegions(object[] args)
+        {
+            var answer = new DataTable("InvGLCodeRegion");
+            answer.Columns.Add("InvGLCodeId", typeof(int));
+            answer.Columns.Add("RegionId", typeof(int));
+            answer.Columns.Add("Region", typeof(string));
+            answer.Columns.Add("GLAccountNumber", typeof(string));
+            foreach (var region in Rows("Region").Where(r => Value(r, "Active", true)))
+                answer.Rows.Add(args[1], region["Id"], region["Description"], Rows("InvGLCodeRegion").Where(r => Value<int>(r, "InvGLCodeId") == (int)args[1]
+                    && Value<int>(r, "RegionId") == Value<int>(region, "Id")).Select(r => r["GLAccountNumber"]).FirstOrDefault() ?? DBNull.Value);
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(answer);
+            return set;
+        }
+
+        /// <summary>The code's values as its InvGLCode row (a new one for id 0), and each region's account number of its
+        /// regions XML (&lt;NewDataSet&gt;&lt;InvGLCodeRegion&gt;&lt;RegionId&gt;..) as its InvGLCodeRegion row.</summary>
+        static int SaveInvGLCodeRegion(object[] args)
+        {
+            var code = (Cytatra.VendSys.Model.Inventory.InvGLCodeModel)args[1];
+            var values = ModelValues(code);
+            values.Remove("RegionsXml");
+            var id = (int)Store(Table("InvGLCode"), values, code);
+            var regions = Table("InvGLCodeRegion");
+            var document = new System.Xml.XmlDocument();
+            document.LoadXml(code.RegionsXml);
+            foreach (System.Xml.XmlNode region in document.DocumentElement.ChildNodes)
+            {
+                var regionId = int.Parse(region["RegionId"].InnerText);
+                var row = regions.Rows.Cast<DataRow>().FirstOrDefault(r => Value<int>(r, "InvGLCodeId") == id && Value<int>(r, "RegionId") == regionId)
+                    ?? regions.Rows.Add(regions.NewRow().ItemArray);
+                row["InvGLCodeId"] = id;
+                row["RegionId"] = regionId;
+                row["GLAccountNumber"] = (object)region["GLAccountNumber"]?.InnerText ?? DBNull.Value;
+            }
+            return id;
+        }
     }
 }

@@ -121,5 +121,31 @@ namespace UserInterface.Tests
                 Assert.False(Server.GetSetupStatus().Phases[1].Steps[0].Completed);
             });
         }
+
+        /// <summary>GL codes: a code shown on sales invoices from now on and its account number in a region are saved and
+        /// read back.</summary>
+        [Fact]
+        public void GLCodeIsSavedWithItsRegionAccount()
+        {
+            Cytatra.VendSys.Core.Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.InvGLCode_Edit);
+            FromMenu("mniGLCodes", screen =>
+            {
+                var codes = Find<UltraGrid>(screen, "gridGLCodes");
+                Assert.Equal(new[] { "1300 Inventory", "1320 Bottle deposits", "4050 Delivery charges" }, codes.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Description"].Value));
+                codes.Rows[1].Activate();
+                Assert.True(Find<CheckBox>(screen, "chkShowOnPurchases").Checked);
+                Find<CheckBox>(screen, "chkShowOnSales").Checked = true;
+                var regions = Find<UltraGrid>(screen, "gridRegions");
+                Assert.Equal("1320-C", regions.Rows[0].Cells["GLAccountNumber"].Value);
+                regions.Rows[0].Cells["GLAccountNumber"].Value = "1321-C";
+                screen.ValidateChildren();
+                Find<Button>(screen, "btnSave").PerformClick();
+
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                var saved = Server.GetInvGLCodes(true, false).Tables[0].Rows.Cast<DataRow>().Single(r => (int)r["Id"] == 6001);
+                Assert.Equal(new object[] { "1320 Bottle deposits", true, true }, new[] { saved["Description"], saved["ShowOnPurchaseInvoice"], saved["ShowOnSalesInvoice"] });
+                Assert.Equal(new object[] { "1321-C", "1320-E" }, Server.GetInvGLCodeRegions(6001).Tables[0].Rows.Cast<DataRow>().Select(r => r["GLAccountNumber"]));
+            });
+        }
     }
 }
