@@ -48,38 +48,40 @@ namespace VendSysServer
             return null;
         }
 
-        /// <summary>The batches of the export type, region, period and warehouse (0: any), after the new batch (Id 0) to create.</summary>
+        /// <summary>The batches of the export type (its &lt;type&gt;Export table) of the region, period and warehouse (0: any),
+        /// after the new batch (Id 0) to create.</summary>
         static DataTable GetExportBatches(object[] args)
         {
-            var batches = Table("ExportBatch");
-            var criteria = new[] { "ExportTypeId", "RegionId", "PeriodId", "WarehouseId" };
+            var batches = Table((ExportType)(int)args[1] + "Export");
+            var criteria = new[] { "RegionId", "PeriodId", "WarehouseId" };
             var answer = batches.Clone();
+            if (!answer.Columns.Contains("Id")) answer.Columns.Add("Id", typeof(int));
+            if (!answer.Columns.Contains("BatchNumber")) answer.Columns.Add("BatchNumber", typeof(string));
             var head = answer.NewRow();
             head["Id"] = 0;
             head["BatchNumber"] = "(New Batch)";
             answer.Rows.Add(head);
-            foreach (var row in batches.Rows.Cast<DataRow>().Where(r => criteria.Select((c, i) => (int)args[i + 1] <= 0 || Value<int>(r, c) == (int)args[i + 1]).All(m => m)))
+            foreach (var row in batches.Rows.Cast<DataRow>().Where(r => criteria.Select((c, i) => (int)args[i + 2] <= 0 || Value<int>(r, c) == (int)args[i + 2]).All(m => m)))
                 answer.ImportRow(row);
             return answer;
         }
 
         /// <summary>
-        /// A general ledger batch: table 0 the batch, 1 its entries (the batch's own child rows), 2 the export statuses.
-        /// Batch 0 makes a new batch (its number given or the next one) of the region's entries in the period's dates
-        /// that no batch holds yet.
+        /// A general ledger batch: table 0 the batch (GeneralLedgerExport), 1 its entries (GeneralLedgerExport_1, the batch's
+        /// child rows), 2 the export statuses (GeneralLedgerExport_2). Batch 0 makes a new batch (its number given or the
+        /// next one) of the region's entries in the period's dates that no batch holds yet.
         /// </summary>
         static DataSet GetGeneralLedgerExport(object[] args)
         {
             int batchId = (int)args[1], regionId = (int)args[4], periodId = (int)args[5];
-            var batches = Table("ExportBatch");
-            var entries = Table("GeneralLedgerExport");
+            var batches = Table("GeneralLedgerExport");
+            var entries = Table("GeneralLedgerExport_1");
             if (batchId == 0)
             {
                 var period = Rows("FinancialPeriod").First(r => Value<int>(r, "Id") == periodId);
                 batchId = (int)Store(batches, new Dictionary<string, object>
                 {
-                    { "Date", DateTime.Today }, { "ExportTypeId", (int)ExportType.GeneralLedger }, { "RegionId", regionId }, { "PeriodId", periodId },
-                    { "Source", "QuameZo" }, { "Description", "Ledger " + period["Description"] },
+                    { "Date", DateTime.Today }, { "RegionId", regionId }, { "PeriodId", periodId }, { "Source", "QuameZo" }, { "Description", "Ledger " + period["Description"] },
                 }, null);
                 batches.Rows.Cast<DataRow>().Single(r => Value<int>(r, "Id") == batchId)["BatchNumber"] = (bool)args[2] || string.IsNullOrEmpty((string)args[3]) ? "GL-" + batchId : (string)args[3];
                 foreach (var entry in entries.Rows.Cast<DataRow>().Where(r => r.IsNull("ExportBatchId") && (regionId <= 0 || Value<int>(r, "RegionId") == regionId)
@@ -93,15 +95,18 @@ namespace VendSysServer
             var lines = entries.Clone();
             set.Tables.Add(lines);
             foreach (var entry in entries.Rows.Cast<DataRow>().Where(r => Value<int>(r, "ExportBatchId") == batchId)) lines.ImportRow(entry);
-            set.Tables.Add(Table("ExportStatus").Copy());
-            set.Relations.Add("ExportBatch_GeneralLedgerExport", batch.Columns["Id"], lines.Columns["ExportBatchId"], false);
+            var statuses = Table("GeneralLedgerExport_2");
+            var states = statuses.Clone();
+            set.Tables.Add(states);
+            foreach (var status in statuses.Rows.Cast<DataRow>().Where(r => Value(r, "ExportBatchId", batchId) == batchId)) states.ImportRow(status);
+            set.Relations.Add("ExportBatch_Entries", batch.Columns["Id"], lines.Columns["ExportBatchId"], false);
             return set;
         }
 
         /// <summary>An exported record's status and message, in the entries of its export type.</summary>
         static object UpdateExportStatus(object[] args)
         {
-            foreach (var row in Rows(args[2] + "Export").Where(r => Value<int>(r, "Id") == (int)args[3]))
+            foreach (var row in Rows(args[2] + "Export_1").Where(r => Value<int>(r, "Id") == (int)args[3]))
             {
                 row["ExportStatusId"] = (int)(ExportStatus)args[4];
                 row["ErrorMessage"] = args[5] ?? DBNull.Value;
