@@ -86,8 +86,11 @@ namespace VendSysServer
                 if (verb == "Get" || verb == "Search")
                 {
                     // A request's ids (GetRoutePaymentRequest.RouteId) filter like id arguments.
+                    // Its texts (MachineNumber) ask for the rows whose column of that name holds them, its dates (FromDate, ToDate) bound them.
                     var ids = inputs.Where(a => a.v != null && a.p.ParameterType.Name.EndsWith("Request")).SelectMany(a => a.v.GetType().GetProperties()
-                        .Where(p => p.Name.EndsWith("Id") && p.Name != "Id" && IsSimple(p.PropertyType)).Select(p => new { name = char.ToLowerInvariant(p.Name[0]) + p.Name.Substring(1), v = p.GetValue(a.v) })).ToList();
+                        .Where(p => p.Name.EndsWith("Id") && p.Name != "Id" && IsSimple(p.PropertyType) || p.PropertyType == typeof(string) || (Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType) == typeof(DateTime) && Regex.IsMatch(p.Name, "^(From|Start|To|End)(Date|Time)?$"))
+                        .Select(p => new { name = char.ToLowerInvariant(p.Name[0]) + p.Name.Substring(1), v = p.GetValue(a.v) }))
+                        .Select(f => f.v is string text && text != "" && table != null && table.Columns.Contains(Column(f.name)) ? new { name = f.name + "Search", f.v } : f).ToList();
                     var rows = table == null ? new DataRow[0] : table.Rows.Cast<DataRow>()
                         .Where(r => inputs.All(a => Matches(r, a.p.Name, a.v, table)) && ids.All(f => Matches(r, f.name, f.v, table))).ToArray();
                     var heads = inputs.Where(a => Equals(a.v, true) && Regex.IsMatch(a.p.Name, "^include(All|Null|Blank)")).Select(a => a.p.Name).ToList();
@@ -122,7 +125,7 @@ namespace VendSysServer
                                 var column = table.Columns.Cast<DataColumn>().FirstOrDefault(c => string.Equals(c.ColumnName, field.Name, StringComparison.OrdinalIgnoreCase));
                                 if (column != null) values[column.ColumnName] = field.InnerText == "" ? null : Convert.ChangeType(field.InnerText, column.DataType, System.Globalization.CultureInfo.InvariantCulture);
                             }
-                            result = Store(table, values, null);
+                            result = Store(table, values, null, true);
                         }
                     }
                     else if (models.Count > 0)
@@ -131,7 +134,8 @@ namespace VendSysServer
                             // A form's model (ProductFormModel) saves its record, the model of the entity it carries (Product).
                             foreach (var item in model.v is IList list ? list.Cast<object>() : new[] { model.v.GetType().GetProperty(EntityName(name))?.GetValue(model.v) is object record && !IsSimple(record.GetType()) ? record : model.v })
                             {
-                                var id = Store(table, ModelValues(item), item);
+                                var id = Store(table, ModelValues(item), item, model.v is IList);
+                                StoreLists(table.TableName, item, id);
                                 result = method.ReturnType.IsInstanceOfType(item) ? item : id;
                             }
                     }
@@ -321,9 +325,10 @@ namespace VendSysServer
             return char.ToUpperInvariant(parameterName[0]) + parameterName.Substring(1);
         }
 
+        /// <summary>A table's own key: Id, else &lt;table&gt;Id, else its Code (PriceCode, Coin); a table with none gets &lt;table&gt;Id when first saved.</summary>
         static string Key(DataTable table)
         {
-            return table.Columns.Contains("Id") ? "Id" : table.TableName + "Id";
+            return table.Columns.Contains("Id") ? "Id" : !table.Columns.Contains(table.TableName + "Id") && table.Columns.Contains("Code") ? "Code" : table.TableName + "Id";
         }
 
         /// <summary>
@@ -355,11 +360,21 @@ namespace VendSysServer
             if (parameterName == "includeInactive" && Equals(value, false) && table.Columns.Contains("Active"))
                 return !Equals(row["Active"], false);
             var column = Column(parameterName);
+            // A search text (SearchAssets' searchCriteria) asks for the rows with a text holding it; a request's text (MachineNumberSearch), its column holding it.
+            if (value is string text && text != "" && !table.Columns.Contains(column) && Regex.IsMatch(parameterName, "search|criteria|terms", RegexOptions.IgnoreCase))
+            {
+                var named = Regex.Replace(column, "Search$", "");
+                return table.Columns.Cast<DataColumn>().Any(c => c.DataType == typeof(string) && (c.ColumnName == named || !table.Columns.Contains(named)) &&
+                    Convert.ToString(row[c]).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+            }
+            // A from/to date naming no column bounds the table's date (Date, else a ...Date, else its first date column).
+            if (value is DateTime && !table.Columns.Contains(column) && Regex.IsMatch(parameterName, "^(from|start|to|end)(Date|Time)?$"))
+                column = table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(DateTime)).OrderBy(c => c.ColumnName == "Date" ? 0 : c.ColumnName.EndsWith("Date") ? 1 : 2).Select(c => c.ColumnName).FirstOrDefault() ?? column;
             if (value == null || !IsSimple(value.GetType()) || Equals(value, false) || !table.Columns.Contains(column)) return true;
             if (value is bool) return Equals(row[column], true);
-            // fromDate/startDate ask for rows on or after the date, toDate/endDate on or before it.
+            // fromDate/startDate ask for rows on or after the date, toDate/endDate on or before it (a date without a time: the whole day).
             if (value is DateTime date && table.Columns[column].DataType == typeof(DateTime) && Regex.IsMatch(parameterName, "^(from|start|to|end)"))
-                return row.IsNull(column) || (Regex.IsMatch(parameterName, "^(from|start)") ? (DateTime)row[column] >= date : (DateTime)row[column] <= date);
+                return row.IsNull(column) || (Regex.IsMatch(parameterName, "^(from|start)") ? (DateTime)row[column] >= date : date.TimeOfDay == TimeSpan.Zero ? (DateTime)row[column] < date.AddDays(1) : (DateTime)row[column] <= date);
             if (value is Enum) value = Convert.ToInt32(value);
             if (parameterName.EndsWith("Id") && Convert.ToInt64(value) <= 0) return true;
             return Equals(Convert.ToString(row[column]), Convert.ToString(value));
@@ -367,24 +382,36 @@ namespace VendSysServer
 
         /// <summary>
         /// Adds the values as a new row (a key of 0 or none gets the next id) or updates the row
-        /// with that key; the id is written back to the model. Returns the row's id.
+        /// with that key; the id is written back to the model. Returns the row's id. A record of a table
+        /// without a key that names no row by its ids is the table's one record (DynamicsSetup), unless
+        /// it is one of a list (append).
         /// </summary>
-        static object Store(DataTable table, IDictionary<string, object> values, object model)
+        static object Store(DataTable table, IDictionary<string, object> values, object model, bool append = false)
         {
             foreach (var value in values.Where(v => !table.Columns.Contains(v.Key)))
             {
-                var type = model != null ? model.GetType().GetProperty(value.Key).PropertyType : value.Value?.GetType() ?? typeof(string);
+                var type = model?.GetType().GetProperty(value.Key)?.PropertyType ?? value.Value?.GetType() ?? typeof(string);
                 type = Nullable.GetUnderlyingType(type) ?? type;
                 table.Columns.Add(value.Key, type.IsEnum ? typeof(int) : type);
             }
             var key = Key(table);
+            // A table keyed by a text of its own (PriceCode's Code) replaces the row of that text, else adds it.
+            if (table.Columns.Contains(key) && table.Columns[key].DataType == typeof(string))
+            {
+                var code = values.ContainsKey(key) ? Convert.ToString(values[key]) : "";
+                var saved = table.Rows.Cast<DataRow>().FirstOrDefault(r => code != "" && string.Equals(Convert.ToString(r[key]), code, StringComparison.OrdinalIgnoreCase));
+                if (saved == null) table.Rows.Add(saved = table.NewRow());
+                foreach (var value in values) saved[value.Key] = value.Value == null ? DBNull.Value : value.Value is Enum ? Convert.ToInt32(value.Value) : value.Value;
+                return code;
+            }
             // A table without a key of its own (GLAccountRegion, MachineCashMeterEntry) names a row by its ids: a save updates the row with the same ids.
             // (and keeps doing so once the key column below is added: the second save of a reading updates it too).
-            var ids = table.Columns.Contains(key) && !table.Columns[key].ExtendedProperties.Contains("ByIds") ? new List<KeyValuePair<string, object>>() : values.Where(v => v.Key.EndsWith("Id") && table.Columns.Contains(v.Key)).ToList();
+            var byIds = !table.Columns.Contains(key) || table.Columns[key].ExtendedProperties.Contains("ByIds");
+            var ids = !byIds ? new List<KeyValuePair<string, object>>() : values.Where(v => v.Key.EndsWith("Id") && v.Value != null && table.Columns.Contains(v.Key)).ToList();
             if (!table.Columns.Contains(key)) table.Columns.Add(key, typeof(int)).ExtendedProperties["ByIds"] = true;
             var id = values.ContainsKey(key) && values[key] != null ? Convert.ToInt32(values[key]) : 0;
             var row = table.Rows.Cast<DataRow>().FirstOrDefault(r => id > 0 && !r.IsNull(key) && Equals(Convert.ToInt32(r[key]), id) ||
-                ids.Count > 0 && ids.All(v => Equals(Convert.ToString(r[v.Key]), Convert.ToString(v.Value))));
+                ids.Count > 0 && ids.All(v => Equals(Convert.ToString(r[v.Key]), Convert.ToString(v.Value))) || !append && byIds && ids.Count == 0 && id <= 0);
             if (row != null && id <= 0 && !row.IsNull(key)) id = Convert.ToInt32(row[key]);
             if (id <= 0) id = table.Rows.Cast<DataRow>().Select(r => r.IsNull(key) ? 0 : Convert.ToInt32(r[key])).DefaultIfEmpty(0).Max() + 1;
             if (row == null)
@@ -399,9 +426,59 @@ namespace VendSysServer
             return id;
         }
 
+        /// <summary>
+        /// A saved model's lists of models (a menu's Products) replace the rows of their items' tables (MenuProduct) that name
+        /// the model by &lt;entity&gt;Id, and so on down (a phase's steps). A list of a table that lists other things (no such column) is not kept.
+        /// </summary>
+        static void StoreLists(string entity, object model, object id)
+        {
+            foreach (var property in model.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && ItemType(p.PropertyType) != null))
+            {
+                var items = ((IEnumerable)property.GetValue(model) ?? new object[0]).Cast<object>().ToList();
+                var name = Regex.Replace(ItemType(property.PropertyType).Name, "Model$", "");
+                var owner = entity + "Id";
+                if (data.Tables.Contains(name) && !data.Tables[name].Columns.Contains(owner) || !data.Tables.Contains(name) && items.Count == 0) continue;
+                var table = Table(name);
+                if (table.Columns.Contains(owner)) table.Rows.Cast<DataRow>().Where(r => Equals(Convert.ToString(r[owner]), Convert.ToString(id))).ToList().ForEach(table.Rows.Remove);
+                foreach (var item in items)
+                {
+                    var values = ModelValues(item);
+                    values[owner] = id;
+                    StoreLists(table.TableName, item, Store(table, values, item, true));
+                }
+            }
+        }
+
+        /// <summary>The model's lists left empty, from their items' tables' rows that name it by &lt;entity&gt;Id, and so on down.</summary>
+        static void FillLists(object model, string entity, object id)
+        {
+            foreach (var property in model.GetType().GetProperties().Where(p => p.CanWrite && ItemType(p.PropertyType) != null && p.GetValue(model) == null))
+            {
+                var itemType = ItemType(property.PropertyType);
+                var items = data.Tables[Regex.Replace(itemType.Name, "Model$", "")];
+                if (items == null || !items.Columns.Contains(entity + "Id")) continue;
+                var list = (IList)Activator.CreateInstance((property.PropertyType.IsInterface ? typeof(List<>) : property.PropertyType.GetGenericTypeDefinition()).MakeGenericType(itemType));
+                foreach (var row in items.Rows.Cast<DataRow>().Where(r => Equals(Convert.ToString(r[entity + "Id"]), Convert.ToString(id))))
+                {
+                    var item = ToModel(itemType, row);
+                    if (items.Columns.Contains(Key(items))) FillLists(item, items.TableName, row[Key(items)]);
+                    list.Add(item);
+                }
+                property.SetValue(model, list);
+            }
+        }
+
+        /// <summary>The item type of a List, IList or BindingList of models, else null.</summary>
+        static Type ItemType(Type type)
+        {
+            return type.IsGenericType && (type.GetGenericTypeDefinition() == typeof(List<>) || type.GetGenericTypeDefinition() == typeof(IList<>) || type.GetGenericTypeDefinition() == typeof(System.ComponentModel.BindingList<>))
+                && !IsSimple(type.GetGenericArguments()[0]) ? type.GetGenericArguments()[0] : null;
+        }
+
         static Dictionary<string, object> ModelValues(object model)
         {
-            return model.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && IsSimple(p.PropertyType))
+            // IsNew is the screen's mark of a record not yet saved, not the record's.
+            return model.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && IsSimple(p.PropertyType) && p.Name != "IsNew")
                 .ToDictionary(p => p.Name, p => p.GetValue(model));
         }
 
@@ -412,6 +489,8 @@ namespace VendSysServer
         static object Answer(Type type, DataTable table, DataRow[] rows, string entity, Func<DataRow, DataTable, bool> matches, IList<string> heads)
         {
             var answer = table != null ? table.Clone() : new DataTable(entity);
+            // A table the data lacks is answered with the columns of a list (Id, Description), so that the caller can read its schema.
+            if (table == null) answer.Columns.AddRange(new[] { new DataColumn("Id", typeof(int)), new DataColumn("Description", typeof(string)) });
             // includeNullRow (includeNull, includeBlankValue) heads the list with an empty row, includeAll with "(All)" of id 0;
             // a new record fills the columns every stored row fills (with 0, false, "" or today) and leaves the others empty.
             foreach (var head in heads.OrderBy(h => h == "includeAll"))
@@ -422,7 +501,7 @@ namespace VendSysServer
                     row[column] = column.DataType == typeof(string) ? "" : column.DataType == typeof(DateTime) ? DateTime.Today : Activator.CreateInstance(column.DataType);
                 foreach (var column in answer.Columns.Cast<DataColumn>().Where(c => Regex.IsMatch(c.ColumnName, "^(Description|Name|FullName)$")))
                     row[column] = head == "includeAll" ? "(All)" : "";
-                if (head == "includeAll" && answer.Columns.Contains(Key(answer))) row[Key(answer)] = 0;
+                if (head == "includeAll" && answer.Columns.Contains(Key(answer)) && answer.Columns[Key(answer)].DataType != typeof(string)) row[Key(answer)] = 0;
                 answer.Rows.Add(row);
             }
             foreach (var row in rows) answer.ImportRow(row);
@@ -457,7 +536,12 @@ namespace VendSysServer
             if (listType != null && typeof(IEnumerable).IsAssignableFrom(type) && !IsSimple(listType))
             {
                 var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(listType));
-                foreach (var row in rows) list.Add(ToModel(listType, row));
+                foreach (var row in rows)
+                {
+                    var item = ToModel(listType, row);
+                    if (table != null && table.Columns.Contains(Key(table))) FillLists(item, table.TableName, row[Key(table)]);
+                    list.Add(item);
+                }
                 return list;
             }
             if (type == typeof(int)) return rows.Length;
@@ -477,8 +561,20 @@ namespace VendSysServer
                 var list = (IList)Activator.CreateInstance((property.PropertyType.IsInterface ? typeof(List<>) : property.PropertyType.GetGenericTypeDefinition()).MakeGenericType(itemType));
                 var owner = entity + "Id";
                 foreach (var row in items == null ? new DataRow[0] : items.Rows.Cast<DataRow>().Where(r => items.Columns.Contains(owner) && rows.Length > 0 && table != null
-                    ? Equals(Convert.ToString(r[owner]), Convert.ToString(rows[0][Key(table)])) : matches(r, items))) list.Add(ToModel(itemType, row));
+                    ? Equals(Convert.ToString(r[owner]), Convert.ToString(rows[0][Key(table)])) : matches(r, items)))
+                {
+                    var item = ToModel(itemType, row);
+                    if (items.Columns.Contains(Key(items))) FillLists(item, items.TableName, row[Key(items)]);
+                    list.Add(item);
+                }
                 property.SetValue(model = model ?? Activator.CreateInstance(type), list);
+            }
+            // A model the data has no table for (a setup not yet saved) is a blank one, for the screen to fill in.
+            if (model == null && table == null && type.IsClass && type.GetConstructor(Type.EmptyTypes) != null && !typeof(IEnumerable).IsAssignableFrom(type))
+            {
+                model = Activator.CreateInstance(type);
+                foreach (var property in type.GetProperties().Where(p => p.CanWrite && ItemType(p.PropertyType) != null))
+                    property.SetValue(model, Activator.CreateInstance((property.PropertyType.IsInterface ? typeof(List<>) : property.PropertyType.GetGenericTypeDefinition()).MakeGenericType(ItemType(property.PropertyType))));
             }
             return model;
         }
