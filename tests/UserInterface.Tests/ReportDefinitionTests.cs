@@ -94,5 +94,57 @@ namespace UserInterface.Tests
                 });
             });
         }
+
+        /// <summary>The rows of the shown table that has the column, that column's values.</summary>
+        static string[] Column(string[][][] tables, string column)
+        {
+            var table = tables.Single(t => t[0].Contains(column));
+            return table.Skip(1).Select(r => r[Array.IndexOf(table[0], column)]).ToArray();
+        }
+
+        /// <summary>The report screens MainForm opens, run for a warehouse: the viewer shows the warehouse's rows in the
+        /// definition's table (and a second data set's rows in its own).</summary>
+        [Theory]
+        [InlineData("mniOcsPaymentsReport", "InvoiceNumber", "INV-9001,INV-9002")]
+        [InlineData("mniOcsPaymentsReport", "CashCounted", "84.00,0")]
+        [InlineData("mniPackerPapers", "ProductDescr1", "Turkey sandwich,Fruit cup")]
+        public void ReportScreenShowsTheWarehousesRows(string menuItem, string column, string values)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Settle();
+                ServerFixture.Messages.Clear();
+                Run(screen);
+
+                Assert.Equal(values.Split(','), Column(AssertShown(screen), column));
+            });
+        }
+
+        /// <summary>The invoice reprint's print form shows the invoice and its lines; its export to Excel and PDF writes them.</summary>
+        [Fact]
+        public void InvoicePrintFormShowsAndExportsTheInvoiceLines()
+        {
+            FromMenu("mniSalesInvoicePrint", screen =>
+            {
+                Set(screen, "numInvoiceNumber", 5001);
+                Opened(() => Find<Button>(screen, "btnPrint").PerformClick(), print =>
+                {
+                    var tables = AssertShown(print);
+                    Assert.Equal(new[] { "INV-5001" }, Column(tables, "InvoiceNumber"));
+                    Assert.Equal(new[] { "Cola 12oz", "Potato chips" }, Column(tables, "Description"));
+
+                    var report = Find<ReportViewer>(print, "reportViewer").LocalReport;
+                    var excel = Encoding.UTF8.GetString(report.Render("Excel"));
+                    var pdf = Encoding.ASCII.GetString(report.Render("PDF"));
+                    Assert.StartsWith("%PDF", pdf);
+                    foreach (var line in new[] { "Cola 12oz", "Potato chips" })
+                    {
+                        Assert.Contains(line, excel);
+                        Assert.Contains(line, pdf);
+                    }
+                });
+            });
+        }
     }
 }
