@@ -96,6 +96,17 @@ namespace UserInterface.Tests
         [InlineData("mniFoodMachinePerformance", "cmbWarehouse=1;dtpDateRange=2026-11-01..2026-12-31", "Product", "Turkey sandwich,Ham sandwich", "cmbRoute=1", "Turkey sandwich")]
         [InlineData("mniBlankOrders", "cmbWarehouse=1;cmbMenu=1;dtpFromDate=2026-12-14", "Product", "Turkey sandwich,Ham sandwich", "cmbRoute=2", "Ham sandwich")]
         [InlineData("mniIngredientRequirement", "cmbWarehouse=1;cmbFoodMenu=1;dtpFromDate=2026-12-14;dtpToDate=2026-12-20", "Ingredient", "Cola 12oz,Potato chips", "cmbSupplier=1", "Cola 12oz")]
+        [InlineData("mniConsolidatedRouteReport", "cmbWarehouse=1;dateRange=2026-11-01..2026-12-31", "Route", "Route 101,Route 102", "cmbWarehouse=2", "Route 201")]
+        [InlineData("mniFoodMarginReport", "cmbWarehouse=1;dtpFromDate=2026-11-01;dtpToDate=2026-12-31", "Product", "Turkey sandwich,Ham sandwich", "cmbWarehouse=2", "Egg salad")]
+        [InlineData("mniMachineProductAgingReport", "cmbRegion=1", "Product", "Potato chips,Cola 12oz", "cmbRegion=2", "Candy bar")]
+        [InlineData("mniConnectionGrid", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
+        [InlineData("mniCashlessSalesReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
+        [InlineData("mniInventoryValueReport", "cmbWarehouse=1", "Product", "Cola 12oz,Potato chips", "cmbWarehouse=2", "Candy bar")]
+        [InlineData("mniBillingCostSummaryReport", "cmbAccount=1;dateRange=2026-11-01..2026-12-31", "Product", "Turkey sandwich,Ham sandwich", "cmbAccount=3", "Egg salad")]
+        [InlineData("mniDepositSummaryReport", "cmbRegion=1;dtpDateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
+        [InlineData("mniCashSummary", "cmbWarehouse=1", "Route", "Route 101,Route 102", "cmbWarehouse=2", "Route 201")]
+        [InlineData("mniCashlessActivityReconciliationReport", "cmbRegion=1;dtpDateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
+        [InlineData("mniMachineInventoryTurnoverReport", "cmbWarehouse=1;dateRange=2026-11-01..2026-12-31", "Account #", "A100,A200", "cmbWarehouse=2", "B100")]
         public void ReportShowsTheRowsItsCriteriaSelect(string menuItem, string criteria, string column, string rows, string otherCriteria, string otherRows)
         {
             var main = ServerFixture.Main();
