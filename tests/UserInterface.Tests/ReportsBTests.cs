@@ -1,0 +1,109 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Reports;
+using Cytatra.VendSys.UserInterface;
+using Infragistics.Win.UltraWinGrid;
+using Microsoft.Reporting.WinForms;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>The report screens of group B, opened from MainForm's menus: each shows the rows its criteria select from the
+    /// back-end stand-in's data (grid screens in their grid, the others in the report viewer).</summary>
+    [Collection("Server")]
+    public class ReportsBTests
+    {
+        public ReportsBTests(ServerFixture server)
+        {
+        }
+
+        static void Settle(double seconds = 0.1)
+        {
+            for (var until = DateTime.Now.AddSeconds(seconds); DateTime.Now < until;) Application.DoEvents();
+        }
+
+        static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
+
+        /// <summary>Sets the criteria "control=value;control.Property=value" (a value without a property goes to the control's Value,
+        /// a date to a date range editor's FromDate/ToDate), letting each combo's cascade load before the next.</summary>
+        static void SetCriteria(Form screen, string criteria)
+        {
+            foreach (var item in criteria.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var parts = item.Split('=');
+                var path = parts[0].Split('.');
+                object target = Find(screen, path[0]);
+                var property = Property(target.GetType(), path.Length > 1 ? path[1] : "Value");
+                var type = System.Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                object value = parts[1];
+                if (type == typeof(object)) value = int.TryParse(parts[1], out var id) ? (object)id : parts[1];
+                else value = type.IsEnum ? Enum.Parse(type, parts[1]) : Convert.ChangeType(parts[1], type, CultureInfo.InvariantCulture);
+                property.SetValue(target, value);
+                Settle();
+            }
+        }
+
+        /// <summary>The property of that name nearest the control's own class (a control's own Value or Date hides its base's).</summary>
+        static PropertyInfo Property(Type type, string name) =>
+            type.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? Property(type.BaseType, name);
+
+        /// <summary>The values of one column of what the screen showed: the grid's top rows, or the rows handed to the report viewer.</summary>
+        static object[] Shown(Form screen, string column)
+        {
+            var grid = (UltraGrid)Find(screen, "reportGrid");
+            if (grid.Visible)
+                return grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Value).ToArray();
+            // The definition's data set is the data source the screen hands the viewer.
+            var viewer = (ReportViewer)Find(screen, "reportViewer");
+            var source = viewer.LocalReport.DataSources.Single(d => viewer.LocalReport.ReportDefinition.Contains("<DataSet Name=\"" + d.Name + "\">")).Value;
+            var list = source is BindingSource binding ? binding.List : (IEnumerable)source;
+            return list.Cast<object>().Select(r => TypeDescriptor.GetProperties(r)[column].GetValue(r)).ToArray();
+        }
+
+        [Theory]
+        [InlineData("mniMachineProfitReport", "AssetNumber", "cmbRegion=1;cmbRoute=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "1001", "cmbRegion=1;cmbRoute=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "1002")]
+        [InlineData("mniMachineSalesReport", "Lane", "cmbRegion=1;cmbAccount=1;cmbMachine=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "A1", "cmbRegion=1;cmbAccount=2;cmbMachine=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "")]
+        [InlineData("mniMachineScheduleReport", "AssetNumber", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1", "1001", "cmbRegion=1;cmbWarehouse=1;cmbRoute=2", "1002")]
+        [InlineData("mniMachineVisitation", "AssetNumber", "cmbRegion=1;cmbWarehouse=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "1001", "cmbRegion=1;cmbWarehouse=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "1001,1002")]
+        [InlineData("mniMachineWasteReport", "Machine", "cmbRegion=1;cmbWarehouse=1;cmbModelCategory=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "1002", "cmbRegion=1;cmbWarehouse=1;cmbModelCategory=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "1001")]
+        [InlineData("mniNonPerformingMachinesReport", "AssetNumber", "cmbRegion=1;cmbWarehouse=1;dateRange.FromDate=2026-12-01;dateRange.ToDate=2026-12-31", "1002", "cmbRegion=2;cmbWarehouse=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "")]
+        [InlineData("mniProductSalesReport", "Product", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Potato chips", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-12-01;dateRange.ToDate=2026-12-31", "Cola 12oz")]
+        [InlineData("mniDailyPackoutByProduct", "ProductDescription", "cmbWarehouse=1;cmbPackoutLineCode.Text=PL1;dtpProductionDate.Date=2026-11-15", "Turkey sandwich", "cmbWarehouse=1;cmbPackoutLineCode.Text=PL2;dtpProductionDate.Date=2026-11-15", "")]
+        [InlineData("mniDailyRecipeRequirement", "Ingredient", "cmbWarehouse=1;cmbFoodProductionLine=1;dtpProductionDate.Date=2026-11-15", "Turkey", "cmbWarehouse=1;cmbFoodProductionLine=1;dtpProductionDate.Date=2026-12-15", "Lettuce")]
+        [InlineData("mniOrdersNotPlacedReport", "AccountName", "cmbWarehouse=1;cmbRoute=1", "Acme Offices", "cmbWarehouse=2;cmbRoute=0", "Eastgate Plant")]
+        [InlineData("mniOrdersNotPlacedReportOcs", "AccountName", "cmbWarehouse=1;cmbRoute=2", "", "cmbWarehouse=2;cmbRoute=3", "Eastgate Plant")]
+        [InlineData("mniWarehouseProductInTransitReport", "Product", "cmbSourceWarehouse=1;cmbDestinationWarehouse=2", "Potato chips", "cmbSourceWarehouse=2;cmbDestinationWarehouse=1", "Cola 12oz")]
+        [InlineData("mniWarehouseProductAuditReport", "Note", "cmbWarehouse=1;cmbProduct=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Received,Counted", "cmbWarehouse=1;cmbProduct=2;dateRange.FromDate=2026-12-01;dateRange.ToDate=2026-12-31", "Counted")]
+        [InlineData("mniSalesTaxReport", "TaxClass", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Food,Beverage", "cmbRegion=1;cmbWarehouse=1;cmbRoute=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "")]
+        [InlineData("mniRouteMachineInventoryReport", "Product", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1", "Potato chips", "cmbRegion=2;cmbWarehouse=2;cmbRoute=3", "Candy bar")]
+        [InlineData("mniWarehouseStockCountReport", "Description", "cmbWarehouse=1", "Potato chips,Cola 12oz", "cmbWarehouse=2", "Candy bar")]
+        [InlineData("mniRouteStockCountReport", "Description", "cmbWarehouse=1;cmbRoute=2", "Cola 12oz", "cmbWarehouse=2;cmbRoute=3", "Candy bar")]
+        [InlineData("mniServiceCardStatusReport", "Machine", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "1001", "cmbRegion=1;cmbWarehouse=1;cmbRoute=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "1002")]
+        [InlineData("mniServiceCardDetailReport", "Product", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Potato chips", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-12-01;dateRange.ToDate=2026-12-31", "Cola 12oz")]
+        public void ReportShowsTheRowsItsCriteriaSelect(string menuItem, string column, string criteria1, string expected1, string criteria2, string expected2)
+        {
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            using (var screen = main.MdiChildren.Except(open).Single())
+            {
+                Settle(0.3);
+                ServerFixture.Messages.Clear();
+                foreach (var (criteria, expected) in new[] { (criteria1, expected1), (criteria2, expected2) })
+                {
+                    SetCriteria(screen, criteria);
+                    typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+                    Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                    Assert.Equal(expected.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), Shown(screen, column).Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)).ToArray());
+                }
+                screen.Close();
+            }
+        }
+    }
+}
