@@ -1,0 +1,111 @@
+// Stand-in for the VendSys back-end server (continued): the master-data screens' operations whose answer the
+// generic one cannot give (records a database fills with its own defaults, models built from several tables).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Account;
+using Cytatra.VendSys.Model.Responses;
+using Cytatra.VendSys.WebServiceProxy.ServiceRef;
+
+namespace VendSysServer
+{
+    public static partial class DataService
+    {
+        /// <summary>
+        /// The record of the id (0: a new, blank one) with its further tables, as a database fill hands it out: its rows
+        /// unchanged, so a screen's Original values are the loaded ones.
+        /// </summary>
+        static DataSet Record(string entity, int id)
+        {
+            var table = Table(entity);
+            Func<DataRow, DataTable, bool> matches = (r, t) => Matches(r, "id", id, t);
+            var set = (DataSet)Answer(typeof(DataSet), table, table.Rows.Cast<DataRow>().Where(r => matches(r, table)).ToArray(), entity, matches,
+                id <= 0 ? new[] { "new" } : new string[0]);
+            set.AcceptChanges();
+            return set;
+        }
+
+        /// <summary>A new asset is serviced by calendar, the first of the schedule types.</summary>
+        static DataSet GetAsset(object[] args)
+        {
+            var set = Record("Asset", (int)args[1]);
+            if ((int)args[1] <= 0) set.Tables["Asset"].Rows[0]["ScheduleTypeId"] = (int)Cytatra.VendSys.Model.Enums.ScheduleType.Calendar;
+            set.AcceptChanges();
+            return set;
+        }
+
+        /// <summary>A new account's master invoice term is the first of the terms it offers.</summary>
+        static DataSet GetAccount(object[] args)
+        {
+            var set = Record("Account", (int)args[1]);
+            var account = set.Tables["Account"].Rows[0];
+            if ((int)args[1] <= 0 && set.Tables["Term"].Rows.Count > 0) account["MasterInvoiceTermId"] = set.Tables["Term"].Rows[0]["Id"];
+            set.AcceptChanges();
+            return set;
+        }
+
+        /// <summary>
+        /// A model's values under the columns of the table they are stored in: a property of the column's name, or named
+        /// with "Date" or "Id" more (RentalPayableEffectiveDate, MasterInvoiceFormat), or one of the other names given.
+        /// </summary>
+        static Dictionary<string, object> ColumnValues(DataTable table, object model, params string[] others)
+        {
+            var values = ModelValues(model);
+            var names = others.Select((n, i) => new { n, i }).Where(p => p.i % 2 == 0).ToDictionary(p => p.n, p => others[p.i + 1]);
+            return values.Select(v => new { column = names.ContainsKey(v.Key) ? names[v.Key] : new[] { v.Key, Regex.Replace(v.Key, "Date$", ""), v.Key + "Id" }.FirstOrDefault(table.Columns.Contains), v.Value })
+                .Where(v => v.column != null && table.Columns.Contains(v.column)).GroupBy(v => v.column)
+                .ToDictionary(g => table.Columns[g.Key].ColumnName, g => g.First().Value is char c ? c.ToString() : g.First().Value);
+        }
+
+        /// <summary>A new record's values over the blank record's (what a database fills in for the columns not given).</summary>
+        static Dictionary<string, object> OverBlank(string entity, Dictionary<string, object> values, int id)
+        {
+            if (id > 0) return values;
+            var blank = Record(entity, 0).Tables[0].Rows[0];
+            foreach (var column in blank.Table.Columns.Cast<DataColumn>().Where(c => !values.ContainsKey(c.ColumnName) && !blank.IsNull(c)))
+                values[column.ColumnName] = blank[column];
+            return values;
+        }
+
+        /// <summary>An account is stored under its columns and described by its number and name; the answer is the saved record.</summary>
+        static int SaveAccount(object[] args)
+        {
+            var account = (AccountModel)args[2];
+            var table = Table("Account");
+            var values = OverBlank("Account", ColumnValues(table, account, "PricingGroupId", "AccountPricingGroupId"), account.Id);
+            values["Description"] = account.AccountNumber + " " + account.AccountName;
+            var id = (int)Store(table, values, account);
+            args[0] = Record("Account", id);
+            return id;
+        }
+
+        /// <summary>An asset is stored under its columns, installed where it was put (no account, route or location: none)
+        /// and described by its number and model.</summary>
+        static SaveAssetResponse SaveAsset(object[] args)
+        {
+            var asset = (AssetModel)args[1];
+            var table = Table("Asset");
+            var values = OverBlank("Asset", ColumnValues(table, asset, "DeviceVersion", "Version"), asset.Id);
+            foreach (var install in new[] { "WarehouseId", "AccountId", "RouteId", "RouteId2", "LocationId" }.Where(k => values.ContainsKey(k) && Equals(values[k], 0)))
+                values[install] = null;
+            values["Description"] = asset.AssetNumber + " " + Table("Model").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], asset.ModelId)).Select(r => r["Description"]).FirstOrDefault();
+            return new SaveAssetResponse { AssetId = (int)Store(table, values, asset), Success = true };
+        }
+
+        /// <summary>A user's values by their parameters' names; a new user is no technician nor route supervisor.</summary>
+        static int SaveUser(object[] args)
+        {
+            var values = typeof(IVendSysService).GetMethod("SaveUser").GetParameters().Skip(1)
+                .ToDictionary(p => p.Name == "supervisorUserId" ? "Supervisor_UserId" : Column(p.Name), p => args[p.Position]);
+            if ((int)values["Id"] <= 0)
+            {
+                values["IsTechnician"] = false;
+                values["IsRouteSupervisor"] = false;
+            }
+            return (int)Store(Table("User"), values, null);
+        }
+    }
+}

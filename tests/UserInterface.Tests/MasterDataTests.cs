@@ -1,0 +1,169 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.WebServiceProxy;
+using Xunit;
+using Xunit.Abstractions;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issue 25: the master-data screens MainForm's Data menus open add two records, edit one and read them back
+    /// from the screen reopened and from the back-end stand-in; an empty required field gets the screen's message.</summary>
+    [Collection("Server")]
+    public class MasterDataTests
+    {
+        readonly ITestOutputHelper output;
+
+        public MasterDataTests(ServerFixture server, ITestOutputHelper output)
+        {
+            this.output = output;
+            foreach (var permission in new[] { Permission.AccountAdmin, Permission.AddNewAsset, Permission.UsersEdit }) Security.Permissions.Add(permission);
+        }
+
+        static ClientProxy Server => ClientProxy.Instance;
+
+        /// <summary>Clicks MainForm's menu item and hands the screen it opened to the test.</summary>
+        static void FromMenu(string menuItem, Action<BaseDataForm> test)
+        {
+            ServerFixture.Messages.Clear();
+            var item = (ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
+            var open = ServerFixture.Main().MdiChildren;
+            item.PerformClick();
+            Settle();
+            using (var screen = (BaseDataForm)ServerFixture.Main().MdiChildren.Except(open).Single())
+            {
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                test(screen);
+                Settle();
+            }
+        }
+
+        /// <summary>Lets the lists the screen loads in the background arrive.</summary>
+        static void Settle()
+        {
+            for (var until = DateTime.Now.AddSeconds(0.3); DateTime.Now < until;) Application.DoEvents();
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>Gives each named control its value (its Value when it has one, else its text); "New" clicks New, an action is run.</summary>
+        static void Enter(BaseDataForm screen, params object[] fields)
+        {
+            for (var i = 0; i < fields.Length; i += 2)
+            {
+                if (Equals(fields[i], "New")) { screen.ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(); continue; }
+                if (fields[i + 1] is Action<BaseDataForm> action) { action(screen); continue; }
+                var control = Find<Control>(screen, (string)fields[i]);
+                var property = fields[i + 1] is string && !(control is ComboBox) ? null : control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly)
+                    ?? control.GetType().GetProperty("Value");
+                if (property != null && property.CanWrite) property.SetValue(control, fields[i + 1]);
+                else if (control is CheckBox box) box.Checked = (bool)fields[i + 1];
+                else control.Text = Convert.ToString(fields[i + 1]);
+            }
+        }
+
+        /// <summary>Saves and tells the messages the screen showed.</summary>
+        static string Save(BaseDataForm screen)
+        {
+            ServerFixture.Messages.Clear();
+            screen.ValidateChildren();
+            Find<Button>(screen, "btnSave").PerformClick();
+            return string.Join("; ", ServerFixture.Messages);
+        }
+
+        /// <summary>A column's values in an answer (a data set, a table or a list of models).</summary>
+        static List<string> Values(object answer, string column)
+        {
+            var rows = answer is DataSet set ? set.Tables[0].Rows.Cast<object>() : answer is DataTable table ? table.Rows.Cast<object>() : ((IEnumerable)answer).Cast<object>();
+            return rows.Select(r => Convert.ToString(r is DataRow row ? row[column] : r.GetType().GetProperty(column).GetValue(r))).ToList();
+        }
+
+        static bool traced;
+        static void Trace()
+        {
+            if (traced) return; traced = true;
+            AppDomain.CurrentDomain.FirstChanceException += (s, e) => { if (e.Exception is InvalidCastException) System.IO.File.AppendAllText("/tmp/mt/fce.txt", e.Exception.Message + "\n" + Environment.StackTrace + "\n----\n"); };
+        }
+
+        static Infragistics.Win.UltraWinGrid.UltraGrid Grid(Control screen, string name) => Find<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, name);
+
+        static void Call(Control screen, string method) => screen.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+
+        /// <summary>New with nothing entered gets the screen's message; then each record is entered after New and saved,
+        /// and the last one changed and saved again.</summary>
+        static void AddTwoEditOne(BaseDataForm screen, string message, object[] first, object[] second, object[] edit, Action<BaseDataForm> beforeSave = null)
+        {
+            // The first field left empty gets the screen's message.
+            Enter(screen, "New", null);
+            Enter(screen, first.Skip(2).ToArray());
+            Assert.Contains(message, Save(screen));
+            foreach (var fields in new[] { first, second, edit })
+            {
+                if (fields == second) Enter(screen, "New", null);
+                Enter(screen, fields);
+                beforeSave?.Invoke(screen);
+                var shown = Save(screen);
+                Assert.True(shown == "" && screen.InViewMode, Array.IndexOf(new[] { first, second, edit }, fields) + ": " + shown);
+            }
+        }
+
+        [Fact]
+        public void Assets()
+        {
+            Trace();
+            FromMenu("mniAssets", screen => AddTwoEditOne(screen, "Asset number is required",
+                new object[] { "txtAssetNumber", "M3001", "txtSerialNumber", "S3001", "cmbModel", 1, "cmbAssetOwner", 1, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1 },
+                new object[] { "txtAssetNumber", "M3002", "txtSerialNumber", "S3002", "cmbModel", 2, "cmbAssetOwner", 2, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1 },
+                new object[] { "cmbAssetStatus", 2 },
+                // The install warehouse list loads when it drops down.
+                s => { Call(s, "cmbWarehouse_RefreshButtonClicked"); Enter(s, "cmbWarehouse", 1); }));
+
+            var saved = Server.SearchAssets("M300", true).Tables[0].Rows.Cast<DataRow>().Where(r => ((string)r["AssetNumber"]).StartsWith("M300")).OrderBy(r => r["AssetNumber"]).ToList();
+            Assert.Equal(new object[] { "S3001", "S3002" }, saved.Select(r => r["SerialNumber"]));
+            Assert.Equal(new object[] { 1, 2 }, saved.Select(r => r["AssetStatusId"]));
+            Assert.Equal(new object[] { 1, 1 }, saved.Select(r => r["WarehouseId"]));
+            FromMenu("mniAssets", screen =>
+            {
+                screen.LoadRecord(saved[1]["Id"]);
+                Assert.Equal("S3002", Find<Control>(screen, "txtSerialNumber").Text);
+            });
+        }
+
+        [Fact]
+        public void Accounts()
+        {
+            FromMenu("mniAccounts", screen => AddTwoEditOne(screen, "Account number is required",
+                new object[] { "txtAccountNumber", "N3001", "txtAccountName", "North Plaza", "txtAddress1", "1 Plaza", "txtCity", "Springfield", "txtZipCode", "62701", "cmbState", "IL", "cmbRegion", 1, "cmbTaxCode", 1, "cmbCategory", 1 },
+                new object[] { "txtAccountNumber", "N3002", "txtAccountName", "South Mill", "txtAddress1", "2 Mill Road", "txtCity", "Danville", "txtZipCode", "61832", "cmbState", "IL", "cmbRegion", 1, "cmbTaxCode", 1, "cmbCategory", 3 },
+                new object[] { "txtAccountName", "South Mill Works" }));
+
+            var saved = Server.SearchAccounts("N300", true).Tables[0].Rows.Cast<DataRow>().Where(r => ((string)r["AccountNumber"]).StartsWith("N300")).OrderBy(r => r["AccountNumber"]).ToList();
+            Assert.Equal(new[] { "North Plaza", "South Mill Works" }, saved.Select(r => r["AccountName"]));
+            FromMenu("mniAccounts", screen =>
+            {
+                screen.LoadRecord(saved[0]["Id"]);
+                Assert.Equal("North Plaza", Find<Control>(screen, "txtAccountName").Text);
+            });
+        }
+
+        [Fact]
+        public void Users()
+        {
+            FromMenu("mniUsers", screen => AddTwoEditOne(screen, "Username is required",
+                new object[] { "txtUsername", "u3001", "txtFirstName", "Una", "txtLastName", "Ames", "txtPassword", "secret301", "txtConfirmPassword", "secret301" },
+                new object[] { "txtUsername", "u3002", "txtFirstName", "Vic", "txtLastName", "Burns", "txtPassword", "secret302", "txtConfirmPassword", "secret302" },
+                new object[] { "usersGrid", (Action<BaseDataForm>)(s => Grid(s, "usersGrid").Rows.Single(r => Equals(r.Cells["Username"].Value, "u3002")).Activate()), "txtLastName", "Burns-Hall" }));
+
+            Assert.Contains("Burns-Hall", Values(Server.GetUsers(true), "LastName"));
+            Assert.Contains("u3001", Values(Server.GetUsers(true), "Username"));
+            FromMenu("mniUsers", screen => Assert.Contains("u3002", Grid(screen, "usersGrid").Rows.Select(r => Convert.ToString(r.Cells["Username"].Value))));
+        }
+    }
+}
