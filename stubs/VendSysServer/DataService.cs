@@ -395,11 +395,12 @@ namespace VendSysServer
                 table.Columns.Add(value.Key, type.IsEnum ? typeof(int) : type);
             }
             var key = Key(table);
-            // A table keyed by a text of its own (PriceCode's Code) replaces the row of that text, else adds it.
-            if (table.Columns.Contains(key) && table.Columns[key].DataType == typeof(string))
+            // A table keyed by a text of its own (PriceCode's Code) replaces the row of that text (and of the ids given: an owner's), else adds it.
+            if (!key.EndsWith("Id") && table.Columns.Contains(key) && table.Columns[key].DataType == typeof(string))
             {
                 var code = values.ContainsKey(key) ? Convert.ToString(values[key]) : "";
-                var saved = table.Rows.Cast<DataRow>().FirstOrDefault(r => code != "" && string.Equals(Convert.ToString(r[key]), code, StringComparison.OrdinalIgnoreCase));
+                var saved = table.Rows.Cast<DataRow>().FirstOrDefault(r => code != "" && string.Equals(Convert.ToString(r[key]), code, StringComparison.OrdinalIgnoreCase) &&
+                    values.Where(v => v.Key.EndsWith("Id") && v.Value != null).All(v => Equals(Convert.ToString(r[v.Key]), Convert.ToString(v.Value))));
                 if (saved == null) table.Rows.Add(saved = table.NewRow());
                 foreach (var value in values) saved[value.Key] = value.Value == null ? DBNull.Value : value.Value is Enum ? Convert.ToInt32(value.Value) : value.Value;
                 return code;

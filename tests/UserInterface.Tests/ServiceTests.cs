@@ -1,0 +1,187 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.WebServiceProxy;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>The jobs that rest on the back-end stand-in's own operations and keyed saves (group service), each run from
+    /// MainForm's handler, and what reached the stand-in read back.</summary>
+    [Collection("Server")]
+    public class ServiceTests
+    {
+        public ServiceTests(ServerFixture server)
+        {
+        }
+
+        static ClientProxy Server => ClientProxy.Instance;
+
+        static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        static object Call(object owner, string method, params object[] args) =>
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+
+        /// <summary>Clicks MainForm's menu item and hands the MDI child it opened to the test.</summary>
+        static void FromMenu(string menuItem, Action<Form> test)
+        {
+            ServerFixture.Messages.Clear();
+            var open = ServerFixture.Main().MdiChildren;
+            Field<ToolStripMenuItem>(ServerFixture.Main(), menuItem).PerformClick();
+            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
+            {
+                try { test(screen); }
+                catch (Exception e) when (ServerFixture.Messages.Count > 0) { throw new Exception(string.Join("; ", ServerFixture.Messages), e); }
+            }
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        static void Enter(Control screen, string name, object value)
+        {
+            var control = Find<Control>(screen, name);
+            var property = value is string ? null : control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value");
+            if (property != null && property.CanWrite) property.SetValue(control, value);
+            else control.Text = Convert.ToString(value);
+        }
+
+        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
+
+        static void New(Form screen) => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick();
+
+        static void Save(Form screen)
+        {
+            screen.ValidateChildren();
+            Click(screen, "btnSave");
+            Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+        }
+
+        static void Until(Func<bool> done)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 10000) Application.DoEvents();
+            Assert.True(done());
+        }
+
+        [Fact]
+        public void GlobalSearchListsTheRecordsHoldingTheText()
+        {
+            var main = ServerFixture.Main();
+            var search = Field<ToolStripComboBox>(main, "cmbGlobalSearch");
+            // Each search is typed and its list waited for; the box is cleared between them, as after a hit is opened.
+            foreach (var search1 in new[] { new[] { "acme", "Account: A100 Acme Offices" }, new[] { "1002", "Asset: 1002 Cold drink 8-select" } })
+            {
+                var before = search.ComboBox.DataSource;
+                search.Text = search1[0];
+                Until(() => search.ComboBox.DataSource != null && search.ComboBox.DataSource != before && !Field<bool>(main, "inGlobalSearch"));
+                Assert.Equal(new[] { search1[1] }, search.ComboBox.Items.Cast<Cytatra.VendSys.Model.GlobalSearchResultModel>().Select(r => r.Description));
+                Call(main, "ClearGlobalSearchResult");
+            }
+        }
+
+        [Fact]
+        public void QueryWriterRunsASelect()
+        {
+            FromMenu("mniQueryWriter", screen =>
+            {
+                Find<RichTextBox>(screen, "txtQuery").Text = "select Id, Description from Product where Description = 'Potato chips'";
+                Click(screen, "btnRunQuery");
+                var status = Find<Control>(screen, "lblStatus");
+                Until(() => status.Text.StartsWith("Query complete"));
+
+                Assert.Equal("Query complete, 1 rows returned", status.Text);
+                var rows = ((DataSet)Find<UltraGrid>(screen, "gridResults").DataSource).Tables[0].Rows;
+                Assert.Equal(2, rows[0]["Id"]);
+            });
+        }
+
+        [Fact]
+        public void PriceCodesAreKeyedByTheirCode()
+        {
+            FromMenu("mniPriceCodes", screen =>
+            {
+                foreach (var code in new[] { "X801A", "X801B" })
+                {
+                    New(screen);
+                    Enter(screen, "txtCode", code);
+                    Enter(screen, "numRRP", 1.5m);
+                    Save(screen);
+                }
+                var grid = Find<UltraGrid>(screen, "grdPriceCodes");
+                grid.Rows.Cast<UltraGridRow>().Single(r => Equals(r.Cells["Code"].Value, "X801B")).Activate();
+                Enter(screen, "numRRP", 1.77m);
+                Save(screen);
+            });
+
+            var codes = Server.GetPriceCodes(true).Where(c => c.Code.StartsWith("X801")).ToList();
+            Assert.True(codes.Count == 2, string.Join(",", Server.GetPriceCodes(true).Select(c => c.Code + "=" + c.RecommendedRetailPrice)) + " / " + string.Join("; ", ServerFixture.Messages));
+            Assert.Equal(new[] { "X801A", "X801B" }, codes.Select(c => c.Code).OrderBy(c => c));
+            Assert.Equal(1.77m, codes.Single(c => c.Code == "X801B").RecommendedRetailPrice);
+            Assert.All(codes, c => Assert.False(c.IsNew));
+        }
+
+        [Fact]
+        public void BillChangerSetsAreSavedOnceWithTheirCoins()
+        {
+            FromMenu("mniBillChangerSets", screen =>
+            {
+                var coins = Find<UltraGrid>(screen, "coinsGrid");
+                foreach (var set in new[] { "Q08A", "Q08B" })
+                {
+                    New(screen);
+                    Enter(screen, "txtDescription", set);
+                    coins.Rows[0].Cells["Amount"].Value = 5;
+                    Save(screen);
+                }
+                Find<UltraGrid>(screen, "billChangerSetsGrid").Rows.Cast<UltraGridRow>().Single(r => Equals(r.Cells["Description"].Value, "Q08B")).Activate();
+                Enter(screen, "txtDescription", "Q08BE");
+                Save(screen);
+            });
+
+            var sets = Server.GetBillChangerSets(true).Where(s => s.Description.StartsWith("Q08")).ToList();
+            Assert.True(sets.Count == 2, string.Join(",", Server.GetBillChangerSets(true).Select(c => c.Id + "=" + c.Description)) + " / " + string.Join("; ", ServerFixture.Messages));
+            Assert.Equal(new[] { "Q08A", "Q08BE" }, sets.Select(s => s.Description).OrderBy(s => s));
+            Assert.All(sets, s => Assert.Equal(new[] { 5, 0, 0 }, s.CoinAmounts.Select(c => c.Amount)));
+        }
+
+        [Fact]
+        public void DynamicsSetupIsReadBackAfterEachSave()
+        {
+            foreach (var connection in new[] { "Data Source=127.0.0.1;Initial Catalog=GP801", "Data Source=127.0.0.1;Initial Catalog=GP802" })
+            {
+                FromMenu("mniDynamicsSetup", screen =>
+                {
+                    Assert.Empty(ServerFixture.Messages);
+                    Enter(screen, "txteConnectConnectionString", connection);
+                    Save(screen);
+                });
+                Assert.Equal(connection, Server.GetDynamicsSetup().eConnectConnectionString);
+            }
+        }
+
+        [Fact]
+        public void FoodMenuKeepsItsProducts()
+        {
+            var id = 0;
+            FromMenu("mniFoodMenus", screen =>
+            {
+                New(screen);
+                Enter(screen, "txtDescription", "Trial menu 801");
+                foreach (var product in new[] { 1, 2 })
+                {
+                    Enter(screen, "cmbProduct", product);
+                    Click(screen, "btnAddProduct");
+                }
+                Save(screen);
+                id = Field<Cytatra.VendSys.Model.Food.MenuModel>(screen, "current").Id;
+            });
+
+            Assert.Equal(new[] { 1, 2 }, Server.GetMenu(id).Products.Select(p => p.ProductId));
+        }
+    }
+}
