@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.ServiceModel;
+using System.Threading;
 using System.Windows.Forms;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model;
@@ -73,6 +74,19 @@ namespace Cytatra.VendSys.WebServiceProxy
             {
                 var address = new UriBuilder(client.Proxy.Endpoint.Address.Uri) { Port = int.Parse(port) };
                 client.Proxy.Endpoint.Address = new EndpointAddress(address.Uri);
+            }
+            // Mono's HTTP transport resumes its waits on the calling thread's synchronization context: a window's thread,
+            // blocked in the call, never runs them, and now and then a call waits out its send timeout. The call runs
+            // without that context; closing the client gives it back to the thread.
+            var context = SynchronizationContext.Current;
+            if (context != null)
+            {
+                var thread = Thread.CurrentThread;
+                SynchronizationContext.SetSynchronizationContext(null);
+                client.Proxy.InnerChannel.Closed += (sender, e) =>
+                {
+                    if (Thread.CurrentThread == thread) SynchronizationContext.SetSynchronizationContext(context);
+                };
             }
             return client;
         }
