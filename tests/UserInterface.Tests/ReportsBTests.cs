@@ -30,7 +30,7 @@ namespace UserInterface.Tests
 
         static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
 
-        /// <summary>Sets the criteria "control=value;control.Property=value" (a value without a property goes to the control's Value,
+        /// <summary>Sets the criteria "control=value;control.Property=value;control.Method()=text" (a value without a property goes to the control's Value,
         /// a date to a date range editor's FromDate/ToDate), letting each combo's cascade load before the next.</summary>
         static void SetCriteria(Form screen, string criteria)
         {
@@ -39,6 +39,12 @@ namespace UserInterface.Tests
                 var parts = item.Split('=');
                 var path = parts[0].Split('.');
                 object target = Find(screen, path[0]);
+                if (path.Length > 1 && path[1].EndsWith("()"))
+                {
+                    target.GetType().GetMethod(path[1].TrimEnd('(', ')'), new[] { typeof(string) }).Invoke(target, new object[] { parts[1] });
+                    Settle();
+                    continue;
+                }
                 var property = Property(target.GetType(), path.Length > 1 ? path[1] : "Value");
                 var type = System.Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                 object value = parts[1];
@@ -86,6 +92,13 @@ namespace UserInterface.Tests
         [InlineData("mniRouteStockCountReport", "Description", "cmbWarehouse=1;cmbRoute=2", "Cola 12oz", "cmbWarehouse=2;cmbRoute=3", "Candy bar")]
         [InlineData("mniServiceCardStatusReport", "Machine", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "1001", "cmbRegion=1;cmbWarehouse=1;cmbRoute=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "1002")]
         [InlineData("mniServiceCardDetailReport", "Product", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Potato chips", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-12-01;dateRange.ToDate=2026-12-31", "Cola 12oz")]
+        [InlineData("mniPriceAnalysis", "Product", "cmbRegion=1;cmbWarehouse=1;cmbProductCategory=2", "Potato chips", "cmbRegion=1;cmbWarehouse=1;cmbProductCategory=1", "Cola 12oz")]
+        [InlineData("mniRouteResultsReview", "Route", "cmbRegion=1;cmbWarehouse=1;dateRange.ToDate=2026-11-22", "Route 101", "cmbRegion=2;cmbWarehouse=2;dateRange.ToDate=2026-11-29", "")]
+        [InlineData("mniMachineServiceDetail", "Id", "assetSearch.LoadAsset()=1001;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "2001,2002", "assetSearch.LoadAsset()=1002;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "2003")]
+        [InlineData("mniProductUsageAudit", "Product", "cmbRegion=1;cmbWarehouse=1;cmbAccountCategory=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Potato chips", "cmbRegion=1;cmbWarehouse=1;cmbAccountCategory=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Cola 12oz")]
+        [InlineData("mniCashlessReconciliationExceptionReport", "AssetNumber", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1;dtpDateRange.FromDate=2026-11-01;dtpDateRange.ToDate=2026-12-31", "1001", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dtpDateRange.FromDate=2026-12-01;dtpDateRange.ToDate=2026-12-31", "1002")]
+        [InlineData("mniPurchasingHistory", "Trans#", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;dtpDateRange.FromDate=2026-11-01;dtpDateRange.ToDate=2026-12-31", "2001", "cmbRegion=2;cmbWarehouse=2;cmbSupplier=2;dtpDateRange.FromDate=2026-11-01;dtpDateRange.ToDate=2026-11-30", "")]
+        [InlineData("mniWarehouseAdjustmentsReport", "Description", "cmbRegion=1;cmbWarehouse=1;cmbInvGLCode=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "Damaged cases", "cmbRegion=2;cmbWarehouse=2;cmbInvGLCode=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "Count correction")]
         public void ReportShowsTheRowsItsCriteriaSelect(string menuItem, string column, string criteria1, string expected1, string criteria2, string expected2)
         {
             var main = ServerFixture.Main();
