@@ -3,6 +3,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using Cytatra.VendSys.Model;
 
 namespace VendSysServer
 {
@@ -20,6 +21,35 @@ namespace VendSysServer
             var rows = assets.Rows.Cast<DataRow>().Where(r => (includeInactive || !assets.Columns.Contains("Active") || !Equals(r["Active"], false)) &&
                 new[] { "AssetNumber", "Asset #", "Description" }.Any(c => assets.Columns.Contains(c) && Convert.ToString(r[c]).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)).ToArray();
             return (DataSet)Answer(typeof(DataSet), assets, rows, "Asset", (r, t) => false, new string[0]);
+        }
+
+        /// <summary>
+        /// The warehouse's purchase tracker: a line a supplier (PurchaseTrackerLineItem rows of the warehouse, of the purchasing
+        /// manager when one is asked for), each with the supplier's recent transfers into the warehouse (PurchaseTrackerRecentTransactions).
+        /// </summary>
+        static PurchaseTrackerModel GetPurchaseTracker(object[] args)
+        {
+            var warehouseId = (int)args[1];
+            var managerId = (int)args[2];
+            var warehouse = data.Tables["Warehouse"].Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], warehouseId));
+            var recent = Table("PurchaseTrackerRecentTransactions").Rows.Cast<DataRow>().ToList();
+            var lines = Table("PurchaseTrackerLineItem").Rows.Cast<DataRow>()
+                .Where(r => Equals(r["WarehouseId"], warehouseId) && (managerId <= 0 || Equals(r["UserId_PurchasingManager"], managerId)))
+                .Select(r =>
+                {
+                    var line = (PurchaseTrackerLineItemModel)ToModel(typeof(PurchaseTrackerLineItemModel), r);
+                    line.RecentTransactions = recent.Where(t => Equals(t["WarehouseId"], warehouseId) && Equals(t["SupplierId"], r["SupplierId"]))
+                        .Select(t => (PurchaseTrackerRecentTransactionsModel)ToModel(typeof(PurchaseTrackerRecentTransactionsModel), t)).ToList();
+                    return line;
+                }).ToList();
+            return new PurchaseTrackerModel
+            {
+                WarehouseId = warehouseId,
+                WarehouseDescription = warehouse == null ? null : (string)warehouse["Description"],
+                UserId_PurchasingManager = managerId > 0 ? managerId : (int?)null,
+                NextDeliveryDate = lines.Select(l => l.NextDeliveryDate).DefaultIfEmpty(DateTime.Today).Min(),
+                LineItems = lines
+            };
         }
     }
 }

@@ -99,6 +99,11 @@ namespace UserInterface.Tests
         [InlineData("mniCashlessReconciliationExceptionReport", "AssetNumber", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1;dtpDateRange.FromDate=2026-11-01;dtpDateRange.ToDate=2026-12-31", "1001", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dtpDateRange.FromDate=2026-12-01;dtpDateRange.ToDate=2026-12-31", "1002")]
         [InlineData("mniPurchasingHistory", "Trans#", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;dtpDateRange.FromDate=2026-11-01;dtpDateRange.ToDate=2026-12-31", "2001", "cmbRegion=2;cmbWarehouse=2;cmbSupplier=2;dtpDateRange.FromDate=2026-11-01;dtpDateRange.ToDate=2026-11-30", "")]
         [InlineData("mniWarehouseAdjustmentsReport", "Description", "cmbRegion=1;cmbWarehouse=1;cmbInvGLCode=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "Damaged cases", "cmbRegion=2;cmbWarehouse=2;cmbInvGLCode=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "Count correction")]
+        [InlineData("mniTransactionListing", "Reference", "cmbRegion=1;cmbWarehouse=1;cmbTransferType=0;dateRangeEditor.FromDate=2026-11-01;dateRangeEditor.ToDate=2026-11-30", "REQ-2001", "cmbRegion=2;cmbWarehouse=2;cmbTransferType=1;dateRangeEditor.FromDate=2026-11-01;dateRangeEditor.ToDate=2026-11-30", "")]
+        [InlineData("toolCashVariance", "Route", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Route 101,Route 102", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-12-01;dateRange.ToDate=2026-12-31", "Route 102")]
+        [InlineData("mniPurchasingTracker", "SupplierName", "cmbWarehouse=1;cmbPurchasingManager=1", "Metro Beverage", "cmbWarehouse=2", "Snack Wholesale")]
+        [InlineData("mniPurchasingTrackerOCS", "SupplierName", "cmbWarehouse=2", "Snack Wholesale", "cmbWarehouse=1", "Metro Beverage")]
+        [InlineData("mniPurchasingPriceTrendReport", "Product", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;cmbPeriod=1", "Cola 12oz", "cmbRegion=2;cmbWarehouse=2;cmbSupplier=2;cmbPeriod=2", "Candy bar")]
         public void ReportShowsTheRowsItsCriteriaSelect(string menuItem, string column, string criteria1, string expected1, string criteria2, string expected2)
         {
             var main = ServerFixture.Main();
