@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Account;
+using Cytatra.VendSys.Model.Product;
 using Cytatra.VendSys.Model.Responses;
 using Cytatra.VendSys.WebServiceProxy.ServiceRef;
 
@@ -93,6 +94,33 @@ namespace VendSysServer
                 values[install] = null;
             values["Description"] = asset.AssetNumber + " " + Table("Model").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], asset.ModelId)).Select(r => r["Description"]).FirstOrDefault();
             return new SaveAssetResponse { AssetId = (int)Store(table, values, asset), Success = true };
+        }
+
+        /// <summary>
+        /// A screen's model of the record of the id (0: of the blank record a new one starts from), its lists the whole
+        /// tables of their items but for the record's own (those naming it by its id).
+        /// </summary>
+        static object FormModel(Type type, string entity, int id)
+        {
+            var table = Table(entity);
+            var rows = id > 0 ? table.Rows.Cast<DataRow>().Where(r => Matches(r, "id", id, table)).ToArray()
+                : ((DataTable)Answer(typeof(DataTable), table, new DataRow[0], entity, (r, t) => true, new[] { "new" })).Rows.Cast<DataRow>().ToArray();
+            return Answer(type, table, rows, entity, (r, t) => true, new string[0]);
+        }
+
+        static ProductFormModel GetProduct(object[] args)
+        {
+            return (ProductFormModel)FormModel(typeof(ProductFormModel), "Product", (int)args[1]);
+        }
+
+        /// <summary>The company's one record takes the values saved (under its columns).</summary>
+        static object SaveCompanyInfo(object[] args)
+        {
+            var table = Table("CompanyInfo");
+            var values = ColumnValues(table, args[1]);
+            values["Id"] = table.Rows[0]["Id"];
+            Store(table, values, null);
+            return null;
         }
 
         /// <summary>A user's values by their parameters' names; a new user is no technician nor route supervisor.</summary>

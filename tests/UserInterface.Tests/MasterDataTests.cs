@@ -24,7 +24,12 @@ namespace UserInterface.Tests
         public MasterDataTests(ServerFixture server, ITestOutputHelper output)
         {
             this.output = output;
-            foreach (var permission in new[] { Permission.AccountAdmin, Permission.AddNewAsset, Permission.UsersEdit }) Security.Permissions.Add(permission);
+            // Mono's thread pool adds threads slowly on a busy machine: the stand-in's and the screens' background calls get enough at once.
+            System.Threading.ThreadPool.SetMinThreads(32, 32);
+            foreach (var permission in new[] { Permission.AccountAdmin, Permission.AddNewAsset, Permission.UsersEdit, Permission.VENDSYS_INTEGRATION_MGMT,
+                Permission.EditProduct, Permission.SaveProduct, Permission.Permission_ModifyProduct, Permission.AddEditP, Permission.AddPromotion, Permission.RestockPolicy,
+                Permission.Inventory_Supplier_Update, Permission.CanEditSupplierPricingAndStock, Permission.CanViewSupplierPricing, Permission.EDIT_PRODUCT_TAX_CLASSES,
+                Permission.VIEW_PRODUCT_TAX_CLASSES, Permission.Create_or_update_warehouse_product_groups, Permission.ViewAssetSales }) Security.Permissions.Add(permission);
         }
 
         static ClientProxy Server => ClientProxy.Instance;
@@ -32,6 +37,8 @@ namespace UserInterface.Tests
         /// <summary>Clicks MainForm's menu item and hands the screen it opened to the test.</summary>
         static void FromMenu(string menuItem, Action<BaseDataForm> test)
         {
+            ServerFixture.Main();
+            Settle();
             ServerFixture.Messages.Clear();
             var item = (ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
             var open = ServerFixture.Main().MdiChildren;
@@ -61,8 +68,9 @@ namespace UserInterface.Tests
                 if (Equals(fields[i], "New")) { screen.ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(); continue; }
                 if (fields[i + 1] is Action<BaseDataForm> action) { action(screen); continue; }
                 var control = Find<Control>(screen, (string)fields[i]);
-                var property = fields[i + 1] is string && !(control is ComboBox) ? null : control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly)
-                    ?? control.GetType().GetProperty("Value");
+                PropertyInfo property = null;
+                for (var type = control.GetType(); property == null && type != null && !(fields[i + 1] is string && !(control is ComboBox)); type = type.BaseType)
+                    property = type.GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
                 if (property != null && property.CanWrite) property.SetValue(control, fields[i + 1]);
                 else if (control is CheckBox box) box.Checked = (bool)fields[i + 1];
                 else control.Text = Convert.ToString(fields[i + 1]);
@@ -164,6 +172,40 @@ namespace UserInterface.Tests
             Assert.Contains("Burns-Hall", Values(Server.GetUsers(true), "LastName"));
             Assert.Contains("u3001", Values(Server.GetUsers(true), "Username"));
             FromMenu("mniUsers", screen => Assert.Contains("u3002", Grid(screen, "usersGrid").Rows.Select(r => Convert.ToString(r.Cells["Username"].Value))));
+        }
+    
+        /// <summary>The company's one record: a default tax group left empty gets the screen's message; an edit is read back.</summary>
+        [Fact]
+        public void CompanyInfo()
+        {
+            FromMenu("mniCompanyInfo", screen =>
+            {
+                Enter(screen, "txtName", "Sample Vending West", "cmbTaxGroup", (Action<BaseDataForm>)(s => Find<ComboBox>(s, "cmbTaxGroup").SelectedIndex = -1));
+                Assert.True(screen.InEditMode);
+                Assert.Contains("Please select a Default Tax Group", Save(screen));
+                Enter(screen, "cmbTaxGroup", 1);
+                Assert.Equal("", Save(screen));
+            });
+
+            Assert.Equal("Sample Vending West", Server.GetCompanyInfo().Tables[0].Rows[0]["CompanyName"]);
+            FromMenu("mniCompanyInfo", screen => Assert.Equal("Sample Vending West", Find<Control>(screen, "txtName").Text));
+        }
+
+        [Fact]
+        public void Products()
+        {
+            FromMenu("mniProducts", screen => AddTwoEditOne(screen, "Product number is required",
+                new object[] { "txtProductNumber", "P3001", "txtDescription", "Oat bar", "cmbProductGroup", 3, "cmbContainer", 1, "cmbUnitOfMeasure", 1, "curSize", 1m, "cmbDefaultTaxClass", 1, "dtpEffectiveFrom", DateTime.Today },
+                new object[] { "txtProductNumber", "P3002", "txtDescription", "Iced tea", "cmbProductGroup", 1, "cmbContainer", 2, "cmbUnitOfMeasure", 1, "curSize", 1m, "cmbDefaultTaxClass", 1, "dtpEffectiveFrom", DateTime.Today },
+                new object[] { "txtDescription", "Iced tea lemon", "dtpEffectiveFrom", DateTime.Today }));
+
+            var saved = Server.GetProducts(true, false, 0, false, true, false).Rows.Cast<DataRow>().Where(r => Convert.ToString(r["Number"]).StartsWith("P300")).OrderBy(r => r["Number"]).ToList();
+            Assert.Equal(new object[] { "Oat bar", "Iced tea lemon" }, saved.Select(r => r["Description"]));
+            FromMenu("mniProducts", screen =>
+            {
+                screen.LoadRecord(saved[0]["Id"]);
+                Assert.Equal("Oat bar", Find<Control>(screen, "txtDescription").Text);
+            });
         }
     }
 }
