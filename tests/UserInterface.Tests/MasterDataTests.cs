@@ -35,7 +35,9 @@ namespace UserInterface.Tests
         static ClientProxy Server => ClientProxy.Instance;
 
         /// <summary>Clicks MainForm's menu item and hands the screen it opened to the test.</summary>
-        static void FromMenu(string menuItem, Action<BaseDataForm> test)
+        static void FromMenu(string menuItem, Action<BaseDataForm> test) => FromMenu<BaseDataForm>(menuItem, test);
+
+        static void FromMenu<T>(string menuItem, Action<T> test) where T : Form
         {
             ServerFixture.Main();
             Settle();
@@ -44,7 +46,7 @@ namespace UserInterface.Tests
             var open = ServerFixture.Main().MdiChildren;
             item.PerformClick();
             Settle();
-            using (var screen = (BaseDataForm)ServerFixture.Main().MdiChildren.Except(open).Single())
+            using (var screen = (T)ServerFixture.Main().MdiChildren.Except(open).Single())
             {
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
                 test(screen);
@@ -61,12 +63,12 @@ namespace UserInterface.Tests
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         /// <summary>Gives each named control its value (its Value when it has one, else its text); "New" clicks New, an action is run.</summary>
-        static void Enter(BaseDataForm screen, params object[] fields)
+        static void Enter(Form screen, params object[] fields)
         {
             for (var i = 0; i < fields.Length; i += 2)
             {
-                if (Equals(fields[i], "New")) { screen.ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(); continue; }
-                if (fields[i + 1] is Action<BaseDataForm> action) { action(screen); continue; }
+                if (Equals(fields[i], "New")) { ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(); continue; }
+                if (fields[i + 1] is Action<BaseDataForm> action) { action((BaseDataForm)screen); continue; }
                 var control = Find<Control>(screen, (string)fields[i]);
                 PropertyInfo property = null;
                 for (var type = control.GetType(); property == null && type != null && !(fields[i + 1] is string && !(control is ComboBox)); type = type.BaseType)
@@ -78,7 +80,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Saves and tells the messages the screen showed.</summary>
-        static string Save(BaseDataForm screen)
+        static string Save(Form screen)
         {
             ServerFixture.Messages.Clear();
             screen.ValidateChildren();
@@ -206,6 +208,56 @@ namespace UserInterface.Tests
                 screen.LoadRecord(saved[0]["Id"]);
                 Assert.Equal("Oat bar", Find<Control>(screen, "txtDescription").Text);
             });
+        }
+    
+        [Fact]
+        public void ProductGroups()
+        {
+            FromMenu("mniProductGroups", screen => AddTwoEditOne(screen, "Description is required",
+                new object[] { "txtDescription", "Granola", "txtNumber", "G3001", "cmbProductCategory", 2, "cmbProductClass", "S" },
+                new object[] { "txtDescription", "Juice", "txtNumber", "G3002", "cmbProductCategory", 1, "cmbProductClass", "B" },
+                new object[] { "txtDescription", "Juice and smoothies" }));
+
+            var saved = Server.GetProductGroups(true).Tables[0].Rows.Cast<DataRow>().Where(r => Convert.ToString(r["Number"]).StartsWith("G300")).OrderBy(r => r["Number"]).ToList();
+            Assert.Equal(new object[] { "Granola", "Juice and smoothies" }, saved.Select(r => r["Description"]));
+            Assert.Equal(new object[] { "S", "B" }, saved.Select(r => r["ProductClassId"]));
+            FromMenu("mniProductGroups", screen => Assert.Contains("Juice and smoothies", Grid(screen, "grdProductGroups").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
+        }
+
+        public static TheoryData<string, object[], string, string, object, object, Func<object>> GridEdits => new TheoryData<string, object[], string, string, object, object, Func<object>>
+        {
+            { "mniProductTaxClasses", new object[] { "cmbTaxGroup", 1 }, "gridProducts", "SodaTaxOz", 14m, 16m, () => Server.GetProductTaxClasses(1, 0, 0) },
+            { "mniWarehouseProductGroups", new object[] { "cmbWarehouse", 1 }, "gridProductGroups", "PickingWarehouseId", 2, 2, () => Server.GetWarehouseProductGroups(1) },
+            { "mniFaultCodes", new object[] { "cmbFaultType", 3001 }, "gridFaultCodes", "SendSms", true, true, () => Server.GetFaultCodes(3001) },
+        };
+
+        /// <summary>The screens that edit a list in a grid: two rows changed and saved, read back from the stand-in and from
+        /// the screen reopened.</summary>
+        [Theory]
+        [MemberData(nameof(GridEdits))]
+        public void GridScreens(string menuItem, object[] criteria, string grid, string column, object first, object second, Func<object> readBack)
+        {
+            foreach (var reopened in new[] { false, true })
+                FromMenu<Form>(menuItem, screen =>
+                {
+                    Enter(screen, criteria);
+                    Settle();
+                    var rows = Grid(screen, grid).Rows;
+                    if (reopened)
+                    {
+                        Assert.Equal(new[] { first, second }.Select(Convert.ToString), rows.Take(2).Select(r => Convert.ToString(r.Cells[column].Value)));
+                        return;
+                    }
+                    // As the user's edit of a cell does: the value, then the grid's CellChange.
+                    foreach (var cell in new[] { rows[0].Cells[column], rows[1].Cells[column] })
+                    {
+                        cell.Value = cell.Row.Index == 0 ? first : second;
+                        screen.GetType().GetMethod(grid + "_CellChange", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { Grid(screen, grid), new Infragistics.Win.UltraWinGrid.CellEventArgs(cell) });
+                    }
+                    Assert.Equal("", Save(screen));
+                });
+
+            Assert.Equal(new[] { first, second }.Select(Convert.ToString), Values(readBack(), column).Take(2));
         }
     }
 }
