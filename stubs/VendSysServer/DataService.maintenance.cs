@@ -123,6 +123,32 @@ namespace VendSysServer
             return null;
         }
 
+        /// <summary>
+        /// Each product of the list (&lt;root&gt;&lt;sp&gt;&lt;productId&gt;..&lt;price&gt;..&lt;/sp&gt;..&lt;/root&gt;) as the warehouse's supplier's
+        /// product of that id, its price the unit price. Answers the count saved.
+        /// </summary>
+        static int SaveSupplierProducts(object[] args)
+        {
+            var table = Table("SupplierProduct");
+            var products = new System.Xml.XmlDocument();
+            products.LoadXml((string)args[3]);
+            foreach (System.Xml.XmlNode sp in products.DocumentElement.ChildNodes)
+            {
+                var values = new Dictionary<string, object> { { "WarehouseId", args[1] }, { "SupplierId", args[2] } };
+                foreach (System.Xml.XmlNode field in sp.ChildNodes)
+                {
+                    var column = table.Columns[field.Name == "price" ? "UnitPrice" : field.Name];
+                    if (column != null) values[column.ColumnName] = field.InnerText == "" ? null : Convert.ChangeType(field.InnerText, column.DataType, System.Globalization.CultureInfo.InvariantCulture);
+                }
+                var product = Table("Product").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], values["ProductId"]));
+                var row = table.Rows.Cast<DataRow>().FirstOrDefault(r => new[] { "WarehouseId", "SupplierId", "ProductId" }.All(k => Equals(Convert.ToString(r[k]), Convert.ToString(values[k]))));
+                if (row == null) table.Rows.Add(row = table.NewRow());
+                if (product != null) { row["Number"] = product["Number"]; row["Product"] = product["Description"]; }
+                foreach (var value in values) row[value.Key] = value.Value ?? DBNull.Value;
+            }
+            return products.DocumentElement.ChildNodes.Count;
+        }
+
         /// <summary>A user's values by their parameters' names; a new user is no technician nor route supervisor.</summary>
         static int SaveUser(object[] args)
         {

@@ -228,6 +228,7 @@ namespace UserInterface.Tests
         {
             { "mniProductTaxClasses", new object[] { "cmbTaxGroup", 1 }, "gridProducts", "SodaTaxOz", 14m, 16m, () => Server.GetProductTaxClasses(1, 0, 0) },
             { "mniWarehouseProductGroups", new object[] { "cmbWarehouse", 1 }, "gridProductGroups", "PickingWarehouseId", 2, 2, () => Server.GetWarehouseProductGroups(1) },
+            { "mniSupplierProducts", new object[] { "cmbWarehouse", 1, "cmbSupplier", 1 }, "gridProducts", "UnitPrice", 0.45m, 0.33m, () => Server.GetSupplierProducts(1, 1, 0, 0) },
             { "mniFaultCodes", new object[] { "cmbFaultType", 3001 }, "gridFaultCodes", "SendSms", true, true, () => Server.GetFaultCodes(3001) },
         };
 
