@@ -260,5 +260,26 @@ namespace UserInterface.Tests
 
             Assert.Equal(new[] { first, second }.Select(Convert.ToString), Values(readBack(), column).Take(2));
         }
+    
+        /// <summary>The asset centre lists the machines of its criteria (its New opens the asset screen).</summary>
+        [Fact]
+        public void AssetCentre()
+        {
+            ServerFixture.Main();
+            Settle();
+            var open = ServerFixture.Main().MdiChildren;
+            typeof(MainForm).GetMethod("toolMachines_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ServerFixture.Main(), new object[] { null, EventArgs.Empty });
+            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
+            {
+                Settle();
+                foreach (var route in new[] { 0, 2 })
+                {
+                    Enter(screen, "cmbRoute", route);
+                    screen.GetType().GetMethod("mniLoad_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+                    for (var until = DateTime.Now.AddSeconds(10); Grid(screen, "gridAssets").Rows.Count != (route == 0 ? 2 : 1) && DateTime.Now < until;) Application.DoEvents();
+                    Assert.Equal(route == 0 ? new[] { "1001", "1002" } : new[] { "1002" }, Grid(screen, "gridAssets").Rows.Select(r => Convert.ToString(r.Cells["AssetNumber"].Value)));
+                }
+            }
+        }
     }
 }
