@@ -24,20 +24,29 @@ namespace UserInterface.Tests
         public MasterDataTests(ServerFixture server, ITestOutputHelper output)
         {
             this.output = output;
-            foreach (var permission in new[] { Permission.AccountAdmin, Permission.AddNewAsset, Permission.UsersEdit }) Security.Permissions.Add(permission);
+            // Mono's thread pool adds threads slowly on a busy machine: the stand-in's and the screens' background calls get enough at once.
+            System.Threading.ThreadPool.SetMinThreads(32, 32);
+            foreach (var permission in new[] { Permission.AccountAdmin, Permission.AddNewAsset, Permission.UsersEdit, Permission.VENDSYS_INTEGRATION_MGMT,
+                Permission.EditProduct, Permission.SaveProduct, Permission.Permission_ModifyProduct, Permission.AddEditP, Permission.AddPromotion, Permission.RestockPolicy,
+                Permission.Inventory_Supplier_Update, Permission.CanEditSupplierPricingAndStock, Permission.CanViewSupplierPricing, Permission.EDIT_PRODUCT_TAX_CLASSES,
+                Permission.VIEW_PRODUCT_TAX_CLASSES, Permission.Create_or_update_warehouse_product_groups, Permission.ViewAssetSales }) Security.Permissions.Add(permission);
         }
 
         static ClientProxy Server => ClientProxy.Instance;
 
         /// <summary>Clicks MainForm's menu item and hands the screen it opened to the test.</summary>
-        static void FromMenu(string menuItem, Action<BaseDataForm> test)
+        static void FromMenu(string menuItem, Action<BaseDataForm> test) => FromMenu<BaseDataForm>(menuItem, test);
+
+        static void FromMenu<T>(string menuItem, Action<T> test) where T : Form
         {
+            ServerFixture.Main();
+            Settle();
             ServerFixture.Messages.Clear();
             var item = (ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
             var open = ServerFixture.Main().MdiChildren;
             item.PerformClick();
             Settle();
-            using (var screen = (BaseDataForm)ServerFixture.Main().MdiChildren.Except(open).Single())
+            using (var screen = (T)ServerFixture.Main().MdiChildren.Except(open).Single())
             {
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
                 test(screen);
@@ -54,15 +63,16 @@ namespace UserInterface.Tests
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         /// <summary>Gives each named control its value (its Value when it has one, else its text); "New" clicks New, an action is run.</summary>
-        static void Enter(BaseDataForm screen, params object[] fields)
+        static void Enter(Form screen, params object[] fields)
         {
             for (var i = 0; i < fields.Length; i += 2)
             {
-                if (Equals(fields[i], "New")) { screen.ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(); continue; }
-                if (fields[i + 1] is Action<BaseDataForm> action) { action(screen); continue; }
+                if (Equals(fields[i], "New")) { ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(); continue; }
+                if (fields[i + 1] is Action<BaseDataForm> action) { action((BaseDataForm)screen); continue; }
                 var control = Find<Control>(screen, (string)fields[i]);
-                var property = fields[i + 1] is string && !(control is ComboBox) ? null : control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly)
-                    ?? control.GetType().GetProperty("Value");
+                PropertyInfo property = null;
+                for (var type = control.GetType(); property == null && type != null && !(fields[i + 1] is string && !(control is ComboBox)); type = type.BaseType)
+                    property = type.GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
                 if (property != null && property.CanWrite) property.SetValue(control, fields[i + 1]);
                 else if (control is CheckBox box) box.Checked = (bool)fields[i + 1];
                 else control.Text = Convert.ToString(fields[i + 1]);
@@ -70,7 +80,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Saves and tells the messages the screen showed.</summary>
-        static string Save(BaseDataForm screen)
+        static string Save(Form screen)
         {
             ServerFixture.Messages.Clear();
             screen.ValidateChildren();
@@ -164,6 +174,112 @@ namespace UserInterface.Tests
             Assert.Contains("Burns-Hall", Values(Server.GetUsers(true), "LastName"));
             Assert.Contains("u3001", Values(Server.GetUsers(true), "Username"));
             FromMenu("mniUsers", screen => Assert.Contains("u3002", Grid(screen, "usersGrid").Rows.Select(r => Convert.ToString(r.Cells["Username"].Value))));
+        }
+    
+        /// <summary>The company's one record: a default tax group left empty gets the screen's message; an edit is read back.</summary>
+        [Fact]
+        public void CompanyInfo()
+        {
+            FromMenu("mniCompanyInfo", screen =>
+            {
+                Enter(screen, "txtName", "Sample Vending West", "cmbTaxGroup", (Action<BaseDataForm>)(s => Find<ComboBox>(s, "cmbTaxGroup").SelectedIndex = -1));
+                Assert.True(screen.InEditMode);
+                Assert.Contains("Please select a Default Tax Group", Save(screen));
+                Enter(screen, "cmbTaxGroup", 1);
+                Assert.Equal("", Save(screen));
+            });
+
+            Assert.Equal("Sample Vending West", Server.GetCompanyInfo().Tables[0].Rows[0]["CompanyName"]);
+            FromMenu("mniCompanyInfo", screen => Assert.Equal("Sample Vending West", Find<Control>(screen, "txtName").Text));
+        }
+
+        [Fact]
+        public void Products()
+        {
+            FromMenu("mniProducts", screen => AddTwoEditOne(screen, "Product number is required",
+                new object[] { "txtProductNumber", "P3001", "txtDescription", "Oat bar", "cmbProductGroup", 3, "cmbContainer", 1, "cmbUnitOfMeasure", 1, "curSize", 1m, "cmbDefaultTaxClass", 1, "dtpEffectiveFrom", DateTime.Today },
+                new object[] { "txtProductNumber", "P3002", "txtDescription", "Iced tea", "cmbProductGroup", 1, "cmbContainer", 2, "cmbUnitOfMeasure", 1, "curSize", 1m, "cmbDefaultTaxClass", 1, "dtpEffectiveFrom", DateTime.Today },
+                new object[] { "txtDescription", "Iced tea lemon", "dtpEffectiveFrom", DateTime.Today }));
+
+            var saved = Server.GetProducts(true, false, 0, false, true, false).Rows.Cast<DataRow>().Where(r => Convert.ToString(r["Number"]).StartsWith("P300")).OrderBy(r => r["Number"]).ToList();
+            Assert.Equal(new object[] { "Oat bar", "Iced tea lemon" }, saved.Select(r => r["Description"]));
+            FromMenu("mniProducts", screen =>
+            {
+                screen.LoadRecord(saved[0]["Id"]);
+                Assert.Equal("Oat bar", Find<Control>(screen, "txtDescription").Text);
+            });
+        }
+    
+        [Fact]
+        public void ProductGroups()
+        {
+            FromMenu("mniProductGroups", screen => AddTwoEditOne(screen, "Description is required",
+                new object[] { "txtDescription", "Granola", "txtNumber", "G3001", "cmbProductCategory", 2, "cmbProductClass", "S" },
+                new object[] { "txtDescription", "Juice", "txtNumber", "G3002", "cmbProductCategory", 1, "cmbProductClass", "B" },
+                new object[] { "txtDescription", "Juice and smoothies" }));
+
+            var saved = Server.GetProductGroups(true).Tables[0].Rows.Cast<DataRow>().Where(r => Convert.ToString(r["Number"]).StartsWith("G300")).OrderBy(r => r["Number"]).ToList();
+            Assert.Equal(new object[] { "Granola", "Juice and smoothies" }, saved.Select(r => r["Description"]));
+            Assert.Equal(new object[] { "S", "B" }, saved.Select(r => r["ProductClassId"]));
+            FromMenu("mniProductGroups", screen => Assert.Contains("Juice and smoothies", Grid(screen, "grdProductGroups").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
+        }
+
+        public static TheoryData<string, object[], string, string, object, object, Func<object>> GridEdits => new TheoryData<string, object[], string, string, object, object, Func<object>>
+        {
+            { "mniProductTaxClasses", new object[] { "cmbTaxGroup", 1 }, "gridProducts", "SodaTaxOz", 14m, 16m, () => Server.GetProductTaxClasses(1, 0, 0) },
+            { "mniWarehouseProductGroups", new object[] { "cmbWarehouse", 1 }, "gridProductGroups", "PickingWarehouseId", 2, 2, () => Server.GetWarehouseProductGroups(1) },
+            { "mniSupplierProducts", new object[] { "cmbWarehouse", 1, "cmbSupplier", 1 }, "gridProducts", "UnitPrice", 0.45m, 0.33m, () => Server.GetSupplierProducts(1, 1, 0, 0) },
+            { "mniFaultCodes", new object[] { "cmbFaultType", 3001 }, "gridFaultCodes", "SendSms", true, true, () => Server.GetFaultCodes(3001) },
+        };
+
+        /// <summary>The screens that edit a list in a grid: two rows changed and saved, read back from the stand-in and from
+        /// the screen reopened.</summary>
+        [Theory]
+        [MemberData(nameof(GridEdits))]
+        public void GridScreens(string menuItem, object[] criteria, string grid, string column, object first, object second, Func<object> readBack)
+        {
+            foreach (var reopened in new[] { false, true })
+                FromMenu<Form>(menuItem, screen =>
+                {
+                    Enter(screen, criteria);
+                    Settle();
+                    var rows = Grid(screen, grid).Rows;
+                    if (reopened)
+                    {
+                        Assert.Equal(new[] { first, second }.Select(Convert.ToString), rows.Take(2).Select(r => Convert.ToString(r.Cells[column].Value)));
+                        return;
+                    }
+                    // As the user's edit of a cell does: the value, then the grid's CellChange.
+                    foreach (var cell in new[] { rows[0].Cells[column], rows[1].Cells[column] })
+                    {
+                        cell.Value = cell.Row.Index == 0 ? first : second;
+                        screen.GetType().GetMethod(grid + "_CellChange", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { Grid(screen, grid), new Infragistics.Win.UltraWinGrid.CellEventArgs(cell) });
+                    }
+                    Assert.Equal("", Save(screen));
+                });
+
+            Assert.Equal(new[] { first, second }.Select(Convert.ToString), Values(readBack(), column).Take(2));
+        }
+    
+        /// <summary>The asset centre lists the machines of its criteria (its New opens the asset screen).</summary>
+        [Fact]
+        public void AssetCentre()
+        {
+            ServerFixture.Main();
+            Settle();
+            var open = ServerFixture.Main().MdiChildren;
+            typeof(MainForm).GetMethod("toolMachines_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ServerFixture.Main(), new object[] { null, EventArgs.Empty });
+            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
+            {
+                Settle();
+                foreach (var route in new[] { 0, 2 })
+                {
+                    Enter(screen, "cmbRoute", route);
+                    screen.GetType().GetMethod("mniLoad_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+                    for (var until = DateTime.Now.AddSeconds(10); Grid(screen, "gridAssets").Rows.Count != (route == 0 ? 2 : 1) && DateTime.Now < until;) Application.DoEvents();
+                    Assert.Equal(route == 0 ? new[] { "1001", "1002" } : new[] { "1002" }, Grid(screen, "gridAssets").Rows.Select(r => Convert.ToString(r.Cells["AssetNumber"].Value)));
+                }
+            }
         }
     }
 }
