@@ -274,5 +274,214 @@ namespace VendSysServer
             }
             return null;
         }
+    
+        /// <summary>
+        /// The machines' planned maintenance tasks (AssetTaskPlan) due from fromDate to toDate, and with includeOpenPriorOrders the
+        /// earlier ones still without a sales order, each with its machine's account and the parts planned (AssetTaskPlanProduct).
+        /// A task can be processed when it has no sales order yet and its machine is placed at an account.
+        /// </summary>
+        static List<Cytatra.VendSys.Model.ServiceCall.MaintenancePicksModel> GetMaintenancePicks(object[] args)
+        {
+            DateTime from = ((DateTime)args[1]).Date, to = ((DateTime)args[2]).Date;
+            var includeOpenPrior = (bool)args[3];
+            var picks = new List<Cytatra.VendSys.Model.ServiceCall.MaintenancePicksModel>();
+            foreach (var plan in Table("AssetTaskPlan").Rows.Cast<DataRow>().Where(r => (DateTime)r["TaskDate"] <= to &&
+                ((DateTime)r["TaskDate"] >= from || includeOpenPrior && r.IsNull("SalesOrder_InvTransferID"))).OrderBy(r => r["TaskDate"]))
+            {
+                var asset = Table("Asset").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], plan["AssetId"]));
+                var account = Table("Account").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], asset["AccountId"]));
+                var pick = new Cytatra.VendSys.Model.ServiceCall.MaintenancePicksModel
+                {
+                    AssetTaskPlanId = (int)plan["Id"], AssetId = (int)asset["Id"], AssetNumber = (string)asset["AssetNumber"], Location = asset["Location"] as string,
+                    AccountId = account == null ? 0 : (int)account["Id"], AccountNumber = account?["AccountNumber"] as string, AccountName = account?["AccountName"] as string,
+                    ServiceTaskId = (int)plan["ServiceTaskId"], ServiceTask = (string)Table("ServiceTask").Rows.Cast<DataRow>().Single(r => Equals(r["ServiceTaskId"], plan["ServiceTaskId"]))["Description"],
+                    AssetTaskDate = (DateTime)plan["TaskDate"], SalesOrder_InvTransferID = plan["SalesOrder_InvTransferID"] as int?,
+                };
+                pick.CanProcess = pick.SalesOrder_InvTransferID == null && account != null;
+                pick.StatusMessage = account == null ? "The machine is not placed at an account." : null;
+                pick.MaintenancePicksProducts = Table("AssetTaskPlanProduct").Rows.Cast<DataRow>().Where(r => Equals(r["AssetTaskPlanId"], plan["Id"])).Select(r =>
+                    new Cytatra.VendSys.Model.ServiceCall.MaintenancePicksProductModel { AssetTaskPlanId = pick.AssetTaskPlanId, ProductId = (int)r["ProductId"], Qty = (int)r["Qty"], Price = (decimal)r["Price"],
+                        Product = (string)Table("Product").Rows.Cast<DataRow>().Single(p => Equals(p["Id"], r["ProductId"]))["Description"] }).ToList();
+                picks.Add(pick);
+            }
+            return picks;
+        }
+
+        /// <summary>
+        /// Each task of GetMaintenancePicks' answer that can be processed gets a sales order to its machine's account and location,
+        /// from the machine's warehouse, for the task's date, of the parts planned; the task keeps the order's id.
+        /// </summary>
+        static object SaveMaintenancePicks(object[] args)
+        {
+            foreach (var pick in GetMaintenancePicks(args).Where(p => p.CanProcess))
+            {
+                var asset = Table("Asset").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], pick.AssetId));
+                var order = new InvTransferModel
+                {
+                    TransferType = Cytatra.VendSys.Model.Enums.TransferType.SalesOrder, TransferStatus = Cytatra.VendSys.Model.Enums.TransferStatus.Open,
+                    TransferDate = pick.AssetTaskDate, DeliveryDate = pick.AssetTaskDate, AccountId = pick.AccountId, LocationId = asset["LocationId"] as int?, Source_WarehouseId = asset["WarehouseId"] as int?,
+                    DetailsToSave = pick.MaintenancePicksProducts.Select(p => new InvTransferModel.DetailSaveModel { Id = p.ProductId, OrderQty = p.Qty, Qty = p.Qty, ExtendedCost = p.Qty * p.Price, Description = p.Product }).ToList(),
+                };
+                var saved = SaveInvTransfer(order);
+                Table("AssetTaskPlan").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], pick.AssetTaskPlanId))["SalesOrder_InvTransferID"] = saved.Id;
+            }
+            return null;
+        }
+    
+        /// <summary>
+        /// The deliveries invoiced to accounts billed by master invoice (MasterInvoiceDetail) of the region and account (0: all) up
+        /// to the billing date, each due on the master invoice of its month's end.
+        /// </summary>
+        static List<MasterInvoiceDetailModel> GetMasterInvoiceDetails(object[] args)
+        {
+            int regionId = (int)args[1], accountId = (int)args[2];
+            var billingDate = ((DateTime)args[3]).Date;
+            return Table("MasterInvoiceDetail").Rows.Cast<DataRow>().Where(r => (regionId <= 0 || Equals(r["RegionId"], regionId)) && (accountId <= 0 || Equals(r["AccountId"], accountId)) &&
+                (DateTime)r["InvoiceDate"] <= billingDate).OrderBy(r => r["InvoiceDate"]).Select(r =>
+                {
+                    var detail = (MasterInvoiceDetailModel)ToModel(typeof(MasterInvoiceDetailModel), r);
+                    detail.MasterInvoiceDate = detail.InvoiceDate.Date.AddDays(1 - detail.InvoiceDate.Day).AddMonths(1).AddDays(-1);
+                    return detail;
+                }).ToList();
+        }
+
+        /// <summary>
+        /// The delivery goes on its account's master invoice of its date (MasterInvoice, made when the first delivery comes),
+        /// whose total it adds to; answers the master invoice's id.
+        /// </summary>
+        static int CreateMasterInvoice(object[] args)
+        {
+            var detail = (MasterInvoiceDetailModel)args[1];
+            var row = Table("MasterInvoiceDetail").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], detail.Id));
+            if (!row.IsNull("MasterInvoiceId")) throw new System.ServiceModel.FaultException("Delivery " + detail.InvoiceNumber + " is on master invoice " + row["MasterInvoiceId"] + " already.");
+            var invoices = Table("MasterInvoice");
+            var invoice = invoices.Columns.Contains("AccountId") ? invoices.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["AccountId"], row["AccountId"]) && Equals(r["MasterInvoiceDate"], detail.MasterInvoiceDate.Date)) : null;
+            var id = (int)Store(invoices, new Dictionary<string, object> { { "Id", invoice?["Id"] }, { "AccountId", row["AccountId"] }, { "MasterInvoiceDate", detail.MasterInvoiceDate.Date },
+                { "InvoiceTotal", (invoice == null ? 0m : (decimal)invoice["InvoiceTotal"]) + (decimal)row["InvoiceTotal"] } }, null);
+            row["MasterInvoiceId"] = id;
+            return id;
+        }
+    
+        /// <summary>
+        /// The food products (FoodProduct) the route's warehouse stocks (route 0: every warehouse), with their group, for the
+        /// user to give quantities and expiry dates to.
+        /// </summary>
+        static List<Cytatra.VendSys.Model.Food.IssueFoodModel> GetFoodToIssue(object[] args)
+        {
+            var route = Table("Route").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], args[1]));
+            var products = Table("Product").Rows.Cast<DataRow>();
+            var groups = Table("ProductGroup").Rows.Cast<DataRow>();
+            return Table("WarehouseProduct").Rows.Cast<DataRow>().Where(r => (route == null || Equals(r["WarehouseId"], route["WarehouseId"])) && !Equals(r["Active"], false))
+                .Select(r => products.Single(p => Equals(p["Id"], r["ProductId"]))).Where(p => Table("FoodProduct").Rows.Cast<DataRow>().Any(f => Equals(f["ProductId"], p["Id"]))).Distinct().OrderBy(p => p["Id"])
+                .Select(p => new Cytatra.VendSys.Model.Food.IssueFoodModel { ProductId = (int)p["Id"], Product = (string)p["Description"],
+                    Group = groups.FirstOrDefault(g => Equals(g["Id"], p["ProductGroupId"]))?["Description"] as string }).ToList();
+        }
+
+        /// <summary>
+        /// qty food items of the product (FoodItem), each with a barcode of its own, made on the day in the warehouse (and section)
+        /// or on the route's truck, expiring on expiryDate; answers them.
+        /// </summary>
+        static List<Cytatra.VendSys.Model.Food.CreateFoodProductModel> CreateFoodProducts(object[] args)
+        {
+            var product = Table("Product").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], args[1]));
+            var items = new List<Cytatra.VendSys.Model.Food.CreateFoodProductModel>();
+            for (var n = 0; n < (int)args[8]; n++)
+            {
+                var values = new Dictionary<string, object> { { "ProductId", args[1] }, { "Product", product["Description"] }, { "WarehouseId", args[2] }, { "WarehouseSectionId", args[3] },
+                    { "RouteId", args[4] }, { "ManufacturedDate", args[5] ?? args[6] }, { "ExpiryDate", args[7] },
+                    { "FoodStatusId", (int)(args[4] == null ? Cytatra.VendSys.Model.Enums.FoodStatus.InWarehouse : Cytatra.VendSys.Model.Enums.FoodStatus.OnTruck) }, { "LastUpdate", DateTime.Now } };
+                var id = (int)Store(Table("FoodItem"), values, null);
+                var row = Table("FoodItem").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], id));
+                row["Barcode"] = "F" + id.ToString("D8");
+                items.Add(new Cytatra.VendSys.Model.Food.CreateFoodProductModel { Id = id, Barcode = (string)row["Barcode"], Product = (string)product["Description"], FoodStatusId = (int)row["FoodStatusId"] });
+            }
+            return items;
+        }
+    
+        /// <summary>
+        /// The warehouse's food items (0: all) of the route (0: all) and product (0: all): the deleted ones only with showDeleted,
+        /// the sold ones only with showSales and when last updated in the sales dates.
+        /// </summary>
+        static IEnumerable<DataRow> FoodItems(int warehouseId, int routeId, int productId, bool showSales, DateTime salesFrom, DateTime salesTo, bool showDeleted)
+        {
+            return Table("FoodItem").Rows.Cast<DataRow>().Where(r => (warehouseId <= 0 || Equals(r["WarehouseId"], warehouseId)) && (routeId <= 0 || Equals(r["RouteId"], routeId)) &&
+                (productId <= 0 || Equals(r["ProductId"], productId)) && (showDeleted || !Equals(r["FoodStatusId"], (int)Cytatra.VendSys.Model.Enums.FoodStatus.Deleted)) &&
+                (!Equals(r["FoodStatusId"], (int)Cytatra.VendSys.Model.Enums.FoodStatus.Sold) || showSales && (DateTime)r["LastUpdate"] >= salesFrom.Date && (DateTime)r["LastUpdate"] < salesTo.Date.AddDays(1)));
+        }
+
+        /// <summary>The food items (FoodItems) counted by product and status, an expired flag a status and the expired ones in all.</summary>
+        static List<Cytatra.VendSys.Model.Food.FoodItemSummaryModel> GetFoodItemsSummary(object[] args)
+        {
+            var groups = Table("ProductGroup").Rows.Cast<DataRow>();
+            var products = Table("Product").Rows.Cast<DataRow>();
+            return FoodItems((int)args[1], (int)args[2], 0, (bool)args[3], (DateTime)args[4], (DateTime)args[5], (bool)args[6]).GroupBy(r => (int)r["ProductId"]).OrderBy(g => g.Key).Select(g =>
+            {
+                var product = products.Single(p => Equals(p["Id"], g.Key));
+                int Count(Cytatra.VendSys.Model.Enums.FoodStatus status) => g.Count(r => Equals(r["FoodStatusId"], (int)status));
+                bool Expired(Cytatra.VendSys.Model.Enums.FoodStatus status) => g.Any(r => Equals(r["FoodStatusId"], (int)status) && (DateTime)r["ExpiryDate"] < DateTime.Today);
+                return new Cytatra.VendSys.Model.Food.FoodItemSummaryModel
+                {
+                    Id = g.Key, Product = (string)product["Description"], Group = groups.FirstOrDefault(x => Equals(x["Id"], product["ProductGroupId"]))?["Description"] as string,
+                    InWarehouse = Count(Cytatra.VendSys.Model.Enums.FoodStatus.InWarehouse), InWarehouseExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.InWarehouse),
+                    Requisitioned = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Requisitioned), RequisitionedExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.Requisitioned),
+                    OnTruck = Count(Cytatra.VendSys.Model.Enums.FoodStatus.OnTruck), OnTruckExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.OnTruck),
+                    InMachine = Count(Cytatra.VendSys.Model.Enums.FoodStatus.InMachine), InMachineExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.InMachine),
+                    Sold = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Sold), Spoiled = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Spoiled),
+                    Deleted = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Deleted), Returned = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Returned),
+                    Expired = g.Count(r => (int)r["FoodStatusId"] <= (int)Cytatra.VendSys.Model.Enums.FoodStatus.InMachine && (DateTime)r["ExpiryDate"] < DateTime.Today),
+                    Total = g.Count(), Details = new System.ComponentModel.BindingList<Cytatra.VendSys.Model.Food.FoodItemDetailModel>(),
+                };
+            }).ToList();
+        }
+
+        /// <summary>The product's food items (FoodItems), each with its barcode, dates, status and route.</summary>
+        static List<Cytatra.VendSys.Model.Food.FoodItemDetailModel> GetFoodItemsDetail(object[] args)
+        {
+            var routes = Table("Route").Rows.Cast<DataRow>();
+            return FoodItems((int)args[1], (int)args[2], (int)args[3], (bool)args[4], (DateTime)args[5], (DateTime)args[6], (bool)args[7]).OrderBy(r => r["Id"]).Select(r =>
+                new Cytatra.VendSys.Model.Food.FoodItemDetailModel
+                {
+                    Id = (int)r["Id"], Barcode = (string)r["Barcode"], DateMade = r["ManufacturedDate"] as DateTime?, DateIssued = (DateTime)r["ManufacturedDate"], Expires = (DateTime)r["ExpiryDate"],
+                    Status = ((Cytatra.VendSys.Model.Enums.FoodStatus)(int)r["FoodStatusId"]).ToString(), Route = routes.FirstOrDefault(x => Equals(x["Id"], r["RouteId"]))?["Description"] as string,
+                    LastUpdate = (DateTime)r["LastUpdate"],
+                }).ToList();
+        }
+    
+        /// <summary>The food ordered of the warehouse for the production date (FoodOrderLine), of the production line (0: all).</summary>
+        static List<Cytatra.VendSys.Model.Food.FoodOrderDetailModel> GetManufacturedFoodOrder(object[] args)
+        {
+            var productionDate = ((DateTime)args[3]).Date;
+            return Table("FoodOrderLine").Rows.Cast<DataRow>().Where(r => Equals(r["WarehouseId"], args[1]) && ((int)args[2] <= 0 || Equals(r["FoodProductionLineId"], args[2])) &&
+                Equals(r["ProductionDate"], productionDate)).OrderBy(r => r["Id"]).Select(r => (Cytatra.VendSys.Model.Food.FoodOrderDetailModel)ToModel(typeof(Cytatra.VendSys.Model.Food.FoodOrderDetailModel), r)).ToList();
+        }
+
+        /// <summary>
+        /// The quantities made of each order's product, sent as &lt;root&gt;&lt;order&gt;&lt;id&gt;..&lt;/id&gt;&lt;productId&gt;..&lt;/productId&gt;...&lt;manQty&gt;..&lt;/manQty&gt;&lt;/order&gt;&lt;/root&gt;,
+        /// are kept on the orders, and what was made comes into the warehouse as one Manufactured transfer of the production date.
+        /// </summary>
+        static object ProcessManufacturedFoodOrders(object[] args)
+        {
+            var productionDate = ((DateTime)args[2]).Date;
+            var document = new System.Xml.XmlDocument();
+            document.LoadXml((string)args[4]);
+            var made = new Dictionary<int, int>();
+            foreach (System.Xml.XmlNode order in document.DocumentElement.ChildNodes)
+            {
+                var line = Table("FoodOrderLine").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["FoodOrderId"]) == order["id"].InnerText && Convert.ToString(r["ProductId"]) == order["productId"].InnerText &&
+                    Equals(r["WarehouseId"], args[1]) && Equals(r["ProductionDate"], productionDate));
+                var qty = int.Parse(order["manQty"].InnerText);
+                if (qty < 0) throw new System.ServiceModel.FaultException("The quantity made of " + line["Product"] + " cannot be negative.");
+                line["ManufacturedQty"] = qty;
+                made[(int)line["ProductId"]] = (made.TryGetValue((int)line["ProductId"], out var sum) ? sum : 0) + qty;
+            }
+            if (made.Values.Sum() > 0)
+                SaveInvTransfer(new InvTransferModel
+                {
+                    TransferType = Cytatra.VendSys.Model.Enums.TransferType.Manufactured, TransferStatus = Cytatra.VendSys.Model.Enums.TransferStatus.Open, Dest_WarehouseId = (int)args[1],
+                    TransferDate = productionDate, DeliveryDate = productionDate, ProductionDate = productionDate,
+                    DetailsToSave = made.Where(m => m.Value > 0).Select(m => new InvTransferModel.DetailSaveModel { Id = m.Key, Qty = m.Value }).ToList(),
+                });
+            return null;
+        }
     }
 }

@@ -307,5 +307,141 @@ namespace UserInterface.Tests
             using (var reopened = main.MdiChildren.Except(open).Single())
                 Assert.Equal(new object[] { 3, 5 }, Grid(reopened, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)).Select(Convert.ToInt32).Cast<object>());
         }
+    
+        /// <summary>
+        /// The maintenance due from the 16th to the 17th lists three machines' tasks, one of a machine at no account (not
+        /// processed, its message shown); creating the orders makes a sales order of each other task's parts, and the reloaded
+        /// list shows their ids.
+        /// </summary>
+        [Fact]
+        public void MaintenanceOrdersAreCreated()
+        {
+            FromMenu("mniProcessMaintenanceOrders", screen =>
+            {
+                Find<CustomDateTimeEditor>(screen, "dtpFromDate").DateTime = new DateTime(2026, 12, 16);
+                Find<CustomDateTimeEditor>(screen, "dtpToDate").DateTime = new DateTime(2026, 12, 17);
+                Click(screen, "btnLoad");
+                var picks = Grid(screen, "gridPicks");
+                Assert.Equal(new object[] { "1001", "1002", "1003" }, picks.Rows.Cast<UltraGridRow>().Select(r => r.Cells["AssetNumber"].Value));
+                Click(screen, "btnCreatePicks");
+
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("Sales Orders have been created"));
+                var orders = picks.Rows.Cast<UltraGridRow>().Select(r => r.Cells["SalesOrder_InvTransferID"].Value as int?).ToList();
+                Assert.Null(orders[2]);
+                Assert.Equal("The machine is not placed at an account.", picks.Rows[2].Cells["StatusMessage"].Value);
+                var second = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = orders[1].Value });
+                Assert.Equal(new object[] { TransferType.SalesOrder, 2 }, new object[] { second.TransferType, second.AccountId });
+                Assert.Equal(new int?[] { 3 }, second.Details.Where(d => d.InvTransferDetailId != null).Select(d => d.OrderQty));
+                Assert.Equal(2, Server.GetInvTransferRequest(new GetInvTransferRequest { Id = orders[0].Value }).Details.Count(d => d.InvTransferDetailId != null));
+            });
+        }
+    
+        /// <summary>
+        /// The region's deliveries up to the 31st (two of Acme's, one of Lakeside's) all go on master invoices: Acme's two on one
+        /// master invoice, Lakeside's on another; loaded again, each delivery shows its master invoice.
+        /// </summary>
+        [Fact]
+        public void MasterInvoicesAreCreated()
+        {
+            FromMenu("mniMasterInvoicing", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbAccount", 0);
+                Find<CustomDateTimeEditor>(screen, "dtpBillingDate").DateTime = new DateTime(2026, 12, 31);
+                Click(screen, "btnLoad");
+                typeof(MasterInvoicingForm).GetMethod("lnkSelectAll_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, null });
+                Yes(() => Click(screen, "btnCreateMasterInvoices"));
+                Click(screen, "btnLoad");
+
+                var details = (System.Collections.Generic.List<Cytatra.VendSys.Model.Inventory.MasterInvoiceDetailModel>)Grid(screen, "invoiceGrid").DataSource;
+                Assert.Equal(new[] { "SI-4001", "SI-4002", "SI-4003" }, details.Select(d => d.InvoiceNumber));
+                Assert.All(details, d => Assert.NotNull(d.MasterInvoiceId));
+                Assert.Equal(details[0].MasterInvoiceId, details[1].MasterInvoiceId);
+                Assert.NotEqual(details[0].MasterInvoiceId, details[2].MasterInvoiceId);
+            });
+        }
+    
+        /// <summary>
+        /// Route 101's food products are issued, 3 and 5 of them: without an expiry date the screen says so; with one, a food item
+        /// with a barcode of its own is made of each unit on the route.
+        /// </summary>
+        [Fact]
+        public void FoodIsIssuedToTheRoute()
+        {
+            FromMenu("mniIssueFood", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Find<RadioButton>(screen, "rdRoute").Checked = true;
+                var grid = Grid(screen, "gridProducts");
+                Assert.Equal(new object[] { 1, 2 }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["ProductId"].Value));
+                grid.Rows[0].Cells["Qty"].Value = 3;
+                grid.Rows[1].Cells["Qty"].Value = 5;
+                Click(screen, "btnSaveAndPrint");
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("Expiry date is required"));
+                grid.Rows[0].Cells["ExpiryDate"].Value = DateTime.Today.AddDays(5);
+                grid.Rows[1].Cells["ExpiryDate"].Value = DateTime.Today.AddDays(3);
+                Yes(() => Click(screen, "btnSaveAndPrint"));
+            });
+            var data = (DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var items = data.Tables["FoodItem"].Rows.Cast<DataRow>().Where(r => Equals(r["RouteId"], 1) && Equals(r["ManufacturedDate"], DateTime.Today)).ToList();
+            Assert.Equal(new[] { 3, 5 }, items.GroupBy(r => r["ProductId"]).OrderBy(g => g.Key).Select(g => g.Count()));
+            Assert.Equal(8, items.Select(r => r["Barcode"]).Distinct().Count());
+        }
+    
+        /// <summary>
+        /// The food items of route 102 in December, sales shown: one Cola in a machine and one bag of chips sold, counted by
+        /// product; the Cola's line opens to its barcode.
+        /// </summary>
+        [Fact]
+        public void FoodItemsAreCountedByProductAndStatus()
+        {
+            FromMenu("mniFoodItems", screen =>
+            {
+                var dates = Find<DateRangeEditor>(screen, "dtpSalesDates");
+                dates.FromDate = new DateTime(2026, 12, 1);
+                dates.ToDate = new DateTime(2026, 12, 31);
+                Find<CheckBox>(screen, "chkShowSales").Checked = true;
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                Click(screen, "btnRefresh");
+                var items = Grid(screen, "itemsGrid");
+                var summary = items.Rows.Cast<UltraGridRow>().Select(r => (Cytatra.VendSys.Model.Food.FoodItemSummaryModel)r.ListObject).ToList();
+                Assert.Equal(new[] { "Cola 12oz/1/0", "Potato chips/0/1" }, summary.Select(m => m.Product + "/" + m.InMachine + "/" + m.Sold));
+                items.Rows[0].Expanded = true;
+                Assert.Equal(new[] { "F00004003" }, summary[0].Details.Select(d => d.Barcode));
+            });
+        }
+    
+        /// <summary>
+        /// The two orders for the 14th are filled from their adjusted quantities, one made short, and processed: reloaded, they
+        /// show what was made, and a Manufactured transfer of both products came into the warehouse. A future production date is
+        /// refused with its message.
+        /// </summary>
+        [Fact]
+        public void ManufacturedFoodIsProcessed()
+        {
+            FromMenu("mniProcessManufacturedFood", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                var date = Find<CustomDateTimeEditor>(screen, "dtpProductionDate");
+                date.DateTime = DateTime.Today.AddDays(1);
+                Click(screen, "btnLoadOrders");
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("must be on or before today"));
+                date.DateTime = new DateTime(2026, 12, 14);
+                Click(screen, "btnLoadOrders");
+                var grid = Grid(screen, "gridOrders");
+                Assert.Equal(new object[] { "Cola 12oz", "Potato chips" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["Product"].Value));
+                Click(screen, "btnAutoFillManufactured");
+                grid.Rows[1].Cells["ManufacturedQty"].Value = 7;
+                Click(screen, "btnProcessFood");
+
+                Assert.Equal(new object[] { 10, 7 }, Grid(screen, "gridOrders").Rows.Cast<UltraGridRow>().Select(r => r.Cells["ManufacturedQty"].Value));
+            });
+            var data = (DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var made = data.Tables["InvTransfer"].Rows.Cast<DataRow>().Single(r => Equals(r["TransferType"], (int)TransferType.Manufactured) && Equals(r["ProductionDate"], new DateTime(2026, 12, 14)) && Equals(r["Dest_WarehouseId"], 1));
+            var lines = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = (int)made["Id"] }).Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id);
+            Assert.Equal(new int?[] { 10, 7 }, lines.Select(d => d.Qty));
+        }
     }
 }
