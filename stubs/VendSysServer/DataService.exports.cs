@@ -165,5 +165,55 @@ namespace VendSysServer
             }
             return id;
         }
+
+        /// <summary>
+        /// The transfers to confirm (OpenInvTransfer) of the region, warehouse and type (0: any) dated in the range: open
+        /// ones when unconfirmed are asked for, confirmed ones when confirmed are, each as far as exported or not is asked
+        /// for, and voided ones only with the deleted.
+        /// </summary>
+        static DataSet GetOpenInvTransfers(object[] args)
+        {
+            var table = Table("OpenInvTransfer");
+            var criteria = new[] { "RegionId", "WarehouseId", "TransferTypeId" };
+            DateTime from = ((DateTime)args[4]).Date, to = ((DateTime)args[5]).Date;
+            bool confirmed = (bool)args[6], unconfirmed = (bool)args[7], exported = (bool)args[8], unexported = (bool)args[9], deleted = (bool)args[10];
+            var answer = table.Clone();
+            foreach (var row in table.Rows.Cast<DataRow>().Where(r => criteria.Select((c, i) => (int)args[i + 1] <= 0 || Value<int>(r, c) == (int)args[i + 1]).All(m => m)
+                && Value<DateTime>(r, "Date").Date >= from && Value<DateTime>(r, "Date").Date <= to))
+            {
+                var status = (TransferStatus)Value<int>(row, "TransferStatusId");
+                var isExported = Value<string>(row, "Exported") == "Yes";
+                if ((status == TransferStatus.Open ? unconfirmed : status == TransferStatus.Voided ? deleted : confirmed) && (isExported ? exported : unexported))
+                    answer.ImportRow(row);
+            }
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(answer);
+            return set;
+        }
+
+        /// <summary>A transfer's new status, on the transfer and on its row to confirm.</summary>
+        static object UpdateInvTransferStatus(object[] args)
+        {
+            var status = (TransferStatus)args[2];
+            foreach (var row in Rows("InvTransfer").Concat(Rows("OpenInvTransfer")).Where(r => Value<int>(r, "Id") == (int)args[1]))
+            {
+                row["TransferStatusId"] = (int)status;
+                if (row.Table.Columns.Contains("Status")) row["Status"] = status.ToString();
+            }
+            return null;
+        }
+
+        /// <summary>When a transfer was exported (marked exported) and e-mailed, each date given.</summary>
+        static object UpdateInvTransferEmailExportDates(object[] args)
+        {
+            var transfers = Table("OpenInvTransfer");
+            foreach (var column in new[] { "ExportDate", "EmailDate" }.Where(c => !transfers.Columns.Contains(c))) transfers.Columns.Add(column, typeof(DateTime));
+            foreach (var row in Rows("OpenInvTransfer").Where(r => Value<int>(r, "Id") == (int)args[1]))
+            {
+                if (args[2] != null) { row["ExportDate"] = args[2]; row["Exported"] = "Yes"; }
+                if (args[3] != null) { row["EmailDate"] = args[3]; row["EmailFlag"] = true; }
+            }
+            return null;
+        }
     }
 }

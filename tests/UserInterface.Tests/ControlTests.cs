@@ -102,46 +102,36 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>Runs the action answering Yes to the question it asks. The fixture's timer closes a question as Cancel
-        /// (the action then does nothing) when it comes first: the action is asked again until Yes reached it.</summary>
-        static void AnswerYes(Action action)
+        /// <summary>Delete on the category screens inactivates the chosen record (one the test adds): the screen clears its
+        /// Active and saves it.</summary>
+        public static TheoryData<string, Permission, object[], Func<DataSet>> Inactivations => new TheoryData<string, Permission, object[], Func<DataSet>>
         {
-            var answered = false;
-            EventHandler idle = (s, e) =>
-            {
-                var box = Application.OpenForms.Cast<Form>().Concat(new[] { Form.ActiveForm }).FirstOrDefault(f => f != null && f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None);
-                if (box != null) { box.DialogResult = DialogResult.Yes; answered = true; }
-            };
-            Application.Idle += idle;
-            try
-            {
-                for (var tries = 0; !answered && tries < 20; tries++) action();
-            }
-            finally { Application.Idle -= idle; }
-            Assert.True(answered);
-        }
-
-        /// <summary>Delete on the category screens inactivates the chosen record: the screen clears its Active and saves it.</summary>
-        public static TheoryData<string, Permission, string, Func<DataSet>> Inactivations => new TheoryData<string, Permission, string, Func<DataSet>>
-        {
-            { "mniAccountCategories", Permission.VendSys_ManageProductCategories, "gridAccountCategories", () => Server.GetAccountCategories(true, false, false) },
-            { "mniModelCategories", Permission.ManageModelCategories, "gridModelCategories", () => Server.GetModelCategories(false, true) },
-            { "mniProductCategories", Permission.ViewProductCategory, "gridProductCategories", () => Server.GetProductCategories(true, false) },
-            { "mniRegions", Permission.AdministerUsers, "gridRegions", () => Server.GetRegions(true, false) },
+            { "mniAccountCategories", Permission.VendSys_ManageProductCategories, new object[] { "txtDescription", "Vending only" }, () => Server.GetAccountCategories(true, false, false) },
+            { "mniModelCategories", Permission.ManageModelCategories, new object[] { "txtDescription", "Coffee brewers" }, () => Server.GetModelCategories(false, true) },
+            { "mniProductCategories", Permission.ViewProductCategory, new object[] { "txtDescription", "Seasonal" }, () => Server.GetProductCategories(true, false) },
+            { "mniRegions", Permission.AdministerUsers, new object[] { "txtDescription", "Harbor", "cmbTimeZone", 1 }, () => Server.GetRegions(true, false) },
         };
 
         [Theory]
         [MemberData(nameof(Inactivations))]
-        public void DeleteInactivatesTheRecord(string menuItem, Permission edit, string grid, Func<DataSet> readBack)
+        public void DeleteInactivatesTheRecord(string menuItem, Permission edit, object[] fields, Func<DataSet> readBack)
         {
             Security.Permissions.Add(edit);
             FromMenu(menuItem, screen =>
             {
-                var rows = Find<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, grid).Rows;
-                var row = rows[rows.Count - 1];
-                row.Activate();
-                var id = Convert.ToInt32(row.Cells["Id"].Value);
-                AnswerYes(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "Delete").PerformClick());
+                ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick();
+                for (var i = 0; i < fields.Length; i += 2)
+                {
+                    var control = Find<Control>(screen, (string)fields[i]);
+                    if (control is UltraComboEditor combo) combo.Value = fields[i + 1];
+                    else control.Text = (string)fields[i + 1];
+                }
+                screen.ValidateChildren();
+                Find<Button>(screen, "btnSave").PerformClick();
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                var id = Convert.ToInt32(readBack().Tables[0].Rows.Cast<DataRow>().Single(r => Equals(r["Description"], fields[1]))["Id"]);
+
+                Assert.Single(Questions.Answer(DialogResult.Yes, () => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "Delete").PerformClick()));
 
                 var all = readBack().Tables[0].Rows.Cast<DataRow>();
                 Assert.False((bool)all.Single(r => Convert.ToInt32(r["Id"]) == id)["Active"], string.Join("; ", ServerFixture.Messages));

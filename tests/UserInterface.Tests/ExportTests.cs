@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -146,6 +147,137 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { "1320 Bottle deposits", true, true }, new[] { saved["Description"], saved["ShowOnPurchaseInvoice"], saved["ShowOnSalesInvoice"] });
                 Assert.Equal(new object[] { "1321-C", "1320-E" }, Server.GetInvGLCodeRegions(6001).Tables[0].Rows.Cast<DataRow>().Select(r => r["GLAccountNumber"]));
             });
+        }
+
+        /// <summary>Loads the main warehouse's open sales invoices of 8-12 December, exported (by an earlier test) or not.</summary>
+        static void LoadSalesInvoices(Form screen)
+        {
+            Find<CheckBox>(screen, "chkShowExported").Checked = true;
+            Find<CheckBox>(screen, "chkShowUnexported").Checked = true;
+            Find<UltraComboEditor>(screen, "cmbWarehouse").Value = 1;
+            Find<UltraComboEditor>(screen, "cmbTransferType").Value = 6;
+            var range = Find<Cytatra.VendSys.UserControls.DateRangeEditor>(screen, "dateRange");
+            range.FromDate = new DateTime(2026, 12, 8);
+            range.ToDate = new DateTime(2026, 12, 12);
+            Find<Button>(screen, "btnLoad").PerformClick();
+        }
+
+        /// <summary>Confirming with nothing ticked gets the screen's own message and confirms nothing.</summary>
+        [Fact]
+        public void ConfirmingNothingTickedIsRefused()
+        {
+            Cytatra.VendSys.Core.Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.ConfirmTransactions);
+            FromMenu("mniConfirmInventoryTransactionsOcs", screen =>
+            {
+                LoadSalesInvoices(screen);
+                var asked = Questions.Answer(DialogResult.OK, () => Find<Button>(screen, "btnConfirm").PerformClick());
+                Assert.Contains("Please check at least one transaction to be confirmed", Assert.Single(asked));
+            });
+        }
+
+        public static TheoryData<Type, Action, Func<string[]>> Integrators => new TheoryData<Type, Action, Func<string[]>>
+        {
+            { typeof(Cytatra.VendSys.Integration.QuickbooksIntegrator), () => { QBFC8Lib.QuickBooksHost.Reset(); QBFC8Lib.QuickBooksHost.Customers.AddRange(new[] { "A100", "A200" }.Select(n => new QBFC8Lib.QuickBooksHost.Customer { Name = n })); },
+                () => QBFC8Lib.QuickBooksHost.Sent.OfType<QBFC8Lib.IInvoiceAdd>().Select(i => i.RefNumber.GetValue()).ToArray() },
+            { typeof(Cytatra.VendSys.Integration.Integrators.QuickBooksOnlineIntegrator), () => { Intuit.Ipp.Core.QuickBooksOnlineHost.Reset(); foreach (var n in new[] { "A100", "A200" }) Intuit.Ipp.Core.QuickBooksOnlineHost.Store(new Intuit.Ipp.Data.Customer { CompanyName = n, DisplayName = n }); },
+                () => Intuit.Ipp.Core.QuickBooksOnlineHost.Added.OfType<Intuit.Ipp.Data.Invoice>().Select(i => i.DocNumber).ToArray() },
+            { typeof(Cytatra.VendSys.Integration.DynamicsIntegrator), () => { Microsoft.Dynamics.GP.eConnect.eConnectHost.Reset(); Microsoft.Dynamics.GP.eConnect.eConnectHost.Customers.UnionWith(new[] { "A100", "A200" }); },
+                () => Microsoft.Dynamics.GP.eConnect.eConnectHost.Documents.Select(d => System.Text.RegularExpressions.Regex.Match(d, "<SOPNUMBE>([^<]*)<").Groups[1].Value).ToArray() },
+            { typeof(Cytatra.VendSys.Integration.Integrators.SageIntegrator), () =>
+                {
+                    var company = new Sage.Peachtree.API.SageHost.CompanyData("SAGE6001", "Sample Vending", "/srv/sage/sample");
+                    var sales = new Sage.Peachtree.API.Account { ID = "40000" };
+                    company.Customers.AddRange(new[] { "A100", "A200" }.Select(n => new Sage.Peachtree.API.Customer { ID = n, Name = n }));
+                    company.InventoryItems.AddRange(new[] { "P1", "P2", "P3" }.Select(n => new Sage.Peachtree.API.StockItem { ID = n, SalesAccountReference = sales.Key }));
+                    Sage.Peachtree.API.SageHost.Companies.Clear();
+                    Sage.Peachtree.API.SageHost.Companies.Add(company);
+                },
+                () => Sage.Peachtree.API.SageHost.Companies.Single().Saved.OfType<Sage.Peachtree.API.SalesInvoice>().Select(i => i.ReferenceNumber).ToArray() },
+        };
+
+        /// <summary>Two sales invoices ticked and confirmed with Export reach the chosen integrator's host, and are confirmed.</summary>
+        [Theory]
+        [MemberData(nameof(Integrators))]
+        public void ConfirmedInvoicesAreExported(Type integrator, Action host, Func<string[]> received)
+        {
+            host();
+            ConfirmAndExport(integrator, () => Assert.Equal(new[] { "INV-6001", "INV-6002" }, received().OrderBy(n => n)));
+        }
+
+        /// <summary>Sage X3 gets the two invoices as files on its SFTP server (a local one).</summary>
+        [Fact]
+        public void ConfirmedInvoicesReachSageX3OverSftp()
+        {
+            using (var sftp = new Integration.Tests.LocalSftpServer())
+            {
+                var settings = Cytatra.VendSys.Core.Security.Settings;
+                settings["SageX3.sftp.server"] = "127.0.0.1";
+                settings["SageX3.sftp.port"] = sftp.Port.ToString();
+                settings["SageX3.sftp.username"] = sftp.User;
+                settings["SageX3.sftp.password"] = sftp.Password;
+                settings["SageX3.sftp.remotepath"] = sftp.Folder + "/";
+                ConfirmAndExport(typeof(Cytatra.VendSys.Integration.Integrators.SageX3Integrator), () =>
+                {
+                    Assert.Equal(new[] { "QuameZoInvoice-INV-6001-20261210.csv", "QuameZoInvoice-INV-6002-20261211.csv" }, Directory.GetFiles(sftp.Folder).Select(Path.GetFileName).OrderBy(n => n));
+                    Assert.Equal("D,P3,Candy bar,EA,12,0.75,0,0", File.ReadAllLines(Path.Combine(sftp.Folder, "QuameZoInvoice-INV-6002-20261211.csv"))[1]);
+                });
+            }
+        }
+
+        static void ConfirmAndExport(Type integrator, Action check)
+        {
+            Cytatra.VendSys.Core.Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.ConfirmTransactions);
+            Cytatra.VendSys.Core.Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.ExportTransactions);
+            foreach (var id in new[] { 6001, 6002 }) Server.UpdateInvTransferStatus(id, Cytatra.VendSys.Model.Enums.TransferStatus.Open);
+            FromMenu("mniConfirmInventoryTransactions", screen =>
+            {
+                LoadSalesInvoices(screen);
+                var grid = Find<UltraGrid>(screen, "grid");
+                Assert.Equal(new[] { 6001, 6002 }, grid.Rows.Cast<UltraGridRow>().Select(r => (int)r.Cells["Id"].Value));
+                foreach (UltraGridRow row in grid.Rows) row.Cells["Confirm?"].Value = true;
+                Find<CheckBox>(screen, "chkExport").Checked = true;
+                Find<CheckBox>(screen, "chkEmailInvoices").Checked = false;
+                Choose(screen, "cmbIntegrator", i => i.ListObject.GetType() == integrator);
+
+                var asked = Questions.Answer(DialogResult.Yes, () => Find<Button>(screen, "btnConfirm").PerformClick());
+                foreach (var results in ServerFixture.Main().MdiChildren.Where(f => f.GetType().Name == "IntegrationResultsForm")) results.Dispose();
+                Assert.Equal(2, asked.Count);
+                check();
+                var open = Server.GetOpenInvTransfers(1, 1, 6, new DateTime(2026, 12, 8), new DateTime(2026, 12, 12), true, false, true, true, false, null).Tables[0];
+                Assert.Equal(new[] { 6001, 6002 }, open.Rows.Cast<DataRow>().Select(r => (int)r["Id"]));
+            });
+        }
+    }
+
+    /// <summary>Answers the questions (message boxes) an action asks. The fixture's timer, which closes every message box
+    /// as Cancel, is held meanwhile (found among the display's timers by its handler).</summary>
+    static class Questions
+    {
+        public static List<string> Answer(DialogResult answer, Action action)
+        {
+            var asked = new List<string>();
+            var queues = (System.Collections.Hashtable)typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11")
+                .GetField("MessageQueues", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var fixtureTimers = queues.Values.Cast<object>().SelectMany(q => ((System.Collections.ArrayList)q.GetType().GetField("timer_list", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(q)).Cast<Timer>())
+                .Where(t => t.Enabled && ((EventHandler)typeof(Timer).GetField("Tick", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(t))?.GetInvocationList()
+                    .Any(d => d.Method.DeclaringType.FullName.StartsWith(typeof(ServerFixture).FullName)) == true).ToList();
+            EventHandler idle = (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None).ToList())
+                {
+                    asked.Add(string.Join(" ", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                    box.DialogResult = answer;
+                }
+            };
+            fixtureTimers.ForEach(t => t.Stop());
+            Application.Idle += idle;
+            try { action(); }
+            finally
+            {
+                Application.Idle -= idle;
+                fixtureTimers.ForEach(t => t.Start());
+            }
+            return asked;
         }
     }
 }
