@@ -152,5 +152,151 @@ namespace VendSysServer
             }
             return id;
         }
+
+        /// <summary>
+        /// A route or stock-count transfer as the transfer screens read it: the saved one of the id (its InvTransfer row and
+        /// InvTransferDetail lines), else a new one of the kind for the route (or warehouse); its products are the warehouse's,
+        /// with their categories, packages, the sources and destinations of the kind, the kinds, statuses, sections and categories.
+        /// </summary>
+        static DataSet GetInvTransfer(object[] args)
+        {
+            int id = (int)args[1];
+            var saved = Rows("InvTransfer").FirstOrDefault(r => Value<int>(r, "Id") == id && id > 0);
+            var kind = saved != null ? Value<int>(saved, "TransferType") : (int?)args[2] ?? 0;
+            var routeId = (int?)args[3] ?? 0;
+            var route = Rows("Route").FirstOrDefault(r => Value<int>(r, "Id") == (saved != null ? Value<int?>(saved, "Source_RouteId") ?? Value<int>(saved, "Dest_RouteId") : routeId));
+            var warehouseId = saved != null ? Value<int?>(saved, "Source_WarehouseId") ?? Value<int?>(saved, "Dest_WarehouseId") ?? Value<int>(route, "WarehouseId")
+                : route != null ? Value<int>(route, "WarehouseId") : (int?)args[4] ?? 0;
+            var toWarehouse = kind == (int)Cytatra.VendSys.Model.Enums.TransferType.RouteReturn || kind == (int)Cytatra.VendSys.Model.Enums.TransferType.RouteWaste;
+            var set = new DataSet("NewDataSet");
+
+            var header = set.Tables.Add("InvTransfer");
+            foreach (var (name, type) in new[] { ("Id", typeof(int)), ("TransferTypeId", typeof(int)), ("TransferStatusId", typeof(int)), ("TransferDate", typeof(DateTime)), ("TransferTime", typeof(TimeSpan)),
+                ("InventoryType", typeof(int)), ("Source_WarehouseId", typeof(int)), ("Dest_WarehouseId", typeof(int)), ("Source_RouteId", typeof(int)), ("Dest_RouteId", typeof(int)), ("Source_SectionId", typeof(int)),
+                ("Dest_SectionId", typeof(int)), ("InvTransferCategoryId", typeof(int)), ("UseCategories", typeof(bool)), ("IsPartialInventory", typeof(bool)), ("IsRecount", typeof(bool)) })
+                header.Columns.Add(name, type);
+            var row = header.NewRow();
+            if (saved != null)
+            {
+                foreach (DataColumn column in header.Columns)
+                {
+                    var from = column.ColumnName == "TransferTypeId" ? "TransferType" : column.ColumnName == "TransferStatusId" ? "TransferStatus" : column.ColumnName;
+                    if (saved.Table.Columns.Contains(from) && !saved.IsNull(from)) row[column] = Convert.ChangeType(saved[from], column.DataType);
+                }
+            }
+            else
+            {
+                row["Id"] = 0;
+                row["TransferTypeId"] = kind;
+                row["TransferStatusId"] = (int)Cytatra.VendSys.Model.Enums.TransferStatus.Open;
+                row["TransferDate"] = ((DateTime?)args[8] ?? DateTime.Today).Date;
+                row["TransferTime"] = DateTime.Now.TimeOfDay;
+                row["IsPartialInventory"] = false;
+                row["IsRecount"] = false;
+                if (route != null)
+                {
+                    row[toWarehouse ? "Source_RouteId" : kind == (int)Cytatra.VendSys.Model.Enums.TransferType.RouteRequisition ? "Dest_RouteId" : "Source_RouteId"] = routeId;
+                    if (Value<int?>(route, "DefaultInvTransferCategoryId") is int category) row["InvTransferCategoryId"] = category;
+                }
+                if (kind != (int)Cytatra.VendSys.Model.Enums.TransferType.RouteTransfer && kind != (int)Cytatra.VendSys.Model.Enums.TransferType.RouteStockCount || route == null)
+                    row[toWarehouse ? "Dest_WarehouseId" : "Source_WarehouseId"] = warehouseId;
+            }
+            row["InventoryType"] = 0;
+            header.Rows.Add(row);
+
+            var categories = set.Tables.Add("ProductCategory");
+            categories.Columns.Add("Id", typeof(int));
+            categories.Columns.Add("Description");
+            categories.Columns.Add("Category");
+            categories.PrimaryKey = new[] { categories.Columns["Id"] };
+            var packages = set.Tables.Add("ProductPackage");
+            foreach (var (name, type) in new[] { ("Id", typeof(int)), ("ProductId", typeof(int)), ("Description", typeof(string)), ("PackageId", typeof(int)), ("Units", typeof(int)) }) packages.Columns.Add(name, type);
+            packages.PrimaryKey = new[] { packages.Columns["Id"] };
+            var products = set.Tables.Add("Product");
+            foreach (var (name, type) in new[] { ("Id", typeof(int)), ("InvTransferDetailId", typeof(int)), ("ProductCategoryId", typeof(int)), ("Group", typeof(string)), ("Location", typeof(string)),
+                ("Number", typeof(string)), ("Description", typeof(string)), ("ProductPackageId", typeof(int)), ("PackageId", typeof(int)), ("Units", typeof(int)), ("Qty", typeof(int)), ("EachQty", typeof(int)),
+                ("ProductTemp", typeof(decimal)), ("ProductLot", typeof(string)) })
+                products.Columns.Add(name, type);
+            var lines = Rows("InvTransferDetail").Where(l => saved != null && Value<int>(l, "InvTransferId") == id).ToList();
+            foreach (var stocked in Rows("WarehouseProduct").Where(r => Value<int>(r, "WarehouseId") == warehouseId && Value<bool>(r, "Active", true)))
+            {
+                var productId = Value<int>(stocked, "ProductId");
+                var product = Rows("Product").FirstOrDefault(p => Value<int>(p, "Id") == productId);
+                var categoryId = Value<int>(stocked, "ProductCategoryId");
+                var category = Rows("ProductCategory").Where(c => Value<int>(c, "Id") == categoryId).Select(c => Value<string>(c, "Description")).FirstOrDefault();
+                if (categories.Rows.Find(categoryId) == null) categories.Rows.Add(categoryId, category, category);
+                foreach (var package in Rows("ProductPackage").Where(p => Value<int>(p, "ProductId") == productId))
+                    packages.Rows.Add(Value<int>(package, "Id"), productId, Value<string>(package, "Description"), Value<int>(package, "PackageId"), Value<int>(package, "Units"));
+                var line = lines.FirstOrDefault(l => Value<int>(l, "ProductId") == productId);
+                var packageId = line != null ? Value<int?>(line, "ProductPackageId") : null;
+                products.Rows.Add(productId, line != null ? (object)Value<int>(line, "InvTransferDetailId") : DBNull.Value, categoryId, category, Value<string>(stocked, "Location"),
+                    product != null ? Value<string>(product, "Number") : Convert.ToString(productId), Value<string>(stocked, "Product"), (object)packageId ?? DBNull.Value,
+                    packageId != null ? packages.Rows.Find(packageId)?["PackageId"] ?? DBNull.Value : DBNull.Value, packageId != null ? packages.Rows.Find(packageId)?["Units"] ?? 1 : 1,
+                    line != null ? (object)Value<int?>(line, "Qty") ?? DBNull.Value : DBNull.Value, line != null ? (object)Value<int?>(line, "EachQty") ?? DBNull.Value : DBNull.Value,
+                    line != null ? (object)Value<decimal?>(line, "ProductTemp") ?? DBNull.Value : DBNull.Value, line != null ? (object)Value<string>(line, "ProductLot") ?? DBNull.Value : DBNull.Value);
+            }
+
+            Func<string, IEnumerable<DataRow>, DataTable> list = (name, rows) =>
+            {
+                var table = set.Tables.Add(name);
+                table.Columns.Add("Id", typeof(int));
+                table.Columns.Add("Description");
+                table.Columns.Add("HasInventorySections", typeof(bool));
+                foreach (var r in rows) table.Rows.Add(Value<int>(r, "Id"), Value<string>(r, "Description"), Value<bool>(r, "HasInventorySections"));
+                return table;
+            };
+            var warehouses = Rows("Warehouse").Where(w => Value<bool>(w, "Active", true)).ToList();
+            var routes = Rows("Route").Where(r => Value<int>(r, "WarehouseId") == warehouseId && Value<bool>(r, "Active", true)).ToList();
+            var fromRoute = toWarehouse || kind == (int)Cytatra.VendSys.Model.Enums.TransferType.RouteTransfer || kind == (int)Cytatra.VendSys.Model.Enums.TransferType.RouteStockCount;
+            list("Source", fromRoute ? routes : warehouses);
+            list("Destination", toWarehouse ? warehouses : routes);
+            list("TransferType", Enum.GetValues(typeof(Cytatra.VendSys.Model.Enums.TransferType)).Cast<int>().Where(k => k == kind).Distinct()
+                .Select(k => NamedRow(k, Enum.GetName(typeof(Cytatra.VendSys.Model.Enums.TransferType), k))));
+            list("TransferStatus", Enum.GetValues(typeof(Cytatra.VendSys.Model.Enums.TransferStatus)).Cast<int>().Distinct()
+                .Select(k => NamedRow(k, Enum.GetName(typeof(Cytatra.VendSys.Model.Enums.TransferStatus), k))));
+            list("WarehouseSection", Rows("WarehouseSection").Where(s => Value<int>(s, "WarehouseId") == warehouseId));
+            list("InvTransferCategory", Rows("InvTransferCategory").Where(c => Value<bool>(c, "IsRouteCategory") || Value<bool>(c, "IsOtherCategory")));
+            return set;
+        }
+
+        static DataRow NamedRow(int id, string description)
+        {
+            var table = new DataTable();
+            table.Columns.Add("Id", typeof(int));
+            table.Columns.Add("Description");
+            return table.Rows.Add(id, description);
+        }
+
+        /// <summary>
+        /// A transfer screen's changes: its InvTransfer row is stored by its id (a new one gets the next), each changed Product
+        /// row as the transfer's InvTransferDetail line of that product (a new line, of a negative id, gets the next id).
+        /// </summary>
+        static Cytatra.VendSys.Model.Responses.SaveInvTransferResponse SaveInvTransfer(object[] args)
+        {
+            var changes = (DataSet)args[1];
+            var sent = changes.Tables["InvTransfer"].Rows[0];
+            var values = sent.Table.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName == "TransferTypeId" ? "TransferType" : c.ColumnName == "TransferStatusId" ? "TransferStatus" : c.ColumnName,
+                c => sent.IsNull(c) ? null : sent[c]);
+            if (values.ContainsKey("Id") && Convert.ToInt32(values["Id"] ?? 0) <= 0) values["Id"] = null;
+            var transfers = Table("InvTransfer");
+            // Columns the stored transfers lack take the sent ones' types (a value left empty would otherwise make a text column).
+            foreach (DataColumn column in sent.Table.Columns)
+                if (!transfers.Columns.Contains(values.Keys.ElementAt(column.Ordinal))) transfers.Columns.Add(values.Keys.ElementAt(column.Ordinal), column.DataType);
+            var id = (int)Store(transfers, values, null);
+            var relations = new List<Cytatra.VendSys.Model.Responses.SaveInvTransferResponse.DetailIdRelation>();
+            var lines = Table("InvTransferDetail");
+            foreach (var (name, type) in new[] { ("InvTransferDetailId", typeof(int)), ("InvTransferId", typeof(int)), ("ProductId", typeof(int)), ("Qty", typeof(int)), ("EachQty", typeof(int)),
+                ("ProductPackageId", typeof(int)), ("ProductLot", typeof(string)), ("ProductTemp", typeof(decimal)) })
+                if (!lines.Columns.Contains(name)) lines.Columns.Add(name, type);
+            foreach (var product in changes.Tables["Product"]?.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted) ?? Enumerable.Empty<DataRow>())
+            {
+                var oldId = Value<int>(product, "InvTransferDetailId");
+                var line = new Dictionary<string, object> { { "InvTransferId", id }, { "ProductId", product["Id"] }, { "InvTransferDetailId", oldId > 0 ? (object)oldId : null } };
+                foreach (var column in new[] { "Qty", "EachQty", "ProductPackageId", "ProductLot", "ProductTemp" })
+                    if (product.Table.Columns.Contains(column)) line[column] = product.IsNull(column) ? null : product[column];
+                relations.Add(new Cytatra.VendSys.Model.Responses.SaveInvTransferResponse.DetailIdRelation { OldId = oldId, NewId = (int)Store(lines, line, null) });
+            }
+            return new Cytatra.VendSys.Model.Responses.SaveInvTransferResponse { Id = id, detailIdRelations = relations };
+        }
     }
 }

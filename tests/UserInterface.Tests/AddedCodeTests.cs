@@ -55,6 +55,8 @@ namespace UserInterface.Tests
         internal static void Edit(UltraGridCell cell, object value)
         {
             var grid = (UltraGrid)cell.Row.Band.Layout.Grid;
+            // A cell the screen put into edit mode (the first quantity) keeps no editor text to write over the value.
+            grid.Controls.OfType<DataGridView>().Single().CancelEdit();
             cell.Value = value;
             ((CellEventHandler)typeof(UltraGrid).GetField("CellChange", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new CellEventArgs(cell));
         }

@@ -461,7 +461,9 @@ namespace Infragistics.Win.UltraWinGrid
         readonly UltraGridBand band;
         internal ColumnFiltersCollection(UltraGridBand band) { this.band = band; }
         public FilterLogicalOperator LogicalOperator { get; set; }
-        public ColumnFilter this[string key] => this[band.Columns[key]];
+        // A band not yet bound has no columns: the filter of a key it lacks is kept apart and filters nothing (the transfer
+        // screens filter their products when the category grid is bound, before the product grid is).
+        public ColumnFilter this[string key] => band.Columns.Exists(key) ? this[band.Columns[key]] : new ColumnFilter(new UltraGridColumn(key));
         public ColumnFilter this[UltraGridColumn column]
         {
             get { if (!items.TryGetValue(column, out var f)) items[column] = f = new ColumnFilter(column); return f; }

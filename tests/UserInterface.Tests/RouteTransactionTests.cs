@@ -1,0 +1,108 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Requests;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.WebServiceProxy;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issue 27: route transfers and counts, reconciliations, sales prints, service and billing jobs, each on the back-end stand-in.</summary>
+    [Collection("Server")]
+    public class RouteTransactionTests
+    {
+        public RouteTransactionTests(ServerFixture server)
+        {
+        }
+
+        static ClientProxy Server => ClientProxy.Instance;
+
+        static Form FromMenu(string menuItem)
+        {
+            ServerFixture.Messages.Clear();
+            var open = ServerFixture.Main().MdiChildren;
+            ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main())).PerformClick();
+            return ServerFixture.Main().MdiChildren.Except(open).Single();
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        static void Set(Control screen, string name, object value)
+        {
+            var control = Find<Control>(screen, name);
+            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
+        }
+
+        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
+
+        static string Messages => string.Join("; ", ServerFixture.Messages);
+
+        /// <summary>
+        /// Each route transfer, from its menu item: warehouse 1 and route 1 chosen, packages of the two products the warehouse
+        /// stocks entered, saved: the stand-in holds the transfer of the item's kind (route and warehouse on the kind's sides)
+        /// with both lines, and the screen shows its id; reopened, it shows the quantities.
+        /// </summary>
+        [Theory]
+        [InlineData("mniRouteRequisition", TransferType.RouteRequisition, "Dest_RouteId")]
+        [InlineData("mniRouteRequisitionsOcs", TransferType.RouteRequisition, "Dest_RouteId")]
+        [InlineData("mniRouteReturn", TransferType.RouteReturn, "Source_RouteId")]
+        [InlineData("mniRouteReturnOcs", TransferType.RouteReturn, "Source_RouteId")]
+        [InlineData("mniRouteWaste", TransferType.RouteWaste, "Source_RouteId")]
+        [InlineData("mniRouteWasteOcs", TransferType.RouteWaste, "Source_RouteId")]
+        [InlineData("mniRouteTransfer", TransferType.RouteTransfer, "Source_RouteId")]
+        [InlineData("mniRouteTransferOcs", TransferType.RouteTransfer, "Source_RouteId")]
+        public void RouteTransferIsSavedAndReadBack(string menuItem, TransferType kind, string routeSide)
+        {
+            int id;
+            using (var screen = (BaseDataForm)FromMenu(menuItem))
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                if (kind == TransferType.RouteTransfer) Set(screen, "cmbDestination", 2);
+                if (Find<Control>(screen, "cmbSection").Visible) Set(screen, "cmbSection", 1);
+                var lines = Find<UltraGrid>(screen, "gridDetail");
+                Assert.True(lines.Rows.Count == 2, Messages);
+                AddedCodeTests.Edit(lines.Rows[0].Cells["Qty"], 7);
+                AddedCodeTests.Edit(lines.Rows[1].Cells["Qty"], 3);
+                Click(screen, "btnSave");
+
+                Assert.True(ServerFixture.Messages.All(m => !m.StartsWith("Error")), Messages);
+                // The screen closes once saved (the user may not complete transfers): the id it saved under.
+                id = (int)typeof(RouteInvTransferForm).GetField("invTransferId", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                Assert.True(id > 0, Messages);
+            }
+            var saved = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = id });
+            Assert.Equal(kind, saved.TransferType);
+            Assert.Equal(1, routeSide == "Dest_RouteId" ? saved.Dest_RouteId : saved.Source_RouteId);
+            var savedLines = Server.GetInvTransfer(id, (int)kind, 0).Tables["Product"].Rows.Cast<DataRow>();
+            Assert.Equal(new object[] { 7, 3 }, savedLines.Select(r => r["Qty"]));
+
+            var open = ServerFixture.Main().MdiChildren;
+            ServerFixture.Main().ShowForm(new RouteInvTransferForm(kind, id, true, true, menuItem));
+            using (var reopened = ServerFixture.Main().MdiChildren.Except(open).Single())
+                Assert.Equal(new object[] { 7, 3 }, Find<UltraGrid>(reopened, "gridDetail").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value));
+        }
+
+        /// <summary>A requisition from a warehouse kept in sections, saved with no section chosen, gets the screen's own message and is not stored.</summary>
+        [Fact]
+        public void RequisitionWithoutASectionIsRefused()
+        {
+            using (var screen = (BaseDataForm)FromMenu("mniRouteRequisition"))
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                AddedCodeTests.Edit(Find<UltraGrid>(screen, "gridDetail").Rows[0].Cells["Qty"], 5);
+                Click(screen, "btnSave");
+
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("Selected warehouse requires that an inventory section be specified"));
+                Assert.True(screen.InEditMode);
+            }
+        }
+    }
+}
