@@ -298,5 +298,40 @@ namespace VendSysServer
             }
             return new Cytatra.VendSys.Model.Responses.SaveInvTransferResponse { Id = id, detailIdRelations = relations };
         }
+
+        /// <summary>
+        /// The machines at accounts of the warehouse (and account, 0 for all) with a rental rate (Asset_3, kind R) in force on the
+        /// billing date, each billed for the date's month; a machine billed for that month (a Billing row) carries its invoice.
+        /// Rows group by account, or by account and location.
+        /// </summary>
+        static List<RentalBillingModel> GetRentalBilling(object[] args)
+        {
+            int warehouseId = (int)args[2], accountId = (int)args[3], byLocation = (int)args[5];
+            var date = ((DateTime)args[4]).Date;
+            DateTime from = new DateTime(date.Year, date.Month, 1), to = from.AddMonths(1).AddDays(-1);
+            var rental = Rows("Product").FirstOrDefault(p => Value<string>(p, "Number") == "RENT");
+            return Rows("Asset").Where(a => Value<int?>(a, "AccountId") != null && Value<bool>(a, "Active", true) && (warehouseId <= 0 || Value<int>(a, "WarehouseId") == warehouseId)
+                    && (accountId <= 0 || Value<int>(a, "AccountId") == accountId))
+                .Select(a => new { asset = a, rate = Rows("Asset_3").Where(r => Value<int>(r, "AssetId") == Value<int>(a, "Id") && Value<string>(r, "RentalType") == "R" && Value<DateTime>(r, "Effective") <= date)
+                    .OrderBy(r => Value<DateTime>(r, "Effective")).LastOrDefault() })
+                .Where(a => a.rate != null && Value<decimal>(a.rate, "Rate") > 0)
+                .Select(a =>
+                {
+                    var account = Rows("Account").FirstOrDefault(r => Value<int>(r, "Id") == Value<int>(a.asset, "AccountId"));
+                    var billed = Rows("Billing").FirstOrDefault(b => Value<int>(b, "AssetId") == Value<int>(a.asset, "Id") && Value<DateTime>(b, "PeriodFromDate") == from);
+                    var model = new RentalBillingModel
+                    {
+                        AccountId = Value<int>(a.asset, "AccountId"), AccountNumber = Value<string>(account, "AccountNumber"), AccountName = Value<string>(account, "AccountName"),
+                        LocationId = Value<int?>(a.asset, "LocationId"), Location = Value<string>(a.asset, "Location"), Placement = Value<string>(a.asset, "Placement"),
+                        AssetId = Value<int>(a.asset, "Id"), AssetNumber = Value<string>(a.asset, "AssetNumber"), ModelCategory = Value<string>(a.asset, "Category"),
+                        BillingStartDate = Value<DateTime>(a.rate, "Effective"), Rate = Value<decimal>(a.rate, "Rate"), ProductId = rental != null ? Value<int>(rental, "Id") : 0,
+                        WarehouseId = Value<int?>(a.asset, "WarehouseId"), RouteId = Value<int?>(a.asset, "RouteId"), Description = "Rental of machine " + Value<string>(a.asset, "AssetNumber"),
+                        Term = "Monthly", BillingFrom = from, BillingTo = to, BillingPeriods = 1, RentalAmount = Value<decimal>(a.rate, "Rate"), Bill = billed == null,
+                        InvTransferId = billed != null ? Value<int?>(billed, "InvTransferId") : null, LastBillingId = billed != null ? Value<int?>(billed, "Id") : null,
+                    };
+                    model.GroupBySource = model.AccountNumber + " " + model.AccountName + (byLocation == 1 ? " - " + model.Location : "");
+                    return model;
+                }).ToList();
+        }
     }
 }

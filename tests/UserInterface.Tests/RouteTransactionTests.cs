@@ -104,5 +104,27 @@ namespace UserInterface.Tests
                 Assert.True(screen.InEditMode);
             }
         }
+
+        /// <summary>December's rental billing of warehouse 1 lists its two rented machines, grouped by account; their invoices are
+        /// created, and billed again they come back with their invoices.</summary>
+        [Fact]
+        public void RentalBillingCreatesTheMonthsInvoices()
+        {
+            using (var screen = FromMenu("mniRentalBilling"))
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<Control>(screen, "dtpBillingDate").GetType().GetProperty("Date").SetValue(Find<Control>(screen, "dtpBillingDate"), new DateTime(2026, 12, 15));
+                Click(screen, "btnLoad");
+                var rows = Find<UltraGrid>(screen, "billingGrid").Rows.Cast<UltraGridRow>().ToList();
+                Assert.True(rows.Count == 2, Messages);
+                Assert.Equal(new object[] { "A100 Acme Offices", "A200 Lakeside Hospital" }, rows.Select(r => r.Cells["GroupBySource"].Value));
+                Click(screen, "btnCreateInvoices");
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+            }
+            var billed = Server.GetRentalBilling(0, 1, 0, new DateTime(2026, 12, 1), 0);
+            Assert.All(billed, b => Assert.NotNull(b.InvTransferId));
+            var invoice = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = billed[1].InvTransferId.Value });
+            Assert.Equal(new object[] { 2, TransferType.Sale }, new object[] { invoice.AccountId, invoice.TransferType });
+        }
     }
 }
