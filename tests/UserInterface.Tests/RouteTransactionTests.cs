@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Cytatra.QuameZo.Core;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Requests;
@@ -125,6 +126,32 @@ namespace UserInterface.Tests
             Assert.All(billed, b => Assert.NotNull(b.InvTransferId));
             var invoice = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = billed[1].InvTransferId.Value });
             Assert.Equal(new object[] { 2, TransferType.Sale }, new object[] { invoice.AccountId, invoice.TransferType });
+        }
+
+        /// <summary>A route count from the OCS menu on the count screen it opens with no remembered choice: route 1's two products
+        /// counted and saved, read back with their counts.</summary>
+        [Fact]
+        public void RouteStockCountIsSavedAndReadBack()
+        {
+            DataCache.Set(DataCache.CacheValue.UseNewWarehouseTrans, (bool?)null);
+            int id;
+            using (var screen = (BaseDataForm)FromMenu("mniRouteStockCountOcs"))
+            {
+                Assert.IsType<StockCountFormOld>(screen);
+                Set(screen, "cmbSource", 1);
+                Set(screen, "cmbDestination", 1);
+                var lines = Find<UltraGrid>(screen, "gridDetail");
+                Assert.True(lines.Rows.Count == 2, Messages);
+                AddedCodeTests.Edit(lines.Rows[0].Cells["Qty"], 7);
+                AddedCodeTests.Edit(lines.Rows[1].Cells["Qty"], 3);
+                Click(screen, "btnSave");
+
+                id = (int)typeof(StockCountFormOld).GetField("invTransferId", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                Assert.True(id > 0, Messages);
+            }
+            var count = Server.GetInvTransfer(id, (int)TransferType.RouteStockCount, 0);
+            Assert.Equal(1, count.Tables["InvTransfer"].Rows[0]["Source_RouteId"]);
+            Assert.Equal(new object[] { 7, 3 }, count.Tables["Product"].Rows.Cast<DataRow>().Select(r => r["Qty"]));
         }
     }
 }
