@@ -333,5 +333,72 @@ namespace VendSysServer
                     return model;
                 }).ToList();
         }
+
+        /// <summary>The counts (InvTransfer rows of the kind) of the warehouse, and route unless 0, dated in the period.</summary>
+        static IEnumerable<DataRow> Counts(int periodId, int kind, int warehouseId, int routeId)
+        {
+            var period = Rows("FinancialPeriod").FirstOrDefault(p => Value<int>(p, "Id") == periodId);
+            return Rows("InvTransfer").Where(t => Value<int>(t, "TransferType") == kind && Value<int>(t, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Inactive
+                && (routeId > 0 ? Value<int>(t, "Source_RouteId") == routeId && Rows("Route").Any(r => Value<int>(r, "Id") == routeId && Value<int>(r, "WarehouseId") == warehouseId)
+                    : Value<int>(t, "Source_WarehouseId") == warehouseId)
+                && (period == null || Value<DateTime>(t, "TransferDate").Date >= Value<DateTime>(period, "FromDate") && Value<DateTime>(t, "TransferDate").Date <= Value<DateTime>(period, "ToDate")));
+        }
+
+        /// <summary>The dates of the period's counts, as the screens show them (en-US short dates).</summary>
+        static DataTable GetStockCountDates(object[] args)
+        {
+            var dates = new DataTable("StockCountDates");
+            dates.Columns.Add("TransferDate");
+            foreach (var date in Counts((int)args[1], (int)args[2], (int)args[3], (int)args[4]).Select(t => Value<DateTime>(t, "TransferDate").Date).Distinct().OrderBy(d => d))
+                dates.Rows.Add(date.ToString("M/d/yyyy", System.Globalization.CultureInfo.GetCultureInfo("en-US")));
+            return dates;
+        }
+
+        /// <summary>
+        /// The count of the date, a line a product: what was counted against what the route should hold (the previous count's
+        /// total, plus requisitions into the route and less returns, waste and transfers out of it since), and the variance.
+        /// Table 1 is the count's inventory type.
+        /// </summary>
+        static DataSet GetStockCountVarianceReport(object[] args)
+        {
+            int warehouseId = (int)args[1], routeId = (int)args[2], kind = (int)args[4], minimum = (int)args[6];
+            var date = ((DateTime)args[3]).Date;
+            var counts = Counts(0, kind, warehouseId, routeId).OrderBy(t => Value<DateTime>(t, "TransferDate")).ToList();
+            var count = counts.LastOrDefault(t => Value<DateTime>(t, "TransferDate").Date == date);
+            var previous = counts.LastOrDefault(t => Value<DateTime>(t, "TransferDate").Date < date);
+            Func<DataRow, Dictionary<int, int>> totals = t => Rows("InvTransferDetail").Where(l => t != null && Value<int>(l, "InvTransferId") == Value<int>(t, "Id"))
+                .GroupBy(l => Value<int>(l, "ProductId")).ToDictionary(g => g.Key, g => g.Sum(l => Value<int>(l, "Qty") * Units(l) + Value<int>(l, "EachQty")));
+            var expected = totals(previous);
+            foreach (var moved in Rows("InvTransfer").Where(t => Value<DateTime>(t, "TransferDate").Date <= date && (previous == null || Value<DateTime>(t, "TransferDate") > Value<DateTime>(previous, "TransferDate"))))
+            {
+                var sign = Value<int>(moved, "Dest_RouteId") == routeId ? 1 : Value<int>(moved, "Source_RouteId") == routeId && Value<int>(moved, "TransferType") != kind ? -1 : 0;
+                foreach (var line in totals(moved).Where(l => sign != 0)) expected[line.Key] = (expected.TryGetValue(line.Key, out var qty) ? qty : 0) + sign * line.Value;
+            }
+            var report = new DataSet("NewDataSet");
+            var lines = report.Tables.Add("StockCountVariance");
+            foreach (var (name, type) in new[] { ("RouteId", typeof(int)), ("Route", typeof(string)), ("ProductCategory", typeof(string)), ("ProductGroup", typeof(string)), ("Product", typeof(string)),
+                ("ProductNumber", typeof(string)), ("ProductPackage", typeof(string)), ("CountQty", typeof(int)), ("EachQty", typeof(int)), ("TotalQty", typeof(int)), ("ActualQty", typeof(int)), ("Variance", typeof(int)),
+                ("Cost", typeof(decimal)), ("VarianceCost", typeof(decimal)), ("LastVariance", typeof(int)), ("MTDVariance", typeof(int)), ("MTDVarianceCost", typeof(decimal)) })
+                lines.Columns.Add(name, type);
+            var route = Rows("Route").FirstOrDefault(r => Value<int>(r, "Id") == routeId);
+            foreach (var line in Rows("InvTransferDetail").Where(l => count != null && Value<int>(l, "InvTransferId") == Value<int>(count, "Id")))
+            {
+                var productId = Value<int>(line, "ProductId");
+                var total = Value<int>(line, "Qty") * Units(line) + Value<int>(line, "EachQty");
+                var variance = total - (expected.TryGetValue(productId, out var should) ? should : 0);
+                if (Math.Abs(variance) < minimum) continue;
+                var product = Rows("Product").FirstOrDefault(p => Value<int>(p, "Id") == productId);
+                var category = Rows("ProductCategory").FirstOrDefault(c => product != null && Value<int>(c, "Id") == Value<int>(product, "ProductCategoryId"));
+                lines.Rows.Add(routeId, route != null ? Value<string>(route, "Description") : "", category != null ? Value<string>(category, "Description") : "", "", ProductName(productId),
+                    product != null ? Value<string>(product, "Number") : "", "", Value<int>(line, "Qty"), Value<int>(line, "EachQty"), total, total - variance, variance, DBNull.Value, DBNull.Value, 0, variance, DBNull.Value);
+            }
+            report.Tables.Add("StockCount").Columns.Add("InventoryType", typeof(int));
+            report.Tables[1].Rows.Add(0);
+            return report;
+        }
+
+        /// <summary>The units of a line's package (1 without one).</summary>
+        static int Units(DataRow line) =>
+            Rows("ProductPackage").Where(p => Value<int>(p, "Id") == Value<int>(line, "ProductPackageId")).Select(p => Value<int>(p, "Units")).DefaultIfEmpty(1).First();
     }
 }

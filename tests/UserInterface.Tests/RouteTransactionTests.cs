@@ -153,5 +153,36 @@ namespace UserInterface.Tests
             Assert.Equal(1, count.Tables["InvTransfer"].Rows[0]["Source_RouteId"]);
             Assert.Equal(new object[] { 7, 3 }, count.Tables["Product"].Rows.Cast<DataRow>().Select(r => r["Qty"]));
         }
+
+        static int SaveTransfer(TransferType kind, DateTime date, int? fromRoute, int? toRoute, params (int product, int qty)[] lines) =>
+            Server.SaveInvTransferRequest(new SaveInvTransferRequest
+            {
+                InvTransfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel
+                {
+                    TransferType = kind, TransferStatus = TransferStatus.Open, TransferDate = date, DeliveryDate = date, Source_RouteId = fromRoute, Dest_RouteId = toRoute,
+                    Source_WarehouseId = fromRoute == null ? 1 : (int?)null,
+                    DetailsToSave = lines.Select(l => new Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel { Id = l.product, Qty = l.qty }).ToList(),
+                },
+            }).Id;
+
+        /// <summary>Route 2 is given 10 of product 1 and counted on December 10th with 7 and 3: the variance print lists the count's
+        /// date for December, and its variances are what the count differs from what the route was given.</summary>
+        [Fact]
+        public void RouteVarianceListsTheCountsDates()
+        {
+            SaveTransfer(TransferType.RouteRequisition, new DateTime(2026, 12, 9), null, 2, (1, 10));
+            SaveTransfer(TransferType.RouteStockCount, new DateTime(2026, 12, 10), 2, null, (1, 7), (2, 3));
+            using (var screen = FromMenu("mniRouteVariance"))
+            {
+                Set(screen, "cmbPeriod", 2);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                var dates = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(screen, "cmbDates");
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                Assert.Equal("12/10/2026", dates.Value);
+            }
+            var variances = Server.GetStockCountVarianceReport(1, 2, new DateTime(2026, 12, 10), (int)TransferType.RouteStockCount, 0, 0).Tables[0].Rows.Cast<DataRow>();
+            Assert.Equal(new object[] { -3, 3 }, variances.Select(r => r["Variance"]));
+        }
     }
 }
