@@ -400,5 +400,63 @@ namespace VendSysServer
         /// <summary>The units of a line's package (1 without one).</summary>
         static int Units(DataRow line) =>
             Rows("ProductPackage").Where(p => Value<int>(p, "Id") == Value<int>(line, "ProductPackageId")).Select(p => Value<int>(p, "Units")).DefaultIfEmpty(1).First();
+
+        /// <summary>
+        /// A sales invoice or credit for printing: table 0 its heading (the company, the account, the invoice's dates and terms),
+        /// table 1 its lines. The print data kept for it (SalesInvoice, SalesInvoice_1) when there is some, else the saved
+        /// transfer of the id with its lines.
+        /// </summary>
+        static DataSet GetSalesInvoice(object[] args)
+        {
+            int id = (int)args[1];
+            var set = new DataSet("NewDataSet");
+            var heading = data.Tables["SalesInvoice"].Clone();
+            var lines = data.Tables["SalesInvoice_1"].Clone();
+            heading.TableName = AnswerName(heading);
+            lines.TableName = AnswerName(lines);
+            set.Tables.Add(heading);
+            set.Tables.Add(lines);
+            var kept = Rows("SalesInvoice").Where(r => Value<int>(r, "InvTransferId") == id).ToList();
+            if (kept.Count > 0)
+            {
+                kept.ForEach(heading.ImportRow);
+                Rows("SalesInvoice_1").Where(r => Value<int>(r, "InvTransferId") == id).ToList().ForEach(lines.ImportRow);
+                return set;
+            }
+            var sale = Rows("InvTransfer").FirstOrDefault(r => Value<int>(r, "Id") == id && id > 0 &&
+                (Value<int>(r, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.SalesInvoice || Value<int>(r, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.SalesCredit));
+            if (sale == null) return set;
+            var company = Rows("CompanyInfo").First();
+            var account = Rows("Account").FirstOrDefault(a => Value<int>(a, "Id") == Value<int>(sale, "AccountId"));
+            var location = Rows("Location").FirstOrDefault(l => Value<int>(l, "Id") == Value<int>(sale, "LocationId"));
+            var row = heading.NewRow();
+            var values = new Dictionary<string, object>
+            {
+                { "Id", id }, { "InvTransferId", id }, { "CompanyName", Value<string>(company, "CompanyName") }, { "CompanyAddress1", Value<string>(company, "Address1") },
+                { "CompanyAddress2", Value<string>(company, "Address2") },
+                { "CompanyCityStateZip", Value<string>(company, "City") + ", " + Value<string>(company, "State") + " " + Value<string>(company, "Zipcode") },
+                { "InvoiceNumber", Value<string>(sale, "InvoiceNumber") ?? Convert.ToString(id) }, { "InvoiceDate", Value<DateTime>(sale, "TransferDate") },
+                { "DeliveryDate", Value<DateTime>(sale, "DeliveryDate", Value<DateTime>(sale, "TransferDate")) }, { "OrderId", Value<int?>(sale, "OrderId") },
+                { "AccountNumber", account != null ? Value<string>(account, "AccountNumber") : null }, { "AccountName", account != null ? Value<string>(account, "AccountName") : null },
+                { "Location", location != null ? Value<string>(location, "Description") : null }, { "DeliveryInstructions", Value<string>(sale, "DeliveryInstructions") },
+                { "DiscountPercent", Value<decimal>(sale, "DiscountPercent") }, { "PaymentTerms", Value<string>(sale, "PaymentTerms") }, { "PaymentReceived", Value<bool>(sale, "PaymentReceived") },
+                { "CheckNumber", Value<string>(sale, "CheckNumber") }, { "SendEmail", false }, { "SendEmailDeliveryNote", false },
+            };
+            foreach (var value in values.Where(v => heading.Columns.Contains(v.Key) && v.Value != null)) row[value.Key] = value.Value;
+            heading.Rows.Add(row);
+            foreach (var line in Rows("InvTransferDetail").Where(l => Value<int>(l, "InvTransferId") == id))
+            {
+                var qty = Value<int>(line, "Qty", Value<int>(line, "OrderQty"));
+                var amount = Value<decimal>(line, "ExtendedCost");
+                var product = Rows("Product").FirstOrDefault(p => Value<int>(p, "Id") == Value<int>(line, "ProductId"));
+                var item = lines.NewRow();
+                foreach (var value in new Dictionary<string, object> { { "InvTransferId", id }, { "Qty", qty }, { "BackorderQty", 0 }, { "ItemNumber", product != null ? Value<string>(product, "Number") : null },
+                    { "Description", Value<string>(line, "Description") ?? ProductName(Value<int>(line, "ProductId")) }, { "UnitPrice", qty == 0 ? 0 : Math.Round(amount / qty, 2) },
+                    { "TotalPrice", amount }, { "Tax", 0m }, { "NotDiscountable", false } }.Where(v => lines.Columns.Contains(v.Key) && v.Value != null))
+                    item[value.Key] = value.Value;
+                lines.Rows.Add(item);
+            }
+            return set;
+        }
     }
 }

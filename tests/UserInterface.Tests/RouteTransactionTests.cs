@@ -8,6 +8,7 @@ using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Requests;
 using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.UserInterface.Classes;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -183,6 +184,32 @@ namespace UserInterface.Tests
             }
             var variances = Server.GetStockCountVarianceReport(1, 2, new DateTime(2026, 12, 10), (int)TransferType.RouteStockCount, 0, 0).Tables[0].Rows.Cast<DataRow>();
             Assert.Equal(new object[] { -3, 3 }, variances.Select(r => r["Variance"]));
+        }
+
+        /// <summary>A sales invoice of two lines, saved as the sales screen saves one, printed by its number from either menu; a number
+        /// no invoice has gets the screen's message.</summary>
+        [Theory]
+        [InlineData("mniSalesInvoicePrint")]
+        [InlineData("mniSalesInvoicePrintOcs")]
+        public void SavedSalesInvoicePrints(string menuItem)
+        {
+            var id = AddedCodeTests.SaveInvoice(2, new DateTime(2026, 12, 11), (1, 7, 8.75m), (2, 3, 3.00m));
+            using (var screen = FromMenu(menuItem))
+            {
+                Set(screen, "numInvoiceNumber", 0);
+                Click(screen, "btnPrint");
+                Assert.Contains("No sales invoice has this number.", Messages);
+
+                var open = ServerFixture.Main().MdiChildren;
+                Set(screen, "numInvoiceNumber", id);
+                Click(screen, "btnPrint");
+                using (var print = (SalesInvoicePrintForm)ServerFixture.Main().MdiChildren.Except(open).Single())
+                {
+                    var invoice = (SalesInvoice)typeof(SalesInvoicePrintForm).GetField("invoice", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(print);
+                    Assert.Equal("A200", invoice.AccountNumber);
+                    Assert.Equal(new[] { ("Cola 12oz", 7), ("Potato chips", 3) }, invoice.LineItems.Select(l => (l.Description, l.Qty ?? 0)));
+                }
+            }
         }
     }
 }
