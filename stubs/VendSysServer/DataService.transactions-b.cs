@@ -458,5 +458,76 @@ namespace VendSysServer
             }
             return set;
         }
+
+        /// <summary>
+        /// The waste of the region's warehouse's routes (one route, or all for 0) in the dates: what routes returned as waste
+        /// (InvTransfer of kind RouteWaste, "truck" waste) and what services took out of machines (Restock_1 Waste, "machine"
+        /// waste, transfer kind -1: a service card), a line a product and transaction.
+        /// </summary>
+        static List<(int route, string routeName, int product, int id, int kind, string type, DateTime date, int qty, bool machine)> Waste(int regionId, int warehouseId, int routeId, DateTime from, DateTime to)
+        {
+            var routes = Rows("Route").Where(r => (routeId <= 0 || Value<int>(r, "Id") == routeId) && (warehouseId <= 0 || Value<int>(r, "WarehouseId") == warehouseId)
+                && (regionId <= 0 || Value<int>(r, "RegionId") == regionId)).ToDictionary(r => Value<int>(r, "Id"), r => Value<string>(r, "Description"));
+            var waste = new List<(int, string, int, int, int, string, DateTime, int, bool)>();
+            foreach (var transfer in Rows("InvTransfer").Where(t => Value<int>(t, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.RouteWaste && routes.ContainsKey(Value<int>(t, "Source_RouteId"))
+                && Value<DateTime>(t, "TransferDate").Date >= from.Date && Value<DateTime>(t, "TransferDate").Date <= to.Date))
+                foreach (var line in Rows("InvTransferDetail").Where(l => Value<int>(l, "InvTransferId") == Value<int>(transfer, "Id") && Value<int>(l, "Qty") != 0))
+                    waste.Add((Value<int>(transfer, "Source_RouteId"), routes[Value<int>(transfer, "Source_RouteId")], Value<int>(line, "ProductId"), Value<int>(transfer, "Id"), (int)Cytatra.VendSys.Model.Enums.TransferType.RouteWaste,
+                        "Route Waste", Value<DateTime>(transfer, "TransferDate"), Value<int>(line, "Qty") * Units(line), false));
+            foreach (var service in Rows("Restock").Where(s => routes.ContainsKey(Value<int>(s, "RouteId")) && Value<DateTime>(s, "ServiceDate").Date >= from.Date && Value<DateTime>(s, "ServiceDate").Date <= to.Date))
+                foreach (var lane in Rows("Restock_1").Where(l => Value<int>(l, "RestockId") == Value<int>(service, "Id") && Value<int>(l, "Waste") != 0))
+                    waste.Add((Value<int>(service, "RouteId"), routes[Value<int>(service, "RouteId")], Value<int>(lane, "ProductId"), Value<int>(service, "Id"), -1, "Service", Value<DateTime>(service, "ServiceDate"), Value<int>(lane, "Waste"), true));
+            return waste;
+        }
+
+        static DataTable WasteTable(DataSet set, string name, params (string, Type)[] columns)
+        {
+            var table = set.Tables.Add(name);
+            foreach (var (column, type) in columns) table.Columns.Add(column, type);
+            foreach (var column in new[] { "MachineWaste", "TruckWaste", "WasteQty" }.Where(c => name != "Transaction" ^ c == "WasteQty")) table.Columns.Add(column, typeof(int));
+            return table;
+        }
+
+        /// <summary>The waste by product category, its products under it (by route under each route when asked), and an empty
+        /// Transaction table the screen fills from GetWasteReconciliationDetail as a product is opened.</summary>
+        static DataSet GetWasteReconciliation(object[] args)
+        {
+            int regionId = (int)args[1], warehouseId = (int)args[2], routeId = (int)args[3];
+            bool byRoute = (bool)args[7];
+            var waste = Waste(regionId, warehouseId, routeId, (DateTime)args[5], (DateTime)args[6]);
+            var set = new DataSet("NewDataSet");
+            var routes = WasteTable(set, "Route", ("RouteId", typeof(int)), ("Route", typeof(string)));
+            var categories = WasteTable(set, "ProductCategory", ("RouteId", typeof(int)), ("ProductCategoryId", typeof(int)), ("ProductCategory", typeof(string)));
+            var products = WasteTable(set, "Product", ("RouteId", typeof(int)), ("ProductCategoryId", typeof(int)), ("ProductId", typeof(int)), ("Product", typeof(string)));
+            var transactions = WasteTable(set, "Transaction", ("Id", typeof(int)), ("RouteId", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)), ("TransferDate", typeof(DateTime)));
+            Func<int, int> categoryOf = product => Rows("Product").Where(p => Value<int>(p, "Id") == product).Select(p => Value<int>(p, "ProductCategoryId")).FirstOrDefault();
+            foreach (var route in waste.GroupBy(w => byRoute ? w.route : 0))
+            {
+                if (byRoute) routes.Rows.Add(route.Key, route.First().routeName, route.Where(w => w.machine).Sum(w => w.qty), route.Where(w => !w.machine).Sum(w => w.qty));
+                foreach (var category in route.GroupBy(w => categoryOf(w.product)))
+                {
+                    var name = Rows("ProductCategory").Where(c => Value<int>(c, "Id") == category.Key).Select(c => Value<string>(c, "Description")).FirstOrDefault();
+                    categories.Rows.Add(route.Key, category.Key, name, category.Where(w => w.machine).Sum(w => w.qty), category.Where(w => !w.machine).Sum(w => w.qty));
+                    foreach (var product in category.GroupBy(w => w.product))
+                        products.Rows.Add(route.Key, category.Key, product.Key, ProductName(product.Key), product.Where(w => w.machine).Sum(w => w.qty), product.Where(w => !w.machine).Sum(w => w.qty));
+                }
+            }
+            if (byRoute) set.Relations.Add("ProductCategory_Route", routes.Columns["RouteId"], categories.Columns["RouteId"], false);
+            set.Relations.Add("Product_ProductCategory", new[] { categories.Columns["RouteId"], categories.Columns["ProductCategoryId"] }, new[] { products.Columns["RouteId"], products.Columns["ProductCategoryId"] }, false);
+            set.Relations.Add("Transaction_Product", new[] { products.Columns["RouteId"], products.Columns["ProductId"] }, new[] { transactions.Columns["RouteId"], transactions.Columns["ProductId"] }, false);
+            if (!byRoute) set.Tables.Remove(routes);
+            return set;
+        }
+
+        /// <summary>A product's waste transactions of the route (all the warehouse's routes for 0), under that route's product row.</summary>
+        static DataSet GetWasteReconciliationDetail(object[] args)
+        {
+            int routeId = (int)args[3], productId = (int)args[7];
+            var set = new DataSet("NewDataSet");
+            var transactions = WasteTable(set, "Transaction", ("Id", typeof(int)), ("RouteId", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)), ("TransferDate", typeof(DateTime)));
+            foreach (var w in Waste((int)args[1], (int)args[2], routeId, (DateTime)args[5], (DateTime)args[6]).Where(w => w.product == productId))
+                transactions.Rows.Add(w.id, routeId, w.product, w.kind, w.type, w.date, w.qty);
+            return set;
+        }
     }
 }

@@ -211,5 +211,44 @@ namespace UserInterface.Tests
                 }
             }
         }
+
+        static ToolStripItem ReportButton(Form screen, string name) =>
+            (ToolStripItem)typeof(Cytatra.VendSys.Reports.BaseReportForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+
+        static void Dates(Control screen, string name, DateTime from, DateTime to)
+        {
+            var dates = Find<Control>(screen, name);
+            dates.GetType().GetProperty("FromDate").SetValue(dates, from);
+            dates.GetType().GetProperty("ToDate").SetValue(dates, to);
+        }
+
+        /// <summary>Route 2 wastes 4 colas and 2 bags of chips in November: the waste reconciliation shows them by category and product as
+        /// truck waste under the route, and a product opened lists its waste transfers.</summary>
+        [Fact]
+        public void WasteReconciliationShowsTheRoutesWaste()
+        {
+            var first = SaveTransfer(TransferType.RouteWaste, new DateTime(2026, 11, 5), 2, null, (1, 4));
+            SaveTransfer(TransferType.RouteWaste, new DateTime(2026, 11, 6), 2, null, (2, 2));
+            using (var screen = FromMenu("mniWasteRec"))
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                Dates(screen, "dtpDates", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+                ReportButton(screen, "btnLoadReport").PerformClick();
+
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var route = Find<UltraGrid>(screen, "reportGrid").Rows.Single();
+                Assert.Equal(new object[] { "Route 102", 6 }, new[] { route.Cells["Route"].Value, route.Cells["TruckWaste"].Value });
+                var categories = route.ChildBands[0].Rows.Cast<UltraGridRow>().ToList();
+                Assert.Equal(new object[] { ("Beverage", 4), ("Snack", 2) }, categories.Select(r => (object)((string)r.Cells["ProductCategory"].Value, (int)r.Cells["TruckWaste"].Value)));
+                var cola = categories[0].ChildBands[0].Rows[0];
+                // Opened as a user opens it: the grid tells the screen the row expanded.
+                cola.Expanded = true;
+                var grid = Find<UltraGrid>(screen, "reportGrid");
+                ((RowEventHandler)typeof(UltraGrid).GetField("AfterRowExpanded", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new RowEventArgs(cola));
+                Assert.Equal(new object[] { first }, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
+            }
+        }
     }
 }
