@@ -5,7 +5,9 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Cytatra.VendSys.Reports;
+using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.UserInterface;
+using Infragistics.Win.UltraWinGrid;
 using Microsoft.Reporting.WinForms;
 using Xunit;
 
@@ -43,6 +45,7 @@ namespace UserInterface.Tests
                 Settle();
                 test(screen);
                 screen.Close();
+                Settle();
             }
         }
 
@@ -144,6 +147,39 @@ namespace UserInterface.Tests
                         Assert.Contains(line, pdf);
                     }
                 });
+            });
+        }
+
+        /// <summary>Clicks the screen's button or tool bar button of that name.</summary>
+        static void Click(Control screen, string name)
+        {
+            var button = screen.Controls.Find(name, true).OfType<Button>().FirstOrDefault();
+            if (button != null) button.PerformClick();
+            else All(screen).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
+        }
+
+        /// <summary>The print forms of screens MainForm opens: the screen run for the main warehouse, its print button
+        /// opens the print form, whose viewer shows the screen's rows in the definition's table.</summary>
+        [Theory]
+        [InlineData("mniServiceCalls", 0, "btnPrint", "Id", "1,2")]
+        [InlineData("mniFoodSpoilage", 1, "btnPrint", "Product", "Turkey sandwich,Garden salad")]
+        public void PrintFormShowsTheRowsOfTheScreenThatOpensIt(string menuItem, int warehouse, string print, string column, string values)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                if (warehouse > 0)
+                {
+                    Set(screen, "cmbWarehouse", warehouse);
+                    var dates = Find<DateRangeEditor>(screen, "dtpDateRange");
+                    dates.FromDate = new DateTime(2026, 12, 1);
+                    dates.ToDate = new DateTime(2026, 12, 31);
+                    Run(screen);
+                }
+                var calls = screen.Controls.Find("gridCalls", true).OfType<UltraGrid>().SingleOrDefault();
+                for (var wait = DateTime.Now.AddSeconds(10); calls != null && calls.Rows.Count == 0 && DateTime.Now < wait;) Application.DoEvents();
+                ServerFixture.Messages.Clear();
+
+                Opened(() => Click(screen, print), form => Assert.Equal(values.Split(','), Column(AssertShown(form), column)));
             });
         }
     }
