@@ -101,5 +101,42 @@ namespace UserInterface.Tests
                 Assert.DoesNotContain("", rows.Select(r => r["Description"]));
             });
         }
+
+        /// <summary>Delete on the category screens inactivates the chosen record (one the test adds): the screen clears its
+        /// Active and saves it.</summary>
+        public static TheoryData<string, Permission, object[], Func<DataSet>> Inactivations => new TheoryData<string, Permission, object[], Func<DataSet>>
+        {
+            { "mniAccountCategories", Permission.VendSys_ManageProductCategories, new object[] { "txtDescription", "Vending only" }, () => Server.GetAccountCategories(true, false, false) },
+            { "mniModelCategories", Permission.ManageModelCategories, new object[] { "txtDescription", "Coffee brewers" }, () => Server.GetModelCategories(false, true) },
+            { "mniProductCategories", Permission.ViewProductCategory, new object[] { "txtDescription", "Seasonal" }, () => Server.GetProductCategories(true, false) },
+            { "mniRegions", Permission.AdministerUsers, new object[] { "txtDescription", "Harbor", "cmbTimeZone", 1 }, () => Server.GetRegions(true, false) },
+        };
+
+        [Theory]
+        [MemberData(nameof(Inactivations))]
+        public void DeleteInactivatesTheRecord(string menuItem, Permission edit, object[] fields, Func<DataSet> readBack)
+        {
+            Security.Permissions.Add(edit);
+            FromMenu(menuItem, screen =>
+            {
+                ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick();
+                for (var i = 0; i < fields.Length; i += 2)
+                {
+                    var control = Find<Control>(screen, (string)fields[i]);
+                    if (control is UltraComboEditor combo) combo.Value = fields[i + 1];
+                    else control.Text = (string)fields[i + 1];
+                }
+                screen.ValidateChildren();
+                Find<Button>(screen, "btnSave").PerformClick();
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                var id = Convert.ToInt32(readBack().Tables[0].Rows.Cast<DataRow>().Single(r => Equals(r["Description"], fields[1]))["Id"]);
+
+                Assert.Single(Questions.Answer(DialogResult.Yes, () => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "Delete").PerformClick()));
+
+                var all = readBack().Tables[0].Rows.Cast<DataRow>();
+                Assert.False((bool)all.Single(r => Convert.ToInt32(r["Id"]) == id)["Active"], string.Join("; ", ServerFixture.Messages));
+                Assert.True(all.Count(r => (bool)r["Active"]) > 0);
+            });
+        }
     }
 }

@@ -5,7 +5,9 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Cytatra.VendSys.Reports;
+using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.UserInterface;
+using Infragistics.Win.UltraWinGrid;
 using Microsoft.Reporting.WinForms;
 using Xunit;
 
@@ -43,6 +45,7 @@ namespace UserInterface.Tests
                 Settle();
                 test(screen);
                 screen.Close();
+                Settle();
             }
         }
 
@@ -92,6 +95,94 @@ namespace UserInterface.Tests
                     Assert.Contains("InvoiceNumber", table[0]);
                     Assert.Equal(new[] { "501", "502" }, table.Skip(1).Select(r => r[Array.IndexOf(table[0], "ID")]));
                 });
+            });
+        }
+
+        /// <summary>The rows of the shown table that has the column, that column's values.</summary>
+        static string[] Column(string[][][] tables, string column)
+        {
+            var table = tables.Single(t => t[0].Contains(column));
+            return table.Skip(1).Select(r => r[Array.IndexOf(table[0], column)]).ToArray();
+        }
+
+        /// <summary>The report screens MainForm opens, run for the main warehouse: the viewer shows the warehouse's rows in the
+        /// definition's table (and a second data set's rows in its own).</summary>
+        [Theory]
+        [InlineData("mniOcsPaymentsReport", "cmbWarehouse", "InvoiceNumber", "INV-9001,INV-9002")]
+        [InlineData("mniOcsPaymentsReport", "cmbWarehouse", "CashCounted", "84.00,0")]
+        [InlineData("mniPackerPapers", "cmbWarehouse", "ProductDescr1", "Turkey sandwich,Fruit cup")]
+        [InlineData("mniWarehouseVariance", "cmbPeriod,cmbWarehouse,cmbRoute", "Product", "Cola 12oz,Potato chips")]
+        public void ReportScreenShowsTheWarehousesRows(string menuItem, string criteria, string column, string values)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                // December 2026, the main warehouse, route 101 (the stock count variance then offers its one count date).
+                foreach (var criterion in criteria.Split(','))
+                    Set(screen, criterion, criterion == "cmbPeriod" ? 2 : 1);
+                Settle();
+                ServerFixture.Messages.Clear();
+                Run(screen);
+
+                Assert.Equal(values.Split(','), Column(AssertShown(screen), column));
+            });
+        }
+
+        /// <summary>The invoice reprint's print form shows the invoice and its lines; its export to Excel and PDF writes them.</summary>
+        [Fact]
+        public void InvoicePrintFormShowsAndExportsTheInvoiceLines()
+        {
+            FromMenu("mniSalesInvoicePrint", screen =>
+            {
+                Set(screen, "numInvoiceNumber", 5001);
+                Opened(() => Find<Button>(screen, "btnPrint").PerformClick(), print =>
+                {
+                    var tables = AssertShown(print);
+                    Assert.Equal(new[] { "INV-5001" }, Column(tables, "InvoiceNumber"));
+                    Assert.Equal(new[] { "Cola 12oz", "Potato chips" }, Column(tables, "Description"));
+
+                    var report = Find<ReportViewer>(print, "reportViewer").LocalReport;
+                    var excel = Encoding.UTF8.GetString(report.Render("Excel"));
+                    var pdf = Encoding.ASCII.GetString(report.Render("PDF"));
+                    Assert.StartsWith("%PDF", pdf);
+                    foreach (var line in new[] { "Cola 12oz", "Potato chips" })
+                    {
+                        Assert.Contains(line, excel);
+                        Assert.Contains(line, pdf);
+                    }
+                });
+            });
+        }
+
+        /// <summary>Clicks the screen's button or tool bar button of that name.</summary>
+        static void Click(Control screen, string name)
+        {
+            var button = screen.Controls.Find(name, true).OfType<Button>().FirstOrDefault();
+            if (button != null) button.PerformClick();
+            else All(screen).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
+        }
+
+        /// <summary>The print forms of screens MainForm opens: the screen run for the main warehouse, its print button
+        /// opens the print form, whose viewer shows the screen's rows in the definition's table.</summary>
+        [Theory]
+        [InlineData("mniServiceCalls", 0, "btnPrint", "Id", "1,2")]
+        [InlineData("mniFoodSpoilage", 1, "btnPrint", "Product", "Turkey sandwich,Garden salad")]
+        public void PrintFormShowsTheRowsOfTheScreenThatOpensIt(string menuItem, int warehouse, string print, string column, string values)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                if (warehouse > 0)
+                {
+                    Set(screen, "cmbWarehouse", warehouse);
+                    var dates = Find<DateRangeEditor>(screen, "dtpDateRange");
+                    dates.FromDate = new DateTime(2026, 12, 1);
+                    dates.ToDate = new DateTime(2026, 12, 31);
+                    Run(screen);
+                }
+                var calls = screen.Controls.Find("gridCalls", true).OfType<UltraGrid>().SingleOrDefault();
+                for (var wait = DateTime.Now.AddSeconds(10); calls != null && calls.Rows.Count == 0 && DateTime.Now < wait;) Application.DoEvents();
+                ServerFixture.Messages.Clear();
+
+                Opened(() => Click(screen, print), form => Assert.Equal(values.Split(','), Column(AssertShown(form), column)));
             });
         }
     }
