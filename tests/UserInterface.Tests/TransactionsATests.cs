@@ -58,6 +58,10 @@ namespace UserInterface.Tests
 
         static UltraGrid Grid(Control screen, string name) => Find<UltraGrid>(screen, name);
 
+        /// <summary>The rows of a table as the back-end stand-in holds them (what reached the server).</summary>
+        static DataRow[] Stored(string table) =>
+            ((DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Tables[table].Rows.Cast<DataRow>().ToArray();
+
         /// <summary>
         /// Runs open, which shows a modal dialog of type T (a message box for Form): fill is given the dialog once it is open.
         /// The fixture's timer, which would close it first, waits meanwhile (Mono keeps the thread's timers in its queue).
@@ -145,8 +149,7 @@ namespace UserInterface.Tests
 
                 Yes(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Delete").PerformClick());
                 Assert.Equal(previousFrom, from.DateTime);
-                var stored = (DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-                Assert.DoesNotContain(stored.Tables["Period"].Rows.Cast<DataRow>(), r => (string)r["Description"] == "Closed by test " + periodType);
+                Assert.DoesNotContain(Stored("Period"), r => (string)r["Description"] == "Closed by test " + periodType);
             });
         }
 
@@ -187,7 +190,7 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { 3, 5 }, Grid(reopened, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)));
             }
         }
-    
+
         /// <summary>
         /// Two bags added to route 102 with numbered barcodes, one barcode typed over and saved, the route's assigned bag
         /// released: the route's bags read back from the server show each.
@@ -219,7 +222,7 @@ namespace UserInterface.Tests
             Assert.Equal(new object[] { "CB0201", "R2-00000041", "R2-9999" }, bags.Select(r => r["Barcode"]));
             Assert.All(bags, b => Assert.True(b.IsNull("RestockId")));
         }
-    
+
         /// <summary>
         /// Two accounts' closed days ticked (Monday for one, New Year for the other) and one untick (the first's Sunday) are
         /// saved: the accounts read back from the server, and the screen reloaded, show them.
@@ -251,7 +254,7 @@ namespace UserInterface.Tests
             var saved = Server.GetAccountClosedDays(1, 1, 0, false, DateTime.Today, DateTime.Today);
             Assert.Equal(new object[] { 7, 2 }, saved.Tables["ClosedWeekdays"].Rows.Cast<DataRow>().OrderBy(r => r["AccountId"]).Select(r => r["Day"]));
         }
-    
+
         /// <summary>
         /// The cash counted of two machines' services of route 101 on the 14th is saved to them and stamped counted; the totals
         /// add both. A negative amount is refused with its own message.
@@ -283,21 +286,19 @@ namespace UserInterface.Tests
             Assert.Equal(new object[] { 0, 2 }, saved.Select(r => r["Coupons"]));
             Assert.All(saved, r => Assert.False(r.IsNull("Counted")));
         }
-    
+
         /// <summary>
         /// A warehouse's new-style count of two products typed in is saved; the count reopened shows both lines and
         /// the server holds them.
         /// </summary>
-        [Theory]
-        [InlineData("mniNewWarehouseCount", TransferType.WarehouseCount, Permission.CountWarehouseDelete, null)]
-        public void CountOfTwoProductsIsSaved(string handler, TransferType kind, Permission enter, string place)
+        [Fact]
+        public void WarehouseCountOfTwoProductsIsSaved()
         {
-            Security.Permissions.Add(enter);
+            Security.Permissions.Add(Permission.CountWarehouseDelete);
             var id = 0;
-            FromMenu(handler, screen =>
+            FromMenu("mniNewWarehouseCount", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
-                if (place != null) Set(screen, place, 1);
                 Set(screen, "cmbSection", 1);
                 Lines(Grid(screen, "gridItems"), "Qty");
                 Click(screen, "btnSave");
@@ -305,16 +306,16 @@ namespace UserInterface.Tests
                 id = int.Parse(Find<Control>(screen, "lblId").Text);
             });
             var saved = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = id });
-            Assert.Equal(kind, saved.TransferType);
+            Assert.Equal(TransferType.WarehouseCount, saved.TransferType);
             Assert.Equal(new int?[] { 3, 5 }, saved.Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.Qty));
 
             var main = ServerFixture.Main();
             var open = main.MdiChildren;
-            new Cytatra.VendSys.UserInterface.Controllers.InventoryController().ShowWarehouseTransaction(main, kind, id, "Count");
+            new Cytatra.VendSys.UserInterface.Controllers.InventoryController().ShowWarehouseTransaction(main, TransferType.WarehouseCount, id, "Count");
             using (var reopened = main.MdiChildren.Except(open).Single())
                 Assert.Equal(new object[] { 3, 5 }, Grid(reopened, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)).Select(Convert.ToInt32).Cast<object>());
         }
-    
+
         /// <summary>
         /// The maintenance due from the 16th to the 17th lists three machines' tasks, one of a machine at no account (not
         /// processed, its message shown); creating the orders makes a sales order of each other task's parts, and the reloaded
@@ -342,7 +343,7 @@ namespace UserInterface.Tests
                 Assert.Equal(2, Server.GetInvTransferRequest(new GetInvTransferRequest { Id = orders[0].Value }).Details.Count(d => d.InvTransferDetailId != null));
             });
         }
-    
+
         /// <summary>
         /// The region's deliveries up to the 31st (two of Acme's, one of Lakeside's) all go on master invoices: Acme's two on one
         /// master invoice, Lakeside's on another; loaded again, each delivery shows its master invoice.
@@ -367,7 +368,7 @@ namespace UserInterface.Tests
                 Assert.NotEqual(details[0].MasterInvoiceId, details[2].MasterInvoiceId);
             });
         }
-    
+
         /// <summary>
         /// Route 101's food products are issued, 3 and 5 of them: without an expiry date the screen says so; with one, a food item
         /// with a barcode of its own is made of each unit on the route.
@@ -390,12 +391,11 @@ namespace UserInterface.Tests
                 grid.Rows[1].Cells["ExpiryDate"].Value = DateTime.Today.AddDays(3);
                 Yes(() => Click(screen, "btnSaveAndPrint"));
             });
-            var data = (DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var items = data.Tables["FoodItem"].Rows.Cast<DataRow>().Where(r => Equals(r["RouteId"], 1) && Equals(r["ManufacturedDate"], DateTime.Today)).ToList();
+            var items = Stored("FoodItem").Where(r => Equals(r["RouteId"], 1) && Equals(r["ManufacturedDate"], DateTime.Today)).ToList();
             Assert.Equal(new[] { 3, 5 }, items.GroupBy(r => r["ProductId"]).OrderBy(g => g.Key).Select(g => g.Count()));
             Assert.Equal(8, items.Select(r => r["Barcode"]).Distinct().Count());
         }
-    
+
         /// <summary>
         /// The food items of route 102 in December, sales shown: one Cola in a machine and one bag of chips sold, counted by
         /// product; the Cola's line opens to its barcode.
@@ -419,7 +419,7 @@ namespace UserInterface.Tests
                 Assert.Equal(new[] { "F00004003" }, summary[0].Details.Select(d => d.Barcode));
             });
         }
-    
+
         /// <summary>
         /// The two orders for the 14th are filled from their adjusted quantities, one made short, and processed: reloaded, they
         /// show what was made, and a Manufactured transfer of both products came into the warehouse. A future production date is
@@ -445,12 +445,11 @@ namespace UserInterface.Tests
 
                 Assert.Equal(new object[] { 10, 7 }, Grid(screen, "gridOrders").Rows.Cast<UltraGridRow>().Select(r => r.Cells["ManufacturedQty"].Value));
             });
-            var data = (DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var made = data.Tables["InvTransfer"].Rows.Cast<DataRow>().Single(r => Equals(r["TransferType"], (int)TransferType.Manufactured) && Equals(r["ProductionDate"], new DateTime(2026, 12, 14)) && Equals(r["Dest_WarehouseId"], 1));
+            var made = Stored("InvTransfer").Single(r => Equals(r["TransferType"], (int)TransferType.Manufactured) && Equals(r["ProductionDate"], new DateTime(2026, 12, 14)) && Equals(r["Dest_WarehouseId"], 1));
             var lines = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = (int)made["Id"] }).Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id);
             Assert.Equal(new int?[] { 10, 7 }, lines.Select(d => d.Qty));
         }
-    
+
         /// <summary>
         /// Route 101's services of the 14th list both machines; the second machine's card, its two lanes filled and its cash
         /// counted, is saved and read back.
