@@ -69,18 +69,27 @@ namespace UserInterface.Tests
         }
 
         [Fact]
-        public void GlobalSearchListsTheRecordsHoldingTheText()
+        public void GlobalSearchListsTheRecordsHoldingTheTextAndOpensAHit()
         {
             var main = ServerFixture.Main();
             var search = Field<ToolStripComboBox>(main, "cmbGlobalSearch");
-            // Each search is typed and its list waited for; the box is cleared between them, as after a hit is opened.
-            foreach (var search1 in new[] { new[] { "acme", "Account: A100 Acme Offices" }, new[] { "1002", "Asset: 1002 Cold drink 8-select" } })
+            // Each search is typed and its list waited for.
+            foreach (var typed in new[] { new[] { "acme", "Account: A100 Acme Offices" }, new[] { "1002", "Asset: 1002 Cold drink 8-select" } })
             {
                 var before = search.ComboBox.DataSource;
-                search.Text = search1[0];
+                search.Text = typed[0];
                 Until(() => search.ComboBox.DataSource != null && search.ComboBox.DataSource != before && !Field<bool>(main, "inGlobalSearch"));
-                Assert.Equal(new[] { search1[1] }, search.ComboBox.Items.Cast<Cytatra.VendSys.Model.GlobalSearchResultModel>().Select(r => r.Description));
-                Call(main, "ClearGlobalSearchResult");
+                Assert.Equal(new[] { typed[1] }, search.ComboBox.Items.Cast<Cytatra.VendSys.Model.GlobalSearchResultModel>().Select(r => r.Description));
+
+                // Its hit is opened as the user opens it: chosen in the list and Enter pressed.
+                var open = Application.OpenForms.Cast<Form>().ToList();
+                ServerFixture.Messages.Clear();
+                search.ComboBox.SelectedIndex = 0;
+                Call(main, "cmbGlobalSearch_KeyDown", search, new KeyEventArgs(Keys.Enter));
+                for (var i = 0; i < 20; i++) Application.DoEvents();
+                var opened = Application.OpenForms.Cast<Form>().Except(open).ToList();
+                Assert.True(opened.Count == 1, string.Join("; ", ServerFixture.Messages));
+                opened.ForEach(f => f.Dispose());
             }
         }
 

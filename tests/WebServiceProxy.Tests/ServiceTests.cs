@@ -69,5 +69,18 @@ namespace WebServiceProxy.Tests
             foreach (var number in new[] { "1001", "1002" })
                 Assert.Equal(number, Assert.Single(ClientProxy.Instance.SearchAssets(number, true).Tables[0].Rows.Cast<System.Data.DataRow>())["AssetNumber"]);
         }
+
+        /// <summary>A bulk swap of the listed machine, account and pricing group moves them to the new product's list.</summary>
+        [Fact]
+        public void BulkProductSwapIsReadBack()
+        {
+            var listed = ClientProxy.Instance.GetBulkProductSwap(1, 0, 1, true, true, true).Tables[0].Rows.Cast<System.Data.DataRow>().ToList();
+            Func<string, string> ids = type => "<root>" + string.Concat(listed.Where(r => Equals(r["Type"], type)).Select(r => "<x><id>" + r["Id"] + "</id></x>")) + "</root>";
+
+            Assert.Equal(0, ClientProxy.Instance.DoBulkProductSwap(1, 3, ids("Asset"), ids("Account"), ids("Pricing Group"), false, true, true));
+
+            Assert.Empty(ClientProxy.Instance.GetBulkProductSwap(1, 0, 1, true, true, true).Tables[0].Rows);
+            Assert.Equal(listed.Count, ClientProxy.Instance.GetBulkProductSwap(3, 0, 1, true, true, true).Tables[0].Rows.Count);
+        }
     }
 }
