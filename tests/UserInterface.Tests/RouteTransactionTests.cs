@@ -1,0 +1,254 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.QuameZo.Core;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Requests;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.UserInterface.Classes;
+using Cytatra.VendSys.WebServiceProxy;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issue 27: route transfers and counts, reconciliations, sales prints, service and billing jobs, each on the back-end stand-in.</summary>
+    [Collection("Server")]
+    public class RouteTransactionTests
+    {
+        public RouteTransactionTests(ServerFixture server)
+        {
+        }
+
+        static ClientProxy Server => ClientProxy.Instance;
+
+        static Form FromMenu(string menuItem)
+        {
+            ServerFixture.Messages.Clear();
+            var open = ServerFixture.Main().MdiChildren;
+            ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main())).PerformClick();
+            return ServerFixture.Main().MdiChildren.Except(open).Single();
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        static void Set(Control screen, string name, object value)
+        {
+            var control = Find<Control>(screen, name);
+            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
+        }
+
+        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
+
+        static string Messages => string.Join("; ", ServerFixture.Messages);
+
+        /// <summary>
+        /// Each route transfer, from its menu item: warehouse 1 and route 1 chosen, packages of the two products the warehouse
+        /// stocks entered, saved: the stand-in holds the transfer of the item's kind (route and warehouse on the kind's sides)
+        /// with both lines, and the screen shows its id; reopened, it shows the quantities.
+        /// </summary>
+        [Theory]
+        [InlineData("mniRouteRequisition", TransferType.RouteRequisition, "Dest_RouteId")]
+        [InlineData("mniRouteRequisitionsOcs", TransferType.RouteRequisition, "Dest_RouteId")]
+        [InlineData("mniRouteReturn", TransferType.RouteReturn, "Source_RouteId")]
+        [InlineData("mniRouteReturnOcs", TransferType.RouteReturn, "Source_RouteId")]
+        [InlineData("mniRouteWaste", TransferType.RouteWaste, "Source_RouteId")]
+        [InlineData("mniRouteWasteOcs", TransferType.RouteWaste, "Source_RouteId")]
+        [InlineData("mniRouteTransfer", TransferType.RouteTransfer, "Source_RouteId")]
+        [InlineData("mniRouteTransferOcs", TransferType.RouteTransfer, "Source_RouteId")]
+        public void RouteTransferIsSavedAndReadBack(string menuItem, TransferType kind, string routeSide)
+        {
+            int id;
+            using (var screen = (BaseDataForm)FromMenu(menuItem))
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                if (kind == TransferType.RouteTransfer) Set(screen, "cmbDestination", 2);
+                if (Find<Control>(screen, "cmbSection").Visible) Set(screen, "cmbSection", 1);
+                var lines = Find<UltraGrid>(screen, "gridDetail");
+                Assert.True(lines.Rows.Count == 2, Messages);
+                AddedCodeTests.Edit(lines.Rows[0].Cells["Qty"], 7);
+                AddedCodeTests.Edit(lines.Rows[1].Cells["Qty"], 3);
+                Click(screen, "btnSave");
+
+                Assert.True(ServerFixture.Messages.All(m => !m.StartsWith("Error")), Messages);
+                // The screen closes once saved (the user may not complete transfers): the id it saved under.
+                id = (int)typeof(RouteInvTransferForm).GetField("invTransferId", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                Assert.True(id > 0, Messages);
+            }
+            var saved = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = id });
+            Assert.Equal(kind, saved.TransferType);
+            Assert.Equal(1, routeSide == "Dest_RouteId" ? saved.Dest_RouteId : saved.Source_RouteId);
+            var savedLines = Server.GetInvTransfer(id, (int)kind, 0).Tables["Product"].Rows.Cast<DataRow>();
+            Assert.Equal(new object[] { 7, 3 }, savedLines.Select(r => r["Qty"]));
+
+            var open = ServerFixture.Main().MdiChildren;
+            ServerFixture.Main().ShowForm(new RouteInvTransferForm(kind, id, true, true, menuItem));
+            using (var reopened = ServerFixture.Main().MdiChildren.Except(open).Single())
+                Assert.Equal(new object[] { 7, 3 }, Find<UltraGrid>(reopened, "gridDetail").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value));
+        }
+
+        /// <summary>A requisition from a warehouse kept in sections, saved with no section chosen, gets the screen's own message and is not stored.</summary>
+        [Fact]
+        public void RequisitionWithoutASectionIsRefused()
+        {
+            using (var screen = (BaseDataForm)FromMenu("mniRouteRequisition"))
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                AddedCodeTests.Edit(Find<UltraGrid>(screen, "gridDetail").Rows[0].Cells["Qty"], 5);
+                Click(screen, "btnSave");
+
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("Selected warehouse requires that an inventory section be specified"));
+                Assert.True(screen.InEditMode);
+            }
+        }
+
+        /// <summary>December's rental billing of warehouse 1 lists its two rented machines, grouped by account; their invoices are
+        /// created, and billed again they come back with their invoices.</summary>
+        [Fact]
+        public void RentalBillingCreatesTheMonthsInvoices()
+        {
+            using (var screen = FromMenu("mniRentalBilling"))
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<Control>(screen, "dtpBillingDate").GetType().GetProperty("Date").SetValue(Find<Control>(screen, "dtpBillingDate"), new DateTime(2026, 12, 15));
+                Click(screen, "btnLoad");
+                var rows = Find<UltraGrid>(screen, "billingGrid").Rows.Cast<UltraGridRow>().ToList();
+                Assert.True(rows.Count == 2, Messages);
+                Assert.Equal(new object[] { "A100 Acme Offices", "A200 Lakeside Hospital" }, rows.Select(r => r.Cells["GroupBySource"].Value));
+                Click(screen, "btnCreateInvoices");
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+            }
+            var billed = Server.GetRentalBilling(0, 1, 0, new DateTime(2026, 12, 1), 0);
+            Assert.All(billed, b => Assert.NotNull(b.InvTransferId));
+            var invoice = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = billed[1].InvTransferId.Value });
+            Assert.Equal(new object[] { 2, TransferType.Sale }, new object[] { invoice.AccountId, invoice.TransferType });
+        }
+
+        /// <summary>A route count from the OCS menu on the count screen it opens with no remembered choice: route 1's two products
+        /// counted and saved, read back with their counts.</summary>
+        [Fact]
+        public void RouteStockCountIsSavedAndReadBack()
+        {
+            DataCache.Set(DataCache.CacheValue.UseNewWarehouseTrans, (bool?)null);
+            int id;
+            using (var screen = (BaseDataForm)FromMenu("mniRouteStockCountOcs"))
+            {
+                Assert.IsType<StockCountFormOld>(screen);
+                Set(screen, "cmbSource", 1);
+                Set(screen, "cmbDestination", 1);
+                var lines = Find<UltraGrid>(screen, "gridDetail");
+                Assert.True(lines.Rows.Count == 2, Messages);
+                AddedCodeTests.Edit(lines.Rows[0].Cells["Qty"], 7);
+                AddedCodeTests.Edit(lines.Rows[1].Cells["Qty"], 3);
+                Click(screen, "btnSave");
+
+                id = (int)typeof(StockCountFormOld).GetField("invTransferId", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                Assert.True(id > 0, Messages);
+            }
+            var count = Server.GetInvTransfer(id, (int)TransferType.RouteStockCount, 0);
+            Assert.Equal(1, count.Tables["InvTransfer"].Rows[0]["Source_RouteId"]);
+            Assert.Equal(new object[] { 7, 3 }, count.Tables["Product"].Rows.Cast<DataRow>().Select(r => r["Qty"]));
+        }
+
+        static int SaveTransfer(TransferType kind, DateTime date, int? fromRoute, int? toRoute, params (int product, int qty)[] lines) =>
+            Server.SaveInvTransferRequest(new SaveInvTransferRequest
+            {
+                InvTransfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel
+                {
+                    TransferType = kind, TransferStatus = TransferStatus.Open, TransferDate = date, DeliveryDate = date, Source_RouteId = fromRoute, Dest_RouteId = toRoute,
+                    Source_WarehouseId = fromRoute == null ? 1 : (int?)null,
+                    DetailsToSave = lines.Select(l => new Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel { Id = l.product, Qty = l.qty }).ToList(),
+                },
+            }).Id;
+
+        /// <summary>Route 2 is given 10 of product 1 and counted on December 10th with 7 and 3: the variance print lists the count's
+        /// date for December, and its variances are what the count differs from what the route was given.</summary>
+        [Fact]
+        public void RouteVarianceListsTheCountsDates()
+        {
+            SaveTransfer(TransferType.RouteRequisition, new DateTime(2026, 12, 9), null, 2, (1, 10));
+            SaveTransfer(TransferType.RouteStockCount, new DateTime(2026, 12, 10), 2, null, (1, 7), (2, 3));
+            using (var screen = FromMenu("mniRouteVariance"))
+            {
+                Set(screen, "cmbPeriod", 2);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                var dates = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(screen, "cmbDates");
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                Assert.Equal("12/10/2026", dates.Value);
+            }
+            var variances = Server.GetStockCountVarianceReport(1, 2, new DateTime(2026, 12, 10), (int)TransferType.RouteStockCount, 0, 0).Tables[0].Rows.Cast<DataRow>();
+            Assert.Equal(new object[] { -3, 3 }, variances.Select(r => r["Variance"]));
+        }
+
+        /// <summary>A sales invoice of two lines, saved as the sales screen saves one, printed by its number from either menu; a number
+        /// no invoice has gets the screen's message.</summary>
+        [Theory]
+        [InlineData("mniSalesInvoicePrint")]
+        [InlineData("mniSalesInvoicePrintOcs")]
+        public void SavedSalesInvoicePrints(string menuItem)
+        {
+            var id = AddedCodeTests.SaveInvoice(2, new DateTime(2026, 12, 11), (1, 7, 8.75m), (2, 3, 3.00m));
+            using (var screen = FromMenu(menuItem))
+            {
+                Set(screen, "numInvoiceNumber", 0);
+                Click(screen, "btnPrint");
+                Assert.Contains("No sales invoice has this number.", Messages);
+
+                var open = ServerFixture.Main().MdiChildren;
+                Set(screen, "numInvoiceNumber", id);
+                Click(screen, "btnPrint");
+                using (var print = (SalesInvoicePrintForm)ServerFixture.Main().MdiChildren.Except(open).Single())
+                {
+                    var invoice = (SalesInvoice)typeof(SalesInvoicePrintForm).GetField("invoice", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(print);
+                    Assert.Equal("A200", invoice.AccountNumber);
+                    Assert.Equal(new[] { ("Cola 12oz", 7), ("Potato chips", 3) }, invoice.LineItems.Select(l => (l.Description, l.Qty ?? 0)));
+                }
+            }
+        }
+
+        static ToolStripItem ReportButton(Form screen, string name) =>
+            (ToolStripItem)typeof(Cytatra.VendSys.Reports.BaseReportForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+
+        static void Dates(Control screen, string name, DateTime from, DateTime to)
+        {
+            var dates = Find<Control>(screen, name);
+            dates.GetType().GetProperty("FromDate").SetValue(dates, from);
+            dates.GetType().GetProperty("ToDate").SetValue(dates, to);
+        }
+
+        /// <summary>Route 2 wastes 4 colas and 2 bags of chips in November: the waste reconciliation shows them by category and product as
+        /// truck waste under the route, and a product opened lists its waste transfers.</summary>
+        [Fact]
+        public void WasteReconciliationShowsTheRoutesWaste()
+        {
+            var first = SaveTransfer(TransferType.RouteWaste, new DateTime(2026, 11, 5), 2, null, (1, 4));
+            SaveTransfer(TransferType.RouteWaste, new DateTime(2026, 11, 6), 2, null, (2, 2));
+            using (var screen = FromMenu("mniWasteRec"))
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                Dates(screen, "dtpDates", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+                ReportButton(screen, "btnLoadReport").PerformClick();
+
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var route = Find<UltraGrid>(screen, "reportGrid").Rows.Single();
+                Assert.Equal(new object[] { "Route 102", 6 }, new[] { route.Cells["Route"].Value, route.Cells["TruckWaste"].Value });
+                var categories = route.ChildBands[0].Rows.Cast<UltraGridRow>().ToList();
+                Assert.Equal(new object[] { ("Beverage", 4), ("Snack", 2) }, categories.Select(r => (object)((string)r.Cells["ProductCategory"].Value, (int)r.Cells["TruckWaste"].Value)));
+                var cola = categories[0].ChildBands[0].Rows[0];
+                // Opened as a user opens it: the grid tells the screen the row expanded.
+                cola.Expanded = true;
+                var grid = Find<UltraGrid>(screen, "reportGrid");
+                ((RowEventHandler)typeof(UltraGrid).GetField("AfterRowExpanded", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new RowEventArgs(cola));
+                Assert.Equal(new object[] { first }, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
+            }
+        }
+    }
+}
