@@ -529,5 +529,39 @@ namespace VendSysServer
                 transactions.Rows.Add(w.id, routeId, w.product, w.kind, w.type, w.date, w.qty);
             return set;
         }
+
+        /// <summary>
+        /// Accounts of the region and warehouse (0 for all) with at least the number of service calls in the dates (by incident
+        /// date), and under each its calls.
+        /// </summary>
+        static DataSet GetRepeatServiceCallsReport(object[] args)
+        {
+            int calls = (int)args[1], warehouseId = (int)args[4], regionId = (int)args[5];
+            DateTime from = ((DateTime)args[2]).Date, to = ((DateTime)args[3]).Date;
+            var accounts = Rows("Account").Where(a => (warehouseId <= 0 || Value<int>(a, "WarehouseId") == warehouseId) && (regionId <= 0 || Value<int>(a, "RegionId") == regionId))
+                .ToDictionary(a => Value<int>(a, "Id"));
+            var set = new DataSet("NewDataSet");
+            var summary = set.Tables.Add("RepeatServiceCalls");
+            summary.Columns.Add("AccountId", typeof(int));
+            summary.Columns.Add("AccountNumber");
+            summary.Columns.Add("AccountName");
+            summary.Columns.Add("ServiceCalls", typeof(int));
+            var detail = set.Tables.Add("ServiceCall");
+            detail.Columns.Add("Id", typeof(int));
+            detail.Columns.Add("AccountId", typeof(int));
+            detail.Columns.Add("DateCreated", typeof(DateTime));
+            detail.Columns.Add("DateUpdated", typeof(DateTime));
+            detail.Columns.Add("CallReason");
+            foreach (var account in Rows("ServiceCall").Where(c => accounts.ContainsKey(Value<int>(c, "AccountId")) && Value<DateTime>(c, "IncidentDate").Date >= from && Value<DateTime>(c, "IncidentDate").Date <= to)
+                .GroupBy(c => Value<int>(c, "AccountId")).Where(g => g.Count() >= calls))
+            {
+                summary.Rows.Add(account.Key, Value<string>(accounts[account.Key], "AccountNumber"), Value<string>(accounts[account.Key], "AccountName"), account.Count());
+                foreach (var call in account)
+                    detail.Rows.Add(Value<int>(call, "Id"), account.Key, Value<DateTime>(call, "IncidentDate"), Value<DateTime>(call, "DateUpdated", Value<DateTime>(call, "IncidentDate")),
+                        Value<string>(call, "CallReason") ?? Value<string>(call, "Complaint"));
+            }
+            set.Relations.Add("AccountServiceCalls", summary.Columns["AccountId"], detail.Columns["AccountId"], false);
+            return set;
+        }
     }
 }

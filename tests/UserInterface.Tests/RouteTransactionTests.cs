@@ -250,5 +250,26 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { first }, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
             }
         }
+
+        /// <summary>Eastgate Plant (region 2) gets two service calls in October: asked for accounts with two calls or more, the report lists
+        /// it with both calls under it.</summary>
+        [Fact]
+        public void RepeatServiceCallsListsTheAccountsCalls()
+        {
+            var calls = new[] { "Coin jam", "Door lock broken" }.Select((reason, n) => Server.CreateServiceCall(1, 1, 3, null, new DateTime(2026, 10, 5 + n), "Pat", "555-0101", null, reason,
+                null, null, null, null, false, false, null)).ToList();
+            using (var screen = FromMenu("mniRepeatServiceCalls"))
+            {
+                Set(screen, "cmbRegion", 2);
+                Set(screen, "txtNumberOfCalls", 2);
+                Dates(screen, "dateRangeEditor", new DateTime(2026, 10, 1), new DateTime(2026, 10, 31));
+                ReportButton(screen, "btnLoadReport").PerformClick();
+
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var account = Find<UltraGrid>(screen, "reportGrid").Rows.Single();
+                Assert.Equal(new object[] { "B100", 2 }, new[] { account.Cells["AccountNumber"].Value, account.Cells["ServiceCalls"].Value });
+                Assert.Equal(calls.Cast<object>(), account.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
+            }
+        }
     }
 }
