@@ -563,5 +563,99 @@ namespace VendSysServer
             set.Relations.Add("AccountServiceCalls", summary.Columns["AccountId"], detail.Columns["AccountId"], false);
             return set;
         }
+
+        /// <summary>
+        /// What moved on and off the routes (one, or all of the region's warehouse's for 0) in the dates, a line a product and
+        /// transaction, under the reconciliation's column: requisitions onto the route (Reqs), returns and waste off it, transfers
+        /// between routes (Transfers, less for the route given from) and what services filled into machines (Fills, kind -1).
+        /// </summary>
+        static List<(int route, string routeName, int product, int id, int kind, string type, DateTime date, int qty, string column)> Movements(int regionId, int warehouseId, int routeId, DateTime from, DateTime to)
+        {
+            var routes = Rows("Route").Where(r => (routeId <= 0 || Value<int>(r, "Id") == routeId) && (warehouseId <= 0 || Value<int>(r, "WarehouseId") == warehouseId)
+                && (regionId <= 0 || Value<int>(r, "RegionId") == regionId)).ToDictionary(r => Value<int>(r, "Id"), r => Value<string>(r, "Description"));
+            var moves = new List<(int, string, int, int, int, string, DateTime, int, string)>();
+            var kinds = new Dictionary<int, string> { { 1, "Reqs" }, { 2, "Returns" }, { 3, "Waste" }, { 4, "Transfers" } };
+            foreach (var transfer in Rows("InvTransfer").Where(t => kinds.ContainsKey(Value<int>(t, "TransferType")) && Value<int>(t, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Inactive
+                && Value<DateTime>(t, "TransferDate").Date >= from.Date && Value<DateTime>(t, "TransferDate").Date <= to.Date))
+            {
+                var kind = Value<int>(transfer, "TransferType");
+                foreach (var (route, sign) in new[] { (Value<int>(transfer, "Dest_RouteId"), 1), (Value<int>(transfer, "Source_RouteId"), kind == 4 ? -1 : 1) }.Where(r => routes.ContainsKey(r.Item1)))
+                    foreach (var line in Rows("InvTransferDetail").Where(l => Value<int>(l, "InvTransferId") == Value<int>(transfer, "Id") && Value<int>(l, "Qty") != 0))
+                        moves.Add((route, routes[route], Value<int>(line, "ProductId"), Value<int>(transfer, "Id"), kind, Enum.GetName(typeof(Cytatra.VendSys.Model.Enums.TransferType), kind),
+                            Value<DateTime>(transfer, "TransferDate"), sign * Value<int>(line, "Qty") * Units(line), kinds[kind]));
+            }
+            foreach (var service in Rows("Restock").Where(s => routes.ContainsKey(Value<int>(s, "RouteId")) && Value<DateTime>(s, "ServiceDate").Date >= from.Date && Value<DateTime>(s, "ServiceDate").Date <= to.Date))
+                foreach (var lane in Rows("Restock_1").Where(l => Value<int>(l, "RestockId") == Value<int>(service, "Id") && Value<int>(l, "QtyIn") != 0))
+                    moves.Add((Value<int>(service, "RouteId"), routes[Value<int>(service, "RouteId")], Value<int>(lane, "ProductId"), Value<int>(service, "Id"), -1, "Service", Value<DateTime>(service, "ServiceDate"), Value<int>(lane, "QtyIn"), "Fills"));
+            return moves;
+        }
+
+        static readonly string[] ReconciliationColumns = { "Reqs", "Returns", "Waste", "Fills", "Transfers", "End" };
+
+        /// <summary>The dates of a reconciliation: the period's, or (period 0) the month up to the date given.</summary>
+        static (DateTime from, DateTime to) ReconciliationDates(int periodId, DateTime toDate)
+        {
+            var period = Rows("FinancialPeriod").FirstOrDefault(p => Value<int>(p, "Id") == periodId);
+            return period != null ? (Value<DateTime>(period, "FromDate"), Value<DateTime>(period, "ToDate")) : (new DateTime(toDate.Year, toDate.Month, 1), toDate.Date);
+        }
+
+        static DataTable ReconciliationTable(DataSet set, string name, params (string, Type)[] columns)
+        {
+            var table = set.Tables.Add(name);
+            foreach (var (column, type) in columns) table.Columns.Add(column, type);
+            foreach (var column in name == "Transaction" ? new[] { "Qty" } : ReconciliationColumns) table.Columns.Add(column, typeof(int));
+            return table;
+        }
+
+        /// <summary>
+        /// The routes' movements in the period by product category and product (by route first when asked): requisitions, returns,
+        /// waste, fills and transfers, and what should be left (End: requisitions and transfers on, the rest off); an empty
+        /// Transaction table the screen fills from GetRouteReconciliationDetail as a product is opened.
+        /// </summary>
+        static DataSet GetRouteReconciliation(object[] args)
+        {
+            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5]);
+            bool byRoute = (bool)args[7];
+            var moves = Movements((int)args[2], (int)args[3], (int)args[4], from, to);
+            var set = new DataSet("NewDataSet");
+            var routes = ReconciliationTable(set, "Route", ("RouteId", typeof(int)), ("Route", typeof(string)));
+            var categories = ReconciliationTable(set, "ProductCategory", ("RouteId", typeof(int)), ("ProductCategoryId", typeof(int)), ("ProductCategory", typeof(string)));
+            var products = ReconciliationTable(set, "Product", ("RouteId", typeof(int)), ("ProductCategoryId", typeof(int)), ("ProductId", typeof(int)), ("Product", typeof(string)));
+            var transactions = ReconciliationTable(set, "Transaction", ("Id", typeof(int)), ("RouteId", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)), ("TransferDate", typeof(DateTime)));
+            Func<IEnumerable<(int route, string routeName, int product, int id, int kind, string type, DateTime date, int qty, string column)>, object[]> totals = g =>
+            {
+                var sums = ReconciliationColumns.Take(5).Select(c => g.Where(m => m.column == c).Sum(m => m.qty)).ToArray();
+                return sums.Cast<object>().Concat(new object[] { sums[0] - sums[1] - sums[2] - sums[3] + sums[4] }).ToArray();
+            };
+            Func<int, int> categoryOf = product => Rows("Product").Where(p => Value<int>(p, "Id") == product).Select(p => Value<int>(p, "ProductCategoryId")).FirstOrDefault();
+            foreach (var route in moves.GroupBy(m => byRoute ? m.route : 0))
+            {
+                if (byRoute) routes.Rows.Add(new object[] { route.Key, route.First().routeName }.Concat(totals(route)).ToArray());
+                foreach (var category in route.GroupBy(m => categoryOf(m.product)))
+                {
+                    var name = Rows("ProductCategory").Where(c => Value<int>(c, "Id") == category.Key).Select(c => Value<string>(c, "Description")).FirstOrDefault();
+                    categories.Rows.Add(new object[] { route.Key, category.Key, name }.Concat(totals(category)).ToArray());
+                    foreach (var product in category.GroupBy(m => m.product))
+                        products.Rows.Add(new object[] { route.Key, category.Key, product.Key, ProductName(product.Key) }.Concat(totals(product)).ToArray());
+                }
+            }
+            if (byRoute) set.Relations.Add("ProductCategory_Route", routes.Columns["RouteId"], categories.Columns["RouteId"], false);
+            set.Relations.Add("Product_ProductCategory", new[] { categories.Columns["RouteId"], categories.Columns["ProductCategoryId"] }, new[] { products.Columns["RouteId"], products.Columns["ProductCategoryId"] }, false);
+            set.Relations.Add("Transaction_Product", new[] { products.Columns["RouteId"], products.Columns["ProductId"] }, new[] { transactions.Columns["RouteId"], transactions.Columns["ProductId"] }, false);
+            if (!byRoute) set.Tables.Remove(routes);
+            return set;
+        }
+
+        /// <summary>A product's movements on the route (all routes for 0) in the period, under that route's product row.</summary>
+        static DataSet GetRouteReconciliationDetail(object[] args)
+        {
+            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5]);
+            int routeId = (int)args[4], productId = (int)args[7];
+            var set = new DataSet("NewDataSet");
+            var transactions = ReconciliationTable(set, "Transaction", ("Id", typeof(int)), ("RouteId", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)), ("TransferDate", typeof(DateTime)));
+            foreach (var m in Movements((int)args[2], (int)args[3], routeId, from, to).Where(m => m.product == productId))
+                transactions.Rows.Add(m.id, routeId, m.product, m.kind, m.type, m.date, m.qty);
+            return set;
+        }
     }
 }

@@ -271,5 +271,32 @@ namespace UserInterface.Tests
                 Assert.Equal(calls.Cast<object>(), account.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
             }
         }
+
+        /// <summary>Route 201 is given 12 colas in November and returns 2: November's reconciliation shows the beverages' requisitions,
+        /// returns and the 10 that should be left, and the cola opened lists both transfers.</summary>
+        [Fact]
+        public void RouteReconciliationShowsWhatMovedOnAndOff()
+        {
+            var given = SaveTransfer(TransferType.RouteRequisition, new DateTime(2026, 11, 10), null, 3, (1, 12));
+            var returned = SaveTransfer(TransferType.RouteReturn, new DateTime(2026, 11, 20), 3, null, (1, 2));
+            using (var screen = FromMenu("mniRouteRec"))
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(screen, "chkGroupByRoute").Checked = false;
+                Set(screen, "cmbRegion", 2);
+                Set(screen, "cmbWarehouse", 2);
+                Set(screen, "cmbRoute", 3);
+                Set(screen, "cmbPeriod", 1);
+                ReportButton(screen, "btnLoadReport").PerformClick();
+
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var beverages = Find<UltraGrid>(screen, "reportGrid").Rows.Single();
+                Assert.Equal(new object[] { "Beverage", 12, 2, 10 }, new[] { "ProductCategory", "Reqs", "Returns", "End" }.Select(c => beverages.Cells[c].Value));
+                var cola = beverages.ChildBands[0].Rows.Single();
+                cola.Expanded = true;
+                var grid = Find<UltraGrid>(screen, "reportGrid");
+                ((RowEventHandler)typeof(UltraGrid).GetField("AfterRowExpanded", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new RowEventArgs(cola));
+                Assert.Equal(new object[] { given, returned }, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
+            }
+        }
     }
 }
