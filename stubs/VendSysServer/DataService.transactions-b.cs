@@ -657,5 +657,67 @@ namespace VendSysServer
                 transactions.Rows.Add(m.id, routeId, m.product, m.kind, m.type, m.date, m.qty);
             return set;
         }
+
+        /// <summary>
+        /// The stops of the warehouse's routes (one route, or all for 0) in the dates: a stop an account location and route on each
+        /// day its machines' schedules name (".S.S.S." from Sunday), moved where a reschedule (RescheduleAccount) moved it. Account
+        /// holds the timeline's owners (the accounts), ScheduleDay the stops, ClosedDay the days an account takes no stops.
+        /// </summary>
+        static DataSet GetRescheduleAccounts(object[] args)
+        {
+            int warehouseId = (int)args[1], routeId = (int)args[4];
+            DateTime from = ((DateTime)args[2]).Date, to = ((DateTime)args[3]).Date;
+            var routes = Rows("Route").Where(r => Value<int>(r, "WarehouseId") == warehouseId).ToDictionary(r => Value<int>(r, "Id"), r => Value<string>(r, "Description"));
+            var set = new DataSet("NewDataSet");
+            var owners = set.Tables.Add("Account");
+            owners.Columns.Add("Key");
+            owners.Columns.Add("Name");
+            owners.Columns.Add("Visible", typeof(bool));
+            var stops = set.Tables.Add("ScheduleDay");
+            foreach (var (name, type) in new[] { ("AccountId", typeof(int)), ("AccountName", typeof(string)), ("RouteId", typeof(int)), ("Route", typeof(string)), ("LocationId", typeof(int)),
+                ("ScheduledDate", typeof(DateTime)), ("ScheduleRouteId", typeof(int)), ("VisitTypeId", typeof(int)), ("Subject", typeof(string)), ("VisitType", typeof(string)), ("Service", typeof(bool)),
+                ("Location", typeof(string)), ("StartDate", typeof(DateTime)), ("EndDate", typeof(DateTime)), ("NewDate", typeof(DateTime)), ("NewRouteId", typeof(int)), ("NewRoute", typeof(string)),
+                ("LocationInstalls", typeof(string)), ("OwnerKey", typeof(string)) })
+                stops.Columns.Add(name, type);
+            var closed = set.Tables.Add("ClosedDay");
+            closed.Columns.Add("Key");
+            closed.Columns.Add("Day", typeof(DateTime));
+            var moved = Rows("RescheduleAccount").ToList();
+            foreach (var visit in Rows("Asset").Where(a => routes.ContainsKey(Value<int>(a, "RouteId")) && Value<int?>(a, "AccountId") != null && (Value<string>(a, "Schedule") ?? "").Length == 7 && Value<bool>(a, "Active", true))
+                .GroupBy(a => (account: Value<int>(a, "AccountId"), location: Value<int>(a, "LocationId"), route: Value<int>(a, "RouteId"))))
+            {
+                var first = visit.First();
+                var account = Rows("Account").FirstOrDefault(r => Value<int>(r, "Id") == visit.Key.account);
+                var name = account != null ? Value<string>(account, "AccountName") : Value<string>(first, "Account");
+                for (var day = from; day <= to; day = day.AddDays(1))
+                {
+                    if (!visit.Any(a => Value<string>(a, "Schedule")[(int)day.DayOfWeek] != '.')) continue;
+                    var move = moved.LastOrDefault(m => Value<int>(m, "AccountId") == visit.Key.account && Value<int>(m, "RouteId") == visit.Key.route && Value<DateTime>(m, "ScheduleDate").Date == day
+                        && (Value<int?>(m, "LocationId") ?? 0) == visit.Key.location);
+                    var date = move != null ? Value<DateTime>(move, "NewDate").Date : day;
+                    var route = move != null ? Value<int?>(move, "NewRouteId") ?? visit.Key.route : visit.Key.route;
+                    if (routeId > 0 && route != routeId || date < from || date > to) continue;
+                    if (owners.Select("Key = '" + visit.Key.account + "'").Length == 0) owners.Rows.Add(Convert.ToString(visit.Key.account), name, true);
+                    stops.Rows.Add(visit.Key.account, name, route, routes.TryGetValue(route, out var routeName) ? routeName : "", visit.Key.location, day, visit.Key.route, 1,
+                        name + " - " + Value<string>(first, "Location"), "Service", move != null ? Value<bool>(move, "Service", true) : true, Value<string>(first, "Location"), date, date.AddHours(1),
+                        move != null ? (object)date : DBNull.Value, move != null ? (object)route : DBNull.Value, move != null ? (object)routes[route] : DBNull.Value,
+                        string.Join(", ", visit.Select(a => Value<string>(a, "AssetNumber"))), Convert.ToString(visit.Key.account));
+                }
+            }
+            return set;
+        }
+
+        /// <summary>A stop moved: the account's stop of the route, location and scheduled date goes to the new date and route.</summary>
+        static object SaveRescheduleAccount(object[] args)
+        {
+            var moves = Table("RescheduleAccount");
+            foreach (var (name, type) in new[] { ("AccountId", typeof(int)), ("RouteId", typeof(int)), ("LocationId", typeof(int)), ("ScheduleDate", typeof(DateTime)), ("Service", typeof(bool)),
+                ("NewDate", typeof(DateTime)), ("NewRouteId", typeof(int)), ("RescheduleTypeId", typeof(int)) })
+                if (!moves.Columns.Contains(name)) moves.Columns.Add(name, type);
+            moves.Rows.Cast<DataRow>().Where(m => Value<int>(m, "AccountId") == (int)args[1] && Value<int>(m, "RouteId") == (int)args[2] && Value<int?>(m, "LocationId") == (int?)args[3]
+                && Value<DateTime>(m, "ScheduleDate").Date == ((DateTime)args[4]).Date).ToList().ForEach(moves.Rows.Remove);
+            moves.Rows.Add(args[1], args[2], args[3] ?? DBNull.Value, args[4], args[5], args[6], args[7] ?? DBNull.Value, args[8] ?? DBNull.Value);
+            return null;
+        }
     }
 }

@@ -298,5 +298,34 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { given, returned }, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
             }
         }
+
+        /// <summary>Route 101's stops of two December weeks are on the timeline under their accounts; the first, moved to another day from
+        /// the stop's menu, is saved and shown there when the timeline reloads.</summary>
+        [Fact]
+        public void RescheduledStopMovesToItsNewDay()
+        {
+            using (var screen = FromMenu("mniRescheduleStops"))
+            {
+                Dates(screen, "dateRange", new DateTime(2026, 12, 14), new DateTime(2026, 12, 27));
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                var calendar = Find<Infragistics.Win.UltraWinSchedule.UltraTimelineView>(screen, "timeline").CalendarInfo;
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var stops = calendar.Appointments.Cast<Infragistics.Win.UltraWinSchedule.Appointment>().ToList();
+                Assert.NotEmpty(stops);
+                Assert.All(stops, s => Assert.Equal(1, ((DataRowView)s.BindingListObject).Row["RouteId"]));
+
+                // The stop picked as the user picks it, and moved to the 23rd from its menu.
+                var stop = new CalendarAppointment(((DataRowView)stops[0].BindingListObject).Row);
+                typeof(RescheduleStopsForm).GetField("selectedAppointments", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, new System.Collections.Generic.List<CalendarAppointment> { stop });
+                var menu = (ToolStripMenuItem)typeof(RescheduleStopsForm).GetField("mniRescheduleDate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                menu.DropDownItems.Cast<ToolStripItem>().Single(m => (DateTime)m.Tag == new DateTime(2026, 12, 23)).PerformClick();
+
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var moved = calendar.Appointments.Cast<Infragistics.Win.UltraWinSchedule.Appointment>().Select(s => ((DataRowView)s.BindingListObject).Row)
+                    .Single(r => (int)r["AccountId"] == stop.AccountId && (DateTime)r["ScheduledDate"] == stop.ScheduledDate);
+                Assert.Equal(new DateTime(2026, 12, 23), moved["StartDate"]);
+            }
+        }
     }
 }
