@@ -5,6 +5,8 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.UserInterface;
@@ -27,7 +29,7 @@ namespace UserInterface.Tests
 
         static void Settle()
         {
-            for (var until = DateTime.Now.AddSeconds(0.3); DateTime.Now < until;) Application.DoEvents();
+            for (var until = DateTime.Now.AddSeconds(0.2); DateTime.Now < until;) Application.DoEvents();
         }
 
         /// <summary>Sets criteria given as "control=value;...": a date range as "from..to", a date, a flag, or a combo's value.</summary>
@@ -49,9 +51,12 @@ namespace UserInterface.Tests
                 else if (control is CheckBox check)
                     check.Checked = bool.Parse(text);
                 else
+                {
                     (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value"))
                         .SetValue(control, int.TryParse(text, out var number) ? (object)number : text);
-                Settle();
+                    // What a combo's choice loads into the others (a region's warehouses, a warehouse's routes) comes in first.
+                    Settle();
+                }
             }
         }
 
@@ -59,7 +64,6 @@ namespace UserInterface.Tests
         /// rows, or the rows handed to its report viewer.</summary>
         static string Run(Form screen, string column)
         {
-            ServerFixture.Messages.Clear();
             typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
             Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
             var grid = Find<UltraGrid>(screen, "reportGrid");
@@ -107,6 +111,11 @@ namespace UserInterface.Tests
         [InlineData("mniCashSummary", "cmbWarehouse=1", "Route", "Route 101,Route 102", "cmbWarehouse=2", "Route 201")]
         [InlineData("mniCashlessActivityReconciliationReport", "cmbRegion=1;dtpDateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniMachineInventoryTurnoverReport", "cmbWarehouse=1;dateRange=2026-11-01..2026-12-31", "Account #", "A100,A200", "cmbWarehouse=2", "B100")]
+        [InlineData("mniConsolidatedCashReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
+        [InlineData("mniAccountSalesTrendReport", "cmbRegion=1", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
+        [InlineData("mniPurchasingHistoryGLReport", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;dtpDate=2026-11-01..2026-12-31", "Product", "Cola 12oz", "cmbRegion=2;cmbWarehouse=0;cmbWarehouse=2;cmbSupplier=0;cmbSupplier=2", "Candy bar")]
+        [InlineData("mniAssetIngredientUsageVarianceReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
+        [InlineData("mniMachineActivityReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
         public void ReportShowsTheRowsItsCriteriaSelect(string menuItem, string criteria, string column, string rows, string otherCriteria, string otherRows)
         {
             var main = ServerFixture.Main();
@@ -115,10 +124,46 @@ namespace UserInterface.Tests
             using (var screen = main.MdiChildren.Except(open).Single())
             {
                 Settle();
+                ServerFixture.Messages.Clear();
                 SetCriteria(screen, criteria);
                 Assert.Equal(rows, Run(screen, column));
                 SetCriteria(screen, otherCriteria);
                 Assert.Equal(otherRows, Run(screen, column));
+                screen.Close();
+                Settle();
+            }
+        }
+
+        /// <summary>A double-clicked row of the screen's grid (a cash summary's restock, a machine's activity) opens its record.</summary>
+        [Theory]
+        [InlineData("mniCashSummary", "cmbWarehouse=1", "Route", "RestockId", "Enter Service Cards | 1001")]
+        [InlineData("mniMachineActivityReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "AssetNumber", "Asset | 1001")]
+        public void DoubleClickedRowOpensItsRecord(string menuItem, string criteria, string column, string cell, string shown)
+        {
+            Security.Permissions.Add(Permission.Permission_ViewAsset);
+            Security.Permissions.Add(Permission.Permission_ModifyPeriod);
+            Security.Permissions.Add(Permission.ENTERSERVICECARD);
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            using (var screen = main.MdiChildren.Except(open).Single())
+            {
+                Settle();
+                ServerFixture.Messages.Clear();
+                SetCriteria(screen, criteria);
+                Run(screen, column);
+                var row = Find<UltraGrid>(screen, "reportGrid").Rows[0];
+                if (row.ChildBands != null && row.ChildBands.Count > 0) row = row.ChildBands[0].Rows[0];
+                var opened = main.MdiChildren;
+                screen.GetType().GetMethod("reportGrid_DoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(screen, new object[] { screen, new DoubleClickCellEventArgs(row.Cells[cell]) });
+                Settle();
+                using (var record = main.MdiChildren.Except(opened).Single())
+                {
+                    Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                    Assert.Equal(shown, record.Text + " | " + string.Join(",", record.Controls.Find("txtAssetNumber", true).Select(c => c.Text)));
+                    record.Close();
+                }
                 screen.Close();
                 Settle();
             }

@@ -1,0 +1,71 @@
+// Stand-in for the VendSys back-end server: the report operations of the report screens of group A (issue 23) whose answer
+// the generic one can't give: a report model built from several tables (a machine's lines, its days), or a request's
+// criteria and dates applied to a report's lines.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Cytatra.VendSys.Model.Reports;
+using Cytatra.VendSys.Model.Requests;
+using Cytatra.VendSys.WebServiceProxy.ServiceRef;
+
+namespace VendSysServer
+{
+    public static partial class DataService
+    {
+        /// <summary>The operation's arguments by their parameter names (a request's by its properties' names), the credential left out.</summary>
+        static List<KeyValuePair<string, object>> Criteria(string operation, object[] args)
+        {
+            var parameters = typeof(IVendSysService).GetMethod(operation).GetParameters();
+            return parameters.Select((p, i) => new { p, v = args[i] }).Where(a => a.p.ParameterType != typeof(Cytatra.VendSys.Model.SecurityInfo))
+                .SelectMany(a => a.p.ParameterType.Name.EndsWith("Request") && a.v != null
+                    ? a.v.GetType().GetProperties().Select(p => new KeyValuePair<string, object>(char.ToLowerInvariant(p.Name[0]) + p.Name.Substring(1), p.GetValue(a.v)))
+                    : new[] { new KeyValuePair<string, object>(a.p.Name, a.v) }).ToList();
+        }
+
+        /// <summary>
+        /// The table's rows that the criteria select as the generic answer filters them (an id of 0 or less meaning all), and whose
+        /// date column lies within the criteria's from/to dates, as models of type T.
+        /// </summary>
+        static List<T> ReportRows<T>(string tableName, List<KeyValuePair<string, object>> criteria, string dateColumn)
+        {
+            var table = Table(tableName);
+            var from = criteria.Where(c => c.Key == "fromDate" || c.Key == "from").Select(c => c.Value as DateTime?).FirstOrDefault();
+            var to = criteria.Where(c => c.Key == "toDate" || c.Key == "to").Select(c => c.Value as DateTime?).FirstOrDefault();
+            return table.Rows.Cast<DataRow>().Where(r => criteria.All(c => Matches(r, c.Key, c.Value, table)) &&
+                (dateColumn == null || r.IsNull(dateColumn) || (from == null || (DateTime)r[dateColumn] >= from.Value.Date) && (to == null || (DateTime)r[dateColumn] < to.Value.Date.AddDays(1))))
+                .Select(r => (T)ToModel(typeof(T), r)).ToList();
+        }
+
+        /// <summary>The cash transactions (ConsolidatedCashReportLineItem) of the request's region, warehouse and route within its dates.</summary>
+        static ConsolidatedCashReport GetConsolidatedCashReport(object[] args)
+        {
+            return new ConsolidatedCashReport { LineItems = ReportRows<ConsolidatedCashReportLineItem>("ConsolidatedCashReportLineItem", Criteria("GetConsolidatedCashReport", args), "TransactionDate") };
+        }
+
+        /// <summary>The machines' usage (AssetIngredientUsageVarianceReport) within the dates, each with its products' lines
+        /// (AssetIngredientUsageVarianceReportDetail, by the machine's AssetId and the usage's date).</summary>
+        static List<AssetIngredientUsageVarianceReportModel> GetAssetIngredientUsageVarianceReport(object[] args)
+        {
+            var criteria = Criteria("GetAssetIngredientUsageVarianceReport", args);
+            var machines = ReportRows<AssetIngredientUsageVarianceReportModel>("AssetIngredientUsageVarianceReport", criteria, "UsageDate");
+            var details = criteria.Where(c => c.Key != "assetId").ToList();
+            foreach (var machine in machines)
+                machine.Details = ReportRows<AssetIngredientVarianceReportDetailModel>("AssetIngredientUsageVarianceReportDetail",
+                    details.Concat(new[] { new KeyValuePair<string, object>("assetId", machine.AssetId) }).ToList(), "UsageDate");
+            return machines;
+        }
+
+        /// <summary>The machines of the region, warehouse and route (MachineActivityReport), each with its days' values within the
+        /// dates (MachineActivityReportDate, by the machine's AssetId and the report type asked for).</summary>
+        static List<MachineActivityReportModel> GetMachineActivityReport(object[] args)
+        {
+            var criteria = Criteria("GetMachineActivityReport", args);
+            var machines = ReportRows<MachineActivityReportModel>("MachineActivityReport", criteria.Where(c => c.Key != "fromDate" && c.Key != "toDate").ToList(), null);
+            foreach (var machine in machines)
+                machine.DateDetails = ReportRows<MachineActivityReportModel.DateDetail>("MachineActivityReportDate",
+                    criteria.Where(c => c.Key == "type" || c.Key == "fromDate" || c.Key == "toDate").Concat(new[] { new KeyValuePair<string, object>("assetId", machine.AssetId) }).ToList(), "Date");
+            return machines;
+        }
+    }
+}
