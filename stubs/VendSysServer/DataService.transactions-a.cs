@@ -1,0 +1,487 @@
+// Stand-in for the VendSys back-end server: the operations of the cash, period, commissary, food and
+// count screens (issue 26) whose answers the generic read/write by name cannot give.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Inventory;
+
+namespace VendSysServer
+{
+    public static partial class DataService
+    {
+        /// <summary>
+        /// The period a close would make of the type: from the day after the latest period of the type (PrevPeriodId) to the
+        /// same length on, without a description yet.
+        /// </summary>
+        static DataSet GetPreviousPeriod(object[] args)
+        {
+            var periodType = (int)args[1];
+            var last = LastPeriod(periodType);
+            var answer = new DataTable("Period");
+            answer.Columns.Add("PrevPeriodId", typeof(int));
+            answer.Columns.Add("FromDate", typeof(DateTime));
+            answer.Columns.Add("ToDate", typeof(DateTime));
+            answer.Columns.Add("Description", typeof(string));
+            answer.Columns.Add("PeriodType", typeof(int));
+            var from = last == null ? DateTime.Today.AddDays(1 - DateTime.Today.Day) : ((DateTime)last["ToDate"]).AddDays(1);
+            answer.Rows.Add(last == null ? 0 : last["Id"], from, from.AddDays(((DateTime)(last?["ToDate"] ?? from.AddMonths(1).AddDays(-1)) - (DateTime)(last?["FromDate"] ?? from)).TotalDays), "", periodType);
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(answer);
+            return set;
+        }
+
+        static DataRow LastPeriod(int periodType)
+        {
+            return Table("Period").Rows.Cast<DataRow>().Where(r => Equals(r["PeriodType"], periodType)).OrderBy(r => (DateTime)r["ToDate"]).LastOrDefault();
+        }
+
+        /// <summary>
+        /// Closes the period from fromDate to toDate in steps: the first call (no step yet) checks that it follows the latest
+        /// period of its type and adds it (to Period, which the period lists read, and FinancialPeriod under the same id); step 1
+        /// marks it closed by the user. A later call finds its period by its type and dates.
+        /// </summary>
+        static CloseFinancialPeriodResultModel CloseFinancialPeriod(object[] args)
+        {
+            var client = (SecurityInfo)args[0];
+            var toDate = (DateTime)args[1];
+            var description = (string)args[2];
+            var fromDate = (DateTime)args[3];
+            var periodType = (int)args[4];
+            var nextStep = (int?)args[5] ?? 0;
+            const int totalSteps = 1;
+            var periods = Table("Period");
+            if (nextStep == 0)
+            {
+                var last = LastPeriod(periodType);
+                if (last != null && fromDate.Date != ((DateTime)last["ToDate"]).AddDays(1))
+                    throw new System.ServiceModel.FaultException(string.Format("The period must begin on {0:d}, the day after the last closed period.", ((DateTime)last["ToDate"]).AddDays(1)));
+                if (toDate.Date <= fromDate.Date) throw new System.ServiceModel.FaultException("The period must end after it begins.");
+                var values = new Dictionary<string, object> { { "Description", description }, { "FromDate", fromDate.Date }, { "ToDate", toDate.Date }, { "PeriodType", periodType } };
+                var id = (int)Store(periods, values, null);
+                values["Id"] = id;
+                Store(Table("FinancialPeriod"), values, null);
+                return new CloseFinancialPeriodResultModel { PeriodId = id, TotalSteps = totalSteps, NextStep = 1, Description = "Period " + description + " added" };
+            }
+            var period = periods.Rows.Cast<DataRow>().Single(r => Equals(r["PeriodType"], periodType) && Equals(r["FromDate"], fromDate.Date) && Equals(r["ToDate"], toDate.Date));
+            foreach (var table in new[] { periods, Table("FinancialPeriod") })
+                Store(table, new Dictionary<string, object> { { "Id", period["Id"] }, { "Closed", true }, { "ClosedBy", client.Username }, { "DateClosed", DateTime.Now } }, null);
+            return new CloseFinancialPeriodResultModel { PeriodId = (int)period["Id"], TotalSteps = totalSteps, NextStep = nextStep + 1, Description = "Period " + description + " closed" };
+        }
+
+        /// <summary>Removes the period (the latest of its type) from Period and FinancialPeriod.</summary>
+        static object DeleteLastPeriod(object[] args)
+        {
+            var period = Table("Period").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], args[1]));
+            if (LastPeriod((int)period["PeriodType"]) != period) throw new System.ServiceModel.FaultException("Only the last period can be deleted.");
+            foreach (var table in new[] { Table("Period"), Table("FinancialPeriod") })
+                table.Rows.Cast<DataRow>().Where(r => Equals(r["Id"], args[1])).ToList().ForEach(table.Rows.Remove);
+            return null;
+        }
+    
+        /// <summary>
+        /// A transfer as the generic one, except that a new transfer of a kind that puts stock into the screen's warehouse
+        /// (manufactured goods, a commissary return) has that warehouse as its destination, where the screen reads it back.
+        /// </summary>
+        static InvTransferModel GetInvTransferRequest(object[] args)
+        {
+            var request = (Cytatra.VendSys.Model.Requests.GetInvTransferRequest)args[1];
+            var model = GetInvTransfer(request);
+            if (model.Id == 0 && (model.TransferType == Cytatra.VendSys.Model.Enums.TransferType.Manufactured || model.TransferType == Cytatra.VendSys.Model.Enums.TransferType.CommissaryReturn))
+            {
+                model.Dest_WarehouseId = model.Source_WarehouseId;
+                model.Source_WarehouseId = null;
+            }
+            return model;
+        }
+    
+        /// <summary>
+        /// Adds bagCount bags to the route numbered on from startingBagNumber, their barcodes the prefix, the barcode start
+        /// counted on in its own width, and the suffix (A, 0007, X: A0007X, A0008X...).
+        /// </summary>
+        static object CreateCashBags(object[] args)
+        {
+            var routeId = (int)args[1];
+            var start = (int)args[2];
+            var count = (int)args[3];
+            var prefix = (string)args[4];
+            var barcodeStart = (string)args[5];
+            var suffix = (string)args[6];
+            var first = string.IsNullOrEmpty(barcodeStart) ? 1 : long.Parse(barcodeStart);
+            for (var n = 0; n < count; n++)
+                Store(Table("CashBag"), new Dictionary<string, object> { { "RouteId", routeId }, { "Description", Convert.ToString(start + n) },
+                    { "Barcode", prefix + (first + n).ToString().PadLeft(barcodeStart?.Length ?? 0, '0') + suffix }, { "Active", true } }, null);
+            return null;
+        }
+
+        /// <summary>Removes the route's bags numbered from startingBag, count of them.</summary>
+        static object DeleteCashBags(object[] args)
+        {
+            var bags = Table("CashBag");
+            bags.Rows.Cast<DataRow>().Where(r => Equals(r["RouteId"], args[1]) && int.TryParse(Convert.ToString(r["Description"]), out var number) &&
+                number >= (int)args[2] && number < (int)args[2] + (int)args[3]).ToList().ForEach(bags.Rows.Remove);
+            return null;
+        }
+
+        /// <summary>The bag is no longer the service's (restockId): it is free to be assigned again.</summary>
+        static object ReleaseCashBag(object[] args)
+        {
+            foreach (var bag in Table("CashBag").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], args[2]) && Equals(r["RestockId"], args[1])))
+            {
+                bag["RestockId"] = DBNull.Value;
+                bag["DateAssigned"] = DBNull.Value;
+            }
+            return null;
+        }
+    
+        /// <summary>The route's bags sent as &lt;root&gt;&lt;cb&gt;&lt;id&gt;..&lt;/id&gt;&lt;barcode&gt;..&lt;/barcode&gt;&lt;/cb&gt;..&lt;/root&gt; take those barcodes.</summary>
+        static object SaveCashBagBarcodes(object[] args)
+        {
+            var document = new System.Xml.XmlDocument();
+            document.LoadXml((string)args[2]);
+            foreach (System.Xml.XmlNode bag in document.DocumentElement.ChildNodes)
+                foreach (var row in Table("CashBag").Rows.Cast<DataRow>().Where(r => Equals(r["RouteId"], args[1]) && Convert.ToString(r["Id"]) == bag["id"].InnerText))
+                    row["Barcode"] = bag["barcode"].InnerText;
+            return null;
+        }
+    
+        /// <summary>
+        /// The accounts of the region, warehouse and route (0: all) with the days of the week and the holidays (those of the
+        /// date range when dateRangeOnly) the screen makes columns of, and the accounts' closed weekdays (Account_5), closed
+        /// holidays (Account_6) and closed periods of the range (Account_9).
+        /// </summary>
+        static DataSet GetAccountClosedDays(object[] args)
+        {
+            int regionId = (int)args[1], warehouseId = (int)args[2], routeId = (int)args[3];
+            var dateRangeOnly = (bool)args[4];
+            DateTime from = (DateTime)args[5], to = (DateTime)args[6];
+            var set = new DataSet("NewDataSet");
+            var accounts = set.Tables.Add("Account");
+            foreach (var column in new[] { "Warehouse", "Route", "Number", "Account", "Category" }) accounts.Columns.Add(column);
+            accounts.Columns.Add("AccountId", typeof(int));
+            var categories = Table("AccountCategory").Rows.Cast<DataRow>();
+            foreach (var account in Table("Account").Rows.Cast<DataRow>().Where(r => !Equals(r["Active"], false) &&
+                (regionId <= 0 || Equals(r["RegionId"], regionId)) && (warehouseId <= 0 || Equals(r["WarehouseId"], warehouseId)) && (routeId <= 0 || Equals(r["RouteId"], routeId))))
+                accounts.Rows.Add(account["Warehouse"], account["Route"], account["AccountNumber"], account["AccountName"],
+                    categories.FirstOrDefault(c => Equals(c["Id"], account["AccountCategoryId"]))?["Description"], account["Id"]);
+            var ids = accounts.Rows.Cast<DataRow>().Select(r => r["AccountId"]).ToList();
+
+            var weekDays = set.Tables.Add("WeekDays");
+            weekDays.Columns.Add("Day", typeof(int));
+            weekDays.Columns.Add("Description");
+            for (var day = 1; day <= 7; day++) weekDays.Rows.Add(day, ((DayOfWeek)(day - 1)).ToString());
+
+            var holidays = set.Tables.Add("Holidays");
+            holidays.Columns.Add("HolidayId", typeof(int));
+            holidays.Columns.Add("Description");
+            foreach (var holiday in Table("Holiday").Rows.Cast<DataRow>().Where(r => !dateRangeOnly || (DateTime)r["ActualDate"] >= from.Date && (DateTime)r["ActualDate"] <= to.Date))
+                holidays.Rows.Add(holiday["Id"], holiday["Description"]);
+
+            foreach (var part in new[] { new { name = "ClosedWeekdays", from = "Account_5" }, new { name = "ClosedHolidays", from = "Account_6" } })
+            {
+                var closed = Table(part.from).Clone();
+                closed.TableName = part.name;
+                foreach (var row in Table(part.from).Rows.Cast<DataRow>().Where(r => ids.Contains(r["AccountId"]) && Equals(r["Closed"], true))) closed.ImportRow(row);
+                set.Tables.Add(closed);
+            }
+            var periods = Table("Account_9").Clone();
+            periods.TableName = "ClosedPeriods";
+            foreach (var row in Table("Account_9").Rows.Cast<DataRow>().Where(r => ids.Contains(r["AccountId"]) && !Equals(r["Deleted"], true) &&
+                (DateTime)r["FromDate"] <= to.Date && (DateTime)r["ToDate"] >= from.Date)) periods.ImportRow(row);
+            set.Tables.Add(periods);
+            return set;
+        }
+
+        /// <summary>The ticks and unticks of closed weekdays and holidays, each stored by its account and day or holiday.</summary>
+        static object SaveAccountClosedDays(object[] args)
+        {
+            var changes = (DataSet)args[1];
+            foreach (var part in new[] { new { name = "ClosedWeekdays", to = "Account_5", by = "Day" }, new { name = "ClosedHolidays", to = "Account_6", by = "HolidayId" } })
+            {
+                if (changes?.Tables[part.name] == null) continue;
+                var stored = Table(part.to);
+                foreach (var change in changes.Tables[part.name].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                {
+                    var row = stored.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["AccountId"], change["AccountId"]) && Equals(r[part.by], change[part.by]));
+                    if (row == null)
+                    {
+                        row = stored.NewRow();
+                        row["AccountId"] = change["AccountId"];
+                        row[part.by] = change[part.by];
+                        stored.Rows.Add(row);
+                    }
+                    row["Closed"] = change["Closed"];
+                }
+            }
+            return null;
+        }
+    
+
+        /// <summary>
+        /// The route's services (Restock) of the period [serviceDate, toDate) with what was counted of them: coins, bills,
+        /// refunds, card sales, coupons, tokens, when, and the bag (its barcode from the route's CashBag).
+        /// </summary>
+        static DataSet GetServiceCash(object[] args)
+        {
+            var routeId = (int)args[1];
+            DateTime from = (DateTime)args[2], to = (DateTime)args[3];
+            var cash = new DataTable("ServiceCash");
+            cash.Columns.Add("Id", typeof(int));
+            cash.Columns.Add("Svc ID", typeof(int));
+            foreach (var column in new[] { "Asset", "Model", "Account #", "Account", "Bag #", "Barcode" }) cash.Columns.Add(column);
+            cash.Columns.Add("Counted", typeof(DateTime));
+            foreach (var column in new[] { "Coins", "Bills", "CoinRefunds", "BillRefunds", "CardSales" }) cash.Columns.Add(column, typeof(decimal));
+            cash.Columns.Add("Coupons", typeof(int));
+            cash.Columns.Add("Tokens", typeof(int));
+            var bags = Table("CashBag").Rows.Cast<DataRow>();
+            foreach (var service in Table("Restock").Rows.Cast<DataRow>().Where(r => Equals(r["RouteId"], routeId) && !r.IsNull("DateServiced") &&
+                (DateTime)r["DateServiced"] >= from && (DateTime)r["DateServiced"] < to).OrderBy(r => r["Id"]))
+            {
+                object Value(string column) => service.Table.Columns.Contains(column) ? service[column] : DBNull.Value;
+                cash.Rows.Add(service["Id"], service["Id"], service["AssetNumber"], service["AssetModel"], service["AccountNumber"], service["AccountName"], service["BagNumber"],
+                    bags.FirstOrDefault(b => Equals(b["RestockId"], service["Id"]))?["Barcode"] ?? DBNull.Value, Value("DateCounted"),
+                    Value("CountedCoins"), Value("CountedBills"), Value("CoinRefunds"), Value("BillRefunds"), Value("CardSales"), Value("CountedCoupons"), Value("CountedTokens"));
+            }
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(cash);
+            return set;
+        }
+
+        /// <summary>
+        /// The cash counted of the route's services, sent as &lt;root&gt;&lt;sc&gt;&lt;id&gt;..&lt;/id&gt;&lt;coins&gt;..&lt;/coins&gt;...&lt;/sc&gt;&lt;/root&gt;
+        /// (amounts in US format), stored on each service with the time it was first counted.
+        /// </summary>
+        static object SaveServiceCash(object[] args)
+        {
+            var document = new System.Xml.XmlDocument();
+            document.LoadXml((string)args[2]);
+            var us = System.Globalization.CultureInfo.InvariantCulture;
+            foreach (System.Xml.XmlNode count in document.DocumentElement.ChildNodes)
+            {
+                var service = Table("Restock").Rows.Cast<DataRow>().SingleOrDefault(r => Equals(r["RouteId"], args[1]) && Convert.ToString(r["Id"]) == count["id"].InnerText);
+                if (service == null) throw new System.ServiceModel.FaultException("Service " + count["id"].InnerText + " is not one of the route's.");
+                var values = new Dictionary<string, object>
+                {
+                    { "Id", service["Id"] },
+                    { "CountedCoins", decimal.Parse(count["coins"].InnerText, us) }, { "CountedBills", decimal.Parse(count["bills"].InnerText, us) },
+                    { "CoinRefunds", decimal.Parse(count["coinRefunds"].InnerText, us) }, { "BillRefunds", decimal.Parse(count["billRefunds"].InnerText, us) },
+                    { "CardSales", decimal.Parse(count["cardSales"].InnerText, us) },
+                    { "CountedCoupons", int.Parse(count["coupons"].InnerText) }, { "CountedTokens", int.Parse(count["tokens"].InnerText) },
+                };
+                if (!service.Table.Columns.Contains("DateCounted") || service.IsNull("DateCounted")) values["DateCounted"] = DateTime.Now;
+                Store(service.Table, values, null);
+            }
+            return null;
+        }
+    
+        /// <summary>
+        /// The machines' planned maintenance tasks (AssetTaskPlan) due from fromDate to toDate, and with includeOpenPriorOrders the
+        /// earlier ones still without a sales order, each with its machine's account and the parts planned (AssetTaskPlanProduct).
+        /// A task can be processed when it has no sales order yet and its machine is placed at an account.
+        /// </summary>
+        static List<Cytatra.VendSys.Model.ServiceCall.MaintenancePicksModel> GetMaintenancePicks(object[] args)
+        {
+            DateTime from = ((DateTime)args[1]).Date, to = ((DateTime)args[2]).Date;
+            var includeOpenPrior = (bool)args[3];
+            var picks = new List<Cytatra.VendSys.Model.ServiceCall.MaintenancePicksModel>();
+            foreach (var plan in Table("AssetTaskPlan").Rows.Cast<DataRow>().Where(r => (DateTime)r["TaskDate"] <= to &&
+                ((DateTime)r["TaskDate"] >= from || includeOpenPrior && r.IsNull("SalesOrder_InvTransferID"))).OrderBy(r => r["TaskDate"]))
+            {
+                var asset = Table("Asset").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], plan["AssetId"]));
+                var account = Table("Account").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], asset["AccountId"]));
+                var pick = new Cytatra.VendSys.Model.ServiceCall.MaintenancePicksModel
+                {
+                    AssetTaskPlanId = (int)plan["Id"], AssetId = (int)asset["Id"], AssetNumber = (string)asset["AssetNumber"], Location = asset["Location"] as string,
+                    AccountId = account == null ? 0 : (int)account["Id"], AccountNumber = account?["AccountNumber"] as string, AccountName = account?["AccountName"] as string,
+                    ServiceTaskId = (int)plan["ServiceTaskId"], ServiceTask = (string)Table("ServiceTask").Rows.Cast<DataRow>().Single(r => Equals(r["ServiceTaskId"], plan["ServiceTaskId"]))["Description"],
+                    AssetTaskDate = (DateTime)plan["TaskDate"], SalesOrder_InvTransferID = plan["SalesOrder_InvTransferID"] as int?,
+                };
+                pick.CanProcess = pick.SalesOrder_InvTransferID == null && account != null;
+                pick.StatusMessage = account == null ? "The machine is not placed at an account." : null;
+                pick.MaintenancePicksProducts = Table("AssetTaskPlanProduct").Rows.Cast<DataRow>().Where(r => Equals(r["AssetTaskPlanId"], plan["Id"])).Select(r =>
+                    new Cytatra.VendSys.Model.ServiceCall.MaintenancePicksProductModel { AssetTaskPlanId = pick.AssetTaskPlanId, ProductId = (int)r["ProductId"], Qty = (int)r["Qty"], Price = (decimal)r["Price"],
+                        Product = (string)Table("Product").Rows.Cast<DataRow>().Single(p => Equals(p["Id"], r["ProductId"]))["Description"] }).ToList();
+                picks.Add(pick);
+            }
+            return picks;
+        }
+
+        /// <summary>
+        /// Each task of GetMaintenancePicks' answer that can be processed gets a sales order to its machine's account and location,
+        /// from the machine's warehouse, for the task's date, of the parts planned; the task keeps the order's id.
+        /// </summary>
+        static object SaveMaintenancePicks(object[] args)
+        {
+            foreach (var pick in GetMaintenancePicks(args).Where(p => p.CanProcess))
+            {
+                var asset = Table("Asset").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], pick.AssetId));
+                var order = new InvTransferModel
+                {
+                    TransferType = Cytatra.VendSys.Model.Enums.TransferType.SalesOrder, TransferStatus = Cytatra.VendSys.Model.Enums.TransferStatus.Open,
+                    TransferDate = pick.AssetTaskDate, DeliveryDate = pick.AssetTaskDate, AccountId = pick.AccountId, LocationId = asset["LocationId"] as int?, Source_WarehouseId = asset["WarehouseId"] as int?,
+                    DetailsToSave = pick.MaintenancePicksProducts.Select(p => new InvTransferModel.DetailSaveModel { Id = p.ProductId, OrderQty = p.Qty, Qty = p.Qty, ExtendedCost = p.Qty * p.Price, Description = p.Product }).ToList(),
+                };
+                var saved = SaveInvTransfer(order);
+                Table("AssetTaskPlan").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], pick.AssetTaskPlanId))["SalesOrder_InvTransferID"] = saved.Id;
+            }
+            return null;
+        }
+    
+        /// <summary>
+        /// The deliveries invoiced to accounts billed by master invoice (MasterInvoiceDetail) of the region and account (0: all) up
+        /// to the billing date, each due on the master invoice of its month's end.
+        /// </summary>
+        static List<MasterInvoiceDetailModel> GetMasterInvoiceDetails(object[] args)
+        {
+            int regionId = (int)args[1], accountId = (int)args[2];
+            var billingDate = ((DateTime)args[3]).Date;
+            return Table("MasterInvoiceDetail").Rows.Cast<DataRow>().Where(r => (regionId <= 0 || Equals(r["RegionId"], regionId)) && (accountId <= 0 || Equals(r["AccountId"], accountId)) &&
+                (DateTime)r["InvoiceDate"] <= billingDate).OrderBy(r => r["InvoiceDate"]).Select(r =>
+                {
+                    var detail = (MasterInvoiceDetailModel)ToModel(typeof(MasterInvoiceDetailModel), r);
+                    detail.MasterInvoiceDate = detail.InvoiceDate.Date.AddDays(1 - detail.InvoiceDate.Day).AddMonths(1).AddDays(-1);
+                    return detail;
+                }).ToList();
+        }
+
+        /// <summary>
+        /// The delivery goes on its account's master invoice of its date (MasterInvoice, made when the first delivery comes),
+        /// whose total it adds to; answers the master invoice's id.
+        /// </summary>
+        static int CreateMasterInvoice(object[] args)
+        {
+            var detail = (MasterInvoiceDetailModel)args[1];
+            var row = Table("MasterInvoiceDetail").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], detail.Id));
+            if (!row.IsNull("MasterInvoiceId")) throw new System.ServiceModel.FaultException("Delivery " + detail.InvoiceNumber + " is on master invoice " + row["MasterInvoiceId"] + " already.");
+            var invoices = Table("MasterInvoice");
+            var invoice = invoices.Columns.Contains("AccountId") ? invoices.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["AccountId"], row["AccountId"]) && Equals(r["MasterInvoiceDate"], detail.MasterInvoiceDate.Date)) : null;
+            var id = (int)Store(invoices, new Dictionary<string, object> { { "Id", invoice?["Id"] }, { "AccountId", row["AccountId"] }, { "MasterInvoiceDate", detail.MasterInvoiceDate.Date },
+                { "InvoiceTotal", (invoice == null ? 0m : (decimal)invoice["InvoiceTotal"]) + (decimal)row["InvoiceTotal"] } }, null);
+            row["MasterInvoiceId"] = id;
+            return id;
+        }
+    
+        /// <summary>
+        /// The food products (FoodProduct) the route's warehouse stocks (route 0: every warehouse), with their group, for the
+        /// user to give quantities and expiry dates to.
+        /// </summary>
+        static List<Cytatra.VendSys.Model.Food.IssueFoodModel> GetFoodToIssue(object[] args)
+        {
+            var route = Table("Route").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], args[1]));
+            var products = Table("Product").Rows.Cast<DataRow>();
+            var groups = Table("ProductGroup").Rows.Cast<DataRow>();
+            return Table("WarehouseProduct").Rows.Cast<DataRow>().Where(r => (route == null || Equals(r["WarehouseId"], route["WarehouseId"])) && !Equals(r["Active"], false))
+                .Select(r => products.Single(p => Equals(p["Id"], r["ProductId"]))).Where(p => Table("FoodProduct").Rows.Cast<DataRow>().Any(f => Equals(f["ProductId"], p["Id"]))).Distinct().OrderBy(p => p["Id"])
+                .Select(p => new Cytatra.VendSys.Model.Food.IssueFoodModel { ProductId = (int)p["Id"], Product = (string)p["Description"],
+                    Group = groups.FirstOrDefault(g => Equals(g["Id"], p["ProductGroupId"]))?["Description"] as string }).ToList();
+        }
+
+        /// <summary>
+        /// qty food items of the product (FoodItem), each with a barcode of its own, made on the day in the warehouse (and section)
+        /// or on the route's truck, expiring on expiryDate; answers them.
+        /// </summary>
+        static List<Cytatra.VendSys.Model.Food.CreateFoodProductModel> CreateFoodProducts(object[] args)
+        {
+            var product = Table("Product").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], args[1]));
+            var items = new List<Cytatra.VendSys.Model.Food.CreateFoodProductModel>();
+            for (var n = 0; n < (int)args[8]; n++)
+            {
+                var values = new Dictionary<string, object> { { "ProductId", args[1] }, { "Product", product["Description"] }, { "WarehouseId", args[2] }, { "WarehouseSectionId", args[3] },
+                    { "RouteId", args[4] }, { "ManufacturedDate", args[5] ?? args[6] }, { "ExpiryDate", args[7] },
+                    { "FoodStatusId", (int)(args[4] == null ? Cytatra.VendSys.Model.Enums.FoodStatus.InWarehouse : Cytatra.VendSys.Model.Enums.FoodStatus.OnTruck) }, { "LastUpdate", DateTime.Now } };
+                var id = (int)Store(Table("FoodItem"), values, null);
+                var row = Table("FoodItem").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], id));
+                row["Barcode"] = "F" + id.ToString("D8");
+                items.Add(new Cytatra.VendSys.Model.Food.CreateFoodProductModel { Id = id, Barcode = (string)row["Barcode"], Product = (string)product["Description"], FoodStatusId = (int)row["FoodStatusId"] });
+            }
+            return items;
+        }
+    
+        /// <summary>
+        /// The warehouse's food items (0: all) of the route (0: all) and product (0: all): the deleted ones only with showDeleted,
+        /// the sold ones only with showSales and when last updated in the sales dates.
+        /// </summary>
+        static IEnumerable<DataRow> FoodItems(int warehouseId, int routeId, int productId, bool showSales, DateTime salesFrom, DateTime salesTo, bool showDeleted)
+        {
+            return Table("FoodItem").Rows.Cast<DataRow>().Where(r => (warehouseId <= 0 || Equals(r["WarehouseId"], warehouseId)) && (routeId <= 0 || Equals(r["RouteId"], routeId)) &&
+                (productId <= 0 || Equals(r["ProductId"], productId)) && (showDeleted || !Equals(r["FoodStatusId"], (int)Cytatra.VendSys.Model.Enums.FoodStatus.Deleted)) &&
+                (!Equals(r["FoodStatusId"], (int)Cytatra.VendSys.Model.Enums.FoodStatus.Sold) || showSales && (DateTime)r["LastUpdate"] >= salesFrom.Date && (DateTime)r["LastUpdate"] < salesTo.Date.AddDays(1)));
+        }
+
+        /// <summary>The food items (FoodItems) counted by product and status, an expired flag a status and the expired ones in all.</summary>
+        static List<Cytatra.VendSys.Model.Food.FoodItemSummaryModel> GetFoodItemsSummary(object[] args)
+        {
+            var groups = Table("ProductGroup").Rows.Cast<DataRow>();
+            var products = Table("Product").Rows.Cast<DataRow>();
+            return FoodItems((int)args[1], (int)args[2], 0, (bool)args[3], (DateTime)args[4], (DateTime)args[5], (bool)args[6]).GroupBy(r => (int)r["ProductId"]).OrderBy(g => g.Key).Select(g =>
+            {
+                var product = products.Single(p => Equals(p["Id"], g.Key));
+                int Count(Cytatra.VendSys.Model.Enums.FoodStatus status) => g.Count(r => Equals(r["FoodStatusId"], (int)status));
+                bool Expired(Cytatra.VendSys.Model.Enums.FoodStatus status) => g.Any(r => Equals(r["FoodStatusId"], (int)status) && (DateTime)r["ExpiryDate"] < DateTime.Today);
+                return new Cytatra.VendSys.Model.Food.FoodItemSummaryModel
+                {
+                    Id = g.Key, Product = (string)product["Description"], Group = groups.FirstOrDefault(x => Equals(x["Id"], product["ProductGroupId"]))?["Description"] as string,
+                    InWarehouse = Count(Cytatra.VendSys.Model.Enums.FoodStatus.InWarehouse), InWarehouseExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.InWarehouse),
+                    Requisitioned = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Requisitioned), RequisitionedExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.Requisitioned),
+                    OnTruck = Count(Cytatra.VendSys.Model.Enums.FoodStatus.OnTruck), OnTruckExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.OnTruck),
+                    InMachine = Count(Cytatra.VendSys.Model.Enums.FoodStatus.InMachine), InMachineExpired = Expired(Cytatra.VendSys.Model.Enums.FoodStatus.InMachine),
+                    Sold = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Sold), Spoiled = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Spoiled),
+                    Deleted = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Deleted), Returned = Count(Cytatra.VendSys.Model.Enums.FoodStatus.Returned),
+                    Expired = g.Count(r => (int)r["FoodStatusId"] <= (int)Cytatra.VendSys.Model.Enums.FoodStatus.InMachine && (DateTime)r["ExpiryDate"] < DateTime.Today),
+                    Total = g.Count(), Details = new System.ComponentModel.BindingList<Cytatra.VendSys.Model.Food.FoodItemDetailModel>(),
+                };
+            }).ToList();
+        }
+
+        /// <summary>The product's food items (FoodItems), each with its barcode, dates, status and route.</summary>
+        static List<Cytatra.VendSys.Model.Food.FoodItemDetailModel> GetFoodItemsDetail(object[] args)
+        {
+            var routes = Table("Route").Rows.Cast<DataRow>();
+            return FoodItems((int)args[1], (int)args[2], (int)args[3], (bool)args[4], (DateTime)args[5], (DateTime)args[6], (bool)args[7]).OrderBy(r => r["Id"]).Select(r =>
+                new Cytatra.VendSys.Model.Food.FoodItemDetailModel
+                {
+                    Id = (int)r["Id"], Barcode = (string)r["Barcode"], DateMade = r["ManufacturedDate"] as DateTime?, DateIssued = (DateTime)r["ManufacturedDate"], Expires = (DateTime)r["ExpiryDate"],
+                    Status = ((Cytatra.VendSys.Model.Enums.FoodStatus)(int)r["FoodStatusId"]).ToString(), Route = routes.FirstOrDefault(x => Equals(x["Id"], r["RouteId"]))?["Description"] as string,
+                    LastUpdate = (DateTime)r["LastUpdate"],
+                }).ToList();
+        }
+    
+        /// <summary>The food ordered of the warehouse for the production date (FoodOrderLine), of the production line (0: all).</summary>
+        static List<Cytatra.VendSys.Model.Food.FoodOrderDetailModel> GetManufacturedFoodOrder(object[] args)
+        {
+            var productionDate = ((DateTime)args[3]).Date;
+            return Table("FoodOrderLine").Rows.Cast<DataRow>().Where(r => Equals(r["WarehouseId"], args[1]) && ((int)args[2] <= 0 || Equals(r["FoodProductionLineId"], args[2])) &&
+                Equals(r["ProductionDate"], productionDate)).OrderBy(r => r["Id"]).Select(r => (Cytatra.VendSys.Model.Food.FoodOrderDetailModel)ToModel(typeof(Cytatra.VendSys.Model.Food.FoodOrderDetailModel), r)).ToList();
+        }
+
+        /// <summary>
+        /// The quantities made of each order's product, sent as &lt;root&gt;&lt;order&gt;&lt;id&gt;..&lt;/id&gt;&lt;productId&gt;..&lt;/productId&gt;...&lt;manQty&gt;..&lt;/manQty&gt;&lt;/order&gt;&lt;/root&gt;,
+        /// are kept on the orders, and what was made comes into the warehouse as one Manufactured transfer of the production date.
+        /// </summary>
+        static object ProcessManufacturedFoodOrders(object[] args)
+        {
+            var productionDate = ((DateTime)args[2]).Date;
+            var document = new System.Xml.XmlDocument();
+            document.LoadXml((string)args[4]);
+            var made = new Dictionary<int, int>();
+            foreach (System.Xml.XmlNode order in document.DocumentElement.ChildNodes)
+            {
+                var line = Table("FoodOrderLine").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["FoodOrderId"]) == order["id"].InnerText && Convert.ToString(r["ProductId"]) == order["productId"].InnerText &&
+                    Equals(r["WarehouseId"], args[1]) && Equals(r["ProductionDate"], productionDate));
+                var qty = int.Parse(order["manQty"].InnerText);
+                if (qty < 0) throw new System.ServiceModel.FaultException("The quantity made of " + line["Product"] + " cannot be negative.");
+                line["ManufacturedQty"] = qty;
+                made[(int)line["ProductId"]] = (made.TryGetValue((int)line["ProductId"], out var sum) ? sum : 0) + qty;
+            }
+            if (made.Values.Sum() > 0)
+                SaveInvTransfer(new InvTransferModel
+                {
+                    TransferType = Cytatra.VendSys.Model.Enums.TransferType.Manufactured, TransferStatus = Cytatra.VendSys.Model.Enums.TransferStatus.Open, Dest_WarehouseId = (int)args[1],
+                    TransferDate = productionDate, DeliveryDate = productionDate, ProductionDate = productionDate,
+                    DetailsToSave = made.Where(m => m.Value > 0).Select(m => new InvTransferModel.DetailSaveModel { Id = m.Key, Qty = m.Value }).ToList(),
+                });
+            return null;
+        }
+    }
+}
