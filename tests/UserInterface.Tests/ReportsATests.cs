@@ -116,6 +116,11 @@ namespace UserInterface.Tests
         [InlineData("mniPurchasingHistoryGLReport", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;dtpDate=2026-11-01..2026-12-31", "Product", "Cola 12oz", "cmbRegion=2;cmbWarehouse=0;cmbWarehouse=2;cmbSupplier=0;cmbSupplier=2", "Candy bar")]
         [InlineData("mniAssetIngredientUsageVarianceReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniMachineActivityReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
+        [InlineData("mniCashVariance", "cmbRegion=1;cmbWarehouse=1;dateRange=2026-11-01..2026-12-31", "Route", "Route 101,Route 102", "cmbRoute=2", "Route 102")]
+        [InlineData("mniForecastingReview", "cmbRoute=1;dateRange=2026-11-01..2026-12-31", "Route", "Route 101", "cmbRoute=3", "Route 201")]
+        [InlineData("mniDataQuery", "cmbRegion=1", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
+        [InlineData("mniCommissionReconciliation", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
+        [InlineData("mniCommissionReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "Payee", "Acme Social Fund,Lakeside Volunteers", "cmbRegion=2", "Eastgate Union")]
         public void ReportShowsTheRowsItsCriteriaSelect(string menuItem, string criteria, string column, string rows, string otherCriteria, string otherRows)
         {
             var main = ServerFixture.Main();
@@ -138,6 +143,7 @@ namespace UserInterface.Tests
         [Theory]
         [InlineData("mniCashSummary", "cmbWarehouse=1", "Route", "RestockId", "Enter Service Cards | 1001")]
         [InlineData("mniMachineActivityReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "AssetNumber", "Asset | 1001")]
+        [InlineData("mniCashVariance", "cmbRegion=1;cmbWarehouse=1;dateRange=2026-11-01..2026-12-31", "Route", "Id", "Enter Service Cards | 1001")]
         public void DoubleClickedRowOpensItsRecord(string menuItem, string criteria, string column, string cell, string shown)
         {
             Security.Permissions.Add(Permission.Permission_ViewAsset);
@@ -155,7 +161,7 @@ namespace UserInterface.Tests
                 var row = Find<UltraGrid>(screen, "reportGrid").Rows[0];
                 if (row.ChildBands != null && row.ChildBands.Count > 0) row = row.ChildBands[0].Rows[0];
                 var opened = main.MdiChildren;
-                screen.GetType().GetMethod("reportGrid_DoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic)
+                (screen.GetType().GetMethod("reportGrid_DoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic) ?? typeof(BaseReportForm).GetMethod("reportGrid_DoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic))
                     .Invoke(screen, new object[] { screen, new DoubleClickCellEventArgs(row.Cells[cell]) });
                 Settle();
                 using (var record = main.MdiChildren.Except(opened).Single())
