@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Account;
+using Cytatra.VendSys.Model.Food;
 using Cytatra.VendSys.Model.Product;
 using Cytatra.VendSys.Model.Responses;
 using Cytatra.VendSys.WebServiceProxy.ServiceRef;
@@ -147,6 +148,40 @@ namespace VendSysServer
                 foreach (var value in values) row[value.Key] = value.Value ?? DBNull.Value;
             }
             return products.DocumentElement.ChildNodes.Count;
+        }
+
+        /// <summary>The routes of the warehouse (0: of all) with the menus each offers (RouteMenu), and the menus.</summary>
+        static RouteMenusModel GetRouteMenus(object[] args)
+        {
+            var warehouseId = (int)args[1];
+            var warehouses = Table("Warehouse").Rows.Cast<DataRow>();
+            var links = Table("RouteMenu").Rows.Cast<DataRow>();
+            return new RouteMenusModel
+            {
+                WarehouseId = warehouseId,
+                Routes = Table("Route").Rows.Cast<DataRow>().Where(r => !Equals(r["Active"], false) && (warehouseId <= 0 || Equals(r["WarehouseId"], warehouseId))).Select(r => new RouteMenusModel.RouteMenuRoute
+                {
+                    RouteId = (int)r["Id"],
+                    Route = (string)r["Description"],
+                    WarehouseId = (int)r["WarehouseId"],
+                    Warehouse = warehouses.Where(w => Equals(w["Id"], r["WarehouseId"])).Select(w => (string)w["Description"]).FirstOrDefault(),
+                    DriverName = r.Table.Columns.Contains("DriverName") ? r["DriverName"] as string : null,
+                    MenuIds = links.Where(l => Equals(l["RouteId"], r["Id"])).Select(l => (int)l["MenuId"]).ToList(),
+                }).ToList(),
+                Menus = Table("Menu").Rows.Cast<DataRow>().Where(r => !Equals(r["Active"], false)).Select(r => (MenuModel)ToModel(typeof(MenuModel), r)).ToList(),
+            };
+        }
+
+        /// <summary>Each route's menus become the ones it now offers.</summary>
+        static object SaveRouteMenus(object[] args)
+        {
+            var links = Table("RouteMenu");
+            foreach (var route in ((RouteMenusModel)args[1]).Routes)
+            {
+                links.Rows.Cast<DataRow>().Where(l => Equals(l["RouteId"], route.RouteId)).ToList().ForEach(links.Rows.Remove);
+                foreach (var menuId in route.MenuIds ?? new List<int>()) links.Rows.Add(route.RouteId, menuId);
+            }
+            return null;
         }
 
         /// <summary>A user's values by their parameters' names; a new user is no technician nor route supervisor.</summary>

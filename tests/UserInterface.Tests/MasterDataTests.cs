@@ -29,7 +29,7 @@ namespace UserInterface.Tests
             foreach (var permission in new[] { Permission.AccountAdmin, Permission.AddNewAsset, Permission.UsersEdit, Permission.VENDSYS_INTEGRATION_MGMT,
                 Permission.EditProduct, Permission.SaveProduct, Permission.Permission_ModifyProduct, Permission.AddEditP, Permission.AddPromotion, Permission.RestockPolicy,
                 Permission.Inventory_Supplier_Update, Permission.CanEditSupplierPricingAndStock, Permission.CanViewSupplierPricing, Permission.EDIT_PRODUCT_TAX_CLASSES,
-                Permission.VIEW_PRODUCT_TAX_CLASSES, Permission.Create_or_update_warehouse_product_groups, Permission.ViewAssetSales }) Security.Permissions.Add(permission);
+                Permission.VIEW_PRODUCT_TAX_CLASSES, Permission.Create_or_update_warehouse_product_groups, Permission.ViewAssetSales, Permission.MobileReceiving }) Security.Permissions.Add(permission);
         }
 
         static ClientProxy Server => ClientProxy.Instance;
@@ -104,7 +104,7 @@ namespace UserInterface.Tests
 
         static Infragistics.Win.UltraWinGrid.UltraGrid Grid(Control screen, string name) => Find<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, name);
 
-        static void Call(Control screen, string method) => screen.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+        static void Call(Control screen, string method, params object[] args) => screen.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
 
         /// <summary>New with nothing entered gets the screen's message; then each record is entered after New and saved,
         /// and the last one changed and saved again.</summary>
@@ -280,6 +280,32 @@ namespace UserInterface.Tests
                     Assert.Equal(route == 0 ? new[] { "1001", "1002" } : new[] { "1002" }, Grid(screen, "gridAssets").Rows.Select(r => Convert.ToString(r.Cells["AssetNumber"].Value)));
                 }
             }
+        }
+    
+        /// <summary>A warehouse's routes offer the menus ticked on their rows.</summary>
+        [Fact]
+        public void RouteMenus()
+        {
+            foreach (var reopened in new[] { false, true })
+                FromMenu("mniRouteMenus", screen =>
+                {
+                    Enter(screen, "cmbWarehouse", 1);
+                    var rows = Grid(screen, "gridRouteMenus").Rows;
+                    Assert.Equal(new[] { "Route 101", "Route 102" }, rows.Select(r => Convert.ToString(r.Cells["Route"].Value)));
+                    if (reopened)
+                    {
+                        Assert.All(rows, r => Assert.Equal(true, r.Cells["3001"].Value));
+                        return;
+                    }
+                    foreach (var row in rows)
+                    {
+                        row.Cells["3001"].Value = true;
+                        Call(screen, "gridRouteMenus_CellChange", Grid(screen, "gridRouteMenus"), new Infragistics.Win.UltraWinGrid.CellEventArgs(row.Cells["3001"]));
+                    }
+                    Assert.Equal("", Save(screen));
+                });
+
+            Assert.Equal(new[] { "1,3001", "3001" }, Server.GetRouteMenus(1).Routes.Select(r => string.Join(",", r.MenuIds.OrderBy(m => m))));
         }
     }
 }
