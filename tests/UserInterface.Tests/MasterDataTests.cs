@@ -132,8 +132,8 @@ namespace UserInterface.Tests
                 new object[] { "txtAssetNumber", "M3001", "txtSerialNumber", "S3001", "cmbModel", 1, "cmbAssetOwner", 1, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1 },
                 new object[] { "txtAssetNumber", "M3002", "txtSerialNumber", "S3002", "cmbModel", 2, "cmbAssetOwner", 2, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1 },
                 new object[] { "cmbAssetStatus", 2 },
-                // The install warehouse list loads when it drops down.
-                s => { Call(s, "cmbWarehouse_RefreshButtonClicked"); Enter(s, "cmbWarehouse", 1); }));
+                // The install warehouse list loads when it drops down; the comms device takes effect after the last period close.
+                s => { Call(s, "cmbWarehouse_RefreshButtonClicked"); Enter(s, "cmbWarehouse", 1, "dtpCommsDeviceEffectiveDate", ((DateTime)Server.GetPreviousPeriod(1).Tables[0].Rows[0]["FromDate"]).AddDays(1)); }));
 
             var saved = Server.SearchAssets("M300", true).Tables[0].Rows.Cast<DataRow>().Where(r => ((string)r["AssetNumber"]).StartsWith("M300")).OrderBy(r => r["AssetNumber"]).ToList();
             Assert.Equal(new object[] { "S3001", "S3002" }, saved.Select(r => r["SerialNumber"]));
