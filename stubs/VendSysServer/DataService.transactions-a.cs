@@ -311,7 +311,7 @@ namespace VendSysServer
 
         /// <summary>
         /// Each task of GetMaintenancePicks' answer that can be processed gets a sales order to its machine's account and location,
-        /// from the machine's warehouse, for the task's date, of the parts planned; the task keeps the order's id.
+        /// from the machine's warehouse (a machine at an account: its route's), for the task's date, of the parts planned; the task keeps the order's id.
         /// </summary>
         static object SaveMaintenancePicks(object[] args)
         {
@@ -321,7 +321,7 @@ namespace VendSysServer
                 var order = new InvTransferModel
                 {
                     TransferType = Cytatra.VendSys.Model.Enums.TransferType.SalesOrder, TransferStatus = Cytatra.VendSys.Model.Enums.TransferStatus.Open,
-                    TransferDate = pick.AssetTaskDate, DeliveryDate = pick.AssetTaskDate, AccountId = pick.AccountId, LocationId = asset["LocationId"] as int?, Source_WarehouseId = asset["WarehouseId"] as int?,
+                    TransferDate = pick.AssetTaskDate, DeliveryDate = pick.AssetTaskDate, AccountId = pick.AccountId, LocationId = asset["LocationId"] as int?, Source_WarehouseId = asset["WarehouseId"] as int? ?? Table("Route").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], asset["RouteId"])).Select(r => r["WarehouseId"] as int?).FirstOrDefault(),
                     DetailsToSave = pick.MaintenancePicksProducts.Select(p => new InvTransferModel.DetailSaveModel { Id = p.ProductId, OrderQty = p.Qty, Qty = p.Qty, ExtendedCost = p.Qty * p.Price, Description = p.Product }).ToList(),
                 };
                 var saved = SaveInvTransfer(order);
