@@ -116,9 +116,14 @@ namespace UserInterface.Tests
         {
             FromMenu(menuItem, screen =>
             {
-                // December 2026, the main warehouse, route 101 (the stock count variance then offers its one count date).
+                // December 2026 (period and dates), the main warehouse, route 101 (the stock count variance then offers its one count date).
                 foreach (var criterion in criteria.Split(','))
                     Set(screen, criterion, criterion == "cmbPeriod" ? 2 : 1);
+                foreach (var dates in screen.Controls.Find("dtpDateRange", true).OfType<DateRangeEditor>())
+                {
+                    dates.FromDate = new DateTime(2026, 12, 1);
+                    dates.ToDate = new DateTime(2026, 12, 31);
+                }
                 Settle();
                 ServerFixture.Messages.Clear();
                 Run(screen);
