@@ -7,6 +7,8 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Account;
+using Cytatra.VendSys.Model.Food;
+using Cytatra.VendSys.Model.Product;
 using Cytatra.VendSys.Model.Responses;
 using Cytatra.VendSys.WebServiceProxy.ServiceRef;
 
@@ -93,6 +95,93 @@ namespace VendSysServer
                 values[install] = null;
             values["Description"] = asset.AssetNumber + " " + Table("Model").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], asset.ModelId)).Select(r => r["Description"]).FirstOrDefault();
             return new SaveAssetResponse { AssetId = (int)Store(table, values, asset), Success = true };
+        }
+
+        /// <summary>
+        /// A screen's model of the record of the id (0: of the blank record a new one starts from), its lists the whole
+        /// tables of their items but for the record's own (those naming it by its id).
+        /// </summary>
+        static object FormModel(Type type, string entity, int id)
+        {
+            var table = Table(entity);
+            var rows = id > 0 ? table.Rows.Cast<DataRow>().Where(r => Matches(r, "id", id, table)).ToArray()
+                : ((DataTable)Answer(typeof(DataTable), table, new DataRow[0], entity, (r, t) => true, new[] { "new" })).Rows.Cast<DataRow>().ToArray();
+            return Answer(type, table, rows, entity, (r, t) => true, new string[0]);
+        }
+
+        static ProductFormModel GetProduct(object[] args)
+        {
+            return (ProductFormModel)FormModel(typeof(ProductFormModel), "Product", (int)args[1]);
+        }
+
+        /// <summary>The company's one record takes the values saved (under its columns).</summary>
+        static object SaveCompanyInfo(object[] args)
+        {
+            var table = Table("CompanyInfo");
+            var values = ColumnValues(table, args[1]);
+            values["Id"] = table.Rows[0]["Id"];
+            Store(table, values, null);
+            return null;
+        }
+
+        /// <summary>
+        /// Each product of the list (&lt;root&gt;&lt;sp&gt;&lt;productId&gt;..&lt;price&gt;..&lt;/sp&gt;..&lt;/root&gt;) as the warehouse's supplier's
+        /// product of that id, its price the unit price. Answers the count saved.
+        /// </summary>
+        static int SaveSupplierProducts(object[] args)
+        {
+            var table = Table("SupplierProduct");
+            var products = new System.Xml.XmlDocument();
+            products.LoadXml((string)args[3]);
+            foreach (System.Xml.XmlNode sp in products.DocumentElement.ChildNodes)
+            {
+                var values = new Dictionary<string, object> { { "WarehouseId", args[1] }, { "SupplierId", args[2] } };
+                foreach (System.Xml.XmlNode field in sp.ChildNodes)
+                {
+                    var column = table.Columns[field.Name == "price" ? "UnitPrice" : field.Name];
+                    if (column != null) values[column.ColumnName] = field.InnerText == "" ? null : Convert.ChangeType(field.InnerText, column.DataType, System.Globalization.CultureInfo.InvariantCulture);
+                }
+                var product = Table("Product").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], values["ProductId"]));
+                var row = table.Rows.Cast<DataRow>().FirstOrDefault(r => new[] { "WarehouseId", "SupplierId", "ProductId" }.All(k => Equals(Convert.ToString(r[k]), Convert.ToString(values[k]))));
+                if (row == null) table.Rows.Add(row = table.NewRow());
+                if (product != null) { row["Number"] = product["Number"]; row["Product"] = product["Description"]; }
+                foreach (var value in values) row[value.Key] = value.Value ?? DBNull.Value;
+            }
+            return products.DocumentElement.ChildNodes.Count;
+        }
+
+        /// <summary>The routes of the warehouse (0: of all) with the menus each offers (RouteMenu), and the menus.</summary>
+        static RouteMenusModel GetRouteMenus(object[] args)
+        {
+            var warehouseId = (int)args[1];
+            var warehouses = Table("Warehouse").Rows.Cast<DataRow>();
+            var links = Table("RouteMenu").Rows.Cast<DataRow>();
+            return new RouteMenusModel
+            {
+                WarehouseId = warehouseId,
+                Routes = Table("Route").Rows.Cast<DataRow>().Where(r => !Equals(r["Active"], false) && (warehouseId <= 0 || Equals(r["WarehouseId"], warehouseId))).Select(r => new RouteMenusModel.RouteMenuRoute
+                {
+                    RouteId = (int)r["Id"],
+                    Route = (string)r["Description"],
+                    WarehouseId = (int)r["WarehouseId"],
+                    Warehouse = warehouses.Where(w => Equals(w["Id"], r["WarehouseId"])).Select(w => (string)w["Description"]).FirstOrDefault(),
+                    DriverName = r.Table.Columns.Contains("DriverName") ? r["DriverName"] as string : null,
+                    MenuIds = links.Where(l => Equals(l["RouteId"], r["Id"])).Select(l => (int)l["MenuId"]).ToList(),
+                }).ToList(),
+                Menus = Table("Menu").Rows.Cast<DataRow>().Where(r => !Equals(r["Active"], false)).Select(r => (MenuModel)ToModel(typeof(MenuModel), r)).ToList(),
+            };
+        }
+
+        /// <summary>Each route's menus become the ones it now offers.</summary>
+        static object SaveRouteMenus(object[] args)
+        {
+            var links = Table("RouteMenu");
+            foreach (var route in ((RouteMenusModel)args[1]).Routes)
+            {
+                links.Rows.Cast<DataRow>().Where(l => Equals(l["RouteId"], route.RouteId)).ToList().ForEach(links.Rows.Remove);
+                foreach (var menuId in route.MenuIds ?? new List<int>()) links.Rows.Add(route.RouteId, menuId);
+            }
+            return null;
         }
 
         /// <summary>A user's values by their parameters' names; a new user is no technician nor route supervisor.</summary>
