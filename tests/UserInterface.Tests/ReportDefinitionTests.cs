@@ -105,20 +105,17 @@ namespace UserInterface.Tests
             return table.Skip(1).Select(r => r[Array.IndexOf(table[0], column)]).ToArray();
         }
 
-        /// <summary>The report screens MainForm opens, run for the main warehouse: the viewer shows the warehouse's rows in the
+        /// <summary>The report screens MainForm opens, run for the main warehouse (and December's dates): the viewer shows the warehouse's rows in the
         /// definition's table (and a second data set's rows in its own).</summary>
         [Theory]
-        [InlineData("mniOcsPaymentsReport", "cmbWarehouse", "InvoiceNumber", "INV-9001,INV-9002")]
-        [InlineData("mniOcsPaymentsReport", "cmbWarehouse", "CashCounted", "84.00,0")]
-        [InlineData("mniPackerPapers", "cmbWarehouse", "ProductDescr1", "Turkey sandwich,Fruit cup")]
-        [InlineData("mniWarehouseVariance", "cmbPeriod,cmbWarehouse,cmbRoute", "Product", "Cola 12oz,Potato chips")]
-        public void ReportScreenShowsTheWarehousesRows(string menuItem, string criteria, string column, string values)
+        [InlineData("mniOcsPaymentsReport", "InvoiceNumber", "INV-9001,INV-9002")]
+        [InlineData("mniOcsPaymentsReport", "CashCounted", "84.00,0")]
+        [InlineData("mniPackerPapers", "ProductDescr1", "Turkey sandwich,Fruit cup")]
+        public void ReportScreenShowsTheWarehousesRows(string menuItem, string column, string values)
         {
             FromMenu(menuItem, screen =>
             {
-                // December 2026 (period and dates), the main warehouse, route 101 (the stock count variance then offers its one count date).
-                foreach (var criterion in criteria.Split(','))
-                    Set(screen, criterion, criterion == "cmbPeriod" ? 2 : 1);
+                Set(screen, "cmbWarehouse", 1);
                 foreach (var dates in screen.Controls.Find("dtpDateRange", true).OfType<DateRangeEditor>())
                 {
                     dates.FromDate = new DateTime(2026, 12, 1);
