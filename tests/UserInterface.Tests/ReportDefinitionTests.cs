@@ -1,5 +1,5 @@
 using System;
-using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -54,7 +54,7 @@ namespace UserInterface.Tests
 
         static void Run(Form screen) => typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
 
-        static System.Collections.Generic.IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
         /// <summary>The viewer's tables: for each, its column headers and its rows' cells.</summary>
         static string[][][] Shown(Form screen) =>
@@ -63,16 +63,13 @@ namespace UserInterface.Tests
                     .Concat(g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray())).ToArray())
                 .ToArray();
 
-        /// <summary>The definition loaded without error and each data source the screen handed the viewer shows its rows.</summary>
+        /// <summary>The screen loaded its definition without an error box, and every field of it is found in the rows handed over; gives the tables shown.</summary>
         static string[][][] AssertShown(Form screen)
         {
             Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
             var report = Find<ReportViewer>(screen, "reportViewer").LocalReport;
             Assert.NotNull(report.ReportDefinition);
-            var warnings = new Warning[0];
-            string mime, encoding, extension;
-            string[] streams;
-            report.Render("PDF", null, out mime, out encoding, out extension, out streams, out warnings);
+            report.Render("PDF", null, out _, out _, out _, out _, out Warning[] warnings);
             Assert.Empty(warnings.Select(w => w.Message));
             return Shown(screen);
         }
