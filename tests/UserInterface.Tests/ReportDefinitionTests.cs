@@ -108,12 +108,13 @@ namespace UserInterface.Tests
         [InlineData("mniOcsPaymentsReport", "InvoiceNumber", "INV-9001,INV-9002")]
         [InlineData("mniOcsPaymentsReport", "CashCounted", "84.00,0")]
         [InlineData("mniPackerPapers", "ProductDescr1", "Turkey sandwich,Fruit cup")]
+        [InlineData("mniMachineProductCalories", "Product", "Potato chips,Candy bar")]
         public void ReportScreenShowsTheWarehousesRows(string menuItem, string column, string values)
         {
             FromMenu(menuItem, screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
-                foreach (var dates in screen.Controls.Find("dtpDateRange", true).OfType<DateRangeEditor>())
+                foreach (var dates in All(screen).OfType<DateRangeEditor>())
                 {
                     dates.FromDate = new DateTime(2026, 12, 1);
                     dates.ToDate = new DateTime(2026, 12, 31);
