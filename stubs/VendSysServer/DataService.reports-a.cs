@@ -67,5 +67,19 @@ namespace VendSysServer
                     criteria.Where(c => c.Key == "type" || c.Key == "fromDate" || c.Key == "toDate").Concat(new[] { new KeyValuePair<string, object>("assetId", machine.AssetId) }).ToList(), "Date");
             return machines;
         }
+
+        /// <summary>A custom report (CustomReport's StoredProcedureName) runs as the rows of the table of that name that its
+        /// parameters (@RegionId...) select, an id of 0 or less meaning all.</summary>
+        static DataSet ExecuteCustomReport(object[] args)
+        {
+            var table = Table((string)args[1]);
+            var criteria = ((Dictionary<string, object>)args[2] ?? new Dictionary<string, object>()).Select(p => new KeyValuePair<string, object>(
+                char.ToLowerInvariant(p.Key.TrimStart('@')[0]) + p.Key.TrimStart('@').Substring(1), p.Value)).ToList();
+            var answer = table.Clone();
+            foreach (var row in table.Rows.Cast<DataRow>().Where(r => criteria.All(c => Matches(r, c.Key, c.Value, table)))) answer.ImportRow(row);
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(answer);
+            return set;
+        }
     }
 }

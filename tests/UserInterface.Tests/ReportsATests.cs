@@ -66,6 +66,9 @@ namespace UserInterface.Tests
         {
             typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
             Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+            var chart = screen.Controls.Find("reportChart", true).OfType<Infragistics.Win.UltraWinChart.UltraChart>().FirstOrDefault();
+            if (chart != null)
+                return string.Join(",", ((IEnumerable)chart.DataSource ?? new object[0]).Cast<object>().Select(i => Convert.ToString(TypeDescriptor.GetProperties(i)[column].GetValue(i), CultureInfo.InvariantCulture)));
             var grid = Find<UltraGrid>(screen, "reportGrid");
             if (Convert.ToInt32(typeof(BaseReportForm).GetField("reportType", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)) != 0)
                 return string.Join(",", grid.Rows.Cast<UltraGridRow>().Select(r => Convert.ToString(r.Cells[column].Value, CultureInfo.InvariantCulture)));
@@ -121,6 +124,7 @@ namespace UserInterface.Tests
         [InlineData("mniDataQuery", "cmbRegion=1", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniCommissionReconciliation", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniCommissionReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "Payee", "Acme Social Fund,Lakeside Volunteers", "cmbRegion=2", "Eastgate Union")]
+        [InlineData("mniMachineHourlySalesReport", "cmbRegion=1;cmbAccount=1;cmbMachine=1;dateRange=2026-11-01..2026-12-31", "Hour", "9,12", "cmbAccount=2;cmbMachine=2", "10")]
         public void ReportShowsTheRowsItsCriteriaSelect(string menuItem, string criteria, string column, string rows, string otherCriteria, string otherRows)
         {
             var main = ServerFixture.Main();
