@@ -52,6 +52,8 @@ namespace UserInterface.Tests
                     check.Checked = bool.Parse(text);
                 else
                 {
+                    // A list loaded when it is dropped down is opened first, as a user picking from it does.
+                    if (control is ComboBox) typeof(ComboBox).GetMethod("OnDropDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
                     (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value"))
                         .SetValue(control, int.TryParse(text, out var number) ? (object)number : text);
                     // What a combo's choice loads into the others (a region's warehouses, a warehouse's routes) comes in first.
@@ -97,7 +99,7 @@ namespace UserInterface.Tests
         [InlineData("mniGlAdjustments", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "Product", "Cola 12oz,Potato chips", "dateRange=2026-12-01..2026-12-31", "Potato chips")]
         [InlineData("mniIngredientStaging", "cmbWarehouse=1;dtpProductionDate=2026-12-09", "Ingredient", "Sliced turkey,Wheat bread", "dtpProductionDate=2026-12-10", "Sliced ham")]
         [InlineData("mniDailyIngredientStaging", "cmbWarehouse=1;dtpProductionDate=2026-12-09", "Ingredient", "Sliced turkey", "cmbWarehouse=2", "Eggs")]
-        [InlineData("mniLotReconciliationReport", "cmbWarehouse=1;dtpProductionFromDate=2026-11-01;dtpProductionToDate=2026-12-31", "ProductLot", "L-1101,L-1209", "cmbWarehouse=2", "L-1210")]
+        [InlineData("mniLotReconciliationReport", "cmbWarehouse=1;cmbProduct=1;dtpProductionFromDate=2026-11-01;dtpProductionToDate=2026-12-31", "ProductLot", "L-1101", "cmbProduct=2", "L-1209")]
         [InlineData("mniDexEventsReport", "cmbWarehouse=1;dateRange=2026-11-01..2026-12-31", "EventCode", "EGS,EJJ", "cmbRoute=2", "EJJ")]
         [InlineData("mniIngredientCodeNumberReport", "cmbWarehouse=1", "SupplierProductCode", "MB-12,SW-CH1", "cmbWarehouse=2", "SW-CB3")]
         [InlineData("mniFoodMachinePerformance", "cmbWarehouse=1;dtpDateRange=2026-11-01..2026-12-31", "Product", "Turkey sandwich,Ham sandwich", "cmbRoute=1", "Turkey sandwich")]
@@ -108,7 +110,7 @@ namespace UserInterface.Tests
         [InlineData("mniMachineProductAgingReport", "cmbRegion=1", "Product", "Potato chips,Cola 12oz", "cmbRegion=2", "Candy bar")]
         [InlineData("mniConnectionGrid", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
         [InlineData("mniCashlessSalesReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
-        [InlineData("mniInventoryValueReport", "cmbWarehouse=1", "Product", "Cola 12oz,Potato chips", "cmbWarehouse=2", "Candy bar")]
+        [InlineData("mniInventoryValueReport", "cmbWarehouse=1;cmbPeriod=2", "Product", "Cola 12oz,Potato chips", "cmbWarehouse=2", "Candy bar")]
         [InlineData("mniBillingCostSummaryReport", "cmbAccount=1;dateRange=2026-11-01..2026-12-31", "Product", "Turkey sandwich,Ham sandwich", "cmbAccount=3", "Egg salad")]
         [InlineData("mniDepositSummaryReport", "cmbRegion=1;dtpDateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniCashSummary", "cmbWarehouse=1;dtpFrom=2026-11-01;dtpTo=2026-12-31", "Route", "Route 101,Route 102", "cmbWarehouse=2", "Route 201")]
@@ -135,6 +137,8 @@ namespace UserInterface.Tests
                 Settle();
                 ServerFixture.Messages.Clear();
                 SetCriteria(screen, criteria);
+                var load = (ToolStripItem)typeof(BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                Assert.True(load.Enabled, "Run is not enabled");
                 Assert.Equal(rows, Run(screen, column));
                 SetCriteria(screen, otherCriteria);
                 Assert.Equal(otherRows, Run(screen, column));
