@@ -529,5 +529,195 @@ namespace VendSysServer
                 transactions.Rows.Add(w.id, routeId, w.product, w.kind, w.type, w.date, w.qty);
             return set;
         }
+
+        /// <summary>
+        /// Accounts of the region and warehouse (0 for all) with at least the number of service calls in the dates (by incident
+        /// date), and under each its calls.
+        /// </summary>
+        static DataSet GetRepeatServiceCallsReport(object[] args)
+        {
+            int calls = (int)args[1], warehouseId = (int)args[4], regionId = (int)args[5];
+            DateTime from = ((DateTime)args[2]).Date, to = ((DateTime)args[3]).Date;
+            var accounts = Rows("Account").Where(a => (warehouseId <= 0 || Value<int>(a, "WarehouseId") == warehouseId) && (regionId <= 0 || Value<int>(a, "RegionId") == regionId))
+                .ToDictionary(a => Value<int>(a, "Id"));
+            var set = new DataSet("NewDataSet");
+            var summary = set.Tables.Add("RepeatServiceCalls");
+            summary.Columns.Add("AccountId", typeof(int));
+            summary.Columns.Add("AccountNumber");
+            summary.Columns.Add("AccountName");
+            summary.Columns.Add("ServiceCalls", typeof(int));
+            var detail = set.Tables.Add("ServiceCall");
+            detail.Columns.Add("Id", typeof(int));
+            detail.Columns.Add("AccountId", typeof(int));
+            detail.Columns.Add("DateCreated", typeof(DateTime));
+            detail.Columns.Add("DateUpdated", typeof(DateTime));
+            detail.Columns.Add("CallReason");
+            foreach (var account in Rows("ServiceCall").Where(c => accounts.ContainsKey(Value<int>(c, "AccountId")) && Value<DateTime>(c, "IncidentDate").Date >= from && Value<DateTime>(c, "IncidentDate").Date <= to)
+                .GroupBy(c => Value<int>(c, "AccountId")).Where(g => g.Count() >= calls))
+            {
+                summary.Rows.Add(account.Key, Value<string>(accounts[account.Key], "AccountNumber"), Value<string>(accounts[account.Key], "AccountName"), account.Count());
+                foreach (var call in account)
+                    detail.Rows.Add(Value<int>(call, "Id"), account.Key, Value<DateTime>(call, "IncidentDate"), Value<DateTime>(call, "DateUpdated", Value<DateTime>(call, "IncidentDate")),
+                        Value<string>(call, "CallReason") ?? Value<string>(call, "Complaint"));
+            }
+            set.Relations.Add("AccountServiceCalls", summary.Columns["AccountId"], detail.Columns["AccountId"], false);
+            return set;
+        }
+
+        /// <summary>
+        /// What moved on and off the routes (one, or all of the region's warehouse's for 0) in the dates, a line a product and
+        /// transaction, under the reconciliation's column: requisitions onto the route (Reqs), returns and waste off it, transfers
+        /// between routes (Transfers, less for the route given from) and what services filled into machines (Fills, kind -1).
+        /// </summary>
+        static List<(int route, string routeName, int product, int id, int kind, string type, DateTime date, int qty, string column)> Movements(int regionId, int warehouseId, int routeId, DateTime from, DateTime to)
+        {
+            var routes = Rows("Route").Where(r => (routeId <= 0 || Value<int>(r, "Id") == routeId) && (warehouseId <= 0 || Value<int>(r, "WarehouseId") == warehouseId)
+                && (regionId <= 0 || Value<int>(r, "RegionId") == regionId)).ToDictionary(r => Value<int>(r, "Id"), r => Value<string>(r, "Description"));
+            var moves = new List<(int, string, int, int, int, string, DateTime, int, string)>();
+            var kinds = new Dictionary<int, string> { { 1, "Reqs" }, { 2, "Returns" }, { 3, "Waste" }, { 4, "Transfers" } };
+            foreach (var transfer in Rows("InvTransfer").Where(t => kinds.ContainsKey(Value<int>(t, "TransferType")) && Value<int>(t, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Inactive
+                && Value<DateTime>(t, "TransferDate").Date >= from.Date && Value<DateTime>(t, "TransferDate").Date <= to.Date))
+            {
+                var kind = Value<int>(transfer, "TransferType");
+                foreach (var (route, sign) in new[] { (Value<int>(transfer, "Dest_RouteId"), 1), (Value<int>(transfer, "Source_RouteId"), kind == 4 ? -1 : 1) }.Where(r => routes.ContainsKey(r.Item1)))
+                    foreach (var line in Rows("InvTransferDetail").Where(l => Value<int>(l, "InvTransferId") == Value<int>(transfer, "Id") && Value<int>(l, "Qty") != 0))
+                        moves.Add((route, routes[route], Value<int>(line, "ProductId"), Value<int>(transfer, "Id"), kind, Enum.GetName(typeof(Cytatra.VendSys.Model.Enums.TransferType), kind),
+                            Value<DateTime>(transfer, "TransferDate"), sign * Value<int>(line, "Qty") * Units(line), kinds[kind]));
+            }
+            foreach (var service in Rows("Restock").Where(s => routes.ContainsKey(Value<int>(s, "RouteId")) && Value<DateTime>(s, "ServiceDate").Date >= from.Date && Value<DateTime>(s, "ServiceDate").Date <= to.Date))
+                foreach (var lane in Rows("Restock_1").Where(l => Value<int>(l, "RestockId") == Value<int>(service, "Id") && Value<int>(l, "QtyIn") != 0))
+                    moves.Add((Value<int>(service, "RouteId"), routes[Value<int>(service, "RouteId")], Value<int>(lane, "ProductId"), Value<int>(service, "Id"), -1, "Service", Value<DateTime>(service, "ServiceDate"), Value<int>(lane, "QtyIn"), "Fills"));
+            return moves;
+        }
+
+        static readonly string[] ReconciliationColumns = { "Reqs", "Returns", "Waste", "Fills", "Transfers", "End" };
+
+        /// <summary>The dates of a reconciliation: the period's, or (period 0) the month up to the date given.</summary>
+        static (DateTime from, DateTime to) ReconciliationDates(int periodId, DateTime toDate)
+        {
+            var period = Rows("FinancialPeriod").FirstOrDefault(p => Value<int>(p, "Id") == periodId);
+            return period != null ? (Value<DateTime>(period, "FromDate"), Value<DateTime>(period, "ToDate")) : (new DateTime(toDate.Year, toDate.Month, 1), toDate.Date);
+        }
+
+        static DataTable ReconciliationTable(DataSet set, string name, params (string, Type)[] columns)
+        {
+            var table = set.Tables.Add(name);
+            foreach (var (column, type) in columns) table.Columns.Add(column, type);
+            foreach (var column in name == "Transaction" ? new[] { "Qty" } : ReconciliationColumns) table.Columns.Add(column, typeof(int));
+            return table;
+        }
+
+        /// <summary>
+        /// The routes' movements in the period by product category and product (by route first when asked): requisitions, returns,
+        /// waste, fills and transfers, and what should be left (End: requisitions and transfers on, the rest off); an empty
+        /// Transaction table the screen fills from GetRouteReconciliationDetail as a product is opened.
+        /// </summary>
+        static DataSet GetRouteReconciliation(object[] args)
+        {
+            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5]);
+            bool byRoute = (bool)args[7];
+            var moves = Movements((int)args[2], (int)args[3], (int)args[4], from, to);
+            var set = new DataSet("NewDataSet");
+            var routes = ReconciliationTable(set, "Route", ("RouteId", typeof(int)), ("Route", typeof(string)));
+            var categories = ReconciliationTable(set, "ProductCategory", ("RouteId", typeof(int)), ("ProductCategoryId", typeof(int)), ("ProductCategory", typeof(string)));
+            var products = ReconciliationTable(set, "Product", ("RouteId", typeof(int)), ("ProductCategoryId", typeof(int)), ("ProductId", typeof(int)), ("Product", typeof(string)));
+            var transactions = ReconciliationTable(set, "Transaction", ("Id", typeof(int)), ("RouteId", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)), ("TransferDate", typeof(DateTime)));
+            Func<IEnumerable<(int route, string routeName, int product, int id, int kind, string type, DateTime date, int qty, string column)>, object[]> totals = g =>
+            {
+                var sums = ReconciliationColumns.Take(5).Select(c => g.Where(m => m.column == c).Sum(m => m.qty)).ToArray();
+                return sums.Cast<object>().Concat(new object[] { sums[0] - sums[1] - sums[2] - sums[3] + sums[4] }).ToArray();
+            };
+            Func<int, int> categoryOf = product => Rows("Product").Where(p => Value<int>(p, "Id") == product).Select(p => Value<int>(p, "ProductCategoryId")).FirstOrDefault();
+            foreach (var route in moves.GroupBy(m => byRoute ? m.route : 0))
+            {
+                if (byRoute) routes.Rows.Add(new object[] { route.Key, route.First().routeName }.Concat(totals(route)).ToArray());
+                foreach (var category in route.GroupBy(m => categoryOf(m.product)))
+                {
+                    var name = Rows("ProductCategory").Where(c => Value<int>(c, "Id") == category.Key).Select(c => Value<string>(c, "Description")).FirstOrDefault();
+                    categories.Rows.Add(new object[] { route.Key, category.Key, name }.Concat(totals(category)).ToArray());
+                    foreach (var product in category.GroupBy(m => m.product))
+                        products.Rows.Add(new object[] { route.Key, category.Key, product.Key, ProductName(product.Key) }.Concat(totals(product)).ToArray());
+                }
+            }
+            if (byRoute) set.Relations.Add("ProductCategory_Route", routes.Columns["RouteId"], categories.Columns["RouteId"], false);
+            set.Relations.Add("Product_ProductCategory", new[] { categories.Columns["RouteId"], categories.Columns["ProductCategoryId"] }, new[] { products.Columns["RouteId"], products.Columns["ProductCategoryId"] }, false);
+            set.Relations.Add("Transaction_Product", new[] { products.Columns["RouteId"], products.Columns["ProductId"] }, new[] { transactions.Columns["RouteId"], transactions.Columns["ProductId"] }, false);
+            if (!byRoute) set.Tables.Remove(routes);
+            return set;
+        }
+
+        /// <summary>A product's movements on the route (all routes for 0) in the period, under that route's product row.</summary>
+        static DataSet GetRouteReconciliationDetail(object[] args)
+        {
+            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5]);
+            int routeId = (int)args[4], productId = (int)args[7];
+            var set = new DataSet("NewDataSet");
+            var transactions = ReconciliationTable(set, "Transaction", ("Id", typeof(int)), ("RouteId", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)), ("TransferDate", typeof(DateTime)));
+            foreach (var m in Movements((int)args[2], (int)args[3], routeId, from, to).Where(m => m.product == productId))
+                transactions.Rows.Add(m.id, routeId, m.product, m.kind, m.type, m.date, m.qty);
+            return set;
+        }
+
+        /// <summary>
+        /// The stops of the warehouse's routes (one route, or all for 0) in the dates: a stop an account location and route on each
+        /// day its machines' schedules name (".S.S.S." from Sunday), moved where a reschedule (RescheduleAccount) moved it. Account
+        /// holds the timeline's owners (the accounts), ScheduleDay the stops, ClosedDay the days an account takes no stops.
+        /// </summary>
+        static DataSet GetRescheduleAccounts(object[] args)
+        {
+            int warehouseId = (int)args[1], routeId = (int)args[4];
+            DateTime from = ((DateTime)args[2]).Date, to = ((DateTime)args[3]).Date;
+            var routes = Rows("Route").Where(r => Value<int>(r, "WarehouseId") == warehouseId).ToDictionary(r => Value<int>(r, "Id"), r => Value<string>(r, "Description"));
+            var set = new DataSet("NewDataSet");
+            var owners = set.Tables.Add("Account");
+            owners.Columns.Add("Key");
+            owners.Columns.Add("Name");
+            owners.Columns.Add("Visible", typeof(bool));
+            var stops = set.Tables.Add("ScheduleDay");
+            foreach (var (name, type) in new[] { ("AccountId", typeof(int)), ("AccountName", typeof(string)), ("RouteId", typeof(int)), ("Route", typeof(string)), ("LocationId", typeof(int)),
+                ("ScheduledDate", typeof(DateTime)), ("ScheduleRouteId", typeof(int)), ("VisitTypeId", typeof(int)), ("Subject", typeof(string)), ("VisitType", typeof(string)), ("Service", typeof(bool)),
+                ("Location", typeof(string)), ("StartDate", typeof(DateTime)), ("EndDate", typeof(DateTime)), ("NewDate", typeof(DateTime)), ("NewRouteId", typeof(int)), ("NewRoute", typeof(string)),
+                ("LocationInstalls", typeof(string)), ("OwnerKey", typeof(string)) })
+                stops.Columns.Add(name, type);
+            var closed = set.Tables.Add("ClosedDay");
+            closed.Columns.Add("Key");
+            closed.Columns.Add("Day", typeof(DateTime));
+            var moved = Rows("RescheduleAccount").ToList();
+            foreach (var visit in Rows("Asset").Where(a => routes.ContainsKey(Value<int>(a, "RouteId")) && Value<int?>(a, "AccountId") != null && (Value<string>(a, "Schedule") ?? "").Length == 7 && Value<bool>(a, "Active", true))
+                .GroupBy(a => (account: Value<int>(a, "AccountId"), location: Value<int>(a, "LocationId"), route: Value<int>(a, "RouteId"))))
+            {
+                var first = visit.First();
+                var account = Rows("Account").FirstOrDefault(r => Value<int>(r, "Id") == visit.Key.account);
+                var name = account != null ? Value<string>(account, "AccountName") : Value<string>(first, "Account");
+                for (var day = from; day <= to; day = day.AddDays(1))
+                {
+                    if (!visit.Any(a => Value<string>(a, "Schedule")[(int)day.DayOfWeek] != '.')) continue;
+                    var move = moved.LastOrDefault(m => Value<int>(m, "AccountId") == visit.Key.account && Value<int>(m, "RouteId") == visit.Key.route && Value<DateTime>(m, "ScheduleDate").Date == day
+                        && (Value<int?>(m, "LocationId") ?? 0) == visit.Key.location);
+                    var date = move != null ? Value<DateTime>(move, "NewDate").Date : day;
+                    var route = move != null ? Value<int?>(move, "NewRouteId") ?? visit.Key.route : visit.Key.route;
+                    if (routeId > 0 && route != routeId || date < from || date > to) continue;
+                    if (owners.Select("Key = '" + visit.Key.account + "'").Length == 0) owners.Rows.Add(Convert.ToString(visit.Key.account), name, true);
+                    stops.Rows.Add(visit.Key.account, name, route, routes.TryGetValue(route, out var routeName) ? routeName : "", visit.Key.location, day, visit.Key.route, 1,
+                        name + " - " + Value<string>(first, "Location"), "Service", move != null ? Value<bool>(move, "Service", true) : true, Value<string>(first, "Location"), date, date.AddHours(1),
+                        move != null ? (object)date : DBNull.Value, move != null ? (object)route : DBNull.Value, move != null ? (object)routes[route] : DBNull.Value,
+                        string.Join(", ", visit.Select(a => Value<string>(a, "AssetNumber"))), Convert.ToString(visit.Key.account));
+                }
+            }
+            return set;
+        }
+
+        /// <summary>A stop moved: the account's stop of the route, location and scheduled date goes to the new date and route.</summary>
+        static object SaveRescheduleAccount(object[] args)
+        {
+            var moves = Table("RescheduleAccount");
+            foreach (var (name, type) in new[] { ("AccountId", typeof(int)), ("RouteId", typeof(int)), ("LocationId", typeof(int)), ("ScheduleDate", typeof(DateTime)), ("Service", typeof(bool)),
+                ("NewDate", typeof(DateTime)), ("NewRouteId", typeof(int)), ("RescheduleTypeId", typeof(int)) })
+                if (!moves.Columns.Contains(name)) moves.Columns.Add(name, type);
+            moves.Rows.Cast<DataRow>().Where(m => Value<int>(m, "AccountId") == (int)args[1] && Value<int>(m, "RouteId") == (int)args[2] && Value<int?>(m, "LocationId") == (int?)args[3]
+                && Value<DateTime>(m, "ScheduleDate").Date == ((DateTime)args[4]).Date).ToList().ForEach(moves.Rows.Remove);
+            moves.Rows.Add(args[1], args[2], args[3] ?? DBNull.Value, args[4], args[5], args[6], args[7] ?? DBNull.Value, args[8] ?? DBNull.Value);
+            return null;
+        }
     }
 }

@@ -250,5 +250,82 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { first }, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
             }
         }
+
+        /// <summary>Eastgate Plant (region 2) gets two service calls in October: asked for accounts with two calls or more, the report lists
+        /// it with both calls under it.</summary>
+        [Fact]
+        public void RepeatServiceCallsListsTheAccountsCalls()
+        {
+            var calls = new[] { "Coin jam", "Door lock broken" }.Select((reason, n) => Server.CreateServiceCall(1, 1, 3, null, new DateTime(2026, 10, 5 + n), "Pat", "555-0101", null, reason,
+                null, null, null, null, false, false, null)).ToList();
+            using (var screen = FromMenu("mniRepeatServiceCalls"))
+            {
+                Set(screen, "cmbRegion", 2);
+                Set(screen, "txtNumberOfCalls", 2);
+                Dates(screen, "dateRangeEditor", new DateTime(2026, 10, 1), new DateTime(2026, 10, 31));
+                ReportButton(screen, "btnLoadReport").PerformClick();
+
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var account = Find<UltraGrid>(screen, "reportGrid").Rows.Single();
+                Assert.Equal(new object[] { "B100", 2 }, new[] { account.Cells["AccountNumber"].Value, account.Cells["ServiceCalls"].Value });
+                Assert.Equal(calls.Cast<object>(), account.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
+            }
+        }
+
+        /// <summary>Route 201 is given 12 colas in November and returns 2: November's reconciliation shows the beverages' requisitions,
+        /// returns and the 10 that should be left, and the cola opened lists both transfers.</summary>
+        [Fact]
+        public void RouteReconciliationShowsWhatMovedOnAndOff()
+        {
+            var given = SaveTransfer(TransferType.RouteRequisition, new DateTime(2026, 11, 10), null, 3, (1, 12));
+            var returned = SaveTransfer(TransferType.RouteReturn, new DateTime(2026, 11, 20), 3, null, (1, 2));
+            using (var screen = FromMenu("mniRouteRec"))
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(screen, "chkGroupByRoute").Checked = false;
+                Set(screen, "cmbRegion", 2);
+                Set(screen, "cmbWarehouse", 2);
+                Set(screen, "cmbRoute", 3);
+                Set(screen, "cmbPeriod", 1);
+                ReportButton(screen, "btnLoadReport").PerformClick();
+
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var beverages = Find<UltraGrid>(screen, "reportGrid").Rows.Single();
+                Assert.Equal(new object[] { "Beverage", 12, 2, 10 }, new[] { "ProductCategory", "Reqs", "Returns", "End" }.Select(c => beverages.Cells[c].Value));
+                var cola = beverages.ChildBands[0].Rows.Single();
+                cola.Expanded = true;
+                var grid = Find<UltraGrid>(screen, "reportGrid");
+                ((RowEventHandler)typeof(UltraGrid).GetField("AfterRowExpanded", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new RowEventArgs(cola));
+                Assert.Equal(new object[] { given, returned }, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
+            }
+        }
+
+        /// <summary>Route 101's stops of two December weeks are on the timeline under their accounts; the first, moved to another day from
+        /// the stop's menu, is saved and shown there when the timeline reloads.</summary>
+        [Fact]
+        public void RescheduledStopMovesToItsNewDay()
+        {
+            using (var screen = FromMenu("mniRescheduleStops"))
+            {
+                Dates(screen, "dateRange", new DateTime(2026, 12, 14), new DateTime(2026, 12, 27));
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                var calendar = Find<Infragistics.Win.UltraWinSchedule.UltraTimelineView>(screen, "timeline").CalendarInfo;
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var stops = calendar.Appointments.Cast<Infragistics.Win.UltraWinSchedule.Appointment>().ToList();
+                Assert.NotEmpty(stops);
+                Assert.All(stops, s => Assert.Equal(1, ((DataRowView)s.BindingListObject).Row["RouteId"]));
+
+                // The stop picked as the user picks it, and moved to the 23rd from its menu.
+                var stop = new CalendarAppointment(((DataRowView)stops[0].BindingListObject).Row);
+                typeof(RescheduleStopsForm).GetField("selectedAppointments", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, new System.Collections.Generic.List<CalendarAppointment> { stop });
+                var menu = (ToolStripMenuItem)typeof(RescheduleStopsForm).GetField("mniRescheduleDate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                menu.DropDownItems.Cast<ToolStripItem>().Single(m => (DateTime)m.Tag == new DateTime(2026, 12, 23)).PerformClick();
+
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var moved = calendar.Appointments.Cast<Infragistics.Win.UltraWinSchedule.Appointment>().Select(s => ((DataRowView)s.BindingListObject).Row)
+                    .Single(r => (int)r["AccountId"] == stop.AccountId && (DateTime)r["ScheduledDate"] == stop.ScheduledDate);
+                Assert.Equal(new DateTime(2026, 12, 23), moved["StartDate"]);
+            }
+        }
     }
 }
