@@ -52,6 +52,8 @@ namespace UserInterface.Tests
                     check.Checked = bool.Parse(text);
                 else
                 {
+                    // A list loaded when it is dropped down is opened first, as a user picking from it does.
+                    if (control is ComboBox) typeof(ComboBox).GetMethod("OnDropDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
                     (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value"))
                         .SetValue(control, int.TryParse(text, out var number) ? (object)number : text);
                     // What a combo's choice loads into the others (a region's warehouses, a warehouse's routes) comes in first.
@@ -66,6 +68,9 @@ namespace UserInterface.Tests
         {
             typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
             Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+            var chart = screen.Controls.Find("reportChart", true).OfType<Infragistics.Win.UltraWinChart.UltraChart>().FirstOrDefault();
+            if (chart != null)
+                return string.Join(",", ((IEnumerable)chart.DataSource ?? new object[0]).Cast<object>().Select(i => Convert.ToString(TypeDescriptor.GetProperties(i)[column].GetValue(i), CultureInfo.InvariantCulture)));
             var grid = Find<UltraGrid>(screen, "reportGrid");
             if (Convert.ToInt32(typeof(BaseReportForm).GetField("reportType", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)) != 0)
                 return string.Join(",", grid.Rows.Cast<UltraGridRow>().Select(r => Convert.ToString(r.Cells[column].Value, CultureInfo.InvariantCulture)));
@@ -84,17 +89,17 @@ namespace UserInterface.Tests
         [InlineData("mniBillChangerLoadSheetReport", "cmbWarehouse=1;dtpDate=2026-12-09", "Coin2Value", "0,100,0", "dtpDate=2026-12-10", "")]
         [InlineData("mniBillChangerTagsReport", "cmbWarehouse=2;dtpDate=2026-12-09", "Message", "Key at front desk", "cmbWarehouse=1", "Refill hopper 1,")]
         [InlineData("mniCashHolding", "cmbWarehouse=1;cmbRoute=1", "Asset", "1001", "cmbRoute=2", "1002")]
-        [InlineData("mniCashCollection", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
+        [InlineData("mniCashCollection", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "dateRange=2026-12-01..2026-12-31", "1002")]
         [InlineData("mniMachineMeterSalesReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniAccountSubsidy", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "ProductDescription", "Potato chips,Cola 12oz", "cmbRegion=2", "Candy bar")]
         [InlineData("mniAssetListingReport", "cmbRegion=1", "SerialNumber", "SN-5501,SN-8802", "cmbRegion=2", "SN-5503")]
         [InlineData("mniCashBagAuditReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "Bag", "11,12", "cmbRegion=2", "21")]
         [InlineData("mniCashVarianceHistoryReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniAccountActivityReport", "regionCmb=1;accountCmb=1;dateRange=2026-11-01..2026-12-31", "GrossSales", "250,170", "accountCmb=2", "310")]
-        [InlineData("mniGlAdjustments", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "Product", "Cola 12oz,Potato chips", "cmbRegion=2", "Candy bar")]
+        [InlineData("mniGlAdjustments", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "Product", "Cola 12oz,Potato chips", "dateRange=2026-12-01..2026-12-31", "Potato chips")]
         [InlineData("mniIngredientStaging", "cmbWarehouse=1;dtpProductionDate=2026-12-09", "Ingredient", "Sliced turkey,Wheat bread", "dtpProductionDate=2026-12-10", "Sliced ham")]
         [InlineData("mniDailyIngredientStaging", "cmbWarehouse=1;dtpProductionDate=2026-12-09", "Ingredient", "Sliced turkey", "cmbWarehouse=2", "Eggs")]
-        [InlineData("mniLotReconciliationReport", "cmbWarehouse=1;dtpProductionFromDate=2026-11-01;dtpProductionToDate=2026-12-31", "ProductLot", "L-1101,L-1209", "cmbWarehouse=2", "L-1210")]
+        [InlineData("mniLotReconciliationReport", "cmbWarehouse=1;cmbProduct=1;dtpProductionFromDate=2026-11-01;dtpProductionToDate=2026-12-31", "ProductLot", "L-1101", "cmbProduct=2", "L-1209")]
         [InlineData("mniDexEventsReport", "cmbWarehouse=1;dateRange=2026-11-01..2026-12-31", "EventCode", "EGS,EJJ", "cmbRoute=2", "EJJ")]
         [InlineData("mniIngredientCodeNumberReport", "cmbWarehouse=1", "SupplierProductCode", "MB-12,SW-CH1", "cmbWarehouse=2", "SW-CB3")]
         [InlineData("mniFoodMachinePerformance", "cmbWarehouse=1;dtpDateRange=2026-11-01..2026-12-31", "Product", "Turkey sandwich,Ham sandwich", "cmbRoute=1", "Turkey sandwich")]
@@ -105,10 +110,10 @@ namespace UserInterface.Tests
         [InlineData("mniMachineProductAgingReport", "cmbRegion=1", "Product", "Potato chips,Cola 12oz", "cmbRegion=2", "Candy bar")]
         [InlineData("mniConnectionGrid", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
         [InlineData("mniCashlessSalesReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
-        [InlineData("mniInventoryValueReport", "cmbWarehouse=1", "Product", "Cola 12oz,Potato chips", "cmbWarehouse=2", "Candy bar")]
+        [InlineData("mniInventoryValueReport", "cmbWarehouse=1;cmbPeriod=2", "Product", "Cola 12oz,Potato chips", "cmbWarehouse=2", "Candy bar")]
         [InlineData("mniBillingCostSummaryReport", "cmbAccount=1;dateRange=2026-11-01..2026-12-31", "Product", "Turkey sandwich,Ham sandwich", "cmbAccount=3", "Egg salad")]
         [InlineData("mniDepositSummaryReport", "cmbRegion=1;dtpDateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
-        [InlineData("mniCashSummary", "cmbWarehouse=1", "Route", "Route 101,Route 102", "cmbWarehouse=2", "Route 201")]
+        [InlineData("mniCashSummary", "cmbWarehouse=1;dtpFrom=2026-11-01;dtpTo=2026-12-31", "Route", "Route 101,Route 102", "cmbWarehouse=2", "Route 201")]
         [InlineData("mniCashlessActivityReconciliationReport", "cmbRegion=1;dtpDateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniMachineInventoryTurnoverReport", "cmbWarehouse=1;dateRange=2026-11-01..2026-12-31", "Account #", "A100,A200", "cmbWarehouse=2", "B100")]
         [InlineData("mniConsolidatedCashReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
@@ -121,6 +126,7 @@ namespace UserInterface.Tests
         [InlineData("mniDataQuery", "cmbRegion=1", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniCommissionReconciliation", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniCommissionReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "Payee", "Acme Social Fund,Lakeside Volunteers", "cmbRegion=2", "Eastgate Union")]
+        [InlineData("mniMachineHourlySalesReport", "cmbRegion=1;cmbAccount=1;cmbMachine=1;dateRange=2026-11-01..2026-12-31", "Hour", "9,12", "cmbAccount=2;cmbMachine=2", "10")]
         public void ReportShowsTheRowsItsCriteriaSelect(string menuItem, string criteria, string column, string rows, string otherCriteria, string otherRows)
         {
             var main = ServerFixture.Main();
@@ -131,6 +137,8 @@ namespace UserInterface.Tests
                 Settle();
                 ServerFixture.Messages.Clear();
                 SetCriteria(screen, criteria);
+                var load = (ToolStripItem)typeof(BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                Assert.True(load.Enabled, "Run is not enabled");
                 Assert.Equal(rows, Run(screen, column));
                 SetCriteria(screen, otherCriteria);
                 Assert.Equal(otherRows, Run(screen, column));
@@ -141,7 +149,7 @@ namespace UserInterface.Tests
 
         /// <summary>A double-clicked row of the screen's grid (a cash summary's restock, a machine's activity) opens its record.</summary>
         [Theory]
-        [InlineData("mniCashSummary", "cmbWarehouse=1", "Route", "RestockId", "Enter Service Cards | 1001")]
+        [InlineData("mniCashSummary", "cmbWarehouse=1;dtpFrom=2026-11-01;dtpTo=2026-12-31", "Route", "RestockId", "Enter Service Cards | 1001")]
         [InlineData("mniMachineActivityReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "AssetNumber", "Asset | 1001")]
         [InlineData("mniCashVariance", "cmbRegion=1;cmbWarehouse=1;dateRange=2026-11-01..2026-12-31", "Route", "Id", "Enter Service Cards | 1001")]
         public void DoubleClickedRowOpensItsRecord(string menuItem, string criteria, string column, string cell, string shown)
