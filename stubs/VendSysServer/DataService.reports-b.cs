@@ -4,6 +4,7 @@ using System;
 using System.Data;
 using System.Linq;
 using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Reports;
 
 namespace VendSysServer
 {
@@ -49,6 +50,32 @@ namespace VendSysServer
                 UserId_PurchasingManager = managerId > 0 ? managerId : (int?)null,
                 NextDeliveryDate = lines.Select(l => l.NextDeliveryDate).DefaultIfEmpty(DateTime.Today).Min(),
                 LineItems = lines
+            };
+        }
+
+        /// <summary>
+        /// The sales orders of the warehouse (and route, when one is asked for) delivered in the date range
+        /// (OrderDeliveryStatusOrder rows), each with its lines (OrderDeliveryStatusLine rows of its OrderId).
+        /// </summary>
+        static OrderDeliveryStatus GetOrderDeliveryStatus(object[] args)
+        {
+            var warehouseId = (int)args[1];
+            var routeId = (int)args[2];
+            var fromDate = (DateTime)args[3];
+            var toDate = (DateTime)args[4];
+            var lines = Table("OrderDeliveryStatusLine").Rows.Cast<DataRow>().ToList();
+            return new OrderDeliveryStatus
+            {
+                Orders = Table("OrderDeliveryStatusOrder").Rows.Cast<DataRow>()
+                    .Where(r => Equals(r["WarehouseId"], warehouseId) && (routeId <= 0 || Equals(r["RouteId"], routeId)) &&
+                        (DateTime)r["DeliveryDate"] >= fromDate.Date && (DateTime)r["DeliveryDate"] <= toDate.Date)
+                    .Select(r =>
+                    {
+                        var order = (OrderDeliveryStatusOrder)ToModel(typeof(OrderDeliveryStatusOrder), r);
+                        order.Lines = lines.Where(l => Equals(l["OrderId"], order.OrderId))
+                            .Select(l => (OrderDeliveryStatusLine)ToModel(typeof(OrderDeliveryStatusLine), l)).ToList();
+                        return order;
+                    }).ToList()
             };
         }
     }

@@ -104,7 +104,54 @@ namespace UserInterface.Tests
         [InlineData("mniPurchasingTracker", "SupplierName", "cmbWarehouse=1;cmbPurchasingManager=1", "Metro Beverage", "cmbWarehouse=2", "Snack Wholesale")]
         [InlineData("mniPurchasingTrackerOCS", "SupplierName", "cmbWarehouse=2", "Snack Wholesale", "cmbWarehouse=1", "Metro Beverage")]
         [InlineData("mniPurchasingPriceTrendReport", "Product", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;cmbPeriod=1", "Cola 12oz", "cmbRegion=2;cmbWarehouse=2;cmbSupplier=2;cmbPeriod=2", "Candy bar")]
+        [InlineData("mniProductOverstockReport", "Product", "cmbWarehouse=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Potato chips,Cola 12oz", "cmbWarehouse=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "Candy bar")]
+        [InlineData("mniProductRecipe", "Ingredient", "cmbWarehouse=1;cmbProductGroup=2;cmbProduct=2", "Potatoes", "cmbWarehouse=2;cmbProductGroup=3;cmbProduct=3", "Cocoa")]
+        [InlineData("mniProductSalesByAccountReport", "AccountName", "cmbProductCategory=2;cmbProductGroup=2;cmbProduct=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Acme Offices", "cmbProductCategory=1;cmbProductGroup=1;cmbProduct=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "")]
+        [InlineData("mniPrekitSummaryReport", "AssetNumber", "cmbWarehouse=1;cmbRoute=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "1001", "cmbWarehouse=1;cmbRoute=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "1002")]
+        [InlineData("mniDailyPackoutSummary", "Product", "cmbWarehouse=1;cmbPackoutLineCode.Text=PL1;dtpProductionDate.Date=2026-11-15", "Turkey sandwich", "cmbWarehouse=1;cmbPackoutLineCode.Text=PL2;dtpProductionDate.Date=2026-11-15", "Garden salad")]
+        [InlineData("mniRouteBalanceSummaryReport", "Route", "cmbRegion=1;cmbWarehouse=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Route 101,Route 102", "cmbRegion=2;cmbWarehouse=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "Route 201")]
+        [InlineData("mniRouteSalesTrendAnalysis", "Route", "cmbRegion=1;cmbWarehouse=1;cmbRoute=2", "Route 102", "cmbRegion=2;cmbWarehouse=2;cmbRoute=3", "Route 201")]
+        [InlineData("mniRouteSalesWithMeterVarianceReport", "Route", "cmbRegion=1;cmbWarehouse=1;dateRange.FromDate=2026-12-01;dateRange.ToDate=2026-12-31", "Route 102", "cmbRegion=2;cmbWarehouse=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "Route 201")]
+        [InlineData("mniWarehouseVarianceReport", "Warehouse", "cmbWarehouse=1", "Main Warehouse", "cmbWarehouse=2", "East Depot")]
+        [InlineData("mniTenPeriodRouteSalesReport", "Child", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1", "Route 101", "cmbRegion=2;cmbWarehouse=2;cmbRoute=0", "Route 201")]
+        [InlineData("mniOrderDeliveryStatusReport", "AccountName", "cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Acme Offices", "cmbWarehouse=2;cmbRoute=3;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "")]
+        [InlineData("mniOrderDeliveryStatusReportOcs", "AccountName", "cmbWarehouse=2;cmbRoute=0;dateRange.FromDate=2026-12-01;dateRange.ToDate=2026-12-31", "Eastgate Plant", "cmbWarehouse=1;cmbRoute=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "")]
         public void ReportShowsTheRowsItsCriteriaSelect(string menuItem, string column, string criteria1, string expected1, string criteria2, string expected2)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                foreach (var (criteria, expected) in new[] { (criteria1, expected1), (criteria2, expected2) })
+                {
+                    Run(screen, criteria);
+                    Assert.Equal(expected.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), Shown(screen, column).Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)).ToArray());
+                }
+            });
+        }
+
+        /// <summary>The cash variance report's service history of a machine's row opens the machine service detail report for that machine.</summary>
+        [Fact]
+        public void CashVarianceServiceHistoryOpensTheMachinesServiceDetail()
+        {
+            FromMenu("toolCashVariance", screen =>
+            {
+                Run(screen, "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30");
+                var grid = (UltraGrid)Find(screen, "reportGrid");
+                grid.ActiveRow = grid.Rows[0].ChildBands[0].Rows.Single();
+
+                var open = ServerFixture.Main().MdiChildren;
+                ((ToolStripItem)screen.GetType().GetField("serviceHistoryButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick();
+                using (var history = ServerFixture.Main().MdiChildren.Except(open).OfType<MachineServiceDetailReportForm>().Single())
+                {
+                    Assert.Equal(1, ((Cytatra.VendSys.UserControls.AssetSearchTextBox)Find(history, "assetSearch")).AssetId);
+                    typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(history, null);
+                    Assert.Equal(new object[] { 2001 }, Shown(history, "Id"));
+                    history.Close();
+                }
+            });
+        }
+
+        /// <summary>Opens the screen from MainForm's menu (or tool bar) item, hands it to the test and closes it after.</summary>
+        static void FromMenu(string menuItem, Action<Form> test)
         {
             var main = ServerFixture.Main();
             var open = main.MdiChildren;
@@ -113,15 +160,17 @@ namespace UserInterface.Tests
             {
                 Settle(0.3);
                 ServerFixture.Messages.Clear();
-                foreach (var (criteria, expected) in new[] { (criteria1, expected1), (criteria2, expected2) })
-                {
-                    SetCriteria(screen, criteria);
-                    typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
-                    Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
-                    Assert.Equal(expected.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), Shown(screen, column).Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)).ToArray());
-                }
+                test(screen);
                 screen.Close();
             }
+        }
+
+        /// <summary>Sets the criteria and runs the report as its Load button does; no message box may come up.</summary>
+        static void Run(Form screen, string criteria)
+        {
+            SetCriteria(screen, criteria);
+            typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+            Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
         }
     }
 }

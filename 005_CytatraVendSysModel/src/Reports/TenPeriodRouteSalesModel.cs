@@ -61,6 +61,41 @@ namespace Cytatra.VendSys.Model.Reports
         [DataContract]
         public class TenPeriodRouteSalesLineItemModel
         {
+            [DataMember]
+            public string Parent { get; set; }
+
+            [DataMember]
+            public string Child { get; set; }
+
+            [DataMember]
+            public decimal Period1 { get; set; }
+
+            [DataMember]
+            public decimal Period2 { get; set; }
+
+            [DataMember]
+            public decimal Period3 { get; set; }
+
+            [DataMember]
+            public decimal Period4 { get; set; }
+
+            [DataMember]
+            public decimal Period5 { get; set; }
+
+            [DataMember]
+            public decimal Period6 { get; set; }
+
+            [DataMember]
+            public decimal Period7 { get; set; }
+
+            [DataMember]
+            public decimal Period8 { get; set; }
+
+            [DataMember]
+            public decimal Period9 { get; set; }
+
+            [DataMember]
+            public decimal Period10 { get; set; }
         }
     }
 }
