@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Account;
+using Cytatra.VendSys.Model.Dynamic;
 using Cytatra.VendSys.Model.Food;
 using Cytatra.VendSys.Model.Product;
 using Cytatra.VendSys.Model.Responses;
@@ -112,6 +113,12 @@ namespace VendSysServer
         static ProductFormModel GetProduct(object[] args)
         {
             return (ProductFormModel)FormModel(typeof(ProductFormModel), "Product", (int)args[1]);
+        }
+
+        /// <summary>A restock policy with its products' minimums; a new one (0) starts from the blank, active record.</summary>
+        static RestockPolicyModel GetRestockPolicy(object[] args)
+        {
+            return (RestockPolicyModel)FormModel(typeof(RestockPolicyModel), "RestockPolicy", (int)args[1]);
         }
 
         /// <summary>The company's one record takes the values saved (under its columns).</summary>

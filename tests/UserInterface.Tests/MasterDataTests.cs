@@ -76,6 +76,8 @@ namespace UserInterface.Tests
                 if (property != null && property.CanWrite) property.SetValue(control, fields[i + 1]);
                 else if (control is CheckBox box) box.Checked = (bool)fields[i + 1];
                 else control.Text = Convert.ToString(fields[i + 1]);
+                // As leaving the field does: its bound value is written to its source.
+                (control.DataBindings[property?.Name ?? "Text"] ?? control.DataBindings["Value"])?.WriteValue();
             }
         }
 
@@ -306,6 +308,23 @@ namespace UserInterface.Tests
                 });
 
             Assert.Equal(new[] { "1,3001", "3001" }, Server.GetRouteMenus(1).Routes.Select(r => string.Join(",", r.MenuIds.OrderBy(m => m))));
+        }
+    
+        [Fact]
+        public void RestockPolicies()
+        {
+            FromMenu("mniRestockPolicies", screen => AddTwoEditOne(screen, Cytatra.VendSys.Resources.Strings.RestockPolicyForm_CodeCannotBeBlank,
+                new object[] { "txtCode", "R3001", "txtDescription", "Weekly top-up" },
+                new object[] { "txtCode", "R3002", "txtDescription", "Low stock" },
+                new object[] { "grdPolicies", (Action<BaseDataForm>)(s => Grid(s, "grdPolicies").Rows.Single(r => Equals(r.Cells["Code"].Value, "R3002")).Activate()), "txtDescription", "Low stock only" }));
+
+            var saved = Server.GetRestockPolicies(true).Where(p => p.Code.StartsWith("R300")).OrderBy(p => p.Code).ToList();
+            Assert.Equal(new[] { "Weekly top-up", "Low stock only" }, saved.Select(p => p.Description));
+            FromMenu("mniRestockPolicies", screen =>
+            {
+                screen.LoadRecord(saved[0].Id);
+                Assert.Equal("Weekly top-up", Find<Control>(screen, "txtDescription").Text);
+            });
         }
     }
 }
