@@ -10,6 +10,7 @@ using Cytatra.VendSys.Model.Account;
 using Cytatra.VendSys.Model.Dynamic;
 using Cytatra.VendSys.Model.Food;
 using Cytatra.VendSys.Model.Product;
+using Cytatra.VendSys.Model.Promotions;
 using Cytatra.VendSys.Model.Responses;
 using Cytatra.VendSys.WebServiceProxy.ServiceRef;
 
@@ -119,6 +120,49 @@ namespace VendSysServer
         static RestockPolicyModel GetRestockPolicy(object[] args)
         {
             return (RestockPolicyModel)FormModel(typeof(RestockPolicyModel), "RestockPolicy", (int)args[1]);
+        }
+
+        /// <summary>
+        /// A promotion (0: a new one, buy one get one free from today, for all accounts) with the accounts, account groups,
+        /// product categories, groups, brands, families and products it can be given (loaded as the model loads them), those
+        /// it names ticked.
+        /// </summary>
+        static Promotion GetPromotion(object[] args)
+        {
+            var saved = Table("Promotion").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], args[1]));
+            var promotion = saved != null ? (Promotion)ToModel(typeof(Promotion), saved)
+                : new Promotion { PromotionTypeId = PromotionType.TypeOne, FromDate = DateTime.Today, ToDate = DateTime.Today, DateCreated = DateTime.Today, ForAllAccounts = true, Active = true };
+            foreach (var ids in typeof(Promotion).GetProperties().Where(p => p.PropertyType == typeof(List<int>) && p.GetValue(promotion) == null)) ids.SetValue(promotion, new List<int>());
+            Func<string, DataTable> active = name =>
+            {
+                var table = Table(name).Clone();
+                foreach (var row in Table(name).Rows.Cast<DataRow>().Where(r => !table.Columns.Contains("Active") || !Equals(r["Active"], false))) table.ImportRow(row);
+                return table;
+            };
+            Func<string, DataSet> set = name => { var answer = new DataSet(); answer.Tables.Add(active(name)); return answer; };
+            var products = active("Product");
+            foreach (var (column, from, key) in new[] { ("ProductCategory", "ProductCategory", "ProductCategoryId"), ("ProductGroup", "ProductGroup", "ProductGroupId"), ("ProductBrand", "Brand", "BrandId") })
+            {
+                if (!products.Columns.Contains(column)) products.Columns.Add(column, typeof(string));
+                foreach (DataRow product in products.Rows)
+                    product[column] = Table(from).Rows.Cast<DataRow>().Where(r => products.Columns.Contains(key) && Equals(r["Id"], product[key])).Select(r => r["Description"]).FirstOrDefault() ?? DBNull.Value;
+            }
+            if (!products.Columns.Contains("ProductFamily")) products.Columns.Add("ProductFamily", typeof(string));
+            var brands = active("Brand").Rows.Cast<DataRow>().Select(r => (BrandModel)ToModel(typeof(BrandModel), r)).ToList();
+            var families = (data.Tables["ProductFamily"]?.Rows.Cast<DataRow>() ?? new DataRow[0]).Select(r => (ProductFamilyModel)ToModel(typeof(ProductFamilyModel), r)).ToList();
+            promotion.LoadPromotionAccounts(active("Account"));
+            promotion.LoadPromotionAccountGroups(set("AccountPricingGroup"));
+            promotion.LoadProductCategories(active("ProductCategory"));
+            promotion.LoadProductGroups(set("ProductGroup"));
+            promotion.LoadProductBrands(brands);
+            promotion.LoadProductFamilies(families);
+            promotion.LoadProduct(products);
+            promotion.LoadBonusProductCategories(active("ProductCategory"));
+            promotion.LoadBonusProductGroups(set("ProductGroup"));
+            promotion.BonusLoadProductBrands(brands);
+            promotion.BonusLoadProductFamilies(families);
+            promotion.LoadBonusProduct(products);
+            return promotion;
         }
 
         /// <summary>The company's one record takes the values saved (under its columns).</summary>

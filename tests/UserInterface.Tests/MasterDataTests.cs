@@ -112,13 +112,13 @@ namespace UserInterface.Tests
         /// and the last one changed and saved again.</summary>
         static void AddTwoEditOne(BaseDataForm screen, string message, object[] first, object[] second, object[] edit, Action<BaseDataForm> beforeSave = null)
         {
-            // The first field left empty gets the screen's message.
+            // The first field left empty gets the screen's message (where it has one).
             Enter(screen, "New", null);
             Enter(screen, first.Skip(2).ToArray());
-            Assert.Contains(message, Save(screen));
+            if (message != null) Assert.Contains(message, Save(screen));
             foreach (var fields in new[] { first, second, edit })
             {
-                if (fields == second) Enter(screen, "New", null);
+                if (fields == second || fields == first && message == null) Enter(screen, "New", null);
                 Enter(screen, fields);
                 beforeSave?.Invoke(screen);
                 var shown = Save(screen);
@@ -325,6 +325,21 @@ namespace UserInterface.Tests
                 screen.LoadRecord(saved[0].Id);
                 Assert.Equal("Weekly top-up", Find<Control>(screen, "txtDescription").Text);
             });
+        }
+    
+        /// <summary>Promotions have no required field of their own: a new one saves as it is.</summary>
+        [Fact]
+        public void Promotions()
+        {
+            FromMenu("mniPromotions", screen => AddTwoEditOne(screen, null,
+                new object[] { "txtDescription", "Two for one snacks" },
+                new object[] { "txtDescription", "Summer drinks" },
+                new object[] { "gridPromotions", (Action<BaseDataForm>)(s => { Grid(s, "gridPromotions").Rows.Single(r => Equals(r.Cells["Description"].Value, "Summer drinks")).Activate(); Call(s, "gridPromotions_ClickCell", Grid(s, "gridPromotions"), null); }), "txtDescription", "Summer cold drinks" }));
+
+            var saved = Server.GetPromotions(0, true).Where(p => p.Description.StartsWith("Two for") || p.Description.StartsWith("Summer")).OrderBy(p => p.Id).ToList();
+            Assert.Equal(new[] { "Two for one snacks", "Summer cold drinks" }, saved.Select(p => p.Description));
+            Assert.All(saved, p => Assert.True(p.Active && p.PromotionTypeId == Cytatra.VendSys.Model.Promotions.PromotionType.TypeOne && p.FromDate == DateTime.Today));
+            FromMenu("mniPromotions", screen => Assert.Contains("Summer cold drinks", Grid(screen, "gridPromotions").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
         }
     }
 }
