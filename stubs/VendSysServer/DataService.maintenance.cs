@@ -165,6 +165,43 @@ namespace VendSysServer
             return promotion;
         }
 
+        /// <summary>The states, each with its code (the state's id), headed by "(All)" when asked.</summary>
+        static DataSet GetStates(object[] args)
+        {
+            var table = Table("State");
+            var set = (DataSet)Answer(typeof(DataSet), table, table.Rows.Cast<DataRow>().ToArray(), "State", (r, t) => true, Equals(args[1], true) ? new[] { "includeAll" } : new string[0]);
+            var states = set.Tables[0];
+            if (!states.Columns.Contains("Code")) states.Columns.Add("Code", typeof(string));
+            foreach (DataRow state in states.Rows) state["Code"] = state["Id"];
+            set.AcceptChanges();
+            return set;
+        }
+
+        /// <summary>The suppliers (active ones unless asked for all) with their details; a flag not yet set is off.</summary>
+        static DataSet GetSuppliersDetails(object[] args)
+        {
+            var suppliers = Table("Supplier");
+            var answer = suppliers.Clone();
+            answer.TableName = "SuppliersDetail";
+            foreach (var row in suppliers.Rows.Cast<DataRow>().Where(r => Equals(args[1], true) || !Equals(r["Active"], false))) answer.ImportRow(row);
+            foreach (var flag in answer.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(bool)))
+                foreach (var row in answer.Rows.Cast<DataRow>().Where(r => r.IsNull(flag))) row[flag] = false;
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(answer);
+            set.AcceptChanges();
+            return set;
+        }
+
+        /// <summary>A supplier's details under its columns, described by its name.</summary>
+        static int SaveSupplier(object[] args)
+        {
+            var request = (Cytatra.VendSys.Model.Requests.SaveSupplierRequest)args[1];
+            var table = Table("Supplier");
+            var values = ColumnValues(table, request, "OrderEmail", "OrderEmailAddress", "GlNumber", "GLNumber");
+            values["SupplierName"] = request.Description;
+            return (int)Store(table, values, null);
+        }
+
         /// <summary>The company's one record takes the values saved (under its columns).</summary>
         static object SaveCompanyInfo(object[] args)
         {

@@ -341,5 +341,18 @@ namespace UserInterface.Tests
             Assert.All(saved, p => Assert.True(p.Active && p.PromotionTypeId == Cytatra.VendSys.Model.Promotions.PromotionType.TypeOne && p.FromDate == DateTime.Today));
             FromMenu("mniPromotions", screen => Assert.Contains("Summer cold drinks", Grid(screen, "gridPromotions").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
         }
+    
+        [Fact]
+        public void Suppliers()
+        {
+            FromMenu("mniSuppliers", screen => AddTwoEditOne(screen, "Description is required",
+                new object[] { "txtDescription", "Fresh Foods Ltd", "txtAddress1", "5 Market St", "txtCity", "Springfield", "cmbState", "IL", "txtZipcode", "62701" },
+                new object[] { "txtDescription", "Coffee Traders", "txtAddress1", "8 Bean Ave", "txtCity", "Danville", "cmbState", "IL", "txtZipcode", "61832" },
+                new object[] { "txtCity", "Champaign" }));
+
+            var saved = Server.GetSuppliersDetails(true).Tables[0].Rows.Cast<DataRow>().Where(r => Equals(r["Description"], "Fresh Foods Ltd") || Equals(r["Description"], "Coffee Traders")).ToList();
+            Assert.Equal(new object[] { "Springfield", "Champaign" }, saved.Select(r => r["City"]));
+            FromMenu("mniSuppliers", screen => Assert.Contains("Coffee Traders", Grid(screen, "gridSuppliers").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
+        }
     }
 }
