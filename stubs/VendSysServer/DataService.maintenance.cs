@@ -165,6 +165,23 @@ namespace VendSysServer
             return promotion;
         }
 
+        /// <summary>The markets (active ones unless asked for all) of the region's accounts (0: of every region), each with its assets.</summary>
+        static List<Cytatra.VendSys.Model.TheMarket.Market> GetMarkets(object[] args)
+        {
+            var regionId = (int)args[2];
+            var accounts = Table("Account").Rows.Cast<DataRow>();
+            var assets = data.Tables["MarketAsset"]?.Rows.Cast<DataRow>() ?? new DataRow[0];
+            return (data.Tables["Market"]?.Rows.Cast<DataRow>() ?? new DataRow[0])
+                .Where(r => (Equals(args[1], true) || !Equals(r["Active"], false)) && (regionId <= 0 || accounts.Any(a => Equals(a["Id"], r["AccountId"]) && Equals(a["RegionId"], regionId))))
+                .Select(r =>
+                {
+                    var market = (Cytatra.VendSys.Model.TheMarket.Market)ToModel(typeof(Cytatra.VendSys.Model.TheMarket.Market), r);
+                    market.Assets = new System.ComponentModel.BindingList<Cytatra.VendSys.Model.TheMarket.MarketAsset>(assets.Where(a => Equals(a["MarketId"], market.Id))
+                        .Select(a => (Cytatra.VendSys.Model.TheMarket.MarketAsset)ToModel(typeof(Cytatra.VendSys.Model.TheMarket.MarketAsset), a)).ToList());
+                    return market;
+                }).ToList();
+        }
+
         /// <summary>The states, each with its code (the state's id), headed by "(All)" when asked.</summary>
         static DataSet GetStates(object[] args)
         {

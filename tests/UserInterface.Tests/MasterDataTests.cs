@@ -354,5 +354,18 @@ namespace UserInterface.Tests
             Assert.Equal(new object[] { "Springfield", "Champaign" }, saved.Select(r => r["City"]));
             FromMenu("mniSuppliers", screen => Assert.Contains("Coffee Traders", Grid(screen, "gridSuppliers").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
         }
+    
+        [Fact]
+        public void Micromarkets()
+        {
+            FromMenu("mniMicromarkets", screen => AddTwoEditOne(screen, "Market Number is required",
+                new object[] { "txtMarketNumber", "MM3001", "cmbAccount", 1, "cmbLocation", 1, "cmbMarketProvider", 3001 },
+                new object[] { "txtMarketNumber", "MM3002", "cmbAccount", 2, "cmbLocation", 3, "cmbMarketProvider", 3002 },
+                new object[] { "cmbMarketProvider", 3001 }));
+
+            var saved = Server.GetMarkets(true, 0).Where(m => m.MarketNumber.StartsWith("MM300")).OrderBy(m => m.MarketNumber).ToList();
+            Assert.Equal(new int?[] { 3001, 3001 }, saved.Select(m => m.MarketProviderId));
+            FromMenu("mniMicromarkets", screen => Assert.Contains("MM3002", Grid(screen, "grdMicromarkets").Rows.Select(r => Convert.ToString(r.Cells["MarketNumber"].Value))));
+        }
     }
 }
