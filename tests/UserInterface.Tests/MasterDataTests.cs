@@ -76,6 +76,8 @@ namespace UserInterface.Tests
                 if (property != null && property.CanWrite) property.SetValue(control, fields[i + 1]);
                 else if (control is CheckBox box) box.Checked = (bool)fields[i + 1];
                 else control.Text = Convert.ToString(fields[i + 1]);
+                // As leaving the field does: its bound value is written to its source.
+                (control.DataBindings[property?.Name ?? "Text"] ?? control.DataBindings["Value"])?.WriteValue();
             }
         }
 
@@ -110,13 +112,13 @@ namespace UserInterface.Tests
         /// and the last one changed and saved again.</summary>
         static void AddTwoEditOne(BaseDataForm screen, string message, object[] first, object[] second, object[] edit, Action<BaseDataForm> beforeSave = null)
         {
-            // The first field left empty gets the screen's message.
+            // The first field left empty gets the screen's message (where it has one).
             Enter(screen, "New", null);
             Enter(screen, first.Skip(2).ToArray());
-            Assert.Contains(message, Save(screen));
+            if (message != null) Assert.Contains(message, Save(screen));
             foreach (var fields in new[] { first, second, edit })
             {
-                if (fields == second) Enter(screen, "New", null);
+                if (fields == second || fields == first && message == null) Enter(screen, "New", null);
                 Enter(screen, fields);
                 beforeSave?.Invoke(screen);
                 var shown = Save(screen);
@@ -306,6 +308,64 @@ namespace UserInterface.Tests
                 });
 
             Assert.Equal(new[] { "1,3001", "3001" }, Server.GetRouteMenus(1).Routes.Select(r => string.Join(",", r.MenuIds.OrderBy(m => m))));
+        }
+    
+        [Fact]
+        public void RestockPolicies()
+        {
+            FromMenu("mniRestockPolicies", screen => AddTwoEditOne(screen, Cytatra.VendSys.Resources.Strings.RestockPolicyForm_CodeCannotBeBlank,
+                new object[] { "txtCode", "R3001", "txtDescription", "Weekly top-up" },
+                new object[] { "txtCode", "R3002", "txtDescription", "Low stock" },
+                new object[] { "grdPolicies", (Action<BaseDataForm>)(s => Grid(s, "grdPolicies").Rows.Single(r => Equals(r.Cells["Code"].Value, "R3002")).Activate()), "txtDescription", "Low stock only" }));
+
+            var saved = Server.GetRestockPolicies(true).Where(p => p.Code.StartsWith("R300")).OrderBy(p => p.Code).ToList();
+            Assert.Equal(new[] { "Weekly top-up", "Low stock only" }, saved.Select(p => p.Description));
+            FromMenu("mniRestockPolicies", screen =>
+            {
+                screen.LoadRecord(saved[0].Id);
+                Assert.Equal("Weekly top-up", Find<Control>(screen, "txtDescription").Text);
+            });
+        }
+    
+        /// <summary>Promotions have no required field of their own: a new one saves as it is.</summary>
+        [Fact]
+        public void Promotions()
+        {
+            FromMenu("mniPromotions", screen => AddTwoEditOne(screen, null,
+                new object[] { "txtDescription", "Two for one snacks" },
+                new object[] { "txtDescription", "Summer drinks" },
+                new object[] { "gridPromotions", (Action<BaseDataForm>)(s => { Grid(s, "gridPromotions").Rows.Single(r => Equals(r.Cells["Description"].Value, "Summer drinks")).Activate(); Call(s, "gridPromotions_ClickCell", Grid(s, "gridPromotions"), null); }), "txtDescription", "Summer cold drinks" }));
+
+            var saved = Server.GetPromotions(0, true).Where(p => p.Description.StartsWith("Two for") || p.Description.StartsWith("Summer")).OrderBy(p => p.Id).ToList();
+            Assert.Equal(new[] { "Two for one snacks", "Summer cold drinks" }, saved.Select(p => p.Description));
+            Assert.All(saved, p => Assert.True(p.Active && p.PromotionTypeId == Cytatra.VendSys.Model.Promotions.PromotionType.TypeOne && p.FromDate == DateTime.Today));
+            FromMenu("mniPromotions", screen => Assert.Contains("Summer cold drinks", Grid(screen, "gridPromotions").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
+        }
+    
+        [Fact]
+        public void Suppliers()
+        {
+            FromMenu("mniSuppliers", screen => AddTwoEditOne(screen, "Description is required",
+                new object[] { "txtDescription", "Fresh Foods Ltd", "txtAddress1", "5 Market St", "txtCity", "Springfield", "cmbState", "IL", "txtZipcode", "62701" },
+                new object[] { "txtDescription", "Coffee Traders", "txtAddress1", "8 Bean Ave", "txtCity", "Danville", "cmbState", "IL", "txtZipcode", "61832" },
+                new object[] { "txtCity", "Champaign" }));
+
+            var saved = Server.GetSuppliersDetails(true).Tables[0].Rows.Cast<DataRow>().Where(r => Equals(r["Description"], "Fresh Foods Ltd") || Equals(r["Description"], "Coffee Traders")).ToList();
+            Assert.Equal(new object[] { "Springfield", "Champaign" }, saved.Select(r => r["City"]));
+            FromMenu("mniSuppliers", screen => Assert.Contains("Coffee Traders", Grid(screen, "gridSuppliers").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
+        }
+    
+        [Fact]
+        public void Micromarkets()
+        {
+            FromMenu("mniMicromarkets", screen => AddTwoEditOne(screen, "Market Number is required",
+                new object[] { "txtMarketNumber", "MM3001", "cmbAccount", 1, "cmbLocation", 1, "cmbMarketProvider", 3001 },
+                new object[] { "txtMarketNumber", "MM3002", "cmbAccount", 2, "cmbLocation", 3, "cmbMarketProvider", 3002 },
+                new object[] { "cmbMarketProvider", 3001 }));
+
+            var saved = Server.GetMarkets(true, 0).Where(m => m.MarketNumber.StartsWith("MM300")).OrderBy(m => m.MarketNumber).ToList();
+            Assert.Equal(new int?[] { 3001, 3001 }, saved.Select(m => m.MarketProviderId));
+            FromMenu("mniMicromarkets", screen => Assert.Contains("MM3002", Grid(screen, "grdMicromarkets").Rows.Select(r => Convert.ToString(r.Cells["MarketNumber"].Value))));
         }
     }
 }
