@@ -383,7 +383,7 @@ namespace VendSysServer
         /// <summary>
         /// Adds the values as a new row (a key of 0 or none gets the next id) or updates the row
         /// with that key; the id is written back to the model. Returns the row's id. A record of a table
-        /// without a key that names no row by its ids is the table's one record (DynamicsSetup), unless
+        /// without a key that names no row by its ids replaces the table's one record (DynamicsSetup), unless
         /// it is one of a list (append).
         /// </summary>
         static object Store(DataTable table, IDictionary<string, object> values, object model, bool append = false)
@@ -412,7 +412,7 @@ namespace VendSysServer
             if (!table.Columns.Contains(key)) table.Columns.Add(key, typeof(int)).ExtendedProperties["ByIds"] = true;
             var id = values.ContainsKey(key) && values[key] != null ? Convert.ToInt32(values[key]) : 0;
             var row = table.Rows.Cast<DataRow>().FirstOrDefault(r => id > 0 && !r.IsNull(key) && Equals(Convert.ToInt32(r[key]), id) ||
-                ids.Count > 0 && ids.All(v => Equals(Convert.ToString(r[v.Key]), Convert.ToString(v.Value))) || !append && byIds && ids.Count == 0 && id <= 0);
+                ids.Count > 0 && ids.All(v => Equals(Convert.ToString(r[v.Key]), Convert.ToString(v.Value))) || !append && byIds && ids.Count == 0 && id <= 0 && table.Rows.Count == 1);
             if (row != null && id <= 0 && !row.IsNull(key)) id = Convert.ToInt32(row[key]);
             if (id <= 0) id = table.Rows.Cast<DataRow>().Select(r => r.IsNull(key) ? 0 : Convert.ToInt32(r[key])).DefaultIfEmpty(0).Max() + 1;
             if (row == null)

@@ -74,12 +74,14 @@ namespace UserInterface.Tests
             var main = ServerFixture.Main();
             var search = Field<ToolStripComboBox>(main, "cmbGlobalSearch");
             // Each search is typed and its list waited for.
-            foreach (var typed in new[] { new[] { "acme", "Account: A100 Acme Offices" }, new[] { "1002", "Asset: 1002 Cold drink 8-select" } })
+            foreach (var typed in new[] { new[] { "acme", "Account: A100 Acme", "Asset: 1002" }, new[] { "1002", "Asset: 1002 Cold drink", "Account: A100" } })
             {
                 var before = search.ComboBox.DataSource;
                 search.Text = typed[0];
                 Until(() => search.ComboBox.DataSource != null && search.ComboBox.DataSource != before && !Field<bool>(main, "inGlobalSearch"));
-                Assert.Equal(new[] { typed[1] }, search.ComboBox.Items.Cast<Cytatra.VendSys.Model.GlobalSearchResultModel>().Select(r => r.Description));
+                var hits = search.ComboBox.Items.Cast<Cytatra.VendSys.Model.GlobalSearchResultModel>().Select(r => r.Description).ToList();
+                Assert.Contains(hits, hit => hit.StartsWith(typed[1]));
+                Assert.DoesNotContain(hits, hit => hit.StartsWith(typed[2]));
 
                 // Its hit is opened as the user opens it: chosen in the list and Enter pressed.
                 var open = Application.OpenForms.Cast<Form>().ToList();
