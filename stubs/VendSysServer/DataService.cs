@@ -207,6 +207,13 @@ namespace VendSysServer
                 detail.Number = Convert.ToString(r["ProductId"]);
                 detail.Description = (string)r["Product"];
                 detail.Units = 1;
+                // The line carries its product's category, group and brand, which the sales screen's promotions read,
+                var product = data.Tables["Product"].Rows.Cast<DataRow>().FirstOrDefault(p => Equals(p["Id"], r["ProductId"]));
+                foreach (var name in new[] { "ProductCategoryId", "ProductGroupId", "BrandId" }.Where(n => product != null && product.Table.Columns.Contains(n) && !product.IsNull(n)))
+                    typeof(InvTransferModel.DetailModel).GetProperty(name).SetValue(detail, product[name]);
+                // A line without a saved cost has its product group's (a sale's package price when the account has none of its own).
+                var group = data.Tables["ProductGroup"].Rows.Cast<DataRow>().FirstOrDefault(g => product != null && Equals(g["Id"], product["ProductGroupId"]));
+                if (detail.Cost == null && group != null && !group.IsNull("Cost")) detail.Cost = Convert.ToDecimal(group["Cost"]);
                 return detail;
             }).ToList();
             foreach (var owner in new[] { "Supplier", "Account" })
@@ -220,6 +227,8 @@ namespace VendSysServer
             model.Destinations = warehouses.Select(r => (InvTransferModel.DestinationModel)ToModel(typeof(InvTransferModel.DestinationModel), r)).ToList();
             foreach (var list in typeof(InvTransferModel).GetProperties().Where(p => p.PropertyType.IsGenericType && p.GetValue(model) == null))
                 list.SetValue(model, lists?.GetType().GetProperty(list.Name).GetValue(lists) ?? Activator.CreateInstance(list.PropertyType));
+            // The promotions come whole, with their products and accounts, as the promotion screen reads one.
+            model.Promotions = model.Promotions.Select(p => GetPromotion(new object[] { null, p.Id })).ToList();
             return model;
         }
 

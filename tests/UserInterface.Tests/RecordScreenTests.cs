@@ -58,6 +58,18 @@ namespace UserInterface.Tests
             });
 
             Assert.Equal("Acme Offices West", ClientProxy.Instance.GetAccount(1).Tables["Account"].Rows[0]["AccountName"]);
+            Renamed(EventType.EditAccount, 1, "txtAccountName", "Acme Offices");
+        }
+
+        /// <summary>A shared record's name given back, through its screen, for the other tests that read it.</summary>
+        static void Renamed(EventType type, int id, string field, string name)
+        {
+            Opened(type, new EventParameter(null, id), screen =>
+            {
+                Find<Control>(screen, field).Text = name;
+                if (type == EventType.EditProduct) ((UltraDateTimeEditor)Find<Control>(screen, "dtpEffectiveFrom")).Value = DateTime.Today;
+                Saved(screen);
+            });
         }
 
         [Fact]
@@ -72,6 +84,7 @@ namespace UserInterface.Tests
             });
 
             Assert.Equal("Candy bar king size", ClientProxy.Instance.GetProduct(3).Product.Description);
+            Renamed(EventType.EditProduct, 3, "txtDescription", "Candy bar");
         }
 
         /// <summary>The account combo's edit button fires its event with its callback; the account screen's save hands the
@@ -98,6 +111,7 @@ namespace UserInterface.Tests
 
                 Assert.Equal("A200 Lakeside General Hospital", combo.AccountDescription);
             }
+            Renamed(EventType.EditAccount, 2, "txtAccountName", "Lakeside Hospital");
         }
     }
 }

@@ -24,15 +24,16 @@ namespace Cytatra.VendSys.Model.Promotions
 		[EnumMember]
 		Empty = 0,
 		/// <summary>
-		/// The promotion screen sets TypeOne to TypeFive from its five option buttons and shows a
-		/// stored type by the longer names, so each TypeN is the same value as its longer name.
+		/// The promotion screen sets TypeOne to TypeFive from its five option buttons (a percent, a
+		/// dollar amount, bonus units, a bonus percent, a fixed price) and shows a stored type by the
+		/// longer names; the sales screen prices by the short ones. Each is the kind 1-5 above.
 		/// </summary>
 		[EnumMember]
-		BonusDollarOffTypeFour = 6,
+		BonusDollarOffTypeFour = BuyXGetYPercentOffZProducts,
 		[EnumMember]
-		BonusPercentOffTypeThree = 7,
+		BonusPercentOffTypeThree = BuyXGetYFree,
 		[EnumMember]
-		Buy_one_get_one_free = 8,
+		Buy_one_get_one_free = PercentDiscount,
 		[EnumMember]
 		Discount = PercentDiscount,
 		[EnumMember]
@@ -40,9 +41,9 @@ namespace Cytatra.VendSys.Model.Promotions
 		[EnumMember]
 		FixedPricing = FixedPrice,
 		[EnumMember]
-		QuantityDiscount = 12,
+		QuantityDiscount = BuyXGetYPercentOffZProducts,
 		[EnumMember]
-		QuantityFree = X_Bonus_units_of_Y_each_Y_purchased,
+		QuantityFree = BuyXGetYFree,
 		[EnumMember]
 		TypeFive = FixedPrice,
 		[EnumMember]
@@ -54,7 +55,7 @@ namespace Cytatra.VendSys.Model.Promotions
 		[EnumMember]
 		TypeTwo = X_Bonus_units_of_Y_each_Y_purchased,
 		[EnumMember]
-		X_Bonus_units_of_Y_each_Y_purchased = 19,
+		X_Bonus_units_of_Y_each_Y_purchased = DollarDiscount,
 	}
 
 	/// <summary>
