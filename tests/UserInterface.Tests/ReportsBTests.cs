@@ -50,8 +50,13 @@ namespace UserInterface.Tests
                 object value = parts[1];
                 if (type == typeof(object)) value = int.TryParse(parts[1], out var id) ? (object)id : parts[1];
                 else value = type.IsEnum ? Enum.Parse(type, parts[1]) : Convert.ChangeType(parts[1], type, CultureInfo.InvariantCulture);
-                property.SetValue(target, value);
-                Settle();
+                // A combo whose list is still loading in the background drops the value: it is set again once the list is there.
+                for (var until = DateTime.Now.AddSeconds(2); ;)
+                {
+                    WithoutContext(() => property.SetValue(target, value));
+                    Settle();
+                    if (Equals(Convert.ToString(property.GetValue(target), CultureInfo.InvariantCulture), Convert.ToString(value, CultureInfo.InvariantCulture)) || DateTime.Now > until) break;
+                }
             }
         }
 
@@ -139,11 +144,11 @@ namespace UserInterface.Tests
                 grid.ActiveRow = grid.Rows[0].ChildBands[0].Rows.Single();
 
                 var open = ServerFixture.Main().MdiChildren;
-                ((ToolStripItem)screen.GetType().GetField("serviceHistoryButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick();
+                WithoutContext(((ToolStripItem)screen.GetType().GetField("serviceHistoryButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick);
                 using (var history = ServerFixture.Main().MdiChildren.Except(open).OfType<MachineServiceDetailReportForm>().Single())
                 {
                     Assert.Equal(1, ((Cytatra.VendSys.UserControls.AssetSearchTextBox)Find(history, "assetSearch")).AssetId);
-                    typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(history, null);
+                    WithoutContext(() => typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(history, null));
                     Assert.Equal(new object[] { 2001 }, Shown(history, "Id"));
                     history.Close();
                 }
@@ -155,7 +160,7 @@ namespace UserInterface.Tests
         {
             var main = ServerFixture.Main();
             var open = main.MdiChildren;
-            ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            WithoutContext(((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick);
             using (var screen = main.MdiChildren.Except(open).Single())
             {
                 Settle(0.3);
@@ -165,11 +170,21 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>Runs a step that calls the back-end stand-in synchronously off the window's synchronization context: under Mono the
+        /// HTTP request's continuations may be posted to the very thread that waits for the answer, which then times out.</summary>
+        static void WithoutContext(Action step)
+        {
+            var context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try { step(); }
+            finally { System.Threading.SynchronizationContext.SetSynchronizationContext(context); }
+        }
+
         /// <summary>Sets the criteria and runs the report as its Load button does; no message box may come up.</summary>
         static void Run(Form screen, string criteria)
         {
             SetCriteria(screen, criteria);
-            typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+            WithoutContext(() => typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null));
             Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
         }
     }
