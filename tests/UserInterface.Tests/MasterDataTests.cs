@@ -24,20 +24,29 @@ namespace UserInterface.Tests
         public MasterDataTests(ServerFixture server, ITestOutputHelper output)
         {
             this.output = output;
-            foreach (var permission in new[] { Permission.AccountAdmin, Permission.AddNewAsset, Permission.UsersEdit }) Security.Permissions.Add(permission);
+            // Mono's thread pool adds threads slowly on a busy machine: the stand-in's and the screens' background calls get enough at once.
+            System.Threading.ThreadPool.SetMinThreads(32, 32);
+            foreach (var permission in new[] { Permission.AccountAdmin, Permission.AddNewAsset, Permission.UsersEdit, Permission.VENDSYS_INTEGRATION_MGMT,
+                Permission.EditProduct, Permission.SaveProduct, Permission.Permission_ModifyProduct, Permission.AddEditP, Permission.AddPromotion, Permission.RestockPolicy,
+                Permission.Inventory_Supplier_Update, Permission.CanEditSupplierPricingAndStock, Permission.CanViewSupplierPricing, Permission.EDIT_PRODUCT_TAX_CLASSES,
+                Permission.VIEW_PRODUCT_TAX_CLASSES, Permission.Create_or_update_warehouse_product_groups, Permission.ViewAssetSales, Permission.MobileReceiving }) Security.Permissions.Add(permission);
         }
 
         static ClientProxy Server => ClientProxy.Instance;
 
         /// <summary>Clicks MainForm's menu item and hands the screen it opened to the test.</summary>
-        static void FromMenu(string menuItem, Action<BaseDataForm> test)
+        static void FromMenu(string menuItem, Action<BaseDataForm> test) => FromMenu<BaseDataForm>(menuItem, test);
+
+        static void FromMenu<T>(string menuItem, Action<T> test) where T : Form
         {
+            ServerFixture.Main();
+            Settle();
             ServerFixture.Messages.Clear();
             var item = (ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
             var open = ServerFixture.Main().MdiChildren;
             item.PerformClick();
             Settle();
-            using (var screen = (BaseDataForm)ServerFixture.Main().MdiChildren.Except(open).Single())
+            using (var screen = (T)ServerFixture.Main().MdiChildren.Except(open).Single())
             {
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
                 test(screen);
@@ -54,23 +63,26 @@ namespace UserInterface.Tests
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         /// <summary>Gives each named control its value (its Value when it has one, else its text); "New" clicks New, an action is run.</summary>
-        static void Enter(BaseDataForm screen, params object[] fields)
+        static void Enter(Form screen, params object[] fields)
         {
             for (var i = 0; i < fields.Length; i += 2)
             {
-                if (Equals(fields[i], "New")) { screen.ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(); continue; }
-                if (fields[i + 1] is Action<BaseDataForm> action) { action(screen); continue; }
+                if (Equals(fields[i], "New")) { ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(); continue; }
+                if (fields[i + 1] is Action<BaseDataForm> action) { action((BaseDataForm)screen); continue; }
                 var control = Find<Control>(screen, (string)fields[i]);
-                var property = fields[i + 1] is string && !(control is ComboBox) ? null : control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly)
-                    ?? control.GetType().GetProperty("Value");
+                PropertyInfo property = null;
+                for (var type = control.GetType(); property == null && type != null && !(fields[i + 1] is string && !(control is ComboBox)); type = type.BaseType)
+                    property = type.GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
                 if (property != null && property.CanWrite) property.SetValue(control, fields[i + 1]);
                 else if (control is CheckBox box) box.Checked = (bool)fields[i + 1];
                 else control.Text = Convert.ToString(fields[i + 1]);
+                // As leaving the field does: its bound value is written to its source.
+                (control.DataBindings[property?.Name ?? "Text"] ?? control.DataBindings["Value"])?.WriteValue();
             }
         }
 
         /// <summary>Saves and tells the messages the screen showed.</summary>
-        static string Save(BaseDataForm screen)
+        static string Save(Form screen)
         {
             ServerFixture.Messages.Clear();
             screen.ValidateChildren();
@@ -94,19 +106,19 @@ namespace UserInterface.Tests
 
         static Infragistics.Win.UltraWinGrid.UltraGrid Grid(Control screen, string name) => Find<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, name);
 
-        static void Call(Control screen, string method) => screen.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+        static void Call(Control screen, string method, params object[] args) => screen.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
 
         /// <summary>New with nothing entered gets the screen's message; then each record is entered after New and saved,
         /// and the last one changed and saved again.</summary>
         static void AddTwoEditOne(BaseDataForm screen, string message, object[] first, object[] second, object[] edit, Action<BaseDataForm> beforeSave = null)
         {
-            // The first field left empty gets the screen's message.
+            // The first field left empty gets the screen's message (where it has one).
             Enter(screen, "New", null);
             Enter(screen, first.Skip(2).ToArray());
-            Assert.Contains(message, Save(screen));
+            if (message != null) Assert.Contains(message, Save(screen));
             foreach (var fields in new[] { first, second, edit })
             {
-                if (fields == second) Enter(screen, "New", null);
+                if (fields == second || fields == first && message == null) Enter(screen, "New", null);
                 Enter(screen, fields);
                 beforeSave?.Invoke(screen);
                 var shown = Save(screen);
@@ -122,8 +134,8 @@ namespace UserInterface.Tests
                 new object[] { "txtAssetNumber", "M3001", "txtSerialNumber", "S3001", "cmbModel", 1, "cmbAssetOwner", 1, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1 },
                 new object[] { "txtAssetNumber", "M3002", "txtSerialNumber", "S3002", "cmbModel", 2, "cmbAssetOwner", 2, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1 },
                 new object[] { "cmbAssetStatus", 2 },
-                // The install warehouse list loads when it drops down.
-                s => { Call(s, "cmbWarehouse_RefreshButtonClicked"); Enter(s, "cmbWarehouse", 1); }));
+                // The install warehouse list loads when it drops down; the comms device takes effect after the last period close.
+                s => { Call(s, "cmbWarehouse_RefreshButtonClicked"); Enter(s, "cmbWarehouse", 1, "dtpCommsDeviceEffectiveDate", ((DateTime)Server.GetPreviousPeriod(1).Tables[0].Rows[0]["FromDate"]).AddDays(1)); }));
 
             var saved = Server.SearchAssets("M300", true).Tables[0].Rows.Cast<DataRow>().Where(r => ((string)r["AssetNumber"]).StartsWith("M300")).OrderBy(r => r["AssetNumber"]).ToList();
             Assert.Equal(new object[] { "S3001", "S3002" }, saved.Select(r => r["SerialNumber"]));
@@ -164,6 +176,196 @@ namespace UserInterface.Tests
             Assert.Contains("Burns-Hall", Values(Server.GetUsers(true), "LastName"));
             Assert.Contains("u3001", Values(Server.GetUsers(true), "Username"));
             FromMenu("mniUsers", screen => Assert.Contains("u3002", Grid(screen, "usersGrid").Rows.Select(r => Convert.ToString(r.Cells["Username"].Value))));
+        }
+    
+        /// <summary>The company's one record: a default tax group left empty gets the screen's message; an edit is read back.</summary>
+        [Fact]
+        public void CompanyInfo()
+        {
+            FromMenu("mniCompanyInfo", screen =>
+            {
+                Enter(screen, "txtName", "Sample Vending West", "cmbTaxGroup", (Action<BaseDataForm>)(s => Find<ComboBox>(s, "cmbTaxGroup").SelectedIndex = -1));
+                Assert.True(screen.InEditMode);
+                Assert.Contains("Please select a Default Tax Group", Save(screen));
+                Enter(screen, "cmbTaxGroup", 1);
+                Assert.Equal("", Save(screen));
+            });
+
+            Assert.Equal("Sample Vending West", Server.GetCompanyInfo().Tables[0].Rows[0]["CompanyName"]);
+            FromMenu("mniCompanyInfo", screen => Assert.Equal("Sample Vending West", Find<Control>(screen, "txtName").Text));
+        }
+
+        [Fact]
+        public void Products()
+        {
+            FromMenu("mniProducts", screen => AddTwoEditOne(screen, "Product number is required",
+                new object[] { "txtProductNumber", "P3001", "txtDescription", "Oat bar", "cmbProductGroup", 3, "cmbContainer", 1, "cmbUnitOfMeasure", 1, "curSize", 1m, "cmbDefaultTaxClass", 1, "dtpEffectiveFrom", DateTime.Today },
+                new object[] { "txtProductNumber", "P3002", "txtDescription", "Iced tea", "cmbProductGroup", 1, "cmbContainer", 2, "cmbUnitOfMeasure", 1, "curSize", 1m, "cmbDefaultTaxClass", 1, "dtpEffectiveFrom", DateTime.Today },
+                new object[] { "txtDescription", "Iced tea lemon", "dtpEffectiveFrom", DateTime.Today }));
+
+            var saved = Server.GetProducts(true, false, 0, false, true, false).Rows.Cast<DataRow>().Where(r => Convert.ToString(r["Number"]).StartsWith("P300")).OrderBy(r => r["Number"]).ToList();
+            Assert.Equal(new object[] { "Oat bar", "Iced tea lemon" }, saved.Select(r => r["Description"]));
+            FromMenu("mniProducts", screen =>
+            {
+                screen.LoadRecord(saved[0]["Id"]);
+                Assert.Equal("Oat bar", Find<Control>(screen, "txtDescription").Text);
+            });
+        }
+    
+        [Fact]
+        public void ProductGroups()
+        {
+            FromMenu("mniProductGroups", screen => AddTwoEditOne(screen, "Description is required",
+                new object[] { "txtDescription", "Granola", "txtNumber", "G3001", "cmbProductCategory", 2, "cmbProductClass", "S" },
+                new object[] { "txtDescription", "Juice", "txtNumber", "G3002", "cmbProductCategory", 1, "cmbProductClass", "B" },
+                new object[] { "txtDescription", "Juice and smoothies" }));
+
+            var saved = Server.GetProductGroups(true).Tables[0].Rows.Cast<DataRow>().Where(r => Convert.ToString(r["Number"]).StartsWith("G300")).OrderBy(r => r["Number"]).ToList();
+            Assert.Equal(new object[] { "Granola", "Juice and smoothies" }, saved.Select(r => r["Description"]));
+            Assert.Equal(new object[] { "S", "B" }, saved.Select(r => r["ProductClassId"]));
+            FromMenu("mniProductGroups", screen => Assert.Contains("Juice and smoothies", Grid(screen, "grdProductGroups").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
+        }
+
+        public static TheoryData<string, object[], string, string, object, object, Func<object>> GridEdits => new TheoryData<string, object[], string, string, object, object, Func<object>>
+        {
+            { "mniProductTaxClasses", new object[] { "cmbTaxGroup", 1 }, "gridProducts", "SodaTaxOz", 14m, 16m, () => Server.GetProductTaxClasses(1, 0, 0) },
+            { "mniWarehouseProductGroups", new object[] { "cmbWarehouse", 1 }, "gridProductGroups", "PickingWarehouseId", 2, 2, () => Server.GetWarehouseProductGroups(1) },
+            { "mniSupplierProducts", new object[] { "cmbWarehouse", 1, "cmbSupplier", 1 }, "gridProducts", "UnitPrice", 0.45m, 0.33m, () => Server.GetSupplierProducts(1, 1, 0, 0) },
+            { "mniFaultCodes", new object[] { "cmbFaultType", 3001 }, "gridFaultCodes", "SendSms", true, true, () => Server.GetFaultCodes(3001) },
+        };
+
+        /// <summary>The screens that edit a list in a grid: two rows changed and saved, read back from the stand-in and from
+        /// the screen reopened.</summary>
+        [Theory]
+        [MemberData(nameof(GridEdits))]
+        public void GridScreens(string menuItem, object[] criteria, string grid, string column, object first, object second, Func<object> readBack)
+        {
+            foreach (var reopened in new[] { false, true })
+                FromMenu<Form>(menuItem, screen =>
+                {
+                    Enter(screen, criteria);
+                    Settle();
+                    var rows = Grid(screen, grid).Rows;
+                    if (reopened)
+                    {
+                        Assert.Equal(new[] { first, second }.Select(Convert.ToString), rows.Take(2).Select(r => Convert.ToString(r.Cells[column].Value)));
+                        return;
+                    }
+                    // As the user's edit of a cell does: the value, then the grid's CellChange.
+                    foreach (var cell in new[] { rows[0].Cells[column], rows[1].Cells[column] })
+                    {
+                        cell.Value = cell.Row.Index == 0 ? first : second;
+                        screen.GetType().GetMethod(grid + "_CellChange", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { Grid(screen, grid), new Infragistics.Win.UltraWinGrid.CellEventArgs(cell) });
+                    }
+                    Assert.Equal("", Save(screen));
+                });
+
+            Assert.Equal(new[] { first, second }.Select(Convert.ToString), Values(readBack(), column).Take(2));
+        }
+    
+        /// <summary>The asset centre lists the machines of its criteria (its New opens the asset screen).</summary>
+        [Fact]
+        public void AssetCentre()
+        {
+            ServerFixture.Main();
+            Settle();
+            var open = ServerFixture.Main().MdiChildren;
+            typeof(MainForm).GetMethod("toolMachines_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ServerFixture.Main(), new object[] { null, EventArgs.Empty });
+            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
+            {
+                Settle();
+                foreach (var route in new[] { 0, 2 })
+                {
+                    Enter(screen, "cmbRoute", route);
+                    screen.GetType().GetMethod("mniLoad_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+                    for (var until = DateTime.Now.AddSeconds(10); Grid(screen, "gridAssets").Rows.Count != (route == 0 ? 2 : 1) && DateTime.Now < until;) Application.DoEvents();
+                    Assert.Equal(route == 0 ? new[] { "1001", "1002" } : new[] { "1002" }, Grid(screen, "gridAssets").Rows.Select(r => Convert.ToString(r.Cells["AssetNumber"].Value)));
+                }
+            }
+        }
+    
+        /// <summary>A warehouse's routes offer the menus ticked on their rows.</summary>
+        [Fact]
+        public void RouteMenus()
+        {
+            foreach (var reopened in new[] { false, true })
+                FromMenu("mniRouteMenus", screen =>
+                {
+                    Enter(screen, "cmbWarehouse", 1);
+                    var rows = Grid(screen, "gridRouteMenus").Rows;
+                    Assert.Equal(new[] { "Route 101", "Route 102" }, rows.Select(r => Convert.ToString(r.Cells["Route"].Value)));
+                    if (reopened)
+                    {
+                        Assert.All(rows, r => Assert.Equal(true, r.Cells["3001"].Value));
+                        return;
+                    }
+                    foreach (var row in rows)
+                    {
+                        row.Cells["3001"].Value = true;
+                        Call(screen, "gridRouteMenus_CellChange", Grid(screen, "gridRouteMenus"), new Infragistics.Win.UltraWinGrid.CellEventArgs(row.Cells["3001"]));
+                    }
+                    Assert.Equal("", Save(screen));
+                });
+
+            Assert.Equal(new[] { "1,3001", "3001" }, Server.GetRouteMenus(1).Routes.Select(r => string.Join(",", r.MenuIds.OrderBy(m => m))));
+        }
+    
+        [Fact]
+        public void RestockPolicies()
+        {
+            FromMenu("mniRestockPolicies", screen => AddTwoEditOne(screen, Cytatra.VendSys.Resources.Strings.RestockPolicyForm_CodeCannotBeBlank,
+                new object[] { "txtCode", "R3001", "txtDescription", "Weekly top-up" },
+                new object[] { "txtCode", "R3002", "txtDescription", "Low stock" },
+                new object[] { "grdPolicies", (Action<BaseDataForm>)(s => Grid(s, "grdPolicies").Rows.Single(r => Equals(r.Cells["Code"].Value, "R3002")).Activate()), "txtDescription", "Low stock only" }));
+
+            var saved = Server.GetRestockPolicies(true).Where(p => p.Code.StartsWith("R300")).OrderBy(p => p.Code).ToList();
+            Assert.Equal(new[] { "Weekly top-up", "Low stock only" }, saved.Select(p => p.Description));
+            FromMenu("mniRestockPolicies", screen =>
+            {
+                screen.LoadRecord(saved[0].Id);
+                Assert.Equal("Weekly top-up", Find<Control>(screen, "txtDescription").Text);
+            });
+        }
+    
+        /// <summary>Promotions have no required field of their own: a new one saves as it is.</summary>
+        [Fact]
+        public void Promotions()
+        {
+            FromMenu("mniPromotions", screen => AddTwoEditOne(screen, null,
+                new object[] { "txtDescription", "Two for one snacks" },
+                new object[] { "txtDescription", "Summer drinks" },
+                new object[] { "gridPromotions", (Action<BaseDataForm>)(s => { Grid(s, "gridPromotions").Rows.Single(r => Equals(r.Cells["Description"].Value, "Summer drinks")).Activate(); Call(s, "gridPromotions_ClickCell", Grid(s, "gridPromotions"), null); }), "txtDescription", "Summer cold drinks" }));
+
+            var saved = Server.GetPromotions(0, true).Where(p => p.Description.StartsWith("Two for") || p.Description.StartsWith("Summer")).OrderBy(p => p.Id).ToList();
+            Assert.Equal(new[] { "Two for one snacks", "Summer cold drinks" }, saved.Select(p => p.Description));
+            Assert.All(saved, p => Assert.True(p.Active && p.PromotionTypeId == Cytatra.VendSys.Model.Promotions.PromotionType.TypeOne && p.FromDate == DateTime.Today));
+            FromMenu("mniPromotions", screen => Assert.Contains("Summer cold drinks", Grid(screen, "gridPromotions").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
+        }
+    
+        [Fact]
+        public void Suppliers()
+        {
+            FromMenu("mniSuppliers", screen => AddTwoEditOne(screen, "Description is required",
+                new object[] { "txtDescription", "Fresh Foods Ltd", "txtAddress1", "5 Market St", "txtCity", "Springfield", "cmbState", "IL", "txtZipcode", "62701" },
+                new object[] { "txtDescription", "Coffee Traders", "txtAddress1", "8 Bean Ave", "txtCity", "Danville", "cmbState", "IL", "txtZipcode", "61832" },
+                new object[] { "txtCity", "Champaign" }));
+
+            var saved = Server.GetSuppliersDetails(true).Tables[0].Rows.Cast<DataRow>().Where(r => Equals(r["Description"], "Fresh Foods Ltd") || Equals(r["Description"], "Coffee Traders")).ToList();
+            Assert.Equal(new object[] { "Springfield", "Champaign" }, saved.Select(r => r["City"]));
+            FromMenu("mniSuppliers", screen => Assert.Contains("Coffee Traders", Grid(screen, "gridSuppliers").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
+        }
+    
+        [Fact]
+        public void Micromarkets()
+        {
+            FromMenu("mniMicromarkets", screen => AddTwoEditOne(screen, "Market Number is required",
+                new object[] { "txtMarketNumber", "MM3001", "cmbAccount", 1, "cmbLocation", 1, "cmbMarketProvider", 3001 },
+                new object[] { "txtMarketNumber", "MM3002", "cmbAccount", 2, "cmbLocation", 3, "cmbMarketProvider", 3002 },
+                new object[] { "cmbMarketProvider", 3001 }));
+
+            var saved = Server.GetMarkets(true, 0).Where(m => m.MarketNumber.StartsWith("MM300")).OrderBy(m => m.MarketNumber).ToList();
+            Assert.Equal(new int?[] { 3001, 3001 }, saved.Select(m => m.MarketProviderId));
+            FromMenu("mniMicromarkets", screen => Assert.Contains("MM3002", Grid(screen, "grdMicromarkets").Rows.Select(r => Convert.ToString(r.Cells["MarketNumber"].Value))));
         }
     }
 }

@@ -1,11 +1,13 @@
 using System;
-using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Cytatra.VendSys.Reports;
+using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.UserInterface;
+using Infragistics.Win.UltraWinGrid;
 using Microsoft.Reporting.WinForms;
 using Xunit;
 
@@ -43,6 +45,7 @@ namespace UserInterface.Tests
                 Settle();
                 test(screen);
                 screen.Close();
+                Settle();
             }
         }
 
@@ -51,7 +54,7 @@ namespace UserInterface.Tests
 
         static void Run(Form screen) => typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
 
-        static System.Collections.Generic.IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
         /// <summary>The viewer's tables: for each, its column headers and its rows' cells.</summary>
         static string[][][] Shown(Form screen) =>
@@ -60,16 +63,13 @@ namespace UserInterface.Tests
                     .Concat(g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray())).ToArray())
                 .ToArray();
 
-        /// <summary>The definition loaded without error and each data source the screen handed the viewer shows its rows.</summary>
+        /// <summary>The screen loaded its definition without an error box, and every field of it is found in the rows handed over; gives the tables shown.</summary>
         static string[][][] AssertShown(Form screen)
         {
             Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
             var report = Find<ReportViewer>(screen, "reportViewer").LocalReport;
             Assert.NotNull(report.ReportDefinition);
-            var warnings = new Warning[0];
-            string mime, encoding, extension;
-            string[] streams;
-            report.Render("PDF", null, out mime, out encoding, out extension, out streams, out warnings);
+            report.Render("PDF", null, out _, out _, out _, out _, out Warning[] warnings);
             Assert.Empty(warnings.Select(w => w.Message));
             return Shown(screen);
         }
@@ -102,17 +102,23 @@ namespace UserInterface.Tests
             return table.Skip(1).Select(r => r[Array.IndexOf(table[0], column)]).ToArray();
         }
 
-        /// <summary>The report screens MainForm opens, run for a warehouse: the viewer shows the warehouse's rows in the
+        /// <summary>The report screens MainForm opens, run for the main warehouse (and December's dates): the viewer shows the warehouse's rows in the
         /// definition's table (and a second data set's rows in its own).</summary>
         [Theory]
         [InlineData("mniOcsPaymentsReport", "InvoiceNumber", "INV-9001,INV-9002")]
         [InlineData("mniOcsPaymentsReport", "CashCounted", "84.00,0")]
         [InlineData("mniPackerPapers", "ProductDescr1", "Turkey sandwich,Fruit cup")]
+        [InlineData("mniMachineProductCalories", "Product", "Potato chips,Candy bar")]
         public void ReportScreenShowsTheWarehousesRows(string menuItem, string column, string values)
         {
             FromMenu(menuItem, screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
+                foreach (var dates in All(screen).OfType<DateRangeEditor>())
+                {
+                    dates.FromDate = new DateTime(2026, 12, 1);
+                    dates.ToDate = new DateTime(2026, 12, 31);
+                }
                 Settle();
                 ServerFixture.Messages.Clear();
                 Run(screen);
@@ -144,6 +150,39 @@ namespace UserInterface.Tests
                         Assert.Contains(line, pdf);
                     }
                 });
+            });
+        }
+
+        /// <summary>Clicks the screen's button or tool bar button of that name.</summary>
+        static void Click(Control screen, string name)
+        {
+            var button = screen.Controls.Find(name, true).OfType<Button>().FirstOrDefault();
+            if (button != null) button.PerformClick();
+            else All(screen).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
+        }
+
+        /// <summary>The print forms of screens MainForm opens: the screen run for the main warehouse, its print button
+        /// opens the print form, whose viewer shows the screen's rows in the definition's table.</summary>
+        [Theory]
+        [InlineData("mniServiceCalls", 0, "btnPrint", "Id", "1,2")]
+        [InlineData("mniFoodSpoilage", 1, "btnPrint", "Product", "Turkey sandwich,Garden salad")]
+        public void PrintFormShowsTheRowsOfTheScreenThatOpensIt(string menuItem, int warehouse, string print, string column, string values)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                if (warehouse > 0)
+                {
+                    Set(screen, "cmbWarehouse", warehouse);
+                    var dates = Find<DateRangeEditor>(screen, "dtpDateRange");
+                    dates.FromDate = new DateTime(2026, 12, 1);
+                    dates.ToDate = new DateTime(2026, 12, 31);
+                    Run(screen);
+                }
+                var calls = screen.Controls.Find("gridCalls", true).OfType<UltraGrid>().SingleOrDefault();
+                for (var wait = DateTime.Now.AddSeconds(10); calls != null && calls.Rows.Count == 0 && DateTime.Now < wait;) Application.DoEvents();
+                ServerFixture.Messages.Clear();
+
+                Opened(() => Click(screen, print), form => Assert.Equal(values.Split(','), Column(AssertShown(form), column)));
             });
         }
     }
