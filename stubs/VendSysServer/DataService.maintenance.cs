@@ -182,6 +182,32 @@ namespace VendSysServer
                 }).ToList();
         }
 
+        /// <summary>
+        /// Each schedule of the list (&lt;root&gt;&lt;schedule&gt;&lt;id&gt;..&lt;assetTaskDate&gt;..&lt;/schedule&gt;..&lt;/root&gt;, ids of 0 none) as the
+        /// asset task's plan of that id (0: of the asset and task): its next service date and its route or technician.
+        /// </summary>
+        static object SavePreventativeMaintenanceSchedules(object[] args)
+        {
+            var plans = Table("PreventativeMaintenanceSchedule");
+            var schedules = new System.Xml.XmlDocument();
+            schedules.LoadXml((string)args[1]);
+            foreach (System.Xml.XmlNode schedule in schedules.DocumentElement.ChildNodes)
+            {
+                Func<string, int?> id = name => int.Parse(schedule[name].InnerText) is int value && value > 0 ? value : (int?)null;
+                var row = plans.Rows.Cast<DataRow>().FirstOrDefault(r => id("id") != null ? Equals(r["AssetTaskPlanId"], id("id"))
+                    : Equals(r["AssetId"], id("assetId")) && Equals(r["ServiceTaskId"], id("serviceTaskId")));
+                if (row == null) plans.Rows.Add(row = plans.NewRow());
+                row["AssetId"] = id("assetId");
+                row["ServiceTaskId"] = id("serviceTaskId");
+                row["NextServiceDate"] = schedule["assetTaskDate"].InnerText == "" ? (object)DBNull.Value : DateTime.Parse(schedule["assetTaskDate"].InnerText);
+                row["RouteId"] = (object)id("routeId") ?? DBNull.Value;
+                row["Route"] = Table("Route").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], id("routeId"))).Select(r => r["Description"]).FirstOrDefault() ?? DBNull.Value;
+                row["TechnicianId"] = (object)id("techinicianId") ?? DBNull.Value;
+                row["Technician"] = Table("User").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], id("techinicianId"))).Select(r => r["FullName"]).FirstOrDefault() ?? DBNull.Value;
+            }
+            return null;
+        }
+
         /// <summary>The states, each with its code (the state's id), headed by "(All)" when asked.</summary>
         static DataSet GetStates(object[] args)
         {
