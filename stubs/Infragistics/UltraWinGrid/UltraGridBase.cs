@@ -202,8 +202,10 @@ namespace Infragistics.Win.UltraWinGrid
                 Type childType;
                 try
                 {
-                    childProps = ListBindingHelper.GetListItemProperties(list, chain);
-                    childType = ListBindingHelper.GetListItemType(child.PropertyType);
+                    // Mono's ListBindingHelper takes a list's type for a list, and reads only the first of several accessors: a plain
+                    // list's deeper bands are the properties of their item type.
+                    childType = child.PropertyType.IsGenericType ? child.PropertyType.GetGenericArguments()[0] : ListBindingHelper.GetListItemType(child.PropertyType);
+                    childProps = list is ITypedList || chain.Length == 1 ? ListBindingHelper.GetListItemProperties(list, chain) : TypeDescriptor.GetProperties(childType);
                 }
                 catch (Exception) { continue; }
                 if (!(list is ITypedList) && itemTypes.Contains(childType)) continue;

@@ -1,0 +1,122 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Reports;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.WebServiceProxy;
+using Infragistics.Win.UltraWinGrid;
+using Microsoft.Reporting.WinForms;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issue 28: the centres, planners, maps and analyses, opened from MainForm: each shows what its criteria select from the
+    /// back-end stand-in's data, and a change saved is read back.</summary>
+    [Collection("Server")]
+    public class PlanningTests
+    {
+        public PlanningTests(ServerFixture server)
+        {
+        }
+
+        static void Settle(double seconds = 0.1)
+        {
+            for (var until = DateTime.Now.AddSeconds(seconds); DateTime.Now < until;) Application.DoEvents();
+        }
+
+        static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
+
+        static Form FromMenu(string menuItem)
+        {
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            var screen = main.MdiChildren.Except(open).Single();
+            Settle(0.3);
+            ServerFixture.Messages.Clear();
+            return screen;
+        }
+
+        /// <summary>Sets the criteria "control=value;control.Property=value" (a value without a property goes to the control's Value),
+        /// letting each combo's cascade load before the next; "method()" runs the screen's method, "name!" clicks its button.</summary>
+        static void Run(Form screen, string criteria)
+        {
+            foreach (var item in criteria.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (item.EndsWith("()"))
+                    screen.GetType().GetMethod(item.TrimEnd('(', ')'), BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Type.EmptyTypes, null).Invoke(screen, null);
+                else if (item.EndsWith("!"))
+                {
+                    var field = screen.GetType().GetField(item.TrimEnd('!'), BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy)?.GetValue(screen);
+                    if (field is ToolStripItem tool) tool.PerformClick(); else ((Button)Find(screen, item.TrimEnd('!'))).PerformClick();
+                }
+                else
+                {
+                    var parts = item.Split('=');
+                    var path = parts[0].Split('.');
+                    object target = Find(screen, path[0]);
+                    var property = Property(target.GetType(), path.Length > 1 ? path[1] : "Value");
+                    var type = System.Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                    object value = type == typeof(object) ? (int.TryParse(parts[1], out var id) ? (object)id : parts[1])
+                        : type.IsEnum ? Enum.Parse(type, parts[1]) : Convert.ChangeType(parts[1], type, CultureInfo.InvariantCulture);
+                    property.SetValue(target, value);
+                }
+                Settle();
+            }
+        }
+
+        static PropertyInfo Property(Type type, string name) =>
+            type.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? Property(type.BaseType, name);
+
+        /// <summary>The values of one column of what a grid shows (an UltraGrid's top rows or a DataGridView's rows), or, for a report
+        /// screen showing its viewer, of the rows handed to the viewer.</summary>
+        static string[] Shown(Form screen, string grid, string column)
+        {
+            var control = Find(screen, grid);
+            object[] values;
+            if (control is UltraGrid ultra && (ultra.Visible || !(screen is BaseReportForm)))
+                values = ultra.Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Value).ToArray();
+            else if (control is DataGridView view)
+                values = view.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[column].Value).ToArray();
+            else
+            {
+                var viewer = (ReportViewer)Find(screen, "reportViewer");
+                var source = viewer.LocalReport.DataSources.Single(d => viewer.LocalReport.ReportDefinition.Contains("<DataSet Name=\"" + d.Name + "\">")).Value;
+                values = (source is BindingSource binding ? binding.List : (IEnumerable)source).Cast<object>().Select(r => TypeDescriptor.GetProperties(r)[column].GetValue(r)).ToArray();
+            }
+            return values.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)).ToArray();
+        }
+
+        [Theory]
+        [InlineData("toolProductCenter", "gridProducts", "Description", "cmbProductGroup=1", "Cola 12oz", "cmbProductGroup=2", "Potato chips")]
+        [InlineData("mniPurchasingPlanner", "reportGrid", "Product", "cmbWarehouse=1;cmbSupplier=1;LoadReport()", "Cola 12oz", "cmbWarehouse=2;cmbSupplier=2;LoadReport()", "Candy bar")]
+        [InlineData("mniAssetInventoryVariance", "reportGrid", "AssetNumber", "cmbWarehouse=1;cmbRoute=0;dtpDateRange.FromDate=2026-11-01;dtpDateRange.ToDate=2026-12-31;LoadReport()", "1001,1002",
+            "cmbWarehouse=1;cmbRoute=0;cmbAccount=1;dtpDateRange.FromDate=2026-11-01;dtpDateRange.ToDate=2026-12-31;LoadReport()", "1001")]
+        [InlineData("mniCashVarianceAnalysis", "reportGrid", "Warehouse", "cmbRegion=0;dtpFromDate.Date=2026-11-01;dtpToDate.Date=2026-12-31;LoadReport()", "Main Warehouse,East Depot",
+            "cmbRegion=1;cmbWarehouse=1;dtpFromDate.Date=2026-11-01;dtpToDate.Date=2026-12-31;LoadReport()", "Main Warehouse")]
+        [InlineData("mniAssetProductSalesAnalysis", "gridBottom", "LaneCode", "cmbRegion=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoadReport!", "A1",
+            "cmbRegion=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoadReport!", "B2")]
+        [InlineData("mniConnectionLog", "grdLog", "Sales", "cmbRegion=1;cmbRoute=1;cmbAsset=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoad!", "212.5,198.75",
+            "cmbRegion=1;cmbRoute=1;cmbAsset=1;dateRange.FromDate=2026-12-01;dateRange.ToDate=2026-12-31;btnLoad!", "198.75")]
+        [InlineData("mniRouteGPSTracking", "gridRoutes", "Route", "cmbRegion=1;cmbWarehouse=1;dtpFromDate.Date=2026-12-14", "Route 101,Route 102", "cmbRegion=2;cmbWarehouse=2;dtpFromDate.Date=2026-12-10", "Route 201")]
+        [InlineData("mniDocumentImport", "gridInvoices", "InvoiceNumber", "cmbWarehouse=1;btnRefreshInvoices!", "MB-1201", "cmbWarehouse=2;btnRefreshInvoices!", "SW-1203")]
+        public void ScreenShowsWhatItsCriteriaSelect(string menuItem, string grid, string column, string criteria1, string expected1, string criteria2, string expected2)
+        {
+            using (var screen = FromMenu(menuItem))
+            {
+                foreach (var (criteria, expected) in new[] { (criteria1, expected1), (criteria2, expected2) })
+                {
+                    Run(screen, criteria);
+                    Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                    Assert.Equal(expected.Split(','), Shown(screen, grid, column));
+                }
+                screen.Close();
+            }
+        }
+    }
+}
