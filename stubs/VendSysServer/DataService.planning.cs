@@ -1,5 +1,6 @@
 // Stand-in for the VendSys back-end server (group planning's operations): the answers of the centres, planners, maps and analyses
 // that the generic answer by name cannot give.
+using System;
 using System.Data;
 using System.Linq;
 using Cytatra.VendSys.Model;
@@ -23,5 +24,24 @@ namespace VendSysServer
         static object GetMachineProductSalesAnalysis(object[] args) => AnswerFrom("GetMachineProductSalesAnalysis", "MachineProductSalesAnalysis", args);
 
         static object GetCashVarianceAnalysis(object[] args) => AnswerFrom("GetCashVarianceAnalysis", "CashVarianceAnalysis", args);
+            /// <summary>Each price change to apply keeps its new price and margin, the effective date and the kind of change on the price it
+        /// changes (the row of the same warehouse, account, pricing group, machine, product, package, price type and units).</summary>
+        static object SaveBulkPriceChanges(object[] args)
+        {
+            var table = data.Tables["BulkPriceChange"];
+            foreach (var change in (System.Collections.Generic.List<BulkPriceChangeModel>)args[3])
+            {
+                var values = ModelValues(change);
+                var keys = new[] { "WarehouseId", "AccountId", "AccountPricingGroupId", "AssetId", "ProductId", "ProductPackageId", "PriceTypeId", "MinimumUnits" };
+                foreach (var row in table.Rows.Cast<DataRow>().Where(r => keys.All(k => Equals(Convert.ToString(r[k]), Convert.ToString(values[k])))))
+                {
+                    row["NewPrice"] = (object)change.NewPrice ?? DBNull.Value;
+                    row["NewMargin"] = (object)change.NewMargin ?? DBNull.Value;
+                    row["EffectiveDate"] = args[2];
+                    row["PriceChangeType"] = args[1].ToString();
+                }
+            }
+            return null;
+        }
     }
 }

@@ -118,5 +118,23 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
+            /// <summary>A bulk price change: the warehouse's prices of a product group, 10% more on the one ticked, saved and read back with the
+        /// new price on that one only; another group's prices are others.</summary>
+        [Fact]
+        public void BulkPriceChangeSavesTheNewPricesTicked()
+        {
+            using (var screen = FromMenu("mniBulkPriceChange"))
+            {
+                Run(screen, "cmbWarehouse=1;rdProductGroup.Checked=true;cmbProductGroup=2;LoadReport()");
+                Assert.Equal(new[] { "Potato chips" }, Shown(screen, "reportGrid", "Product"));
+                Run(screen, "cmbProductGroup=1;LoadReport();rdPercentChange.Checked=true;numPercentChange=10;btnPreview!");
+                Assert.Equal(new[] { "Main Warehouse", "A100 Acme Offices" }, Shown(screen, "reportGrid", "Description"));
+                ((UltraGrid)Find(screen, "reportGrid")).Rows[0].Cells["Apply"].Value = true;
+                Run(screen, "dtpEffectiveDate.Date=2027-01-04;SavePriceChange();LoadReport()");
+
+                Assert.Equal(new decimal?[] { 1.375m, null }, Shown(screen, "reportGrid", "NewPrice").Select(v => v == "" ? (decimal?)null : decimal.Parse(v, CultureInfo.InvariantCulture)));
+                screen.Close();
+            }
+        }
     }
 }

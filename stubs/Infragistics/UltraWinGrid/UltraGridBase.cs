@@ -264,7 +264,16 @@ namespace Infragistics.Win.UltraWinGrid
             BeforeCellUpdate(this, e);
             return e.Cancel;
         }
-        internal void FireAfterCellUpdate(UltraGridCell cell) => AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
+        bool inAfterCellUpdate;
+        /// <summary>A cell set by an AfterCellUpdate handler (a row's margin worked out from its price) raises no AfterCellUpdate of its own, as
+        /// the grid raises no event again while that event is in progress.</summary>
+        internal void FireAfterCellUpdate(UltraGridCell cell)
+        {
+            if (inAfterCellUpdate) return;
+            inAfterCellUpdate = true;
+            try { AfterCellUpdate?.Invoke(this, new CellEventArgs(cell)); }
+            finally { inAfterCellUpdate = false; }
+        }
         internal void FireAfterRowUpdate(UltraGridRow row) => AfterRowUpdate?.Invoke(this, new RowEventArgs(row));
         internal bool FireBeforeRowUpdate(UltraGridRow row)
         {
