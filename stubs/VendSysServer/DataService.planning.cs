@@ -43,5 +43,20 @@ namespace VendSysServer
             }
             return null;
         }
+            /// <summary>The machine's lane keeps the par set (the par optimizer's lane row of the machine and lane).</summary>
+        static object UpdateMachineLanePar(object[] args)
+        {
+            foreach (var row in data.Tables["MachineParOptimizer_2"].Rows.Cast<DataRow>().Where(r => Equals(r["Id"], args[1]) && Equals(r["Lane"], args[2])))
+                row["Par"] = args[3];
+            return null;
+        }
+
+        /// <summary>The machine's product keeps the minimum set (the par optimizer's product row of the machine and product).</summary>
+        static object UpdateMachineProductMinimum(object[] args)
+        {
+            foreach (var row in data.Tables["MachineParOptimizer_1"].Rows.Cast<DataRow>().Where(r => Equals(r["Id"], args[1]) && Equals(r["ProductId"], args[2])))
+                row["CurrentMinimum"] = args[3];
+            return null;
+        }
     }
 }

@@ -136,5 +136,25 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
+            /// <summary>The par optimizer lists the route's machines; a lane's optimum par set from its button is the lane's par when read back.</summary>
+        [Fact]
+        public void ParOptimizerSetsALanesOptimumPar()
+        {
+            using (var screen = FromMenu("mniMachineParOptimizer"))
+            {
+                Run(screen, "cmbWarehouse=1;cmbRoute=2;dtpSalesFrom.Date=2026-11-01;LoadReport()");
+                Assert.Equal(new[] { "1002" }, Shown(screen, "reportGrid", "Asset #"));
+                Run(screen, "cmbRoute=1;LoadReport()");
+                Assert.Equal(new[] { "1001" }, Shown(screen, "reportGrid", "Asset #"));
+                UltraGridRow Lane() => ((UltraGrid)Find(screen, "reportGrid")).Rows[0].ChildBands[0].Rows[0].ChildBands[0].Rows[0];
+                Assert.Equal(new object[] { "A1", (short)20, 18 }, new[] { "Lane", "Par", "OptimumPar" }.Select(c => Lane().Cells[c].Value));
+                screen.GetType().GetMethod("reportGrid_ClickCellButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, new CellEventArgs(Lane().Cells["Action"]) });
+                Run(screen, "LoadReport()");
+
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                Assert.Equal((short)18, Lane().Cells["Par"].Value);
+                screen.Close();
+            }
+        }
     }
 }
