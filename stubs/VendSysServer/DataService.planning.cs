@@ -58,5 +58,49 @@ namespace VendSysServer
                 row["CurrentMinimum"] = args[3];
             return null;
         }
+            /// <summary>The lanes sent (&lt;root&gt;&lt;lane&gt;&lt;id&gt;..&lt;/lane&gt;..) become the model's default planogram lanes for the warehouse and account
+        /// category: a lane of its id (a new one of id 0 added) takes its values, a deleted one goes; the planogram is listed.</summary>
+        static object SaveDefaultPlanogram(object[] args)
+        {
+            object Owner(object id) => Convert.ToInt32(id) > 0 ? id : DBNull.Value;
+            var owners = new System.Collections.Generic.Dictionary<string, object> { { "ModelId", args[1] }, { "WarehouseId", Owner(args[2]) }, { "AccountCategoryId", Owner(args[3]) } };
+            bool Owns(DataRow r) => owners.All(o => Equals(r[o.Key], o.Value));
+            var planograms = data.Tables["DefaultPlanogram"];
+            if (!planograms.Rows.Cast<DataRow>().Any(Owns))
+            {
+                var planogram = planograms.NewRow();
+                foreach (var o in owners) planogram[o.Key] = o.Value;
+                planogram["Model"] = data.Tables["Model"].Rows.Cast<DataRow>().Where(r => Equals(r["Id"], args[1])).Select(r => r["Description"]).FirstOrDefault() ?? DBNull.Value;
+                planogram["SelectionMatrixId"] = 1;
+                planograms.Rows.Add(planogram);
+            }
+            var lanes = data.Tables["DefaultPlanogram_2"];
+            var columns = new System.Collections.Generic.Dictionary<string, string> { { "index", "LaneIndex" }, { "type", "LaneType" }, { "productId", "ProductId" }, { "price", "Price" },
+                { "min", "Minimum" }, { "par", "Par" }, { "max", "Maximum" }, { "cw", "CoilWidth" }, { "enabled", "Enabled" }, { "menuItem", "MenuItem" }, { "allowSellThrough", "AllowSellThrough" } };
+            var document = new System.Xml.XmlDocument();
+            document.LoadXml((string)args[4]);
+            foreach (System.Xml.XmlNode element in document.DocumentElement.ChildNodes)
+            {
+                var id = Convert.ToInt32(element["id"].InnerText);
+                var row = lanes.Rows.Cast<DataRow>().FirstOrDefault(r => id > 0 && Equals(r["Id"], id) && Owns(r));
+                if (element["isDeleted"]?.InnerText == "True")
+                {
+                    if (row != null) lanes.Rows.Remove(row);
+                    continue;
+                }
+                if (row == null)
+                {
+                    row = lanes.NewRow();
+                    row["Id"] = lanes.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Id"])).DefaultIfEmpty(0).Max() + 1;
+                    foreach (var o in owners) row[o.Key] = o.Value;
+                    row["IsDeletedLane"] = row["IsNewLane"] = false;
+                    lanes.Rows.Add(row);
+                }
+                foreach (var column in columns.Where(c => element[c.Key] != null))
+                    row[column.Value] = element[column.Key].InnerText == "" ? DBNull.Value : Convert.ChangeType(element[column.Key].InnerText, lanes.Columns[column.Value].DataType, System.Globalization.CultureInfo.InvariantCulture);
+                row["Product"] = data.Tables["Product"].Rows.Cast<DataRow>().Where(r => Equals(r["Id"], row["ProductId"])).Select(r => r["Description"]).FirstOrDefault() ?? DBNull.Value;
+            }
+            return null;
+        }
     }
 }

@@ -156,5 +156,30 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
+            /// <summary>Default planograms lists the warehouse's defaults of a model; a lane's par changed in the chosen one and saved is read back.</summary>
+        [Fact]
+        public void DefaultPlanogramSavesItsLanes()
+        {
+            using (var screen = FromMenu("mniDefaultPlanograms"))
+            {
+                Run(screen, "cmbWarehouse=1;cmbModel=2");
+                Assert.Equal(new[] { "Cold drink 8-select" }, Shown(screen, "grid", "Model"));
+                Run(screen, "cmbWarehouse=2;cmbModel=1");
+                Assert.Equal(new[] { "East Depot" }, Shown(screen, "grid", "Warehouse"));
+                var grid = (UltraGrid)Find(screen, "grid");
+                grid.ActiveRow = grid.Rows[0];
+                Settle();
+                var data = (DataSet)screen.GetType().GetProperty("Data").GetValue(screen);
+                var lane = data.Tables["MachineLane"].Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "Candy bar", 8 }, new[] { "Product", "Par" }.Select(c => lane[c]));
+                lane["Par"] = 9;
+                screen.GetType().GetMethod("SaveRecord", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                Assert.Equal(new object[] { 9 }, ClientProxy.Instance.GetDefaultPlanogram(0, 1, 2).Tables["MachineLane"].Rows.Cast<DataRow>().Select(r => r["Par"]));
+                Assert.Equal(new object[] { 10, 12 }, ClientProxy.Instance.GetDefaultPlanogram(0, 1, 1).Tables["MachineLane"].Rows.Cast<DataRow>().Select(r => r["Par"]));
+                screen.Close();
+            }
+        }
     }
 }
