@@ -106,6 +106,8 @@ namespace UserInterface.Tests
         [InlineData("mniRouteGPSTracking", "gridRoutes", "Route", "cmbRegion=1;cmbWarehouse=1;dtpFromDate.Date=2026-12-14", "Route 101,Route 102", "cmbRegion=2;cmbWarehouse=2;dtpFromDate.Date=2026-12-10", "Route 201")]
         [InlineData("mniPlanogramOptimization", "grid", "Route", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoad!", "Route 101,Route 102",
             "cmbRegion=1;cmbWarehouse=1;cmbRoute=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoad!", "Route 102")]
+        [InlineData("mniRoutePlanner", "gridAssets", "AssetNumber", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoad!", "1001",
+            "cmbRegion=1;cmbWarehouse=1;cmbRoute=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoad!", "1002")]
         [InlineData("mniDocumentImport", "gridInvoices", "InvoiceNumber", "cmbWarehouse=1;btnRefreshInvoices!", "MB-1201", "cmbWarehouse=2;btnRefreshInvoices!", "SW-1203")]
         public void ScreenShowsWhatItsCriteriaSelect(string menuItem, string grid, string column, string criteria1, string expected1, string criteria2, string expected2)
         {
