@@ -102,5 +102,18 @@ namespace VendSysServer
             }
             return null;
         }
+            /// <summary>What the dashboard widget's query gives: the labelled values of its widget (WidgetResult rows of its WidgetId).</summary>
+        static object ExecuteWidget(object[] args)
+        {
+            var widget = (Cytatra.VendSys.Model.Dashboard.DashboardWidgetModel)args[1];
+            var results = data.Tables["WidgetResult"];
+            var answer = results.Clone();
+            answer.TableName = widget.Name ?? "Widget";
+            foreach (var row in results.Rows.Cast<DataRow>().Where(r => Equals(r["WidgetId"], widget.WidgetId))) answer.ImportRow(row);
+            answer.Columns.Remove("WidgetId");
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(answer);
+            return set;
+        }
     }
 }
