@@ -7,7 +7,10 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Account;
+using Cytatra.VendSys.Model.Dynamic;
+using Cytatra.VendSys.Model.Food;
 using Cytatra.VendSys.Model.Product;
+using Cytatra.VendSys.Model.Promotions;
 using Cytatra.VendSys.Model.Responses;
 using Cytatra.VendSys.WebServiceProxy.ServiceRef;
 
@@ -113,6 +116,109 @@ namespace VendSysServer
             return (ProductFormModel)FormModel(typeof(ProductFormModel), "Product", (int)args[1]);
         }
 
+        /// <summary>A restock policy with its products' minimums; a new one (0) starts from the blank, active record.</summary>
+        static RestockPolicyModel GetRestockPolicy(object[] args)
+        {
+            return (RestockPolicyModel)FormModel(typeof(RestockPolicyModel), "RestockPolicy", (int)args[1]);
+        }
+
+        /// <summary>
+        /// A promotion (0: a new one, buy one get one free from today, for all accounts) with the accounts, account groups,
+        /// product categories, groups, brands, families and products it can be given (loaded as the model loads them), those
+        /// it names ticked.
+        /// </summary>
+        static Promotion GetPromotion(object[] args)
+        {
+            var saved = Table("Promotion").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], args[1]));
+            var promotion = saved != null ? (Promotion)ToModel(typeof(Promotion), saved)
+                : new Promotion { PromotionTypeId = PromotionType.TypeOne, FromDate = DateTime.Today, ToDate = DateTime.Today, DateCreated = DateTime.Today, ForAllAccounts = true, Active = true };
+            foreach (var ids in typeof(Promotion).GetProperties().Where(p => p.PropertyType == typeof(List<int>) && p.GetValue(promotion) == null)) ids.SetValue(promotion, new List<int>());
+            Func<string, DataTable> active = name =>
+            {
+                var table = Table(name).Clone();
+                foreach (var row in Table(name).Rows.Cast<DataRow>().Where(r => !table.Columns.Contains("Active") || !Equals(r["Active"], false))) table.ImportRow(row);
+                return table;
+            };
+            Func<string, DataSet> set = name => { var answer = new DataSet(); answer.Tables.Add(active(name)); return answer; };
+            var products = active("Product");
+            foreach (var (column, from, key) in new[] { ("ProductCategory", "ProductCategory", "ProductCategoryId"), ("ProductGroup", "ProductGroup", "ProductGroupId"), ("ProductBrand", "Brand", "BrandId") })
+            {
+                if (!products.Columns.Contains(column)) products.Columns.Add(column, typeof(string));
+                foreach (DataRow product in products.Rows)
+                    product[column] = Table(from).Rows.Cast<DataRow>().Where(r => products.Columns.Contains(key) && Equals(r["Id"], product[key])).Select(r => r["Description"]).FirstOrDefault() ?? DBNull.Value;
+            }
+            if (!products.Columns.Contains("ProductFamily")) products.Columns.Add("ProductFamily", typeof(string));
+            var brands = active("Brand").Rows.Cast<DataRow>().Select(r => (BrandModel)ToModel(typeof(BrandModel), r)).ToList();
+            var families = (data.Tables["ProductFamily"]?.Rows.Cast<DataRow>() ?? new DataRow[0]).Select(r => (ProductFamilyModel)ToModel(typeof(ProductFamilyModel), r)).ToList();
+            promotion.LoadPromotionAccounts(active("Account"));
+            promotion.LoadPromotionAccountGroups(set("AccountPricingGroup"));
+            promotion.LoadProductCategories(active("ProductCategory"));
+            promotion.LoadProductGroups(set("ProductGroup"));
+            promotion.LoadProductBrands(brands);
+            promotion.LoadProductFamilies(families);
+            promotion.LoadProduct(products);
+            promotion.LoadBonusProductCategories(active("ProductCategory"));
+            promotion.LoadBonusProductGroups(set("ProductGroup"));
+            promotion.BonusLoadProductBrands(brands);
+            promotion.BonusLoadProductFamilies(families);
+            promotion.LoadBonusProduct(products);
+            return promotion;
+        }
+
+        /// <summary>The markets (active ones unless asked for all) of the region's accounts (0: of every region), each with its assets.</summary>
+        static List<Cytatra.VendSys.Model.TheMarket.Market> GetMarkets(object[] args)
+        {
+            var regionId = (int)args[2];
+            var accounts = Table("Account").Rows.Cast<DataRow>();
+            var assets = data.Tables["MarketAsset"]?.Rows.Cast<DataRow>() ?? new DataRow[0];
+            return (data.Tables["Market"]?.Rows.Cast<DataRow>() ?? new DataRow[0])
+                .Where(r => (Equals(args[1], true) || !Equals(r["Active"], false)) && (regionId <= 0 || accounts.Any(a => Equals(a["Id"], r["AccountId"]) && Equals(a["RegionId"], regionId))))
+                .Select(r =>
+                {
+                    var market = (Cytatra.VendSys.Model.TheMarket.Market)ToModel(typeof(Cytatra.VendSys.Model.TheMarket.Market), r);
+                    market.Assets = new System.ComponentModel.BindingList<Cytatra.VendSys.Model.TheMarket.MarketAsset>(assets.Where(a => Equals(a["MarketId"], market.Id))
+                        .Select(a => (Cytatra.VendSys.Model.TheMarket.MarketAsset)ToModel(typeof(Cytatra.VendSys.Model.TheMarket.MarketAsset), a)).ToList());
+                    return market;
+                }).ToList();
+        }
+
+        /// <summary>The states, each with its code (the state's id), headed by "(All)" when asked.</summary>
+        static DataSet GetStates(object[] args)
+        {
+            var table = Table("State");
+            var set = (DataSet)Answer(typeof(DataSet), table, table.Rows.Cast<DataRow>().ToArray(), "State", (r, t) => true, Equals(args[1], true) ? new[] { "includeAll" } : new string[0]);
+            var states = set.Tables[0];
+            if (!states.Columns.Contains("Code")) states.Columns.Add("Code", typeof(string));
+            foreach (DataRow state in states.Rows) state["Code"] = state["Id"];
+            set.AcceptChanges();
+            return set;
+        }
+
+        /// <summary>The suppliers (active ones unless asked for all) with their details; a flag not yet set is off.</summary>
+        static DataSet GetSuppliersDetails(object[] args)
+        {
+            var suppliers = Table("Supplier");
+            var answer = suppliers.Clone();
+            answer.TableName = "SuppliersDetail";
+            foreach (var row in suppliers.Rows.Cast<DataRow>().Where(r => Equals(args[1], true) || !Equals(r["Active"], false))) answer.ImportRow(row);
+            foreach (var flag in answer.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(bool)))
+                foreach (var row in answer.Rows.Cast<DataRow>().Where(r => r.IsNull(flag))) row[flag] = false;
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(answer);
+            set.AcceptChanges();
+            return set;
+        }
+
+        /// <summary>A supplier's details under its columns, described by its name.</summary>
+        static int SaveSupplier(object[] args)
+        {
+            var request = (Cytatra.VendSys.Model.Requests.SaveSupplierRequest)args[1];
+            var table = Table("Supplier");
+            var values = ColumnValues(table, request, "OrderEmail", "OrderEmailAddress", "GlNumber", "GLNumber");
+            values["SupplierName"] = request.Description;
+            return (int)Store(table, values, null);
+        }
+
         /// <summary>The company's one record takes the values saved (under its columns).</summary>
         static object SaveCompanyInfo(object[] args)
         {
@@ -147,6 +253,40 @@ namespace VendSysServer
                 foreach (var value in values) row[value.Key] = value.Value ?? DBNull.Value;
             }
             return products.DocumentElement.ChildNodes.Count;
+        }
+
+        /// <summary>The routes of the warehouse (0: of all) with the menus each offers (RouteMenu), and the menus.</summary>
+        static RouteMenusModel GetRouteMenus(object[] args)
+        {
+            var warehouseId = (int)args[1];
+            var warehouses = Table("Warehouse").Rows.Cast<DataRow>();
+            var links = Table("RouteMenu").Rows.Cast<DataRow>();
+            return new RouteMenusModel
+            {
+                WarehouseId = warehouseId,
+                Routes = Table("Route").Rows.Cast<DataRow>().Where(r => !Equals(r["Active"], false) && (warehouseId <= 0 || Equals(r["WarehouseId"], warehouseId))).Select(r => new RouteMenusModel.RouteMenuRoute
+                {
+                    RouteId = (int)r["Id"],
+                    Route = (string)r["Description"],
+                    WarehouseId = (int)r["WarehouseId"],
+                    Warehouse = warehouses.Where(w => Equals(w["Id"], r["WarehouseId"])).Select(w => (string)w["Description"]).FirstOrDefault(),
+                    DriverName = r.Table.Columns.Contains("DriverName") ? r["DriverName"] as string : null,
+                    MenuIds = links.Where(l => Equals(l["RouteId"], r["Id"])).Select(l => (int)l["MenuId"]).ToList(),
+                }).ToList(),
+                Menus = Table("Menu").Rows.Cast<DataRow>().Where(r => !Equals(r["Active"], false)).Select(r => (MenuModel)ToModel(typeof(MenuModel), r)).ToList(),
+            };
+        }
+
+        /// <summary>Each route's menus become the ones it now offers.</summary>
+        static object SaveRouteMenus(object[] args)
+        {
+            var links = Table("RouteMenu");
+            foreach (var route in ((RouteMenusModel)args[1]).Routes)
+            {
+                links.Rows.Cast<DataRow>().Where(l => Equals(l["RouteId"], route.RouteId)).ToList().ForEach(links.Rows.Remove);
+                foreach (var menuId in route.MenuIds ?? new List<int>()) links.Rows.Add(route.RouteId, menuId);
+            }
+            return null;
         }
 
         /// <summary>A user's values by their parameters' names; a new user is no technician nor route supervisor.</summary>

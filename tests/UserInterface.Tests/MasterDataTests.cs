@@ -29,7 +29,7 @@ namespace UserInterface.Tests
             foreach (var permission in new[] { Permission.AccountAdmin, Permission.AddNewAsset, Permission.UsersEdit, Permission.VENDSYS_INTEGRATION_MGMT,
                 Permission.EditProduct, Permission.SaveProduct, Permission.Permission_ModifyProduct, Permission.AddEditP, Permission.AddPromotion, Permission.RestockPolicy,
                 Permission.Inventory_Supplier_Update, Permission.CanEditSupplierPricingAndStock, Permission.CanViewSupplierPricing, Permission.EDIT_PRODUCT_TAX_CLASSES,
-                Permission.VIEW_PRODUCT_TAX_CLASSES, Permission.Create_or_update_warehouse_product_groups, Permission.ViewAssetSales }) Security.Permissions.Add(permission);
+                Permission.VIEW_PRODUCT_TAX_CLASSES, Permission.Create_or_update_warehouse_product_groups, Permission.ViewAssetSales, Permission.MobileReceiving }) Security.Permissions.Add(permission);
         }
 
         static ClientProxy Server => ClientProxy.Instance;
@@ -76,6 +76,8 @@ namespace UserInterface.Tests
                 if (property != null && property.CanWrite) property.SetValue(control, fields[i + 1]);
                 else if (control is CheckBox box) box.Checked = (bool)fields[i + 1];
                 else control.Text = Convert.ToString(fields[i + 1]);
+                // As leaving the field does: its bound value is written to its source.
+                (control.DataBindings[property?.Name ?? "Text"] ?? control.DataBindings["Value"])?.WriteValue();
             }
         }
 
@@ -104,19 +106,19 @@ namespace UserInterface.Tests
 
         static Infragistics.Win.UltraWinGrid.UltraGrid Grid(Control screen, string name) => Find<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, name);
 
-        static void Call(Control screen, string method) => screen.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+        static void Call(Control screen, string method, params object[] args) => screen.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
 
         /// <summary>New with nothing entered gets the screen's message; then each record is entered after New and saved,
         /// and the last one changed and saved again.</summary>
         static void AddTwoEditOne(BaseDataForm screen, string message, object[] first, object[] second, object[] edit, Action<BaseDataForm> beforeSave = null)
         {
-            // The first field left empty gets the screen's message.
+            // The first field left empty gets the screen's message (where it has one).
             Enter(screen, "New", null);
             Enter(screen, first.Skip(2).ToArray());
-            Assert.Contains(message, Save(screen));
+            if (message != null) Assert.Contains(message, Save(screen));
             foreach (var fields in new[] { first, second, edit })
             {
-                if (fields == second) Enter(screen, "New", null);
+                if (fields == second || fields == first && message == null) Enter(screen, "New", null);
                 Enter(screen, fields);
                 beforeSave?.Invoke(screen);
                 var shown = Save(screen);
@@ -132,8 +134,8 @@ namespace UserInterface.Tests
                 new object[] { "txtAssetNumber", "M3001", "txtSerialNumber", "S3001", "cmbModel", 1, "cmbAssetOwner", 1, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1 },
                 new object[] { "txtAssetNumber", "M3002", "txtSerialNumber", "S3002", "cmbModel", 2, "cmbAssetOwner", 2, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1 },
                 new object[] { "cmbAssetStatus", 2 },
-                // The install warehouse list loads when it drops down.
-                s => { Call(s, "cmbWarehouse_RefreshButtonClicked"); Enter(s, "cmbWarehouse", 1); }));
+                // The install warehouse list loads when it drops down; the comms device takes effect after the last period close.
+                s => { Call(s, "cmbWarehouse_RefreshButtonClicked"); Enter(s, "cmbWarehouse", 1, "dtpCommsDeviceEffectiveDate", ((DateTime)Server.GetPreviousPeriod(1).Tables[0].Rows[0]["FromDate"]).AddDays(1)); }));
 
             var saved = Server.SearchAssets("M300", true).Tables[0].Rows.Cast<DataRow>().Where(r => ((string)r["AssetNumber"]).StartsWith("M300")).OrderBy(r => r["AssetNumber"]).ToList();
             Assert.Equal(new object[] { "S3001", "S3002" }, saved.Select(r => r["SerialNumber"]));
@@ -280,6 +282,90 @@ namespace UserInterface.Tests
                     Assert.Equal(route == 0 ? new[] { "1001", "1002" } : new[] { "1002" }, Grid(screen, "gridAssets").Rows.Select(r => Convert.ToString(r.Cells["AssetNumber"].Value)));
                 }
             }
+        }
+    
+        /// <summary>A warehouse's routes offer the menus ticked on their rows.</summary>
+        [Fact]
+        public void RouteMenus()
+        {
+            foreach (var reopened in new[] { false, true })
+                FromMenu("mniRouteMenus", screen =>
+                {
+                    Enter(screen, "cmbWarehouse", 1);
+                    var rows = Grid(screen, "gridRouteMenus").Rows;
+                    Assert.Equal(new[] { "Route 101", "Route 102" }, rows.Select(r => Convert.ToString(r.Cells["Route"].Value)));
+                    if (reopened)
+                    {
+                        Assert.All(rows, r => Assert.Equal(true, r.Cells["3001"].Value));
+                        return;
+                    }
+                    foreach (var row in rows)
+                    {
+                        row.Cells["3001"].Value = true;
+                        Call(screen, "gridRouteMenus_CellChange", Grid(screen, "gridRouteMenus"), new Infragistics.Win.UltraWinGrid.CellEventArgs(row.Cells["3001"]));
+                    }
+                    Assert.Equal("", Save(screen));
+                });
+
+            Assert.Equal(new[] { "1,3001", "3001" }, Server.GetRouteMenus(1).Routes.Select(r => string.Join(",", r.MenuIds.OrderBy(m => m))));
+        }
+    
+        [Fact]
+        public void RestockPolicies()
+        {
+            FromMenu("mniRestockPolicies", screen => AddTwoEditOne(screen, Cytatra.VendSys.Resources.Strings.RestockPolicyForm_CodeCannotBeBlank,
+                new object[] { "txtCode", "R3001", "txtDescription", "Weekly top-up" },
+                new object[] { "txtCode", "R3002", "txtDescription", "Low stock" },
+                new object[] { "grdPolicies", (Action<BaseDataForm>)(s => Grid(s, "grdPolicies").Rows.Single(r => Equals(r.Cells["Code"].Value, "R3002")).Activate()), "txtDescription", "Low stock only" }));
+
+            var saved = Server.GetRestockPolicies(true).Where(p => p.Code.StartsWith("R300")).OrderBy(p => p.Code).ToList();
+            Assert.Equal(new[] { "Weekly top-up", "Low stock only" }, saved.Select(p => p.Description));
+            FromMenu("mniRestockPolicies", screen =>
+            {
+                screen.LoadRecord(saved[0].Id);
+                Assert.Equal("Weekly top-up", Find<Control>(screen, "txtDescription").Text);
+            });
+        }
+    
+        /// <summary>Promotions have no required field of their own: a new one saves as it is.</summary>
+        [Fact]
+        public void Promotions()
+        {
+            FromMenu("mniPromotions", screen => AddTwoEditOne(screen, null,
+                new object[] { "txtDescription", "Two for one snacks" },
+                new object[] { "txtDescription", "Summer drinks" },
+                new object[] { "gridPromotions", (Action<BaseDataForm>)(s => { Grid(s, "gridPromotions").Rows.Single(r => Equals(r.Cells["Description"].Value, "Summer drinks")).Activate(); Call(s, "gridPromotions_ClickCell", Grid(s, "gridPromotions"), null); }), "txtDescription", "Summer cold drinks" }));
+
+            var saved = Server.GetPromotions(0, true).Where(p => p.Description.StartsWith("Two for") || p.Description.StartsWith("Summer")).OrderBy(p => p.Id).ToList();
+            Assert.Equal(new[] { "Two for one snacks", "Summer cold drinks" }, saved.Select(p => p.Description));
+            Assert.All(saved, p => Assert.True(p.Active && p.PromotionTypeId == Cytatra.VendSys.Model.Promotions.PromotionType.TypeOne && p.FromDate == DateTime.Today));
+            FromMenu("mniPromotions", screen => Assert.Contains("Summer cold drinks", Grid(screen, "gridPromotions").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
+        }
+    
+        [Fact]
+        public void Suppliers()
+        {
+            FromMenu("mniSuppliers", screen => AddTwoEditOne(screen, "Description is required",
+                new object[] { "txtDescription", "Fresh Foods Ltd", "txtAddress1", "5 Market St", "txtCity", "Springfield", "cmbState", "IL", "txtZipcode", "62701" },
+                new object[] { "txtDescription", "Coffee Traders", "txtAddress1", "8 Bean Ave", "txtCity", "Danville", "cmbState", "IL", "txtZipcode", "61832" },
+                new object[] { "txtCity", "Champaign" }));
+
+            var saved = Server.GetSuppliersDetails(true).Tables[0].Rows.Cast<DataRow>().Where(r => Equals(r["Description"], "Fresh Foods Ltd") || Equals(r["Description"], "Coffee Traders")).ToList();
+            Assert.Equal(new object[] { "Springfield", "Champaign" }, saved.Select(r => r["City"]));
+            FromMenu("mniSuppliers", screen => Assert.Contains("Coffee Traders", Grid(screen, "gridSuppliers").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
+        }
+    
+        [Fact]
+        public void Micromarkets()
+        {
+            FromMenu("mniMicromarkets", screen => AddTwoEditOne(screen, "Market Number is required",
+                new object[] { "txtMarketNumber", "MM3001", "cmbAccount", 1, "cmbLocation", 1, "cmbMarketProvider", 3001 },
+                new object[] { "txtMarketNumber", "MM3002", "cmbAccount", 2, "cmbLocation", 3, "cmbMarketProvider", 3002 },
+                new object[] { "cmbMarketProvider", 3001 }));
+
+            var saved = Server.GetMarkets(true, 0).Where(m => m.MarketNumber.StartsWith("MM300")).OrderBy(m => m.MarketNumber).ToList();
+            Assert.Equal(new int?[] { 3001, 3001 }, saved.Select(m => m.MarketProviderId));
+            FromMenu("mniMicromarkets", screen => Assert.Contains("MM3002", Grid(screen, "grdMicromarkets").Rows.Select(r => Convert.ToString(r.Cells["MarketNumber"].Value))));
         }
     }
 }
