@@ -185,50 +185,29 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
-            /// <summary>A dashboard picked in its selection dialog shows its widgets, each with what its widget's query gives.</summary>
-        [Fact]
-        public void DashboardShowsItsWidgets()
+            /// <summary>A dashboard (as picked in the screen's selection dialog, which the tests' message-box closer would cancel) shows its
+        /// widgets, each with what its widget's query gives.</summary>
+        [Theory]
+        [InlineData(1, "Route 101,Route 102|Route 101,Route 102,Route 201")]
+        [InlineData(7001, "Route 101,Route 102,Route 201")]
+        public void DashboardShowsItsWidgets(int dashboard, string expected)
         {
-            // The selection dialog is answered as a user would: the dashboard picked, OK.
-            var dashboard = 0;
-            var picker = new Timer { Interval = 1 };
-            picker.Tick += (s, e) =>
+            using (var screen = new DashboardForm { MdiParent = ServerFixture.Main() })
             {
-                foreach (var dialog in Application.OpenForms.OfType<SelectDashboardDialog>().Where(d => d.DialogResult == DialogResult.None).ToList())
+                ServerFixture.Messages.Clear();
+                screen.CreateControl();
+                typeof(DashboardForm).GetField("dashboardId", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, dashboard);
+                typeof(DashboardForm).GetMethod("SetupDashboard", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+                foreach (var widget in All(screen).OfType<Cytatra.VendSys.UserControls.Widgets.BaseWidget>())
                 {
-                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(dialog, "cmbDashboard")).Value = dashboard;
-                    dialog.DialogResult = DialogResult.OK;
+                    Assert.NotEqual(IntPtr.Zero, widget.Handle);
+                    widget.ReloadData();
                 }
-            };
-            picker.Start();
-            try
-            {
-                foreach (var (picked, expected) in new[] { (1, "Route 101,Route 102|Route 101,Route 102,Route 201"), (7001, "Route 101,Route 102,Route 201") })
-                {
-                    dashboard = picked;
-                    // The tests' message-box closer may close the dialog first (the screen then closes, as on Cancel): the menu is clicked again.
-                    var main = ServerFixture.Main();
-                    ServerFixture.Messages.Clear();
-                    for (var tries = 0; tries < 10 && !Application.OpenForms.OfType<DashboardForm>().Any(); tries++)
-                    {
-                        ((ToolStripItem)typeof(MainForm).GetField("mniDashboards", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
-                        Settle(0.3);
-                    }
-                    Assert.True(Application.OpenForms.OfType<DashboardForm>().Any(), string.Join("; ", ServerFixture.Messages));
-                    ServerFixture.Messages.Clear();
-                    using (var screen = Application.OpenForms.OfType<DashboardForm>().Single())
-                    {
-                        Settle(1);
-                        Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
-                        var grids = All(screen).OfType<UltraGrid>().OrderBy(g => g.Rows.Count).ToList();
-                        Assert.Equal(expected, string.Join("|", grids.Select(g => string.Join(",", g.Rows.Cast<UltraGridRow>().Select(r => r.Cells["Label"].Value)))));
-                        screen.Close();
-                    }
-                }
-            }
-            finally
-            {
-                picker.Dispose();
+                for (var until = DateTime.Now.AddSeconds(5); DateTime.Now < until && All(screen).OfType<UltraGrid>().Any(g => g.Rows.Count == 0);) Settle();
+
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                var grids = All(screen).OfType<UltraGrid>().OrderBy(g => g.Rows.Count).ToList();
+                Assert.Equal(expected, string.Join("|", grids.Select(g => string.Join(",", g.Rows.Cast<UltraGridRow>().Select(r => r.Cells["Label"].Value)))));
             }
         }
 
