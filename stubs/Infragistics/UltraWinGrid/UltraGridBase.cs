@@ -202,8 +202,10 @@ namespace Infragistics.Win.UltraWinGrid
                 Type childType;
                 try
                 {
-                    childProps = ListBindingHelper.GetListItemProperties(list, chain);
-                    childType = ListBindingHelper.GetListItemType(child.PropertyType);
+                    // Mono's ListBindingHelper takes a list's type for a list, and reads only the first of several accessors: a plain
+                    // list's deeper bands are the properties of their item type.
+                    childType = child.PropertyType.IsGenericType ? child.PropertyType.GetGenericArguments()[0] : ListBindingHelper.GetListItemType(child.PropertyType);
+                    childProps = list is ITypedList || chain.Length == 1 ? ListBindingHelper.GetListItemProperties(list, chain) : TypeDescriptor.GetProperties(childType);
                 }
                 catch (Exception) { continue; }
                 if (!(list is ITypedList) && itemTypes.Contains(childType)) continue;
@@ -262,7 +264,16 @@ namespace Infragistics.Win.UltraWinGrid
             BeforeCellUpdate(this, e);
             return e.Cancel;
         }
-        internal void FireAfterCellUpdate(UltraGridCell cell) => AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
+        bool inAfterCellUpdate;
+        /// <summary>A cell set by an AfterCellUpdate handler (a row's margin worked out from its price) raises no AfterCellUpdate of its own, as
+        /// the grid raises no event again while that event is in progress.</summary>
+        internal void FireAfterCellUpdate(UltraGridCell cell)
+        {
+            if (inAfterCellUpdate) return;
+            inAfterCellUpdate = true;
+            try { AfterCellUpdate?.Invoke(this, new CellEventArgs(cell)); }
+            finally { inAfterCellUpdate = false; }
+        }
         internal void FireAfterRowUpdate(UltraGridRow row) => AfterRowUpdate?.Invoke(this, new RowEventArgs(row));
         internal bool FireBeforeRowUpdate(UltraGridRow row)
         {
