@@ -486,5 +486,32 @@ namespace UserInterface.Tests
             Assert.Equal(new object[] { 6.5m, 20m }, new[] { card.Tables[0].Rows[0]["CountedCoins"], card.Tables[0].Rows[0]["CountedBills"] });
             Assert.Equal(new object[] { 5, 7 }, card.Tables[1].Rows.Cast<DataRow>().Select(r => r["QtyIn"]));
         }
+
+        /// <summary>
+        /// Route 101's new-style count of two products is saved; the screen, reloaded after the save by the route's count of
+        /// that date, shows the saved count and both lines, and the server holds them.
+        /// </summary>
+        [Fact]
+        public void RouteCountOfTwoProductsIsSaved()
+        {
+            Security.Permissions.Add(Permission.CountRouteCreate);
+            Security.Permissions.Add(Permission.CountRouteDelete);
+            var id = 0;
+            FromMenu("mniNewRouteCount", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Set(screen, "cmbSection", 1);
+                Lines(Grid(screen, "gridItems"), "Qty");
+                Click(screen, "btnSave");
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                id = int.Parse(Find<Control>(screen, "lblId").Text);
+                Assert.Equal(new object[] { 3, 5 }, Grid(screen, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)).Select(Convert.ToInt32).Cast<object>());
+            });
+            var saved = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = id });
+            Assert.Equal(TransferType.RouteCount, saved.TransferType);
+            Assert.Equal(1, saved.Source_RouteId);
+            Assert.Equal(new int?[] { 3, 5 }, saved.Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.Qty));
+        }
     }
 }
