@@ -513,5 +513,26 @@ namespace UserInterface.Tests
             Assert.Equal(1, saved.Source_RouteId);
             Assert.Equal(new int?[] { 3, 5 }, saved.Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.Qty));
         }
+
+        /// <summary>
+        /// Commission management of region Central and payable type 1 lists the region's two accounts (not East's), each with its
+        /// commissions of that payable type and their rates in the bands below.
+        /// </summary>
+        [Fact]
+        public void CommissionsOfTheRegionAreListed()
+        {
+            FromMenu("mniCommissionManagement", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbAccount", 0);
+                ((ToolStripButton)screen.GetType().GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick();
+                var accounts = Grid(screen, "gridCommission").Rows.Cast<UltraGridRow>().ToList();
+                Assert.Empty(ServerFixture.Messages);
+                Assert.Equal(new object[] { "A100", "A200" }, accounts.Select(r => r.Cells["Acc #"].Value));
+                var commissions = accounts[0].ChildBands[0].Rows.Cast<UltraGridRow>().ToList();
+                Assert.Equal(new object[] { 4001 }, commissions.Select(r => r.Cells["Id"].Value));
+                Assert.Equal(new object[] { "Snacks", "Candy" }, commissions[0].ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["ProductGroup"].Value));
+            });
+        }
     }
 }
