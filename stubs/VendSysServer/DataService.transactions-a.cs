@@ -509,5 +509,80 @@ namespace VendSysServer
             set.Tables.Add(services);
             return set;
         }
+
+        /// <summary>The food order lines (FoodOrderLine) of the warehouse made from fromDate to toDate, of the product and the production line (0: all).</summary>
+        static IEnumerable<DataRow> FoodOrdered(object warehouseId, DateTime fromDate, DateTime toDate, int productId, int lineId)
+        {
+            return Table("FoodOrderLine").Rows.Cast<DataRow>().Where(r => Equals(r["WarehouseId"], warehouseId) && (productId <= 0 || Equals(r["ProductId"], productId)) &&
+                (lineId <= 0 || Equals(r["FoodProductionLineId"], lineId)) && (DateTime)r["ProductionDate"] >= fromDate.Date && (DateTime)r["ProductionDate"] <= toDate.Date).OrderBy(r => r["ProductionDate"]).ThenBy(r => r["Id"]);
+        }
+
+        /// <summary>The food product's (FoodProduct) value of the column, null where it has none.</summary>
+        static object FoodProductValue(object productId, string column) =>
+            Table("FoodProduct").Rows.Cast<DataRow>().Where(f => Equals(f["ProductId"], productId)).Select(f => f[column]).FirstOrDefault(v => !(v is DBNull));
+
+        /// <summary>Each food order line of the warehouse made in the dates, of the product and line (0: all), with what it ordered and what was made.</summary>
+        static List<Cytatra.VendSys.Model.Reports.FoodProductionDetailByProductReportModel> GetFoodProductionDetailByProductReport(object[] args)
+        {
+            return FoodOrdered(args[3], (DateTime)args[1], (DateTime)args[2], (int)args[4], (int)args[5]).Select(r => new Cytatra.VendSys.Model.Reports.FoodProductionDetailByProductReportModel
+            {
+                ProductId = (int)r["ProductId"], ProductDescription = (string)r["Product"], ProductNumber = r["Number"] as string, ProductionDate = (DateTime)r["ProductionDate"], OrderFor = r["OrderFor"] as string,
+                FoodOrderId = (int)r["FoodOrderId"], OrderQty = (int)r["OrderQty"], AdjustedQty = (int)r["AdjustedQty"], ManufacturedQty = (int)r["ManufacturedQty"],
+                FoodProductionLine = r["ProductionLine"] as string, PackoutLineCode = r["PackoutLineCode"] as string,
+            }).ToList();
+        }
+
+        /// <summary>
+        /// What the packers fill on the production date: each product's adjusted quantity ordered of the warehouse (of the packout line
+        /// code when one is given, of the production line, 0: all) in full baskets (FoodProduct.ItemsPerBasket) and pieces left over,
+        /// two products a row, by packout line code or by product.
+        /// </summary>
+        static List<Cytatra.VendSys.Model.Reports.PackerPapersModel> GetPackerPapersForm(object[] args)
+        {
+            var packoutLineCode = (string)args[2];
+            var products = FoodOrdered(args[1], (DateTime)args[3], (DateTime)args[3], 0, (int)args[5]).Where(r => string.IsNullOrEmpty(packoutLineCode) || Equals(r["PackoutLineCode"], packoutLineCode))
+                .GroupBy(r => new { Product = (string)r["Product"], ProductId = r["ProductId"], Code = r["PackoutLineCode"] as string })
+                .Select(g => new { g.Key.Product, g.Key.Code, Qty = g.Sum(r => (int)r["AdjustedQty"]), PerBasket = Convert.ToInt32(FoodProductValue(g.Key.ProductId, "ItemsPerBasket") ?? 1) })
+                .OrderBy(p => (bool)args[4] ? p.Code : p.Product).ThenBy(p => p.Product).ToList();
+            var rows = new List<Cytatra.VendSys.Model.Reports.PackerPapersModel>();
+            for (var n = 0; n < products.Count; n += 2)
+            {
+                var first = products[n];
+                var second = n + 1 < products.Count ? products[n + 1] : null;
+                rows.Add(new Cytatra.VendSys.Model.Reports.PackerPapersModel
+                {
+                    RptRowNbr = n / 2 + 1, ProductDescr1 = first.Product, PackoutLineCode1 = first.Code, Baskets1 = first.Qty / first.PerBasket, Pieces1 = first.Qty % first.PerBasket,
+                    ProductDescr2 = second?.Product, PackoutLineCode2 = second?.Code, Baskets2 = second == null ? 0 : second.Qty / second.PerBasket, Pieces2 = second == null ? 0 : second.Qty % second.PerBasket,
+                });
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// The production planned for the warehouse's production date: a plan a production line (FoodProductionLine), each holding
+        /// a line a product ordered of it (of the account, null or 0: all) with the adjusted quantity, baskets and allergens (FoodProduct).
+        /// </summary>
+        static List<Cytatra.VendSys.Model.Commissary.FoodProductionModel> GetFoodProductionPlanner(object[] args)
+        {
+            var productionDate = ((DateTime)args[2]).Date;
+            var accountId = (int?)args[6] ?? 0;
+            return FoodOrdered(args[1], productionDate, productionDate, 0, 0).Where(r => accountId <= 0 || Equals(r["AccountId"], accountId)).GroupBy(r => (int)r["FoodProductionLineId"]).Select(line =>
+                new Cytatra.VendSys.Model.Commissary.FoodProductionModel
+                {
+                    WarehouseId = (int)args[1], ProductionDate = productionDate, FoodOrderFromDate = (DateTime)args[3], FoodOrderToDate = (DateTime)args[4], FoodProductionLineId = line.Key,
+                    FoodProductionLineDescription = line.First()["ProductionLine"] as string,
+                    FoodProductionDetails = line.GroupBy(r => (int)r["ProductId"]).Select((product, order) =>
+                    {
+                        var qty = product.Sum(r => (int)r["AdjustedQty"]);
+                        var perBasket = Convert.ToInt32(FoodProductValue(product.Key, "ItemsPerBasket") ?? 1);
+                        return new Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel
+                        {
+                            FoodProductionLineId = line.Key, FoodProductionLineDescription = line.First()["ProductionLine"] as string, ProductId = product.Key, ProductDescription = (string)product.First()["Product"],
+                            ProductNumber = product.First()["Number"] as string, Qty = qty, Baskets = (qty + perBasket - 1) / perBasket, Allergens = FoodProductValue(product.Key, "Allergens") as string,
+                            ProductionOrder = order + 1, Include = true,
+                        };
+                    }).ToList(),
+                }).ToList();
+        }
     }
 }

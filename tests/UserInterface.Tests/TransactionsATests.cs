@@ -534,5 +534,47 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { "Snacks", "Candy" }, commissions[0].ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["ProductGroup"].Value));
             });
         }
+
+        /// <summary>Runs the report as its Load button does and gives the columns' values of the rows handed to its report viewer.</summary>
+        static string[] Report(Form screen, params string[] columns)
+        {
+            typeof(Cytatra.VendSys.Reports.BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+            Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+            var viewer = Find<Microsoft.Reporting.WinForms.ReportViewer>(screen, "reportViewer");
+            Assert.NotNull(viewer.LocalReport.ReportDefinition);
+            var items = viewer.LocalReport.DataSources.Select(d => (d.Value is BindingSource b ? b.List : d.Value as System.Collections.IEnumerable)?.Cast<object>().ToList()).First(l => l != null);
+            return items.Select(i => string.Join(" ", columns.Select(c => Convert.ToString(i.GetType().GetProperty(c).GetValue(i), System.Globalization.CultureInfo.InvariantCulture)))).ToArray();
+        }
+
+        /// <summary>
+        /// The food reports of the Main Warehouse's orders: production detail by product lists the product's order lines made in the
+        /// dates; packer papers put the day's products two a row in full baskets and pieces left over; the production planner
+        /// prints the day's products of the account with their baskets.
+        /// </summary>
+        [Fact]
+        public void FoodProductionIsReportedFromTheOrders()
+        {
+            FromMenu("mniProductionDetailByProduct", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpProductionFromDate").DateTime = new DateTime(2026, 12, 13);
+                Find<CustomDateTimeEditor>(screen, "dtpProductionToDate").DateTime = new DateTime(2026, 12, 14);
+                Set(screen, "cmbProduct", 2);
+                Assert.Equal(new[] { "4003 6", "4002 8" }, Report(screen, "FoodOrderId", "AdjustedQty"));
+            });
+            FromMenu("mniPackerPapers", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2026, 12, 14);
+                Assert.Equal(new[] { "Cola 12oz 1 4 Potato chips 2 0" }, Report(screen, "ProductDescr1", "Baskets1", "Pieces1", "ProductDescr2", "Baskets2", "Pieces2"));
+            });
+            FromMenu("mniProductionPlanner", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2026, 12, 14);
+                Set(screen, "cmbAccount", 2);
+                Assert.Equal(new[] { "Potato chips 8 2 Soy" }, Report(screen, "Product", "Qty", "Baskets", "Allergens"));
+            });
+        }
     }
 }
