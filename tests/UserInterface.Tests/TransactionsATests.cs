@@ -486,5 +486,95 @@ namespace UserInterface.Tests
             Assert.Equal(new object[] { 6.5m, 20m }, new[] { card.Tables[0].Rows[0]["CountedCoins"], card.Tables[0].Rows[0]["CountedBills"] });
             Assert.Equal(new object[] { 5, 7 }, card.Tables[1].Rows.Cast<DataRow>().Select(r => r["QtyIn"]));
         }
+
+        /// <summary>
+        /// Route 101's new-style count of two products is saved; the screen, reloaded after the save by the route's count of
+        /// that date, shows the saved count and both lines, and the server holds them.
+        /// </summary>
+        [Fact]
+        public void RouteCountOfTwoProductsIsSaved()
+        {
+            Security.Permissions.Add(Permission.CountRouteCreate);
+            Security.Permissions.Add(Permission.CountRouteDelete);
+            var id = 0;
+            FromMenu("mniNewRouteCount", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Set(screen, "cmbSection", 1);
+                Lines(Grid(screen, "gridItems"), "Qty");
+                Click(screen, "btnSave");
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                id = int.Parse(Find<Control>(screen, "lblId").Text);
+                Assert.Equal(new object[] { 3, 5 }, Grid(screen, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)).Select(Convert.ToInt32).Cast<object>());
+            });
+            var saved = Server.GetInvTransferRequest(new GetInvTransferRequest { Id = id });
+            Assert.Equal(TransferType.RouteCount, saved.TransferType);
+            Assert.Equal(1, saved.Source_RouteId);
+            Assert.Equal(new int?[] { 3, 5 }, saved.Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.Qty));
+        }
+
+        /// <summary>
+        /// Commission management of region Central and payable type 1 lists the region's two accounts (not East's), each with its
+        /// commissions of that payable type and their rates in the bands below.
+        /// </summary>
+        [Fact]
+        public void CommissionsOfTheRegionAreListed()
+        {
+            FromMenu("mniCommissionManagement", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbAccount", 0);
+                ((ToolStripButton)screen.GetType().GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick();
+                var accounts = Grid(screen, "gridCommission").Rows.Cast<UltraGridRow>().ToList();
+                Assert.Empty(ServerFixture.Messages);
+                Assert.Equal(new object[] { "A100", "A200" }, accounts.Select(r => r.Cells["Acc #"].Value));
+                var commissions = accounts[0].ChildBands[0].Rows.Cast<UltraGridRow>().ToList();
+                Assert.Equal(new object[] { 4001 }, commissions.Select(r => r.Cells["Id"].Value));
+                Assert.Equal(new object[] { "Snacks", "Candy" }, commissions[0].ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["ProductGroup"].Value));
+            });
+        }
+
+        /// <summary>Runs the report as its Load button does and gives the columns' values of the rows handed to its report viewer.</summary>
+        static string[] Report(Form screen, params string[] columns)
+        {
+            typeof(Cytatra.VendSys.Reports.BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+            Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+            var viewer = Find<Microsoft.Reporting.WinForms.ReportViewer>(screen, "reportViewer");
+            Assert.NotNull(viewer.LocalReport.ReportDefinition);
+            var items = viewer.LocalReport.DataSources.Select(d => (d.Value is BindingSource b ? b.List : d.Value as System.Collections.IEnumerable)?.Cast<object>().ToList()).First(l => l != null);
+            return items.Select(i => string.Join(" ", columns.Select(c => Convert.ToString(i.GetType().GetProperty(c).GetValue(i), System.Globalization.CultureInfo.InvariantCulture)))).ToArray();
+        }
+
+        /// <summary>
+        /// The food reports of the Main Warehouse's orders: production detail by product lists the product's order lines made in the
+        /// dates; packer papers put the day's products two a row in full baskets and pieces left over; the production planner
+        /// prints the day's products of the account with their baskets.
+        /// </summary>
+        [Fact]
+        public void FoodProductionIsReportedFromTheOrders()
+        {
+            FromMenu("mniProductionDetailByProduct", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpProductionFromDate").DateTime = new DateTime(2026, 12, 13);
+                Find<CustomDateTimeEditor>(screen, "dtpProductionToDate").DateTime = new DateTime(2026, 12, 14);
+                Set(screen, "cmbProduct", 2);
+                Assert.Equal(new[] { "4003 6", "4002 8" }, Report(screen, "FoodOrderId", "AdjustedQty"));
+            });
+            FromMenu("mniPackerPapers", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2026, 12, 14);
+                Assert.Equal(new[] { "Cola 12oz 1 4 Potato chips 2 0" }, Report(screen, "ProductDescr1", "Baskets1", "Pieces1", "ProductDescr2", "Baskets2", "Pieces2"));
+            });
+            FromMenu("mniProductionPlanner", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2026, 12, 14);
+                Set(screen, "cmbAccount", 2);
+                Assert.Equal(new[] { "Potato chips 8 2 Soy" }, Report(screen, "Product", "Qty", "Baskets", "Allergens"));
+            });
+        }
     }
 }
