@@ -212,5 +212,22 @@ namespace UserInterface.Tests
         }
 
         static System.Collections.Generic.IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-    }
+            /// <summary>The route tracker shows a column a route of the warehouse's service date, and counts their stops, orders and invoiced value.</summary>
+        [Fact]
+        public void RouteTrackerShowsTheWarehousesRoutesOfTheDay()
+        {
+            using (var screen = FromMenu("toolRouteTracker"))
+            {
+                foreach (var (criteria, expected) in new[] { ("cmbWarehouse=1;dtpServiceDate.Date=2026-12-14;btnRefresh!", "2 Routes 1/2 Stops 1/2 Orders"),
+                    ("cmbWarehouse=2;dtpServiceDate.Date=2026-12-14;btnRefresh!", "1 Routes 1/1 Stops 1/1 Orders"), ("cmbWarehouse=2;dtpServiceDate.Date=2026-12-10;btnRefresh!", "0 Routes 0/0 Stops 0/0 Orders") })
+                {
+                    Run(screen, criteria);
+                    Settle(0.3);
+                    Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                    Assert.Equal(expected, string.Join(" ", new[] { "lblRoutes", "lblStops", "lblOrders" }.Select(l => Find(screen, l).Text)));
+                }
+                screen.Close();
+            }
+        }
+        }
 }

@@ -120,7 +120,8 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
             rows.EnsureSynced();
-            if (layout.LoadStyle != LoadStyle.LoadOnDemand) PreloadChildren(rows, 0);
+            // A single-band view shows no child rows, so none are loaded.
+            if (layout.LoadStyle != LoadStyle.LoadOnDemand && layout.ViewStyle != ViewStyle.SingleBand) PreloadChildren(rows, 0);
             HookCurrencyManager();
             ActivateCurrentItem();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
