@@ -584,5 +584,23 @@ namespace VendSysServer
                     }).ToList(),
                 }).ToList();
         }
+
+        /// <summary>
+        /// The products in the lanes (Asset_1) of each active machine of the region (by its warehouse), warehouse, account, route and
+        /// model (0: all), a machine after another, with their calories as they stood on toDate (ProductCalorie's latest effective then).
+        /// </summary>
+        static List<ProductCalories> GetProductCalories(object[] args)
+        {
+            var toDate = (DateTime)args[5];
+            var warehouses = Table("Warehouse").Rows.Cast<DataRow>().ToList();
+            bool Of(DataRow asset, string column, int index) => (int)args[index] <= 0 || Equals(asset[column], args[index]);
+            return Table("Asset").Rows.Cast<DataRow>().Where(a => !Equals(a["Active"], false) && ((int)args[1] <= 0 || warehouses.Any(w => Equals(w["Id"], a["WarehouseId"]) && Equals(w["RegionId"], args[1]))) &&
+                    Of(a, "WarehouseId", 2) && Of(a, "AccountId", 3) && Of(a, "RouteId", 6) && Of(a, "ModelId", 7)).OrderBy(a => a["Id"])
+                .SelectMany(a => Table("Asset_1").Rows.Cast<DataRow>().Where(l => Equals(l["AssetId"], a["Id"])).OrderBy(l => l["LaneIndex"]).GroupBy(l => l["ProductId"]).Select(l => new ProductCalories
+                {
+                    AssetId = (int)a["Id"], AssetName = (string)a["Description"], Product = (string)l.First()["Product"],
+                    Calories = Table("ProductCalorie").Rows.Cast<DataRow>().Where(c => Equals(c["ProductId"], l.Key) && (DateTime)c["EffectiveDate"] <= toDate).OrderBy(c => (DateTime)c["EffectiveDate"]).Select(c => (string)c["Calories"]).LastOrDefault(),
+                })).ToList();
+        }
     }
 }
