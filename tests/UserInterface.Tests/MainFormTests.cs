@@ -23,6 +23,8 @@ namespace UserInterface.Tests
 
         public ServerFixture()
         {
+            // Mono's thread pool adds threads slowly on a busy machine: the stand-in's and the screens' background calls get enough at once.
+            System.Threading.ThreadPool.SetMinThreads(32, 32);
             var port = int.Parse(ConfigurationManager.AppSettings[ClientProxy.ServerPortSetting]);
             host = VendSysHost.Start(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "VendSysData.xml"));
             Security.CompanyID = "SAMPLE";

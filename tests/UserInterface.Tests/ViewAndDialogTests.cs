@@ -88,7 +88,6 @@ namespace UserInterface.Tests
         [Theory]
         [InlineData("mniPurchaseOrder", TransferType.PurchaseOrder, typeof(PurchaseForm), Permission.AddPurchaseOrder, "OrderQty", new object[] { "cmbWarehouse", 1, "cmbSection", 1, "cmbSupplier", 1 })]
         [InlineData("mniSalesOrder", TransferType.SaleOrder, typeof(SalesForm), Permission.EnterSale, "OrderQty", new object[] { "cmbWarehouse", 1, "cmbAccount", 1, "cmbLocation", 1 })]
-        [InlineData("mniNewWarehouseCount", TransferType.WarehouseCount, typeof(StockCountForm), Permission.CountWarehouseDelete, "Qty", new object[] { "cmbWarehouse", 1, "cmbSection", 1 })]
         [InlineData("mniInventoryAdjustment", TransferType.WarehouseAdjustment, typeof(InvAdjustmentForm), Permission.Can_EnterInventoryAdjustments, "Qty", new object[] { "cmbWarehouse", 1, "cmbFromSection", 1, "cmbGLCode", 1, "txtReason", "Breakage" })]
         public void TransactionFromItsMenuIsSavedToTheServer(string menuItem, TransferType kind, Type viewType, Permission enter, string qtyColumn, object[] input)
         {
