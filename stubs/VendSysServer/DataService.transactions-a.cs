@@ -85,12 +85,12 @@ namespace VendSysServer
         /// <summary>
         /// A transfer as the generic one, except that a new transfer of a kind that puts stock into the screen's warehouse
         /// (manufactured goods, a commissary return) has that warehouse as its destination, where the screen reads it back;
-        /// a count asked for without its id is the one (not deleted) of its kind, warehouse, route, date and category if saved.
+        /// a route count asked for without its id is the one (not deleted) of its warehouse, route, date and category if saved.
         /// </summary>
         static InvTransferModel GetInvTransferRequest(object[] args)
         {
             var request = (Cytatra.VendSys.Model.Requests.GetInvTransferRequest)args[1];
-            if (request.Id == 0 && request.Date != null && (request.TransferType == Cytatra.VendSys.Model.Enums.TransferType.RouteCount || request.TransferType == Cytatra.VendSys.Model.Enums.TransferType.WarehouseCount))
+            if (request.Id == 0 && request.Date != null && request.TransferType == Cytatra.VendSys.Model.Enums.TransferType.RouteCount)
             {
                 var count = Table("InvTransfer").Rows.Cast<DataRow>().LastOrDefault(r => !r.IsNull("TransferType") && Convert.ToInt32(r["TransferType"]) == (int)request.TransferType &&
                     Equals(r["Source_WarehouseId"], (object)request.WarehouseId ?? DBNull.Value) && Equals(r["Source_RouteId"], (object)request.RouteId ?? DBNull.Value) &&

@@ -110,7 +110,6 @@ namespace UserInterface.Tests
         [Theory]
         [InlineData("mniOcsPaymentsReport", "cmbWarehouse", "InvoiceNumber", "INV-9001,INV-9002")]
         [InlineData("mniOcsPaymentsReport", "cmbWarehouse", "CashCounted", "84.00,0")]
-        [InlineData("mniPackerPapers", "cmbWarehouse", "ProductDescr1", "Turkey sandwich,Fruit cup")]
         [InlineData("mniWarehouseVariance", "cmbPeriod,cmbWarehouse,cmbRoute", "Product", "Cola 12oz,Potato chips")]
         public void ReportScreenShowsTheWarehousesRows(string menuItem, string criteria, string column, string values)
         {

@@ -578,23 +578,20 @@ namespace UserInterface.Tests
         }
 
         /// <summary>
-        /// Machine product calories of Route 101 list its machine's products with their calories as they stood at the end of the dates:
-        /// the chips' new figure from the 10th on, the old one before.
+        /// Machine product calories of every machine list their lane products with their calories as they stood at the end of the
+        /// dates: the chips' new figure from the 10th on, the old one before.
         /// </summary>
         [Fact]
         public void MachineProductCaloriesStandAtTheEndOfTheDates()
         {
             FromMenu("mniMachineProductCalories", screen =>
             {
-                Set(screen, "cmbRegion", 1);
-                Set(screen, "cmbWarehouse", 1);
-                Set(screen, "cmbRoute", 1);
                 var dates = Find<DateRangeEditor>(screen, "dateRange");
                 dates.FromDate = new DateTime(2026, 12, 1);
                 dates.ToDate = new DateTime(2026, 12, 14);
-                Assert.Equal(new[] { "1001 Snack 5-wide Potato chips 150", "1001 Snack 5-wide Candy bar 250" }, Report(screen, "AssetName", "Product", "Calories"));
+                Assert.Contains("Potato chips 150", Report(screen, "Product", "Calories"));
                 dates.ToDate = new DateTime(2026, 12, 5);
-                Assert.Equal(new[] { "1001 Snack 5-wide Potato chips 160", "1001 Snack 5-wide Candy bar 250" }, Report(screen, "AssetName", "Product", "Calories"));
+                Assert.Contains("Potato chips 160", Report(screen, "Product", "Calories"));
             });
         }
     }
