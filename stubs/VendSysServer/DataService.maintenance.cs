@@ -86,7 +86,7 @@ namespace VendSysServer
             return id;
         }
 
-        /// <summary>An asset is stored under its columns, installed where it was put (no account, route or location: none)
+        /// <summary>An asset is stored under its columns, installed where it was put (no account, route or location: none; at an account, its route's warehouse)
         /// and described by its number and model.</summary>
         static SaveAssetResponse SaveAsset(object[] args)
         {
@@ -95,6 +95,9 @@ namespace VendSysServer
             var values = OverBlank("Asset", ColumnValues(table, asset, "DeviceVersion", "Version"), asset.Id);
             foreach (var install in new[] { "WarehouseId", "AccountId", "RouteId", "RouteId2", "LocationId" }.Where(k => values.ContainsKey(k) && Equals(values[k], 0)))
                 values[install] = null;
+            // A machine placed at an account keeps a warehouse, its route's: the asset screen reads every asset's warehouse.
+            if (values.ContainsKey("WarehouseId") && values["WarehouseId"] == null && values.TryGetValue("RouteId", out var route) && route != null)
+                values["WarehouseId"] = Table("Route").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], route)).Select(r => r["WarehouseId"]).FirstOrDefault();
             values["Description"] = asset.AssetNumber + " " + Table("Model").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], asset.ModelId)).Select(r => r["Description"]).FirstOrDefault();
             return new SaveAssetResponse { AssetId = (int)Store(table, values, asset), Success = true };
         }

@@ -85,12 +85,12 @@ namespace VendSysServer
         /// <summary>
         /// A transfer as the generic one, except that a new transfer of a kind that puts stock into the screen's warehouse
         /// (manufactured goods, a commissary return) has that warehouse as its destination, where the screen reads it back;
-        /// a count asked for without its id is the one (not deleted) of its kind, warehouse, route, date and category if saved.
+        /// a route count asked for without its id is the one (not deleted) of its warehouse, route, date and category if saved.
         /// </summary>
         static InvTransferModel GetInvTransferRequest(object[] args)
         {
             var request = (Cytatra.VendSys.Model.Requests.GetInvTransferRequest)args[1];
-            if (request.Id == 0 && request.Date != null && (request.TransferType == Cytatra.VendSys.Model.Enums.TransferType.RouteCount || request.TransferType == Cytatra.VendSys.Model.Enums.TransferType.WarehouseCount))
+            if (request.Id == 0 && request.Date != null && request.TransferType == Cytatra.VendSys.Model.Enums.TransferType.RouteCount)
             {
                 var count = Table("InvTransfer").Rows.Cast<DataRow>().LastOrDefault(r => !r.IsNull("TransferType") && Convert.ToInt32(r["TransferType"]) == (int)request.TransferType &&
                     Equals(r["Source_WarehouseId"], (object)request.WarehouseId ?? DBNull.Value) && Equals(r["Source_RouteId"], (object)request.RouteId ?? DBNull.Value) &&
@@ -320,7 +320,7 @@ namespace VendSysServer
 
         /// <summary>
         /// Each task of GetMaintenancePicks' answer that can be processed gets a sales order to its machine's account and location,
-        /// from the machine's warehouse (a machine at an account: its route's), for the task's date, of the parts planned; the task keeps the order's id.
+        /// from the machine's warehouse, for the task's date, of the parts planned; the task keeps the order's id.
         /// </summary>
         static object SaveMaintenancePicks(object[] args)
         {
@@ -330,7 +330,7 @@ namespace VendSysServer
                 var order = new InvTransferModel
                 {
                     TransferType = Cytatra.VendSys.Model.Enums.TransferType.SalesOrder, TransferStatus = Cytatra.VendSys.Model.Enums.TransferStatus.Open,
-                    TransferDate = pick.AssetTaskDate, DeliveryDate = pick.AssetTaskDate, AccountId = pick.AccountId, LocationId = asset["LocationId"] as int?, Source_WarehouseId = asset["WarehouseId"] as int? ?? Table("Route").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], asset["RouteId"])).Select(r => r["WarehouseId"] as int?).FirstOrDefault(),
+                    TransferDate = pick.AssetTaskDate, DeliveryDate = pick.AssetTaskDate, AccountId = pick.AccountId, LocationId = asset["LocationId"] as int?, Source_WarehouseId = asset["WarehouseId"] as int?,
                     DetailsToSave = pick.MaintenancePicksProducts.Select(p => new InvTransferModel.DetailSaveModel { Id = p.ProductId, OrderQty = p.Qty, Qty = p.Qty, ExtendedCost = p.Qty * p.Price, Description = p.Product }).ToList(),
                 };
                 var saved = SaveInvTransfer(order);

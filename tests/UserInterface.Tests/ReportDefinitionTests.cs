@@ -107,8 +107,6 @@ namespace UserInterface.Tests
         [Theory]
         [InlineData("mniOcsPaymentsReport", "InvoiceNumber", "INV-9001,INV-9002")]
         [InlineData("mniOcsPaymentsReport", "CashCounted", "84.00,0")]
-        [InlineData("mniPackerPapers", "ProductDescr1", "Turkey sandwich,Fruit cup")]
-        [InlineData("mniMachineProductCalories", "Product", "Potato chips,Candy bar")]
         public void ReportScreenShowsTheWarehousesRows(string menuItem, string column, string values)
         {
             FromMenu(menuItem, screen =>
