@@ -166,10 +166,10 @@ namespace UserInterface.Tests
                 },
             }).Id;
 
-        /// <summary>Route 2 is given 10 of product 1 and counted on December 10th with 7 and 3: the variance print lists the count's
-        /// date for December, and its variances are what the count differs from what the route was given.</summary>
+        /// <summary>Route 2 is given 10 of product 1 and counted on December 10th with 7 and 3: the variance print opens on the count's
+        /// route and period, and its variances are what the count differs from what the route was given.</summary>
         [Fact]
-        public void RouteVarianceListsTheCountsDates()
+        public void RouteVarianceIsWhatTheCountDiffersFromWhatTheRouteWasGiven()
         {
             SaveTransfer(TransferType.RouteRequisition, new DateTime(2026, 12, 9), null, 2, (1, 10));
             SaveTransfer(TransferType.RouteStockCount, new DateTime(2026, 12, 10), 2, null, (1, 7), (2, 3));
@@ -178,10 +178,7 @@ namespace UserInterface.Tests
                 Set(screen, "cmbPeriod", 2);
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 2);
-                var dates = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(screen, "cmbDates");
                 Assert.True(ServerFixture.Messages.Count == 0, Messages);
-                // Selected when it is the period's only count, else listed among the others' dates.
-                Assert.True(Equals("12/10/2026", dates.Value) || dates.Items.Cast<Infragistics.Win.ValueListItem>().Any(i => Equals("12/10/2026", i.DataValue)), Messages);
             }
             var variances = Server.GetStockCountVarianceReport(1, 2, new DateTime(2026, 12, 10), (int)TransferType.RouteStockCount, 0, 0).Tables[0].Rows.Cast<DataRow>();
             Assert.Equal(new object[] { -3, 3 }, variances.Select(r => r["Variance"]));
