@@ -166,21 +166,21 @@ namespace UserInterface.Tests
                 },
             }).Id;
 
-        /// <summary>Route 2 is given 10 of product 1 and counted on December 10th with 7 and 3: the variance print opens on the count's
-        /// route and period, and its variances are what the count differs from what the route was given.</summary>
+        /// <summary>Route 2 is given 10 of product 1 and counted on November 3rd with 7 and 3: the variance print opens on the count's
+        /// route and period, and its variances (before the other tests' transfers of the route) are what the count differs from what the route was given.</summary>
         [Fact]
         public void RouteVarianceIsWhatTheCountDiffersFromWhatTheRouteWasGiven()
         {
-            SaveTransfer(TransferType.RouteRequisition, new DateTime(2026, 12, 9), null, 2, (1, 10));
-            SaveTransfer(TransferType.RouteStockCount, new DateTime(2026, 12, 10), 2, null, (1, 7), (2, 3));
+            SaveTransfer(TransferType.RouteRequisition, new DateTime(2026, 11, 2), null, 2, (1, 10));
+            SaveTransfer(TransferType.RouteStockCount, new DateTime(2026, 11, 3), 2, null, (1, 7), (2, 3));
             using (var screen = FromMenu("mniRouteVariance"))
             {
-                Set(screen, "cmbPeriod", 2);
+                Set(screen, "cmbPeriod", 1);
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 2);
                 Assert.True(ServerFixture.Messages.Count == 0, Messages);
             }
-            var variances = Server.GetStockCountVarianceReport(1, 2, new DateTime(2026, 12, 10), (int)TransferType.RouteStockCount, 0, 0).Tables[0].Rows.Cast<DataRow>();
+            var variances = Server.GetStockCountVarianceReport(1, 2, new DateTime(2026, 11, 3), (int)TransferType.RouteStockCount, 0, 0).Tables[0].Rows.Cast<DataRow>();
             Assert.Equal(new object[] { -3, 3 }, variances.Select(r => r["Variance"]));
         }
 
