@@ -183,5 +183,28 @@ namespace UserInterface.Tests
                 Opened(() => Click(screen, print), form => Assert.Equal(values.Split(','), Column(AssertShown(form), column)));
             });
         }
-    }
+    
+        /// <summary>The screen's tool bar item or button held in a field of that name.</summary>
+        static void ClickField(Form screen, string name)
+        {
+            var item = screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+            if (item is ToolStripItem tool) tool.PerformClick();
+            else ((Button)item).PerformClick();
+        }
+
+        /// <summary>The print forms opened from a record screen of MainForm (the record of the case loaded) and what their viewer shows.</summary>
+        [Theory]
+        [InlineData("mniAccounts", 1, "printButton", "AccountNumber", "A100")]
+        [InlineData("mniAccounts", 1, "btnPrintProducts", "Product", "Cola 12oz,Potato chips")]
+        public void PrintFormOfARecordShowsTheRecord(string menuItem, int record, string print, string column, string values)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                ((BaseDataForm)screen).LoadRecord(record);
+                Settle();
+                ServerFixture.Messages.Clear();
+                Opened(() => ClickField(screen, print), form => Assert.Equal(values.Split(','), Column(AssertShown(form), column)));
+            });
+        }
+}
 }
