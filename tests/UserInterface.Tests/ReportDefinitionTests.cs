@@ -107,6 +107,7 @@ namespace UserInterface.Tests
         [Theory]
         [InlineData("mniOcsPaymentsReport", "InvoiceNumber", "INV-9001,INV-9002")]
         [InlineData("mniOcsPaymentsReport", "CashCounted", "84.00,0")]
+        [InlineData("mniProductRanking", "Description", "Cola 12oz,Potato chips")]
         public void ReportScreenShowsTheWarehousesRows(string menuItem, string column, string values)
         {
             FromMenu(menuItem, screen =>
@@ -204,6 +205,27 @@ namespace UserInterface.Tests
                 Settle();
                 ServerFixture.Messages.Clear();
                 Opened(() => ClickField(screen, print), form => Assert.Equal(values.Split(','), Column(AssertShown(form), column)));
+            });
+        }
+
+        /// <summary>Route 101's pick sheets of December 21st without its open orders: the viewer shows the route's invoice and vending restock lines of the day.</summary>
+        [Fact]
+        public void RoutePickSheetsShowTheRoutesLinesOfTheKindsIncluded()
+        {
+            FromMenu("mniRoutePickSheets", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpDeliveryDate").Date = new DateTime(2026, 12, 21);
+                Find<CheckBox>(screen, "chkIncludeOpenOrders").Checked = false;
+                Settle();
+                ServerFixture.Messages.Clear();
+                Run(screen);
+
+                var tables = AssertShown(screen);
+                Assert.Equal(new[] { "Invoice", "Vending restock" }, Column(tables, "OrderType"));
+                Assert.Equal(new[] { "24", "6" }, Column(tables, "Qty"));
             });
         }
 }
