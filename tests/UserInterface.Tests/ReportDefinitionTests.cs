@@ -188,7 +188,9 @@ namespace UserInterface.Tests
         /// <summary>The screen's tool bar item or button held in a field of that name.</summary>
         static void ClickField(Form screen, string name)
         {
-            var item = screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+            var type = screen.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null) type = type.BaseType;
+            var item = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).GetValue(screen);
             if (item is ToolStripItem tool) tool.PerformClick();
             else ((Button)item).PerformClick();
         }
@@ -226,6 +228,50 @@ namespace UserInterface.Tests
                 var tables = AssertShown(screen);
                 Assert.Equal(new[] { "Invoice", "Vending restock" }, Column(tables, "OrderType"));
                 Assert.Equal(new[] { "24", "6" }, Column(tables, "Qty"));
+            });
+        }
+
+        /// <summary>Gives the screen its input: "name=value" sets a control (a date range "from..to", a date, a check box, a
+        /// combo's value, letting what it loads into the others come in), "Run" runs the report as its Load button does.</summary>
+        static void Input(Form screen, string input)
+        {
+            foreach (var step in input.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (step == "Run") { Run(screen); Settle(); continue; }
+                var name = step.Substring(0, step.IndexOf('='));
+                var text = step.Substring(name.Length + 1);
+                var control = Find<Control>(screen, name);
+                if (control is DateRangeEditor range)
+                {
+                    var dates = text.Split(new[] { ".." }, StringSplitOptions.None).Select(d => DateTime.Parse(d, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+                    range.FromDate = dates[0];
+                    range.ToDate = dates[1];
+                }
+                else if (DateTime.TryParseExact(text, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var date))
+                    (control.GetType().GetProperty("Date", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, date);
+                else if (control is CheckBox check)
+                    check.Checked = bool.Parse(text);
+                else
+                    Set(screen, name, int.TryParse(text, out var number) ? (object)number : text);
+                Settle();
+            }
+        }
+
+        /// <summary>The print forms of MainForm's report screens: the screen given its input, its print button opens the print form,
+        /// whose viewer shows the screen's rows in the definition's table.</summary>
+        [Theory]
+        [InlineData("mniCashSummary", "cmbWarehouse=1;dtpFrom=2026-11-01;dtpTo=2026-12-31;Run", "printButton", "Route", "Route 101,Route 102")]
+        [InlineData("mniCashVariance", "cmbRegion=1;cmbWarehouse=1;dateRange=2026-11-01..2026-12-31;Run", "printButton", "Route", "Route 101,Route 102")]
+        [InlineData("mniPurchasingHistory", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;dtpDateRange=2026-11-01..2026-12-31;chkShowInvoiceDetail=true;Run", "printButton", "Product", "Cola 12oz")]
+        [InlineData("mniPurchasingHistory", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;dtpDateRange=2026-11-01..2026-12-31;Run", "printGLReportButton", "Product", "Cola 12oz")]
+        [InlineData("mniPurchasingPlanner", "cmbWarehouse=1;cmbSupplier=1;Run", "btnPrint", "Product", "Cola 12oz")]
+        public void PrintFormOfAReportScreenShowsItsRows(string menuItem, string input, string print, string column, string values)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                Input(screen, input);
+                ServerFixture.Messages.Clear();
+                Opened(() => ClickField(screen, print), form => Assert.Equal(values.Split(','), Column(AssertShown(form), column)));
             });
         }
 }
