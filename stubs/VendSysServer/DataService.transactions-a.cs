@@ -240,7 +240,9 @@ namespace VendSysServer
             var cash = new DataTable("ServiceCash");
             cash.Columns.Add("Id", typeof(int));
             cash.Columns.Add("Svc ID", typeof(int));
-            foreach (var column in new[] { "Asset", "Model", "Account #", "Account", "Bag #", "Barcode" }) cash.Columns.Add(column);
+            foreach (var column in new[] { "Asset", "Model", "Type", "Account #", "Account", "Location" }) cash.Columns.Add(column);
+            cash.Columns.Add("Bag #", typeof(int));
+            cash.Columns.Add("Barcode");
             cash.Columns.Add("Counted", typeof(DateTime));
             foreach (var column in new[] { "Coins", "Bills", "CoinRefunds", "BillRefunds", "CardSales" }) cash.Columns.Add(column, typeof(decimal));
             cash.Columns.Add("Coupons", typeof(int));
@@ -250,7 +252,8 @@ namespace VendSysServer
                 (DateTime)r["DateServiced"] >= from && (DateTime)r["DateServiced"] < to).OrderBy(r => r["Id"]))
             {
                 object Value(string column) => service.Table.Columns.Contains(column) ? service[column] : DBNull.Value;
-                cash.Rows.Add(service["Id"], service["Id"], service["AssetNumber"], service["AssetModel"], service["AccountNumber"], service["AccountName"], service["BagNumber"],
+                var asset = Table("Asset").Rows.Cast<DataRow>().FirstOrDefault(a => Equals(a["Id"], service["AssetId"]));
+                cash.Rows.Add(service["Id"], service["Id"], service["AssetNumber"], service["AssetModel"], asset?["Category"] ?? DBNull.Value, service["AccountNumber"], service["AccountName"], service["Location"], service["BagNumber"],
                     bags.FirstOrDefault(b => Equals(b["RestockId"], service["Id"]))?["Barcode"] ?? DBNull.Value, Value("DateCounted"),
                     Value("CountedCoins"), Value("CountedBills"), Value("CoinRefunds"), Value("BillRefunds"), Value("CardSales"), Value("CountedCoupons"), Value("CountedTokens"));
             }
@@ -560,7 +563,7 @@ namespace VendSysServer
 
         /// <summary>
         /// The production planned for the warehouse's production date: a plan a production line (FoodProductionLine), each holding
-        /// a line a product ordered of it (of the account, null or 0: all) with the adjusted quantity, baskets and allergens (FoodProduct).
+        /// a line a product ordered of it (of the account, null or 0: all) with the adjusted quantity, baskets, allergens and use-by date (FoodProduct).
         /// </summary>
         static List<Cytatra.VendSys.Model.Commissary.FoodProductionModel> GetFoodProductionPlanner(object[] args)
         {
@@ -579,7 +582,7 @@ namespace VendSysServer
                         {
                             FoodProductionLineId = line.Key, FoodProductionLineDescription = line.First()["ProductionLine"] as string, ProductId = product.Key, ProductDescription = (string)product.First()["Product"],
                             ProductNumber = product.First()["Number"] as string, Qty = qty, Baskets = (qty + perBasket - 1) / perBasket, Allergens = FoodProductValue(product.Key, "Allergens") as string,
-                            ProductionOrder = order + 1, Include = true,
+                            ProductionOrder = order + 1, Include = true, UseByDate = productionDate.AddDays(Convert.ToInt32(FoodProductValue(product.Key, "ShelfLifeDays") ?? 0)),
                         };
                     }).ToList(),
                 }).ToList();

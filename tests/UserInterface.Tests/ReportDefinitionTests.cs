@@ -191,23 +191,9 @@ namespace UserInterface.Tests
             var type = screen.GetType();
             while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null) type = type.BaseType;
             var item = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).GetValue(screen);
+            Assert.True((bool)item.GetType().GetProperty("Enabled").GetValue(item), name + " is not enabled");
             if (item is ToolStripItem tool) tool.PerformClick();
             else ((Button)item).PerformClick();
-        }
-
-        /// <summary>The print forms opened from a record screen of MainForm (the record of the case loaded) and what their viewer shows.</summary>
-        [Theory]
-        [InlineData("mniAccounts", 1, "printButton", "AccountNumber", "A100")]
-        [InlineData("mniAccounts", 1, "btnPrintProducts", "Product", "Cola 12oz,Potato chips")]
-        public void PrintFormOfARecordShowsTheRecord(string menuItem, int record, string print, string column, string values)
-        {
-            FromMenu(menuItem, screen =>
-            {
-                ((BaseDataForm)screen).LoadRecord(record);
-                Settle();
-                ServerFixture.Messages.Clear();
-                Opened(() => ClickField(screen, print), form => Assert.Equal(values.Split(','), Column(AssertShown(form), column)));
-            });
         }
 
         /// <summary>Route 101's pick sheets of December 21st without its open orders: the viewer shows the route's invoice and vending restock lines of the day.</summary>
@@ -240,6 +226,8 @@ namespace UserInterface.Tests
                 if (step == "Run") { Run(screen); Settle(); continue; }
                 var name = step.Substring(0, step.IndexOf('='));
                 var text = step.Substring(name.Length + 1);
+                if (name == "Load") { ((BaseDataForm)screen).LoadRecord(int.Parse(text)); Settle(); continue; }
+                if (name == "Click") { ClickField(screen, text); Settle(); continue; }
                 var control = Find<Control>(screen, name);
                 if (control is DateRangeEditor range)
                 {
@@ -257,15 +245,20 @@ namespace UserInterface.Tests
             }
         }
 
-        /// <summary>The print forms of MainForm's report screens: the screen given its input, its print button opens the print form,
-        /// whose viewer shows the screen's rows in the definition's table.</summary>
+        /// <summary>The print forms of MainForm's screens (report screens, record screens with their record loaded): the screen given
+        /// its input, its print button opens the print form, whose viewer shows the screen's rows in the definition's table.</summary>
         [Theory]
+        [InlineData("mniAccounts", "Load=1", "printButton", "AccountNumber", "A100")]
+        [InlineData("mniAccounts", "Load=1", "btnPrintProducts", "Product", "Cola 12oz,Potato chips")]
         [InlineData("mniCashSummary", "cmbWarehouse=1;dtpFrom=2026-11-01;dtpTo=2026-12-31;Run", "printButton", "Route", "Route 101,Route 102")]
         [InlineData("mniCashVariance", "cmbRegion=1;cmbWarehouse=1;dateRange=2026-11-01..2026-12-31;Run", "printButton", "Route", "Route 101,Route 102")]
         [InlineData("mniPurchasingHistory", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;dtpDateRange=2026-11-01..2026-12-31;chkShowInvoiceDetail=true;Run", "printButton", "Product", "Cola 12oz")]
         [InlineData("mniPurchasingHistory", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;dtpDateRange=2026-11-01..2026-12-31;Run", "printGLReportButton", "Product", "Cola 12oz")]
         [InlineData("mniPurchasingPlanner", "cmbWarehouse=1;cmbSupplier=1;Run", "btnPrint", "Product", "Cola 12oz")]
-        public void PrintFormOfAReportScreenShowsItsRows(string menuItem, string input, string print, string column, string values)
+        [InlineData("mniEnterCash", "dtpDate=2026-12-14;cmbRegion=1;cmbRoute=1", "btnPrint", "ServiceIdentifier", "1,4001")]
+        [InlineData("nmiFoodProductionPlanner", "cmbWarehouse=1;dtpProductionDate=2026-12-14;dtpOrderFromDate=2026-12-01;dtpOrderToDate=2026-12-31;Click=btnRefresh", "btnPrint", "Product", "Cola 12oz,Potato chips")]
+        [InlineData("mniAssets", "Load=1", "printProductCaloriesButton", "Product", "Candy bar,Potato chips")]
+        public void PrintFormOfAScreenShowsItsRows(string menuItem, string input, string print, string column, string values)
         {
             FromMenu(menuItem, screen =>
             {
