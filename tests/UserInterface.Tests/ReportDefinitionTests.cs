@@ -196,7 +196,8 @@ namespace UserInterface.Tests
             else ((Button)item).PerformClick();
         }
 
-        /// <summary>Route 101's pick sheets of December 21st without its open orders: the viewer shows the route's invoice and vending restock lines of the day.</summary>
+        /// <summary>Route 101's pick sheets of December 21st without its open orders: the viewer shows the route's invoice and vending restock lines of the day;
+        /// its export to Excel and PDF writes them.</summary>
         [Fact]
         public void RoutePickSheetsShowTheRoutesLinesOfTheKindsIncluded()
         {
@@ -214,6 +215,16 @@ namespace UserInterface.Tests
                 var tables = AssertShown(screen);
                 Assert.Equal(new[] { "Invoice", "Vending restock" }, Column(tables, "OrderType"));
                 Assert.Equal(new[] { "24", "6" }, Column(tables, "Qty"));
+
+                var report = Find<ReportViewer>(screen, "reportViewer").LocalReport;
+                var excel = Encoding.UTF8.GetString(report.Render("Excel"));
+                var pdf = Encoding.ASCII.GetString(report.Render("PDF"));
+                foreach (var line in new[] { "Invoice", "Vending restock" })
+                {
+                    Assert.Contains(line, excel);
+                    Assert.Contains(line, pdf);
+                }
+                Assert.DoesNotContain("Open order", excel);
             });
         }
 
