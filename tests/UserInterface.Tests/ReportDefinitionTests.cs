@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.UserInterface;
@@ -20,6 +22,8 @@ namespace UserInterface.Tests
     {
         public ReportDefinitionTests(ServerFixture server)
         {
+            // The service cards screen's print.
+            foreach (var permission in new[] { Permission.ENTERSERVICECARD, Permission.FormServiceCard }) Security.Permissions.Add(permission);
         }
 
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
@@ -239,6 +243,7 @@ namespace UserInterface.Tests
                 var text = step.Substring(name.Length + 1);
                 if (name == "Load") { ((BaseDataForm)screen).LoadRecord(int.Parse(text)); Settle(); continue; }
                 if (name == "Click") { ClickField(screen, text); Settle(); continue; }
+                if (name == "Row") { Find<UltraGrid>(screen, text.Split(':')[0]).Rows[int.Parse(text.Split(':')[1])].Activate(); Settle(); continue; }
                 var control = Find<Control>(screen, name);
                 if (control is DateRangeEditor range)
                 {
@@ -269,6 +274,7 @@ namespace UserInterface.Tests
         [InlineData("mniEnterCash", "dtpDate=2026-12-14;cmbRegion=1;cmbRoute=1", "btnPrint", "ServiceIdentifier", "1,4001")]
         [InlineData("nmiFoodProductionPlanner", "cmbWarehouse=1;dtpProductionDate=2026-12-14;dtpOrderFromDate=2026-12-01;dtpOrderToDate=2026-12-31;Click=btnRefresh", "btnPrint", "Product", "Cola 12oz,Potato chips")]
         [InlineData("mniAssets", "Load=1", "printProductCaloriesButton", "Product", "Candy bar,Potato chips")]
+        [InlineData("mniEnterServiceCards", "dtpScheduleDate=2026-12-14;cmbRegion=1;cmbRoute=1;Row=gridServices:0", "btnPrint", "ServiceId", "1")]
         public void PrintFormOfAScreenShowsItsRows(string menuItem, string input, string print, string column, string values)
         {
             FromMenu(menuItem, screen =>
