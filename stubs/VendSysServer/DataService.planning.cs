@@ -102,6 +102,86 @@ namespace VendSysServer
             }
             return null;
         }
+            /// <summary>A machine's planogram as the optimisation works on it, from the units sold at visits of the period: table 0 the best
+        /// sellers (units a day a machine selling them, at the machines of the asset's account category and model category where asked),
+        /// 1 the product groups' lanes in the machine, 2 its lanes (MachineLane) with their product's units a day at the machine.</summary>
+        static object GetPlanogramOptimizationDetail(object[] args)
+        {
+            var assets = data.Tables["Asset"].Rows.Cast<DataRow>().ToList();
+            var asset = assets.Single(r => Equals(r["Id"], args[1]));
+            object Category(DataRow a) => data.Tables["Model"].Rows.Cast<DataRow>().Where(m => Equals(m["Id"], a["ModelId"])).Select(m => m["ModelCategoryId"]).FirstOrDefault();
+            var machines = assets.Where(a => (!(bool)args[2] || Equals(a["AccountCategoryId"], asset["AccountCategoryId"])) && (!(bool)args[3] || Equals(Category(a), Category(asset))))
+                .Select(a => a["Id"]).ToList();
+            DateTime from = ((DateTime)args[4]).Date, to = ((DateTime)args[5]).Date;
+            var days = (decimal)(to - from).TotalDays + 1;
+            var sales = data.Tables["PlanogramOptimizationSale"].Rows.Cast<DataRow>().Where(r => ((DateTime)r["Date"]).Date >= from && ((DateTime)r["Date"]).Date <= to).ToList();
+            var products = data.Tables["Product"].Rows.Cast<DataRow>().ToDictionary(r => (int)r["Id"]);
+            string Group(int productId) => data.Tables["ProductGroup"].Rows.Cast<DataRow>().Where(g => Equals(g["Id"], products[productId]["ProductGroupId"])).Select(g => (string)g["Description"]).FirstOrDefault();
+            decimal Ads(System.Collections.Generic.IEnumerable<DataRow> sold) => Math.Round(sold.Sum(r => (int)r["UnitsSold"]) / days / sold.Select(r => r["AssetId"]).Distinct().Count(), 2);
+            var lanes = data.Tables["Asset_1"].Rows.Cast<DataRow>().Where(r => Equals(r["AssetId"], asset["Id"]) && !Equals(r["IsDeletedLane"], true) && !r.IsNull("ProductId"))
+                .OrderBy(r => (int)r["LaneIndex"]).ToList();
+
+            var best = new DataTable("BestProducts");
+            foreach (var (name, type) in new[] { ("ProductId", typeof(int)), ("Product", typeof(string)), ("ProductGroupId", typeof(int)), ("Group", typeof(string)),
+                ("In Machine", typeof(bool)), ("Lanes", typeof(int)), ("ADS", typeof(decimal)) }) best.Columns.Add(name, type);
+            best.PrimaryKey = new[] { best.Columns["ProductId"] };
+            foreach (var sold in sales.Where(r => machines.Contains(r["AssetId"])).GroupBy(r => (int)r["ProductId"]).OrderByDescending(Ads))
+            {
+                var inMachine = lanes.Count(l => Equals(l["ProductId"], sold.Key));
+                best.Rows.Add(sold.Key, products[sold.Key]["Description"], products[sold.Key]["ProductGroupId"], Group(sold.Key), inMachine > 0, inMachine, Ads(sold));
+            }
+
+            var groups = new DataTable("GroupLanes");
+            foreach (var (name, type) in new[] { ("ProductGroupId", typeof(int)), ("Group", typeof(string)), ("Lanes", typeof(int)), ("MinLanes", typeof(int)) }) groups.Columns.Add(name, type);
+            groups.PrimaryKey = new[] { groups.Columns["ProductGroupId"] };
+            foreach (var productId in lanes.Select(l => (int)l["ProductId"]).Concat(best.Rows.Cast<DataRow>().Select(b => (int)b["ProductId"])))
+                if (groups.Rows.Find(products[productId]["ProductGroupId"]) == null)
+                    groups.Rows.Add(products[productId]["ProductGroupId"], Group(productId), lanes.Count(l => Equals(products[(int)l["ProductId"]]["ProductGroupId"], products[productId]["ProductGroupId"])));
+
+            // A lane's product is good among the best sellers' top quarter, bad outside the best sellers or in their bottom quarter.
+            var quarter = (best.Rows.Count + 3) / 4;
+            var ranks = best.Rows.Cast<DataRow>().Select((b, i) => new { id = (int)b["ProductId"], i }).ToDictionary(b => b.id, b => b.i);
+            var machineLanes = new DataTable("MachineLane");
+            foreach (var (name, type) in new[] { ("LaneIndex", typeof(int)), ("Lane", typeof(string)), ("Lock", typeof(bool)), ("ProductId", typeof(int)), ("Product", typeof(string)),
+                ("ProposedProductId", typeof(int)), ("Proposed Product", typeof(string)), ("Price", typeof(decimal)), ("Max", typeof(int)), ("Par", typeof(int)), ("ADS", typeof(decimal)),
+                ("LifeDays", typeof(decimal)), ("Sales", typeof(decimal)), ("ProductGroupId", typeof(int)), ("GoodProduct", typeof(bool)), ("BadProduct", typeof(bool)) }) machineLanes.Columns.Add(name, type);
+            machineLanes.PrimaryKey = new[] { machineLanes.Columns["LaneIndex"] };
+            foreach (var lane in lanes)
+            {
+                var productId = (int)lane["ProductId"];
+                var sold = sales.Where(r => Equals(r["AssetId"], asset["Id"]) && Equals(r["ProductId"], productId)).ToList();
+                var ads = sold.Count > 0 ? Ads(sold) : (decimal?)null;
+                var par = lanes.Where(l => Equals(l["ProductId"], productId)).Sum(l => (int)l["Par"]);
+                var row = machineLanes.Rows.Add(lane["LaneIndex"], lane["LaneCode"], false, productId, products[productId]["Description"], null, null, lane["Price"], lane["Maximum"], lane["Par"],
+                    ads, ads > 0 ? Math.Round(par / ads.Value, 1) : (decimal?)null, null, products[productId]["ProductGroupId"],
+                    ranks.TryGetValue(productId, out var rank) && rank < quarter, !ranks.ContainsKey(productId) || best.Rows.Count > 1 && rank >= best.Rows.Count - quarter);
+            }
+            var set = new DataSet("NewDataSet");
+            set.Tables.AddRange(new[] { best, groups, machineLanes });
+            return set;
+        }
+
+        /// <summary>The lanes sent (&lt;root&gt;&lt;lane&gt;&lt;laneindex&gt;..&lt;productid&gt;..&lt;/lane&gt;..) of the machine take their
+        /// product: as the lane's product when the change is to the current planogram (1), its pending change then cleared; as the lane's
+        /// pending change (NewProductId, which the asset's planogram applies) when proposed (0).</summary>
+        static object SavePlanogramOptimizationChanges(object[] args)
+        {
+            var current = Equals(args[3], 1);
+            var document = new System.Xml.XmlDocument();
+            document.LoadXml((string)args[2]);
+            foreach (System.Xml.XmlNode change in document.DocumentElement.ChildNodes)
+            {
+                var productId = Convert.ToInt32(change["productid"].InnerText);
+                var product = data.Tables["Product"].Rows.Cast<DataRow>().Where(r => Equals(r["Id"], productId)).Select(r => r["Description"]).FirstOrDefault() ?? DBNull.Value;
+                foreach (var lane in data.Tables["Asset_1"].Rows.Cast<DataRow>().Where(r => Equals(r["AssetId"], args[1]) && Convert.ToString(r["LaneIndex"]) == change["laneindex"].InnerText))
+                {
+                    lane[current ? "ProductId" : "NewProductId"] = productId;
+                    lane[current ? "Product" : "NewProduct"] = product;
+                    if (current || Equals(lane["ProductId"], productId)) lane["NewProductId"] = lane["NewProduct"] = DBNull.Value;
+                }
+            }
+            return null;
+        }
             /// <summary>What the dashboard widget's query gives: the labelled values of its widget (WidgetResult rows of its WidgetId).</summary>
         static object ExecuteWidget(object[] args)
         {

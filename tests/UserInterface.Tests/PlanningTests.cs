@@ -185,29 +185,87 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
-            /// <summary>A dashboard (as picked in the screen's selection dialog, which the tests' message-box closer would cancel) shows its
-        /// widgets, each with what its widget's query gives.</summary>
+            /// <summary>Planogram optimisation: a machine's detail, opened from its row of the routes listed, shows the period's best sellers and
+        /// its lanes; a lane given another product and copied to the current planogram is the machine's lane in the stand-in and in the
+        /// detail opened again.</summary>
+        [Fact]
+        public void PlanogramOptimizationCopiesALanesNewProductToThePlanogram()
+        {
+            using (var screen = FromMenu("mniPlanogramOptimization"))
+            {
+                Run(screen, "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoad!");
+                var grid = (UltraGrid)Find(screen, "grid");
+                Form Detail(int route)
+                {
+                    var open = ServerFixture.Main().MdiChildren;
+                    var machine = grid.Rows[route].ChildBands[0].Rows[0].ChildBands[0].Rows[0];
+                    screen.GetType().GetMethod("grid_DoubleClickRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { grid, new DoubleClickRowEventArgs(machine, RowArea.Cells) });
+                    Settle(0.3);
+                    return ServerFixture.Main().MdiChildren.Except(open).Single();
+                }
+                using (var other = Detail(1))
+                {
+                    Assert.Equal(new[] { "Cola 12oz" }, Shown(other, "gridPlanogram", "Product"));
+                    other.Close();
+                }
+                var detail = Detail(0);
+                try
+                {
+                    Assert.Equal(new[] { "Potato chips", "Candy bar" }, Shown(detail, "gridProducts", "Product"));
+                    Assert.Equal(new[] { "1.18", "0.39" }, Shown(detail, "gridProducts", "ADS"));
+                    Run(detail, "chkOnlySwapProductsInSameGroup.Checked=false");
+                    ((UltraGrid)Find(detail, "gridPlanogram")).Rows[1].Cells["ProposedProductId"].Value = 2;
+                    Run(detail, "btnCopyToCurrent!");
+                    Assert.True(ServerFixture.Messages.Count == 1 && ServerFixture.Messages[0].Contains("saved into planogram"), string.Join("; ", ServerFixture.Messages));
+                    detail.Close();
+
+                    Assert.Equal(new object[] { 2, 2 }, ClientProxy.Instance.GetAsset(1).Tables["MachineLane"].Rows.Cast<DataRow>().Select(r => r["ProductId"]));
+                    detail = Detail(0);
+                    Assert.Equal(new[] { "Potato chips", "Potato chips" }, Shown(detail, "gridPlanogram", "Product"));
+                }
+                finally
+                {
+                    Run(detail, "chkOnlySwapProductsInSameGroup.Checked=true");
+                    ClientProxy.Instance.SavePlanogramOptimizationChanges(1, "<root><lane><laneindex>2</laneindex><productid>3</productid></lane></root>", 1);
+                    detail.Close();
+                    detail.Dispose();
+                }
+                screen.Close();
+            }
+        }
+            /// <summary>Dashboards: the dashboard chosen in the select-dashboard dialog (answered here as it opens, before the tests' closer of
+        /// modal forms would cancel it) shows its widgets, each with what its widget's query gives.</summary>
         [Theory]
         [InlineData(1, "Route 101,Route 102|Route 101,Route 102,Route 201")]
         [InlineData(7001, "Route 101,Route 102,Route 201")]
-        public void DashboardShowsItsWidgets(int dashboard, string expected)
+        public void DashboardShowsTheChosenDashboardsWidgets(int dashboard, string expected)
         {
-            using (var screen = new DashboardForm { MdiParent = ServerFixture.Main() })
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            var until = DateTime.Now.AddSeconds(5);
+            void Answer()
             {
-                ServerFixture.Messages.Clear();
-                screen.CreateControl();
-                typeof(DashboardForm).GetField("dashboardId", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, dashboard);
-                typeof(DashboardForm).GetMethod("SetupDashboard", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
-                foreach (var widget in All(screen).OfType<Cytatra.VendSys.UserControls.Widgets.BaseWidget>())
+                var dialog = Application.OpenForms.OfType<SelectDashboardDialog>().FirstOrDefault(d => d.Visible && d.Modal);
+                if (dialog == null)
                 {
-                    Assert.NotEqual(IntPtr.Zero, widget.Handle);
-                    widget.ReloadData();
+                    if (DateTime.Now < until) main.BeginInvoke((Action)Answer);
+                    return;
                 }
-                for (var until = DateTime.Now.AddSeconds(5); DateTime.Now < until && All(screen).OfType<UltraGrid>().Any(g => g.Rows.Count == 0);) Settle();
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(dialog, "cmbDashboard")).Value = dashboard;
+                ((Button)Find(dialog, "btnOK")).PerformClick();
+            }
+            ServerFixture.Messages.Clear();
+            main.BeginInvoke((Action)Answer);
+            ((ToolStripItem)typeof(MainForm).GetField("mniDashboards", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            Settle(0.3);
+            using (var screen = main.MdiChildren.Except(open).OfType<DashboardForm>().Single())
+            {
+                for (until = DateTime.Now.AddSeconds(5); DateTime.Now < until && (!All(screen).OfType<UltraGrid>().Any() || All(screen).OfType<UltraGrid>().Any(g => g.Rows.Count == 0));) Settle();
 
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
                 var grids = All(screen).OfType<UltraGrid>().OrderBy(g => g.Rows.Count).ToList();
                 Assert.Equal(expected, string.Join("|", grids.Select(g => string.Join(",", g.Rows.Cast<UltraGridRow>().Select(r => r.Cells["Label"].Value)))));
+                screen.Close();
             }
         }
 
