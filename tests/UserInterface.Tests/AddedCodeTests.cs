@@ -16,6 +16,7 @@ using Cytatra.VendSys.UserInterface.Controllers;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -25,27 +26,6 @@ namespace UserInterface.Tests
     {
         public AddedCodeTests(ServerFixture server)
         {
-        }
-
-        static ClientProxy Server => ClientProxy.Instance;
-
-        static Form FromMenu(string menuItem)
-        {
-            ServerFixture.Messages.Clear();
-            var open = ServerFixture.Main().MdiChildren;
-            MenuItem(menuItem).PerformClick();
-            return ServerFixture.Main().MdiChildren.Except(open).Single();
-        }
-
-        static ToolStripItem MenuItem(string name) =>
-            (ToolStripItem)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
-        static void Set(Control screen, string name, object value)
-        {
-            var control = Find<Control>(screen, name);
-            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
         }
 
         static ToolStripItem Button(Form screen, string name) =>
@@ -60,10 +40,6 @@ namespace UserInterface.Tests
             cell.Value = value;
             ((CellEventHandler)typeof(UltraGrid).GetField("CellChange", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new CellEventArgs(cell));
         }
-
-        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
-
-        static string Messages => string.Join("; ", ServerFixture.Messages);
 
         /// <summary>A sales invoice of two lines for account 1 (saved as the sales screen saves one); its id.</summary>
         internal static int SaveInvoice(int accountId, DateTime date, params (int product, int qty, decimal amount)[] lines) =>

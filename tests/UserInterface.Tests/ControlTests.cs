@@ -10,6 +10,7 @@ using Cytatra.VendSys.UserInterface;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -22,25 +23,6 @@ namespace UserInterface.Tests
         {
         }
 
-        /// <summary>Clicks the menu item of MainForm and hands the MDI child it opened to the test.</summary>
-        static void FromMenu(string menuItem, Action<Form> test)
-        {
-            ServerFixture.Messages.Clear();
-            var item = (ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
-            var open = ServerFixture.Main().MdiChildren;
-            item.PerformClick();
-            Application.DoEvents();
-            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
-            {
-                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
-                test(screen);
-            }
-        }
-
-        static ClientProxy Server => ClientProxy.Instance;
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
         /// <summary>The transfer screens start with no warehouse: the warehouse combo hands back the 0 it was given, so
         /// the screen opens in search mode with the route combo off until a warehouse is chosen.</summary>
         [Theory]
@@ -49,7 +31,7 @@ namespace UserInterface.Tests
         [InlineData("mniRouteTransferOcs")]
         public void TransferScreenOpensWithNoWarehouseChosen(string menuItem)
         {
-            FromMenu(menuItem, screen =>
+            FromMenuQuietly(menuItem, screen =>
             {
                 var warehouse = Find<UltraComboEditor>(screen, "cmbWarehouse");
                 Assert.Equal(0, warehouse.Value);
@@ -65,7 +47,7 @@ namespace UserInterface.Tests
         [Fact]
         public void DataExportListsEveryIntegrator()
         {
-            FromMenu("mniDataExport", screen =>
+            FromMenuQuietly("mniDataExport", screen =>
             {
                 var integrators = Find<UltraComboEditor>(screen, "cmbIntegrator");
                 Assert.Equal(IntegratorFactory.GetIntegrators().Select(i => i.Name), integrators.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
@@ -83,7 +65,7 @@ namespace UserInterface.Tests
         public void NewRecordIsEditedInItsOwnRow(string menuItem, Permission edit, string description)
         {
             Security.Permissions.Add(edit);
-            FromMenu(menuItem, screen =>
+            FromMenuQuietly(menuItem, screen =>
             {
                 var form = (BaseDataForm)screen;
                 var saved = Server.GetType().GetMethod(menuItem == "mniAppRoles" ? "GetAppRoles" : "Get" + menuItem.Substring(3));
@@ -117,7 +99,7 @@ namespace UserInterface.Tests
         public void DeleteInactivatesTheRecord(string menuItem, Permission edit, object[] fields, Func<DataSet> readBack)
         {
             Security.Permissions.Add(edit);
-            FromMenu(menuItem, screen =>
+            FromMenuQuietly(menuItem, screen =>
             {
                 ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick();
                 for (var i = 0; i < fields.Length; i += 2)

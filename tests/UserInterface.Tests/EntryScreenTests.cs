@@ -14,6 +14,7 @@ using Cytatra.VendSys.UserInterface;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -25,31 +26,7 @@ namespace UserInterface.Tests
         {
         }
 
-        static ClientProxy Server => ClientProxy.Instance;
-
-        /// <summary>Clicks the menu item of MainForm and hands the MDI child it opened to the test.</summary>
-        static void FromMenu(string menuItem, Action<BaseDataForm> test)
-        {
-            ServerFixture.Messages.Clear();
-            var open = ServerFixture.Main().MdiChildren;
-            MenuItem(menuItem).PerformClick();
-            using (var screen = (BaseDataForm)ServerFixture.Main().MdiChildren.Except(open).Single())
-                test(screen);
-        }
-
-        static ToolStripMenuItem MenuItem(string name) =>
-            (ToolStripMenuItem)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
-        /// <summary>Gives the control a value: its own Value when it declares one, else the one it inherits.</summary>
-        static void Set(Control screen, string name, object value)
-        {
-            var control = Find<Control>(screen, name);
-            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
-        }
-
-        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
+        static void FromMenu(string menuItem, Action<BaseDataForm> test) => Screens.FromMenu(menuItem, test);
 
         static void Saved(BaseDataForm screen)
         {

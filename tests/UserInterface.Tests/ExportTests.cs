@@ -11,6 +11,7 @@ using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -21,26 +22,6 @@ namespace UserInterface.Tests
         public ExportTests(ServerFixture server)
         {
         }
-
-        static ClientProxy Server => ClientProxy.Instance;
-
-        /// <summary>Clicks the menu item of MainForm and hands the MDI child it opened to the test.</summary>
-        static void FromMenu(string menuItem, Action<Form> test)
-        {
-            ServerFixture.Messages.Clear();
-            var item = (ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
-            var open = ServerFixture.Main().MdiChildren;
-            item.PerformClick();
-            Application.DoEvents();
-            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
-            {
-                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
-                try { test(screen); }
-                catch (Exception e) when (ServerFixture.Messages.Count > 0) { throw new Exception(string.Join("; ", ServerFixture.Messages), e); }
-            }
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         static void Choose(Control screen, string combo, Func<Infragistics.Win.ValueListItem, bool> item)
         {
@@ -53,7 +34,7 @@ namespace UserInterface.Tests
         [Fact]
         public void DataExportWritesTheLedgerBatchToExcel()
         {
-            FromMenu("mniDataExport", screen =>
+            FromMenuQuietly("mniDataExport", screen =>
             {
                 Choose(screen, "cmbIntegrator", i => i.DisplayText == "Microsoft Excel");
                 Choose(screen, "cmbExportType", i => i.DisplayText == "General Ledger");
@@ -84,7 +65,7 @@ namespace UserInterface.Tests
         [Fact]
         public void QuickBooksSetupIsSavedAndReadBack()
         {
-            FromMenu("mniQuickBooksSetup", screen =>
+            FromMenuQuietly("mniQuickBooksSetup", screen =>
             {
                 Assert.Equal("QuameZo", Find<Control>(screen, "txtAppName").Text);
                 Find<Control>(screen, "txtQbFile").Text = "/srv/quickbooks/Zenith Vending.qbw";
@@ -102,7 +83,7 @@ namespace UserInterface.Tests
         [Fact]
         public void DynamicsSetupShowsTheSavedConnection()
         {
-            FromMenu("mniDynamicsSetup", screen =>
+            FromMenuQuietly("mniDynamicsSetup", screen =>
                 Assert.Equal(Server.GetDynamicsSetup().eConnectConnectionString, Find<Control>(screen, "txteConnectConnectionString").Text));
         }
 
@@ -110,7 +91,7 @@ namespace UserInterface.Tests
         [Fact]
         public void ProgramSetupKeepsACompletedStep()
         {
-            FromMenu("mniVendSysSetup", screen =>
+            FromMenuQuietly("mniVendSysSetup", screen =>
             {
                 var grid = Find<UltraGrid>(screen, "setupGrid");
                 Assert.Equal(new[] { "Company and regions", "Products and warehouses" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Description"].Value));
@@ -129,7 +110,7 @@ namespace UserInterface.Tests
         public void GLCodeIsSavedWithItsRegionAccount()
         {
             Cytatra.VendSys.Core.Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.InvGLCode_Edit);
-            FromMenu("mniGLCodes", screen =>
+            FromMenuQuietly("mniGLCodes", screen =>
             {
                 var codes = Find<UltraGrid>(screen, "gridGLCodes");
                 Assert.Equal(new[] { "1300 Inventory", "1320 Bottle deposits", "4050 Delivery charges" }, codes.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Description"].Value));
@@ -167,7 +148,7 @@ namespace UserInterface.Tests
         public void ConfirmingNothingTickedIsRefused()
         {
             Cytatra.VendSys.Core.Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.ConfirmTransactions);
-            FromMenu("mniConfirmInventoryTransactionsOcs", screen =>
+            FromMenuQuietly("mniConfirmInventoryTransactionsOcs", screen =>
             {
                 LoadSalesInvoices(screen);
                 var asked = Questions.Answer(DialogResult.OK, () => Find<Button>(screen, "btnConfirm").PerformClick());
@@ -229,7 +210,7 @@ namespace UserInterface.Tests
             Cytatra.VendSys.Core.Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.ConfirmTransactions);
             Cytatra.VendSys.Core.Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.ExportTransactions);
             foreach (var id in new[] { 6001, 6002 }) Server.UpdateInvTransferStatus(id, Cytatra.VendSys.Model.Enums.TransferStatus.Open);
-            FromMenu("mniConfirmInventoryTransactions", screen =>
+            FromMenuQuietly("mniConfirmInventoryTransactions", screen =>
             {
                 LoadSalesInvoices(screen);
                 var grid = Find<UltraGrid>(screen, "grid");

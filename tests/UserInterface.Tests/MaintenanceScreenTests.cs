@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Cytatra.VendSys.UserInterface;
 using Cytatra.VendSys.WebServiceProxy;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -20,23 +21,7 @@ namespace UserInterface.Tests
         {
         }
 
-        static ClientProxy Server => ClientProxy.Instance;
-
-        /// <summary>Clicks the menu item of MainForm and hands the MDI child it opened to the test.</summary>
-        static void FromMenu(string menuItem, Action<BaseDataForm> test)
-        {
-            ServerFixture.Messages.Clear();
-            var item = (ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
-            var open = ServerFixture.Main().MdiChildren;
-            item.PerformClick();
-            using (var screen = (BaseDataForm)ServerFixture.Main().MdiChildren.Except(open).Single())
-            {
-                try { test(screen); }
-                catch (Exception e) when (ServerFixture.Messages.Count > 0) { throw new Exception(string.Join("; ", ServerFixture.Messages), e); }
-            }
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+        static void FromMenu(string menuItem, Action<BaseDataForm> test) => Screens.FromMenu(menuItem, test);
 
         /// <summary>Gives the control a value: its Value when it has one (numbers, dates, lists), else its text.</summary>
         static void Enter(Control screen, string name, object value)
@@ -47,8 +32,6 @@ namespace UserInterface.Tests
             if (property != null && property.CanWrite) property.SetValue(control, value);
             else control.Text = Convert.ToString(value);
         }
-
-        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
 
         /// <summary>A column's values in an answer (a data set, a table or a list of models).</summary>
         static IEnumerable<string> Values(object answer, string column)

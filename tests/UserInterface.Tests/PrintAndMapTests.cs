@@ -7,6 +7,7 @@ using Cytatra.VendSys.UserInterface.Classes;
 using GMap.NET.WindowsForms;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -19,29 +20,6 @@ namespace UserInterface.Tests
         {
         }
 
-        /// <summary>Clicks the menu item of MainForm and hands the MDI child it opened to the test.</summary>
-        static void FromMenu(string menuItem, Action<Form> test)
-        {
-            ServerFixture.Messages.Clear();
-            var item = (ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
-            var open = ServerFixture.Main().MdiChildren;
-            item.PerformClick();
-            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
-            {
-                try { test(screen); }
-                catch (Exception e) when (ServerFixture.Messages.Count > 0) { throw new Exception(string.Join("; ", ServerFixture.Messages), e); }
-            }
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
-        /// <summary>Gives an editor or list control of the screen a value.</summary>
-        static void SetValue(Control screen, string name, object value)
-        {
-            var control = Find<Control>(screen, name);
-            control.GetType().GetProperty("Value").SetValue(control, value);
-        }
-
         /// <summary>No report definition is written for the report-viewer stand-in (issue 10), so the print form gets as far
         /// as holding the invoice the stand-in answered for the number.</summary>
         [Fact]
@@ -50,7 +28,7 @@ namespace UserInterface.Tests
             FromMenu("mniSalesInvoicePrint", screen =>
             {
                 var open = ServerFixture.Main().MdiChildren;
-                SetValue(screen, "numInvoiceNumber", 5001);
+                Set(screen, "numInvoiceNumber", 5001);
                 Find<Button>(screen, "btnPrint").PerformClick();
 
                 using (var print = (SalesInvoicePrintForm)ServerFixture.Main().MdiChildren.Except(open).Single())
@@ -67,7 +45,7 @@ namespace UserInterface.Tests
         {
             FromMenu("mniRouteMapping", screen =>
             {
-                SetValue(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbWarehouse", 1);
                 Find<Button>(screen, "btnLoad").PerformClick();
 
                 var markers = Find<GMapControl>(screen, "gMap").Overlays.SelectMany(o => o.Markers).ToList();
@@ -81,8 +59,8 @@ namespace UserInterface.Tests
         {
             FromMenu("mniDrivingRoutes", screen =>
             {
-                SetValue(screen, "cmbWarehouse", 1);
-                SetValue(screen, "cmbRoute", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
                 Find<Button>(screen, "btnShow").PerformClick();
 
                 var rows = Find<UltraGrid>(screen, "gridTrips").Rows.Cast<UltraGridRow>();

@@ -9,6 +9,7 @@ using Cytatra.VendSys.UserInterface;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -24,8 +25,6 @@ namespace UserInterface.Tests
             Security.Permissions.Add(Permission.Permission_ModifyProduct);
             Security.Permissions.Add(Permission.SaveProduct);
         }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         /// <summary>Fires the event as the program does and hands the screen MainForm opened for it to the test.</summary>
         static void Opened(EventType eventType, EventParameter param, Action<BaseDataForm> test)

@@ -9,6 +9,7 @@ using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.UserInterface;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -29,26 +30,12 @@ namespace UserInterface.Tests
             using (var screen = main.MdiChildren.Except(open).Single())
             {
                 // What the screen's opening showed (its combos' background loads) is not the job's.
-                Settle();
+                Settle(0.5);
                 ServerFixture.Messages.Clear();
                 test(screen);
                 screen.Close();
-                Settle();
+                Settle(0.5);
             }
-        }
-
-        /// <summary>Lets the screens' background loads hand their rows to the window before going on.</summary>
-        static void Settle()
-        {
-            for (var until = DateTime.Now.AddSeconds(0.5); DateTime.Now < until;) Application.DoEvents();
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
-        static void Set(Control screen, string name, object value)
-        {
-            var control = Find<Control>(screen, name);
-            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
         }
 
         /// <summary>Runs the report as its Load button does and gives the grid's rows.</summary>

@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -22,8 +23,6 @@ namespace UserInterface.Tests
         public ServiceCardTests(ServerFixture server)
         {
         }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         /// <summary>Fires the event as its first-commit firer does and hands the MDI child MainForm opened to the test.</summary>
         static void Opened<T>(EventType type, int id, Action<T> test) where T : Form

@@ -9,6 +9,7 @@ using Cytatra.VendSys.Model.Requests;
 using Cytatra.VendSys.UserInterface;
 using Cytatra.VendSys.WebServiceProxy;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -22,8 +23,6 @@ namespace UserInterface.Tests
 
         static void ClickMenu(MainForm main, string handler) =>
             typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         [Fact]
         public void SageSetupFromTheMenuIsSavedToTheServer()
