@@ -12,6 +12,7 @@ using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -24,19 +25,10 @@ namespace UserInterface.Tests
         {
         }
 
-        static void Settle(double seconds = 0.1)
-        {
-            for (var until = DateTime.Now.AddSeconds(seconds); DateTime.Now < until;) Application.DoEvents();
-        }
-
-        static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
-
+        /// <summary>The screen the menu item opened, once its opening's background loads (and their messages) are past.</summary>
         static Form FromMenu(string menuItem)
         {
-            var main = ServerFixture.Main();
-            var open = main.MdiChildren;
-            ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
-            var screen = main.MdiChildren.Except(open).Single();
+            var screen = Screens.FromMenu(menuItem);
             Settle(0.3);
             ServerFixture.Messages.Clear();
             return screen;
@@ -53,13 +45,13 @@ namespace UserInterface.Tests
                 else if (item.EndsWith("!"))
                 {
                     var field = screen.GetType().GetField(item.TrimEnd('!'), BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy)?.GetValue(screen);
-                    if (field is ToolStripItem tool) tool.PerformClick(); else ((Button)Find(screen, item.TrimEnd('!'))).PerformClick();
+                    if (field is ToolStripItem tool) tool.PerformClick(); else ((Button)Find<Control>(screen, item.TrimEnd('!'))).PerformClick();
                 }
                 else
                 {
                     var parts = item.Split('=');
                     var path = parts[0].Split('.');
-                    object target = Find(screen, path[0]);
+                    object target = Find<Control>(screen, path[0]);
                     var property = Property(target.GetType(), path.Length > 1 ? path[1] : "Value");
                     var type = System.Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                     object value = type == typeof(object) ? (int.TryParse(parts[1], out var id) ? (object)id : parts[1])
@@ -77,7 +69,7 @@ namespace UserInterface.Tests
         /// screen showing its viewer, of the rows handed to the viewer.</summary>
         static string[] Shown(Form screen, string grid, string column)
         {
-            var control = Find(screen, grid);
+            var control = Find<Control>(screen, grid);
             object[] values;
             if (control is UltraGrid ultra && (ultra.Visible || !(screen is BaseReportForm)))
                 values = ultra.Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Value).ToArray();
@@ -85,7 +77,7 @@ namespace UserInterface.Tests
                 values = view.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[column].Value).ToArray();
             else
             {
-                var viewer = (ReportViewer)Find(screen, "reportViewer");
+                var viewer = (ReportViewer)Find<Control>(screen, "reportViewer");
                 var source = viewer.LocalReport.DataSources.Single(d => viewer.LocalReport.ReportDefinition.Contains("<DataSet Name=\"" + d.Name + "\">")).Value;
                 values = (source is BindingSource binding ? binding.List : (IEnumerable)source).Cast<object>().Select(r => TypeDescriptor.GetProperties(r)[column].GetValue(r)).ToArray();
             }
@@ -133,7 +125,7 @@ namespace UserInterface.Tests
                 Assert.Equal(new[] { "Potato chips" }, Shown(screen, "reportGrid", "Product"));
                 Run(screen, "cmbProductGroup=1;LoadReport();rdPercentChange.Checked=true;numPercentChange=10;btnPreview!");
                 Assert.Equal(new[] { "Main Warehouse", "A100 Acme Offices" }, Shown(screen, "reportGrid", "Description"));
-                ((UltraGrid)Find(screen, "reportGrid")).Rows[0].Cells["Apply"].Value = true;
+                ((UltraGrid)Find<Control>(screen, "reportGrid")).Rows[0].Cells["Apply"].Value = true;
                 Run(screen, "dtpEffectiveDate.Date=2027-01-04;SavePriceChange();LoadReport()");
 
                 Assert.Equal(new decimal?[] { 1.375m, null }, Shown(screen, "reportGrid", "NewPrice").Select(v => v == "" ? (decimal?)null : decimal.Parse(v, CultureInfo.InvariantCulture)));
@@ -150,7 +142,7 @@ namespace UserInterface.Tests
                 Assert.Equal(new[] { "1002" }, Shown(screen, "reportGrid", "Asset #"));
                 Run(screen, "cmbRoute=1;LoadReport()");
                 Assert.Equal(new[] { "1001" }, Shown(screen, "reportGrid", "Asset #"));
-                UltraGridRow Lane() => ((UltraGrid)Find(screen, "reportGrid")).Rows[0].ChildBands[0].Rows[0].ChildBands[0].Rows[0];
+                UltraGridRow Lane() => ((UltraGrid)Find<Control>(screen, "reportGrid")).Rows[0].ChildBands[0].Rows[0].ChildBands[0].Rows[0];
                 Assert.Equal(new object[] { "A1", (short)20, 18 }, new[] { "Lane", "Par", "OptimumPar" }.Select(c => Lane().Cells[c].Value));
                 screen.GetType().GetMethod("reportGrid_ClickCellButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, new CellEventArgs(Lane().Cells["Action"]) });
                 Run(screen, "LoadReport()");
@@ -170,7 +162,7 @@ namespace UserInterface.Tests
                 Assert.Equal(new[] { "Cold drink 8-select" }, Shown(screen, "grid", "Model"));
                 Run(screen, "cmbWarehouse=2;cmbModel=1");
                 Assert.Equal(new[] { "East Depot" }, Shown(screen, "grid", "Warehouse"));
-                var grid = (UltraGrid)Find(screen, "grid");
+                var grid = (UltraGrid)Find<Control>(screen, "grid");
                 grid.ActiveRow = grid.Rows[0];
                 Settle();
                 var data = (DataSet)screen.GetType().GetProperty("Data").GetValue(screen);
@@ -194,7 +186,7 @@ namespace UserInterface.Tests
             using (var screen = FromMenu("mniPlanogramOptimization"))
             {
                 Run(screen, "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoad!");
-                var grid = (UltraGrid)Find(screen, "grid");
+                var grid = (UltraGrid)Find<Control>(screen, "grid");
                 Form Detail(int route)
                 {
                     var open = ServerFixture.Main().MdiChildren;
@@ -214,7 +206,7 @@ namespace UserInterface.Tests
                     Assert.Equal(new[] { "Potato chips", "Candy bar" }, Shown(detail, "gridProducts", "Product"));
                     Assert.Equal(new[] { "1.18", "0.39" }, Shown(detail, "gridProducts", "ADS"));
                     Run(detail, "chkOnlySwapProductsInSameGroup.Checked=false");
-                    ((UltraGrid)Find(detail, "gridPlanogram")).Rows[1].Cells["ProposedProductId"].Value = 2;
+                    ((UltraGrid)Find<Control>(detail, "gridPlanogram")).Rows[1].Cells["ProposedProductId"].Value = 2;
                     Run(detail, "btnCopyToCurrent!");
                     Assert.True(ServerFixture.Messages.Count == 1 && ServerFixture.Messages[0].Contains("saved into planogram"), string.Join("; ", ServerFixture.Messages));
                     detail.Close();
@@ -251,8 +243,8 @@ namespace UserInterface.Tests
                     if (DateTime.Now < until) main.BeginInvoke((Action)Answer);
                     return;
                 }
-                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(dialog, "cmbDashboard")).Value = dashboard;
-                ((Button)Find(dialog, "btnOK")).PerformClick();
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(dialog, "cmbDashboard")).Value = dashboard;
+                ((Button)Find<Control>(dialog, "btnOK")).PerformClick();
             }
             ServerFixture.Messages.Clear();
             main.BeginInvoke((Action)Answer);
@@ -282,7 +274,7 @@ namespace UserInterface.Tests
                     Run(screen, criteria);
                     Settle(0.3);
                     Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
-                    Assert.Equal(expected, string.Join(" ", new[] { "lblRoutes", "lblStops", "lblOrders" }.Select(l => Find(screen, l).Text)));
+                    Assert.Equal(expected, string.Join(" ", new[] { "lblRoutes", "lblStops", "lblOrders" }.Select(l => Find<Control>(screen, l).Text)));
                 }
                 screen.Close();
             }
