@@ -186,6 +186,22 @@ namespace VendSysServer
         }
 
         /// <summary>
+        /// The warehouse's asset tasks (of the task asked, 0: of all) due from the from date to the to date, or with loadAll every
+        /// one, also those with no next date yet; of the route and the technician asked (0: any), those given to them and those not given a
+        /// route, or a technician (a task goes to a route's driver or to a technician).
+        /// </summary>
+        static List<Cytatra.VendSys.Model.ServiceCall.PreventativeMaintenanceScheduleModel> GetPreventativeMaintenanceSchedule(object[] args)
+        {
+            var plans = Table("PreventativeMaintenanceSchedule");
+            var ids = new[] { "WarehouseId", "RouteId", "TechnicianId", "ServiceTaskId" }.Select((column, i) => new { column, id = (int)args[i + 1] }).Where(f => f.id > 0).ToList();
+            DateTime from = ((DateTime)args[5]).Date, to = ((DateTime)args[6]).Date;
+            var rows = plans.Rows.Cast<DataRow>().Where(r => ids.All(f => Equals(r[f.column], f.id) || (f.column == "RouteId" || f.column == "TechnicianId") && r.IsNull(f.column)) &&
+                (Equals(args[7], true) || !r.IsNull("NextServiceDate") && (DateTime)r["NextServiceDate"] >= from && (DateTime)r["NextServiceDate"] < to.AddDays(1))).ToArray();
+            return (List<Cytatra.VendSys.Model.ServiceCall.PreventativeMaintenanceScheduleModel>)Answer(typeof(List<Cytatra.VendSys.Model.ServiceCall.PreventativeMaintenanceScheduleModel>),
+                plans, rows, "PreventativeMaintenanceSchedule", (r, t) => true, new string[0]);
+        }
+
+        /// <summary>
         /// Each schedule of the list (&lt;root&gt;&lt;schedule&gt;&lt;id&gt;..&lt;assetTaskDate&gt;..&lt;/schedule&gt;..&lt;/root&gt;, ids of 0 none) as the
         /// asset task's plan of that id (0: of the asset and task): its next service date and its route or technician.
         /// </summary>
@@ -200,6 +216,8 @@ namespace VendSysServer
                 var row = plans.Rows.Cast<DataRow>().FirstOrDefault(r => id("id") != null ? Equals(r["AssetTaskPlanId"], id("id"))
                     : Equals(r["AssetId"], id("assetId")) && Equals(r["ServiceTaskId"], id("serviceTaskId")));
                 if (row == null) plans.Rows.Add(row = plans.NewRow());
+                // An asset task planned for the first time gets its plan.
+                if (row.IsNull("AssetTaskPlanId")) row["AssetTaskPlanId"] = plans.Rows.Cast<DataRow>().Select(r => r.IsNull("AssetTaskPlanId") ? 0 : (int)r["AssetTaskPlanId"]).Max() + 1;
                 row["AssetId"] = id("assetId");
                 row["ServiceTaskId"] = id("serviceTaskId");
                 row["NextServiceDate"] = schedule["assetTaskDate"].InnerText == "" ? (object)DBNull.Value : DateTime.Parse(schedule["assetTaskDate"].InnerText);
@@ -209,6 +227,29 @@ namespace VendSysServer
                 row["Technician"] = Table("User").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], id("techinicianId"))).Select(r => r["FullName"]).FirstOrDefault() ?? DBNull.Value;
             }
             return null;
+        }
+
+        /// <summary>
+        /// The products (active ones unless asked for all, headed by "(All)" when asked), each also by its number and description
+        /// (FullDescription), as the product family screen lists them to choose from.
+        /// </summary>
+        static DataTable GetProducts(object[] args)
+        {
+            var table = Table("Product");
+            var parameters = typeof(IVendSysService).GetMethod("GetProducts").GetParameters().Skip(1);
+            var rows = table.Rows.Cast<DataRow>().Where(r => parameters.All(p => Matches(r, p.Name, args[p.Position], table))).ToArray();
+            var products = (DataTable)Answer(typeof(DataTable), table, rows, "Product", (r, t) => true, Equals(args[9], true) ? new[] { "includeAll" } : new string[0]);
+            products.Columns.Add("FullDescription", typeof(string));
+            foreach (DataRow product in products.Rows) product["FullDescription"] = product.IsNull("Number") ? product["Description"] : product["Number"] + " - " + product["Description"];
+            return products;
+        }
+
+        /// <summary>A fault code under its columns (IsModified is the screen's mark of a code to send, not the code's).</summary>
+        static int SaveFaultCode(object[] args)
+        {
+            var values = ModelValues(args[1]);
+            values.Remove("IsModified");
+            return (int)Store(Table("FaultCode"), values, null);
         }
 
         /// <summary>The states, each with its code (the state's id), headed by "(All)" when asked.</summary>

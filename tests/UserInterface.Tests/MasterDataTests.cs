@@ -217,7 +217,6 @@ namespace UserInterface.Tests
             { "mniProductTaxClasses", new object[] { "cmbTaxGroup", 1 }, "gridProducts", "SodaTaxOz", 14m, 16m, () => Server.GetProductTaxClasses(1, 0, 0) },
             { "mniWarehouseProductGroups", new object[] { "cmbWarehouse", 1 }, "gridProductGroups", "PickingWarehouseId", 2, 2, () => Server.GetWarehouseProductGroups(1) },
             { "mniSupplierProducts", new object[] { "cmbWarehouse", 1, "cmbSupplier", 1 }, "gridProducts", "UnitPrice", 0.45m, 0.33m, () => Server.GetSupplierProducts(1, 1, 0, 0) },
-            { "mniFaultCodes", new object[] { "cmbFaultType", 3001 }, "gridFaultCodes", "SendSms", true, true, () => Server.GetFaultCodes(3001) },
         };
 
         /// <summary>The screens that edit a list in a grid: two rows changed and saved, read back from the stand-in and from
@@ -352,6 +351,107 @@ namespace UserInterface.Tests
             var saved = Server.GetMarkets(true, 0).Where(m => m.MarketNumber.StartsWith("MM300")).OrderBy(m => m.MarketNumber).ToList();
             Assert.Equal(new int?[] { 3001, 3001 }, saved.Select(m => m.MarketProviderId));
             FromMenu("mniMicromarkets", screen => Assert.Contains("MM3002", Grid(screen, "grdMicromarkets").Rows.Select(r => Convert.ToString(r.Cells["MarketNumber"].Value))));
+        }
+
+        /// <summary>A family of two products (chosen from the products listed by number and description) is saved and renamed,
+        /// read back from the stand-in and from the screen reopened; a family without a description gets the screen's message.</summary>
+        [Fact]
+        public void ProductFamilies()
+        {
+            var products = new[] { "P2 - Potato chips", "P3 - Candy bar" };
+            FromMenu("mniProductFamilies", screen =>
+            {
+                Enter(screen, "New", null, "cmbProductGroup", 2, "nominatedPackQtyUltraNumericEditor", 6);
+                Assert.Contains("Description is required", Save(screen));
+                Enter(screen, "txtDescription", "Crisps and candy");
+                foreach (var product in products) Grid(screen, "gridProducts").DisplayLayout.Bands[0].AddNew().Cells["Product"].Value = product;
+                Assert.Equal("", Save(screen));
+                Enter(screen, "txtDescription", "Crisps and sweets");
+                Assert.Equal("", Save(screen));
+            });
+
+            var saved = Server.GetProductFamilies(true).Single(f => f.Description == "Crisps and sweets");
+            Assert.Equal(new[] { 2, 3 }, saved.Details.Select(d => d.ProductId));
+            Assert.Equal(6, saved.NominatedPackQty);
+            FromMenu("mniProductFamilies", screen =>
+            {
+                Grid(screen, "grdProductFamilies").Rows.Single(r => Equals(r.Cells["Description"].Value, "Crisps and sweets")).Activate();
+                Assert.Equal(products, Grid(screen, "gridProducts").Rows.Select(r => Convert.ToString(r.Cells["Product"].Value)));
+            });
+        }
+
+        /// <summary>Two asset tasks not yet planned get a next service date from the day clicked, one of them a route too; after
+        /// the save they are the warehouse's plans due in the days shown.</summary>
+        [Fact]
+        public void PreventativeMaintenanceSchedule()
+        {
+            var days = new[] { DateTime.Today.AddDays(2), DateTime.Today.AddDays(3) };
+            foreach (var reopened in new[] { false, true })
+                FromMenu("mniPreventativeMaintenanceSchedule", screen =>
+                {
+                    // Before the save the tasks have no next date: only Load All lists them.
+                    Enter(screen, "cmbWarehouse", 1, "cmbServiceTask", 3001, "chkLoadAll", !reopened, "dtpFromDate", DateTime.Today, "dtpToDate", DateTime.Today.AddDays(6));
+                    Find<Button>(screen, "btnLoadSchedules").PerformClick();
+                    var grid = Grid(screen, "gridSchedules");
+                    Assert.Equal(new[] { "1001", "1002" }, grid.Rows.Select(r => Convert.ToString(r.Cells["AssetNumber"].Value)));
+                    if (reopened)
+                    {
+                        Assert.Equal(days.Cast<object>(), grid.Rows.Select(r => r.Cells["NextServiceDate"].Value));
+                        Assert.Equal(new object[] { null, 2 }, grid.Rows.Select(r => r.Cells["RouteId"].Value));
+                        return;
+                    }
+                    for (var i = 0; i < 2; i++) Call(screen, "gridSchedules_ClickCell", grid, new Infragistics.Win.UltraWinGrid.ClickCellEventArgs(grid.Rows[i].Cells[days[i].ToShortDateString()]));
+                    grid.Rows[1].Cells["RouteId"].Value = 2;
+                    Call(screen, "gridSchedules_CellChange", grid, new Infragistics.Win.UltraWinGrid.CellEventArgs(grid.Rows[1].Cells["RouteId"]));
+                    Assert.Contains(Cytatra.VendSys.Resources.Strings.SavePreventativeMaintenanceScheduleSuccess, Save(screen));
+                });
+
+            var saved = Server.GetPreventativeMaintenanceSchedule(1, 0, 0, 3001, days[0], days[1], false, false);
+            Assert.Equal(days.Cast<DateTime?>(), saved.Select(s => s.NextServiceDate));
+            Assert.All(saved, s => Assert.True(s.AssetTaskPlanId > 0));
+            Assert.Equal("Route 102", saved[1].Route);
+        }
+
+        /// <summary>Fault codes come from the cashless provider's events of the fault type's source (those not yet codes): two
+        /// added, one of them sending no SMS, read back from the stand-in and from the screen reopened.</summary>
+        [Fact]
+        public void FaultCodesFromProviderEvents()
+        {
+            List<string> offered = null;
+            FromMenu<Form>("mniFaultCodes", screen =>
+            {
+                Enter(screen, "cmbFaultType", 3002);
+                EventHandler pick = (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<NayaxEventForm>().FirstOrDefault(f => f.Visible && f.DialogResult == DialogResult.None);
+                    if (dialog == null) return;
+                    var events = Grid(dialog, "gridEvents").Rows;
+                    offered = events.Select(r => Convert.ToString(r.Cells["Description"].Value)).ToList();
+                    foreach (var row in events.Where(r => Equals(r.Cells["Code"].Value, 3201) || Equals(r.Cells["Code"].Value, 3202))) row.Cells["IsSelected"].Value = true;
+                    Find<Button>(dialog, "btnOK").PerformClick();
+                };
+                Questions.Answer(DialogResult.OK, () =>
+                {
+                    Application.Idle += pick;
+                    try { Find<Button>(screen, "btnAddNayaxEvents").PerformClick(); }
+                    finally { Application.Idle -= pick; }
+                });
+                var grid = Grid(screen, "gridFaultCodes");
+                var added = grid.Rows.Single(r => Equals(r.Cells["Id"].Value, 3202)).Cells["SendSms"];
+                added.Value = false;
+                Call(screen, "gridFaultCodes_CellChange", grid, new Infragistics.Win.UltraWinGrid.CellEventArgs(added));
+                Assert.Equal("", Save(screen));
+            });
+
+            Assert.Equal(new[] { "Door left open", "Temperature sensor lost", "Defrost overrun" }, offered);
+            var saved = Server.GetFaultCodes(3002).Where(c => c.Id > 3100).ToList();
+            Assert.Equal(new[] { "3201 Door left open True", "3202 Temperature sensor lost False" }, saved.Select(c => c.Id + " " + c.Description + " " + c.SendSms));
+            Assert.All(saved, c => Assert.True(c.FaultTypeId == 3002 && c.CreateServiceCall && c.Priority == 2 && !c.IsModified));
+            FromMenu<Form>("mniFaultCodes", screen =>
+            {
+                Enter(screen, "cmbFaultType", 3002);
+                Assert.Equal(new[] { "Temperature high", "Compressor fault", "Door left open", "Temperature sensor lost" }, Grid(screen, "gridFaultCodes").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value)));
+            });
         }
     }
 }
