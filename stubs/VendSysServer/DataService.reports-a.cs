@@ -1,6 +1,6 @@
 // Stand-in for the VendSys back-end server: the report operations of the report screens of group A (issue 23) whose answer
 // the generic one can't give: a report model built from several tables (a machine's lines, its days), or a request's
-// criteria and dates applied to a report's lines.
+// criteria and dates applied to a report's lines, or totalled by the groupings asked for.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -77,6 +77,41 @@ namespace VendSysServer
                 char.ToLowerInvariant(p.Key.TrimStart('@')[0]) + p.Key.TrimStart('@').Substring(1), p.Value)).ToList();
             var answer = table.Clone();
             foreach (var row in table.Rows.Cast<DataRow>().Where(r => criteria.All(c => Matches(r, c.Key, c.Value, table)))) answer.ImportRow(row);
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(answer);
+            return set;
+        }
+
+        /// <summary>The sales (CustomSalesReportSale) that the request's criteria and dates select, totalled by its groupings: each
+        /// grouping level (CustomSalesReportGroup, 0 none) names the sale's column whose value its GroupN column shows; the account
+        /// number, machine type, location and sales GL account shown where the level's rows share one.</summary>
+        static DataSet GetCustomSalesReport(object[] args)
+        {
+            var request = (GetCustomSalesReportRequest)args[1];
+            var sales = Table("CustomSalesReportSale");
+            var groups = Table("CustomSalesReportGroup").Rows.Cast<DataRow>();
+            var levels = new[] { request.GroupBy1, request.GroupBy2, request.GroupBy3, request.GroupBy4, request.GroupBy5, request.GroupBy6 }
+                .Select(id => groups.Where(g => (int)g["Id"] == id).Select(g => g["SalesColumn"] as string).FirstOrDefault(c => !string.IsNullOrEmpty(c))).ToArray();
+            var answer = new DataTable("CustomSalesReport");
+            for (var i = 1; i <= levels.Length; i++) answer.Columns.Add("Group" + i);
+            var shared = new[] { "Account #", "Type", "Location", "SalesGLAccountNumber" };
+            foreach (var column in shared) answer.Columns.Add(column);
+            var totals = new[] { "Qty", "Sales", "Waste", "Meter" };
+            foreach (var column in totals) answer.Columns.Add(column, typeof(decimal));
+            var criteria = Criteria("GetCustomSalesReport", args);
+            var selected = sales.Rows.Cast<DataRow>().Where(r => criteria.All(c => Matches(r, c.Key, c.Value, sales)));
+            foreach (var line in selected.GroupBy(r => string.Join("\n", levels.Select(l => l == null ? "" : Convert.ToString(r[l])))).OrderBy(g => g.Key))
+            {
+                var row = answer.NewRow();
+                for (var i = 0; i < levels.Length; i++) if (levels[i] != null) row[i] = line.First()[levels[i]];
+                foreach (var column in shared)
+                {
+                    var values = line.Select(r => Convert.ToString(r[column == "Account #" ? "AccountNumber" : column])).Distinct().ToList();
+                    if (values.Count == 1) row[column] = values[0];
+                }
+                foreach (var column in totals) row[column] = line.Sum(r => r.IsNull(column) ? 0 : (decimal)r[column]);
+                answer.Rows.Add(row);
+            }
             var set = new DataSet("NewDataSet");
             set.Tables.Add(answer);
             return set;

@@ -145,10 +145,11 @@ namespace Infragistics.Win.UltraWinEditors
             set => SelectedIndex = value == null ? -1 : Items.IndexOf(value);
         }
 
+        /// <summary>An index past the items (a list not loaded yet) selects nothing, as -1 does.</summary>
         public new int SelectedIndex
         {
             get => base.SelectedIndex;
-            set { if (value != base.SelectedIndex) freeValue = null; if (value < 0 && base.SelectedIndex >= 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) { base.SelectedIndex = -1; Text = string.Empty; } else base.SelectedIndex = value; }
+            set { if (value >= base.Items.Count) value = -1; if (value != base.SelectedIndex) freeValue = null; if (value < 0 && base.SelectedIndex >= 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) { base.SelectedIndex = -1; Text = string.Empty; } else base.SelectedIndex = value; }
         }
 
         /// <summary>DataValue of the selected item; a value given that no item holds, as given (until other text or an item
