@@ -187,57 +187,35 @@ namespace UserInterface.Tests
         /// opened, its grouping lists hold the stand-in's groupings) and totals the sales its region and dates select by account,
         /// machine and product.</summary>
         [Fact]
-        public void CustomSalesReportTotalsTheSalesItsCriteriaSelect()
+        public void CustomSalesReportTotalsTheSalesItsCriteriaSelect() => Screens.FromMenuQuietly("mniCustomSalesReport", screen =>
         {
-            var main = ServerFixture.Main();
-            var open = main.MdiChildren;
-            ServerFixture.Messages.Clear();
-            ((ToolStripItem)typeof(MainForm).GetField("mniCustomSalesReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
-            using (var screen = main.MdiChildren.Except(open).Single())
-            {
-                Settle();
-                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
-                SetCriteria(screen, "cmbRegion=1;dateRange=2026-11-01..2026-12-31");
-                Assert.Equal("Candy bar,Potato chips,Cola 12oz", Run(screen, "Group3"));
-                Assert.Equal("A100,A100,A200", Run(screen, "Account #"));
-                SetCriteria(screen, "dateRange=2026-12-01..2026-12-31");
-                Assert.Equal("12.5,50", Run(screen, "Sales"));
-                SetCriteria(screen, "cmbRegion=2");
-                Assert.Equal("B100", Run(screen, "Account #"));
-                screen.Close();
-                Settle();
-            }
-        }
+            SetCriteria(screen, "cmbRegion=1;dateRange=2026-11-01..2026-12-31");
+            Assert.Equal("Candy bar,Potato chips,Cola 12oz", Run(screen, "Group3"));
+            Assert.Equal("A100,A100,A200", Run(screen, "Account #"));
+            SetCriteria(screen, "dateRange=2026-12-01..2026-12-31");
+            Assert.Equal("12.5,50", Run(screen, "Sales"));
+            SetCriteria(screen, "cmbRegion=2");
+            Assert.Equal("B100", Run(screen, "Account #"));
+        });
 
         /// <summary>A custom report picked from the custom reports screen gets its parameters laid out (label column sized to
         /// them), and runs with the region chosen in its parameter's list.</summary>
         [Fact]
-        public void CustomReportRunsWithItsParameters()
+        public void CustomReportRunsWithItsParameters() => Screens.FromMenuQuietly("mniCustomReports", screen =>
         {
-            var main = ServerFixture.Main();
-            var open = main.MdiChildren;
-            ServerFixture.Messages.Clear();
-            ((ToolStripItem)typeof(MainForm).GetField("mniCustomReports", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
-            using (var screen = main.MdiChildren.Except(open).Single())
-            {
-                Settle();
-                var reports = Find<UltraGrid>(screen, "gridCustomReports");
-                reports.ActiveRow = reports.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["ReportName"].Value == "Route cash by region");
-                Settle();
-                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
-                var table = Find<TableLayoutPanel>(screen, "tableLayoutParameters");
-                Assert.Equal("Region:", table.GetControlFromPosition(0, 0).Text);
-                Assert.Equal(SizeType.Absolute, table.ColumnStyles[0].SizeType);
-                Assert.True(table.ColumnStyles[0].Width > 15);
-                var region = (RegionComboBox)table.GetControlFromPosition(1, 0);
-                region.Value = 1;
-                Assert.True(((ToolStripItem)typeof(BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).Enabled, "Run is not enabled");
-                Assert.Equal("Route 101,Route 102", Run(screen, "Route"));
-                region.Value = 2;
-                Assert.Equal("Route 201", Run(screen, "Route"));
-                screen.Close();
-                Settle();
-            }
-        }
+            var reports = Find<UltraGrid>(screen, "gridCustomReports");
+            reports.ActiveRow = reports.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["ReportName"].Value == "Route cash by region");
+            Assert.True(ServerFixture.Messages.Count == 0, Screens.Messages);
+            var table = Find<TableLayoutPanel>(screen, "tableLayoutParameters");
+            Assert.Equal("Region:", table.GetControlFromPosition(0, 0).Text);
+            Assert.Equal(SizeType.Absolute, table.ColumnStyles[0].SizeType);
+            Assert.True(table.ColumnStyles[0].Width > 15);
+            var region = (RegionComboBox)table.GetControlFromPosition(1, 0);
+            region.Value = 1;
+            Assert.True(((ToolStripItem)typeof(BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).Enabled, "Run is not enabled");
+            Assert.Equal("Route 101,Route 102", Run(screen, "Route"));
+            region.Value = 2;
+            Assert.Equal("Route 201", Run(screen, "Route"));
+        });
     }
 }
