@@ -256,8 +256,10 @@ namespace UserInterface.Tests
                 else if (control is CheckBox check)
                     check.Checked = bool.Parse(text);
                 else
+                {
                     Set(screen, name, int.TryParse(text, out var number) ? (object)number : text);
-                Settle();
+                    Settle();
+                }
             }
         }
 
