@@ -286,5 +286,33 @@ namespace UserInterface.Tests
                 Opened(() => ClickField(screen, print), form => Assert.Equal(values.Split(','), Column(AssertShown(form), column)));
             });
         }
+
+        /// <summary>A purchase order of the main warehouse's supplier 1 with a line of 7 Cola, saved from its screen: the print the screen
+        /// opens shows the order's line.</summary>
+        [Fact]
+        public void PurchaseOrderPrintShowsTheOrdersLines()
+        {
+            foreach (var permission in new[] { Permission.AddPurchaseOrder, Permission.CanUseNewPurchaseForm }) Security.Permissions.Add(permission);
+            FromMenu("mniPurchaseOrder", screen =>
+            {
+                Input(screen, "cmbWarehouse=1;cmbSection=1;cmbSupplier=1");
+                // The supplier's question whether to load its product list is answered no.
+                ServerFixture.Messages.Clear();
+                var grid = Find<UltraGrid>(screen, "gridItems");
+                var row = grid.Rows.Cast<UltraGridRow>().LastOrDefault(r => r.Cells["Number"].Value == null) ?? grid.DisplayLayout.Bands[0].AddNew();
+                row.Cells["Number"].Value = "1";
+                row.Cells["OrderQty"].Value = 7;
+                Find<Button>(screen, "btnSave").PerformClick();
+                Settle();
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+
+                Opened(() => ClickField(screen, "btnPrint"), form =>
+                {
+                    var tables = AssertShown(form);
+                    Assert.Equal(new[] { "Cola 12oz" }, Column(tables, "Description"));
+                    Assert.Equal(new[] { "7" }, Column(tables, "OrderQty"));
+                });
+            });
+        }
 }
 }
