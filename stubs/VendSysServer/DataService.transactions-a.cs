@@ -602,5 +602,122 @@ namespace VendSysServer
                     Calories = Table("ProductCalorie").Rows.Cast<DataRow>().Where(c => Equals(c["ProductId"], l.Key) && (DateTime)c["EffectiveDate"] <= toDate).OrderBy(c => (DateTime)c["EffectiveDate"]).Select(c => (string)c["Calories"]).LastOrDefault(),
                 })).ToList();
         }
+        /// <summary>
+        /// What each machine's lanes did over the period (period 0: the month up to toDate) as its services (Restock, Restock_1)
+        /// counted it, a line a machine, product and service of the region, warehouse and route (0: all): the product's count when
+        /// the period began (the first service's StartQty), fills, waste and sales (the lane's StartQty less what was left before
+        /// the fill, EndQty less the fills, and the waste), costed at the product group's cost. Vending machines only.
+        /// </summary>
+        static List<(int route, string routeName, int asset, string assetNumber, int product, int service, DateTime date, int start, int fills, int waste, int sales, decimal cost)> MachineMovements(object[] args)
+        {
+            var period = Rows("Period").FirstOrDefault(p => Value<int>(p, "Id") == (int)args[1] && Value<int>(p, "PeriodType") == (int)args[6]);
+            var toDate = ((DateTime)args[5]).Date;
+            DateTime from = period != null ? Value<DateTime>(period, "FromDate") : new DateTime(toDate.Year, toDate.Month, 1), to = period != null ? Value<DateTime>(period, "ToDate") : toDate;
+            int regionId = (int)args[2], warehouseId = (int)args[3], routeId = (int)args[4];
+            var routes = Rows("Route").Where(r => (regionId <= 0 || Value<int>(r, "RegionId") == regionId) && (warehouseId <= 0 || Value<int>(r, "WarehouseId") == warehouseId) &&
+                (routeId <= 0 || Value<int>(r, "Id") == routeId)).ToDictionary(r => Value<int>(r, "Id"), r => Value<string>(r, "Description"));
+            var moves = new List<(int, string, int, string, int, int, DateTime, int, int, int, int, decimal)>();
+            foreach (var service in Rows("Restock").Where(s => (bool)args[8] && routes.ContainsKey(Value<int>(s, "RouteId")) && Value<DateTime>(s, "ServiceDate").Date >= from.Date && Value<DateTime>(s, "ServiceDate").Date <= to.Date)
+                .OrderBy(s => Value<DateTime>(s, "ServiceDate")))
+                foreach (var lane in Rows("Restock_1").Where(l => Value<int>(l, "RestockId") == Value<int>(service, "Id")))
+                {
+                    int start = Value<int>(lane, "StartQty"), fills = Value<int>(lane, "QtyIn"), waste = Value<int>(lane, "Waste");
+                    var group = Rows("Product").Where(p => Value<int>(p, "Id") == Value<int>(lane, "ProductId")).Select(p => Value<int>(p, "ProductGroupId")).FirstOrDefault();
+                    var cost = Rows("ProductGroup").Where(g => Value<int>(g, "Id") == group).Select(g => Value<decimal>(g, "Cost")).FirstOrDefault();
+                    var asset = Rows("Asset").FirstOrDefault(a => Value<int>(a, "Id") == Value<int>(service, "AssetId"));
+                    moves.Add((Value<int>(service, "RouteId"), routes[Value<int>(service, "RouteId")], Value<int>(service, "AssetId"), asset != null ? Value<string>(asset, "AssetNumber") : Value<string>(service, "AssetNumber"),
+                        Value<int>(lane, "ProductId"), Value<int>(service, "Id"), Value<DateTime>(service, "ServiceDate"), start, fills, waste,
+                        lane.IsNull("EndQty") ? 0 : start - (Value<int>(lane, "EndQty") - fills) - waste, cost));
+                }
+            return moves;
+        }
+
+        static readonly string[] MachineReconciliationColumns = { "Start", "Fills", "Waste", "InterRouteFills", "Sales", "RouteMove", "KioskVar", "Adjustment", "End" };
+
+        /// <summary>A table of the answer with its own columns and each figure's quantity and cost (the print reads them all).</summary>
+        static DataTable MachineReconciliationTable(DataSet set, string name, params (string, Type)[] columns)
+        {
+            var table = set.Tables.Add(name);
+            foreach (var (column, type) in columns) table.Columns.Add(column, type);
+            foreach (var column in MachineReconciliationColumns)
+            {
+                table.Columns.Add(column == "InterRouteFills" ? column : column + "Qty", typeof(int));
+                table.Columns.Add(column + "Cost", typeof(decimal));
+            }
+            table.Columns.Add("ValueAdjustment", typeof(decimal));
+            return table;
+        }
+
+        /// <summary>The figures of machine movements: start (each machine's and product's first), fills, waste, sales and what is left.</summary>
+        static object[] MachineFigures(IEnumerable<(int route, string routeName, int asset, string assetNumber, int product, int service, DateTime date, int start, int fills, int waste, int sales, decimal cost)> moves)
+        {
+            var firsts = moves.GroupBy(m => (m.asset, m.product)).Select(g => g.First()).ToList();
+            int start = firsts.Sum(m => m.start), fills = moves.Sum(m => m.fills), waste = moves.Sum(m => m.waste), sales = moves.Sum(m => m.sales);
+            decimal startCost = firsts.Sum(m => m.start * m.cost), fillsCost = moves.Sum(m => m.fills * m.cost), wasteCost = moves.Sum(m => m.waste * m.cost), salesCost = moves.Sum(m => m.sales * m.cost);
+            return new object[] { start, startCost, fills, fillsCost, waste, wasteCost, 0, 0m, sales, salesCost, 0, 0m, 0, 0m, 0, 0m,
+                start + fills - waste - sales, startCost + fillsCost - wasteCost - salesCost, 0m };
+        }
+
+        /// <summary>
+        /// The machines' reconciliation (MachineMovements): by product (reportBy 1) the product categories, groups and products, or by
+        /// asset the routes and their machines; and an empty Transaction table the screen fills from GetMachineReconciliationDetails
+        /// as a line is opened.
+        /// </summary>
+        static DataSet GetMachineReconciliation(object[] args)
+        {
+            var moves = MachineMovements(args);
+            var set = new DataSet("NewDataSet");
+            if ((int)args[7] == 1)
+            {
+                var categories = MachineReconciliationTable(set, "ProductCategory", ("ProductCategoryId", typeof(int)), ("Product Category", typeof(string)));
+                var groups = MachineReconciliationTable(set, "ProductGroup", ("ProductCategoryId", typeof(int)), ("ProductGroupId", typeof(int)), ("Product Group", typeof(string)));
+                var products = MachineReconciliationTable(set, "Product", ("ProductGroupId", typeof(int)), ("ProductId", typeof(int)), ("Product", typeof(string)));
+                var productRows = Rows("Product").ToDictionary(p => Value<int>(p, "Id"));
+                string Description(string table, int id) => Rows(table).Where(r => Value<int>(r, "Id") == id).Select(r => Value<string>(r, "Description")).FirstOrDefault();
+                foreach (var category in moves.GroupBy(m => Value<int>(productRows[m.product], "ProductCategoryId")).OrderBy(g => g.Key))
+                {
+                    categories.Rows.Add(new object[] { category.Key, Description("ProductCategory", category.Key) }.Concat(MachineFigures(category)).ToArray());
+                    foreach (var group in category.GroupBy(m => Value<int>(productRows[m.product], "ProductGroupId")).OrderBy(g => g.Key))
+                    {
+                        groups.Rows.Add(new object[] { category.Key, group.Key, Description("ProductGroup", group.Key) }.Concat(MachineFigures(group)).ToArray());
+                        foreach (var product in group.GroupBy(m => m.product).OrderBy(g => g.Key))
+                            products.Rows.Add(new object[] { group.Key, product.Key, ProductName(product.Key) }.Concat(MachineFigures(product)).ToArray());
+                    }
+                }
+            }
+            else
+            {
+                var routes = MachineReconciliationTable(set, "Route", ("RouteId", typeof(int)), ("Route", typeof(string)));
+                var assets = MachineReconciliationTable(set, "Asset", ("RouteId", typeof(int)), ("AssetId", typeof(int)), ("Asset Number", typeof(string)));
+                foreach (var route in moves.GroupBy(m => m.route).OrderBy(g => g.Key))
+                {
+                    routes.Rows.Add(new object[] { route.Key, route.First().routeName }.Concat(MachineFigures(route)).ToArray());
+                    foreach (var asset in route.GroupBy(m => m.asset).OrderBy(g => g.Key))
+                        assets.Rows.Add(new object[] { route.Key, asset.Key, asset.First().assetNumber }.Concat(MachineFigures(asset)).ToArray());
+                }
+            }
+            MachineTransactions(set);
+            return set;
+        }
+
+        static DataTable MachineTransactions(DataSet set)
+        {
+            var table = set.Tables.Add("Transaction");
+            foreach (var (column, type) in new[] { ("Id", typeof(int)), ("RouteId", typeof(int)), ("AssetId", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)),
+                ("TransferDate", typeof(DateTime)), ("Fills", typeof(int)), ("FillsCost", typeof(decimal)), ("Waste", typeof(int)), ("WasteCost", typeof(decimal)), ("UnitsSold", typeof(int)), ("CostSold", typeof(decimal)) })
+                table.Columns.Add(column, type);
+            return table;
+        }
+
+        /// <summary>The services (their ids, which open their service cards) of the machine or product (0: the other one chooses), a line a product.</summary>
+        static DataSet GetMachineReconciliationDetails(object[] args)
+        {
+            int assetId = (int)args[7], productId = (int)args[8];
+            var set = new DataSet("NewDataSet");
+            var transactions = MachineTransactions(set);
+            foreach (var m in MachineMovements(args.Take(7).Concat(new object[] { 1, true }).ToArray()).Where(m => (assetId <= 0 || m.asset == assetId) && (productId <= 0 || m.product == productId)))
+                transactions.Rows.Add(m.service, m.route, m.asset, m.product, -1, "Service", m.date, m.fills, m.fills * m.cost, m.waste, m.waste * m.cost, m.sales, m.sales * m.cost);
+            return set;
+        }
     }
 }

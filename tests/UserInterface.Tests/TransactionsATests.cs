@@ -594,5 +594,49 @@ namespace UserInterface.Tests
                 Assert.Contains("Potato chips 160", Report(screen, "Product", "Calories"));
             });
         }
+        /// <summary>
+        /// The cards of two machines' services in week 50 are entered (1001: chips and candy bars, 1002: colas, each lane's fills, waste
+        /// and count after the fill); by asset, the week's machine reconciliation shows each machine under its route with what it
+        /// started with, its fills, waste and sales (what the counts say went) and what is left, and 1001 opened lists its service.
+        /// Without a period chosen the report cannot be loaded.
+        /// </summary>
+        [Fact]
+        public void MachineReconciliationShowsTheMachinesServices()
+        {
+            foreach (var (service, lanes) in new[] { (4101, new[] { (4, 1, 8), (6, 0, 12) }), (4102, new[] { (12, 2, 25) }) })
+            {
+                var card = Server.GetServiceMachineByRestockId(service);
+                foreach (var (lane, (fills, waste, count)) in card.Tables[1].Rows.Cast<DataRow>().OrderBy(r => r["Id"]).Zip(lanes, (l, f) => (l, f)))
+                {
+                    lane["QtyIn"] = fills;
+                    lane["Waste"] = waste;
+                    lane["EndQty"] = count;
+                }
+                Server.SaveServiceMachine(card, false);
+            }
+            FromMenu("mniMachineRec", screen =>
+            {
+                var load = (ToolStripButton)typeof(Cytatra.VendSys.Reports.BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 0);
+                Assert.False(load.Enabled);
+                Set(screen, "optPeriodType", 2);
+                Set(screen, "cmbPeriod", 4001);
+                Set(screen, "optReportBy", 2);
+                load.PerformClick();
+
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                var routes = Grid(screen, "reportGrid").Rows.Cast<UltraGridRow>().ToList();
+                Assert.Equal(new object[] { "Route 101", "Route 102" }, routes.Select(r => r.Cells["Route"].Value));
+                var machines = routes.Select(r => r.ChildBands[0].Rows.Single()).ToList();
+                Assert.Equal(new[] { "1001 14 10 1 3 20 7.80", "1002 20 12 2 5 25 8.75" }, machines.Select(m => string.Join(" ",
+                    new[] { "Asset Number", "StartQty", "FillsQty", "WasteQty", "SalesQty", "EndQty", "EndCost" }.Select(c => Convert.ToString(m.Cells[c].Value, System.Globalization.CultureInfo.InvariantCulture)))));
+                machines[0].Expanded = true;
+                var grid = Grid(screen, "reportGrid");
+                ((RowEventHandler)typeof(UltraGrid).GetField("AfterRowExpanded", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new RowEventArgs(machines[0]));
+                Assert.Equal(new object[] { 4101, 4101 }, machines[0].ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
+            });
+        }
     }
 }
