@@ -719,5 +719,132 @@ namespace VendSysServer
                 transactions.Rows.Add(m.service, m.route, m.asset, m.product, -1, "Service", m.date, m.fills, m.fills * m.cost, m.waste, m.waste * m.cost, m.sales, m.sales * m.cost);
             return set;
         }
+        /// <summary>
+        /// What the warehouse holds of each product on the date: the quantities of its latest count (WarehouseStockCount) up to then.
+        /// </summary>
+        static Dictionary<int, int> OnHand(int warehouseId, DateTime date)
+        {
+            var count = Rows("InvTransfer").Where(t => Value<int>(t, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.WarehouseStockCount && Value<int>(t, "Source_WarehouseId") == warehouseId &&
+                Value<int>(t, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Deleted && Value<DateTime>(t, "TransferDate").Date <= date.Date).OrderBy(t => Value<DateTime>(t, "TransferDate")).ThenBy(t => Value<int>(t, "Id")).LastOrDefault();
+            return Rows("InvTransferDetail").Where(l => count != null && Value<int>(l, "InvTransferId") == Value<int>(count, "Id")).GroupBy(l => Value<int>(l, "ProductId")).ToDictionary(g => g.Key, g => g.Sum(l => Value<int>(l, "Qty")));
+        }
+
+        /// <summary>
+        /// The warehouse's deliveries of the pick date to the route's accounts (all the warehouse's routes for 0): its sales orders
+        /// (open ones, back orders, those due earlier when asked), its invoices when asked, and the route's scheduled stops (Restock)
+        /// at accounts without an order, which get one of the account's standard quantities (Account_3) when their sheet is asked
+        /// for. Each with its lines: the product, what was ordered, invoiced of it (the order's invoices), is on hand (OnHand) and to pick.
+        /// </summary>
+        static List<(DataRow account, int? locationId, int? orderId, bool isInvoice, bool isBackorder, DateTime date, List<(int line, int product, int ordered, int? invoiced, decimal value)> lines)> Picks(Cytatra.VendSys.Model.Requests.GetWarehousePicksRequest request)
+        {
+            var routes = Rows("Route").Where(r => Value<int>(r, "WarehouseId") == request.WarehouseId && (request.RouteId <= 0 || Value<int>(r, "Id") == request.RouteId)).Select(r => Value<int>(r, "Id")).ToList();
+            var accounts = Rows("Account").Where(a => routes.Contains(Value<int>(a, "RouteId"))).ToDictionary(a => Value<int>(a, "Id"));
+            var picks = new List<(DataRow, int?, int?, bool, bool, DateTime, List<(int, int, int, int?, decimal)>)>();
+            foreach (var transfer in Rows("InvTransfer").Where(t => Value<int>(t, "Source_WarehouseId") == request.WarehouseId && accounts.ContainsKey(Value<int>(t, "AccountId"))).OrderBy(t => Value<int>(t, "Id")))
+            {
+                int kind = Value<int>(transfer, "TransferType"), status = Value<int>(transfer, "TransferStatus");
+                var date = Value<DateTime>(transfer, "DeliveryDate").Date;
+                var isInvoice = kind == (int)Cytatra.VendSys.Model.Enums.TransferType.SalesInvoice;
+                var isBackorder = status == (int)Cytatra.VendSys.Model.Enums.TransferStatus.BackOrder;
+                if (isInvoice ? !request.IncludeInvoices || date != request.PickDate.Date || status == (int)Cytatra.VendSys.Model.Enums.TransferStatus.Deleted
+                    : kind != (int)Cytatra.VendSys.Model.Enums.TransferType.SalesOrder || !(isBackorder ? request.IncludeBackOrders : request.IncludeOpenOrders && status == (int)Cytatra.VendSys.Model.Enums.TransferStatus.Open) ||
+                      !(date == request.PickDate.Date || request.IncludeOrdersPriorToDeliveryDate && date < request.PickDate.Date))
+                    continue;
+                var invoiced = Rows("InvTransfer").Where(i => Value<int>(i, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.SalesInvoice && Value<int>(i, "OrderId") == Value<int>(transfer, "Id"))
+                    .SelectMany(i => Rows("InvTransferDetail").Where(l => Value<int>(l, "InvTransferId") == Value<int>(i, "Id"))).ToList();
+                picks.Add((accounts[Value<int>(transfer, "AccountId")], Value<int?>(transfer, "LocationId"), Value<int>(transfer, "Id"), isInvoice, isBackorder, date,
+                    Rows("InvTransferDetail").Where(l => Value<int>(l, "InvTransferId") == Value<int>(transfer, "Id")).Select(l => (Value<int>(l, "InvTransferDetailId"), Value<int>(l, "ProductId"),
+                        isInvoice ? Value<int>(l, "Qty") : Value<int>(l, "OrderQty"), invoiced.Any(i => Value<int>(i, "ProductId") == Value<int>(l, "ProductId")) ? invoiced.Where(i => Value<int>(i, "ProductId") == Value<int>(l, "ProductId")).Sum(i => Value<int>(i, "Qty")) : (int?)null,
+                        Value<decimal>(l, "ExtendedCost"))).ToList()));
+            }
+            if (request.IncludeScheduledStops)
+                foreach (var stop in Rows("Restock").Where(s => routes.Contains(Value<int>(s, "RouteId")) && Value<DateTime>(s, "ScheduleDate").Date == request.PickDate.Date && accounts.ContainsKey(Value<int>(s, "AccountId")))
+                    .GroupBy(s => Value<int>(s, "AccountId")).Where(g => !picks.Any(p => Value<int>(p.Item1, "Id") == g.Key && !p.Item4)))
+                    picks.Add((accounts[stop.Key], null, null, false, false, request.PickDate.Date, Rows("Account_3").Where(p => Value<int>(p, "AccountId") == stop.Key && Value<int>(p, "StandardOrderQty") > 0)
+                        .Select(p => (0, Value<int>(p, "ProductId"), Value<int>(p, "StandardOrderQty"), (int?)null, Value<int>(p, "StandardOrderQty") * Value<decimal>(p, "Price"))).ToList()));
+            return picks;
+        }
+
+        /// <summary>Whether the warehouse can fill the lines from what it has: 2 all of them, 1 some, 0 none.</summary>
+        static int FillState(IEnumerable<(int line, int product, int ordered, int? invoiced, decimal value)> lines, Dictionary<int, int> onHand)
+        {
+            var wanted = lines.Select(l => new { need = Math.Max(0, l.ordered - (l.invoiced ?? 0)), have = onHand.TryGetValue(l.product, out var qty) ? qty : 0 }).Where(l => l.need > 0).ToList();
+            return wanted.All(l => l.need <= l.have) ? 2 : wanted.Any(l => l.have > 0) ? 1 : 0;
+        }
+
+        /// <summary>The deliveries to pick (Picks), a line each, with whether the warehouse can fill them and their value.</summary>
+        static DataSet GetWarehousePicks(object[] args)
+        {
+            var request = (Cytatra.VendSys.Model.Requests.GetWarehousePicksRequest)args[1];
+            var onHand = OnHand(request.WarehouseId, request.PickDate);
+            var picks = new DataTable("WarehousePicks");
+            foreach (var (column, type) in new[] { ("Print", typeof(bool)), ("IconIndex", typeof(int)), ("IsBackorder", typeof(bool)), ("Route", typeof(string)), ("AccountNumber", typeof(string)),
+                ("AccountName", typeof(string)), ("Location", typeof(string)), ("Action", typeof(string)), ("OrderId", typeof(int)), ("OrderValue", typeof(decimal)), ("AccountId", typeof(int)),
+                ("LocationId", typeof(int)), ("IsInvoice", typeof(bool)) })
+                picks.Columns.Add(column, type);
+            foreach (var pick in Picks(request))
+                picks.Rows.Add(false, FillState(pick.lines, onHand), pick.isBackorder, Value<string>(pick.account, "Route"), Value<string>(pick.account, "AccountNumber"), Value<string>(pick.account, "AccountName"),
+                    Rows("Location").Where(l => Value<int>(l, "Id") == (pick.locationId ?? 0)).Select(l => Value<string>(l, "Description")).FirstOrDefault(),
+                    pick.isInvoice ? "Invoice" : pick.orderId == null ? "Create order" : pick.isBackorder ? "Back order" : "Pick", pick.orderId, pick.lines.Sum(l => l.value), Value<int>(pick.account, "Id"), pick.locationId, pick.isInvoice);
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(picks);
+            return set;
+        }
+
+        /// <summary>
+        /// The pick sheets of the deliveries asked for (OrdersToGet, by account, location and order): each with its lines, what is on
+        /// hand and the quantity to pick (what is still to invoice). A stop without an order first gets its sales order.
+        /// </summary>
+        static DataSet GetWarehousePicksDetail(object[] args)
+        {
+            var request = (Cytatra.VendSys.Model.Requests.GetWarehousePicksRequest)args[1];
+            var picks = Picks(request);
+            foreach (var stop in picks.Where(p => p.orderId == null && request.OrdersToGet.Any(o => o.OrderId == null && o.AccountId == Value<int>(p.account, "Id"))).ToList())
+            {
+                var location = Rows("Location").FirstOrDefault(l => Value<int>(l, "AccountId") == Value<int>(stop.account, "Id"));
+                SaveInvTransfer(new InvTransferModel
+                {
+                    TransferType = Cytatra.VendSys.Model.Enums.TransferType.SalesOrder, TransferStatus = Cytatra.VendSys.Model.Enums.TransferStatus.Open, TransferDate = request.PickDate.Date,
+                    DeliveryDate = request.PickDate.Date, AccountId = Value<int>(stop.account, "Id"), LocationId = location != null ? Value<int>(location, "Id") : (int?)null, Source_WarehouseId = request.WarehouseId,
+                    DetailsToSave = stop.lines.Select(l => new InvTransferModel.DetailSaveModel { Id = l.product, OrderQty = l.ordered, ExtendedCost = l.value, Description = ProductName(l.product) }).ToList(),
+                });
+            }
+            if (picks.Any(p => p.orderId == null)) picks = Picks(request);
+            var onHand = OnHand(request.WarehouseId, request.PickDate);
+            var warehouse = Rows("Warehouse").Where(w => Value<int>(w, "Id") == request.WarehouseId).Select(w => Value<string>(w, "Description")).FirstOrDefault();
+            var section = Rows("WarehouseSection").Where(w => Value<int>(w, "Id") == request.WarehouseSectionId).Select(w => Value<string>(w, "Description")).FirstOrDefault();
+            var set = new DataSet("NewDataSet");
+            var sheets = set.Tables.Add("PickSheet");
+            foreach (var (column, type) in new[] { ("Id", typeof(int)), ("Warehouse", typeof(string)), ("Section", typeof(string)), ("Route", typeof(string)), ("AccountNumber", typeof(string)), ("AccountName", typeof(string)),
+                ("Location", typeof(string)), ("Address", typeof(string)), ("DeliveryDate", typeof(DateTime)), ("IsInvoice", typeof(bool)) })
+                sheets.Columns.Add(column, type);
+            var items = set.Tables.Add("PickSheetItem");
+            foreach (var (column, type) in new[] { ("PickSheetId", typeof(int)), ("InvTransferDetailId", typeof(int)), ("ProductNumber", typeof(string)), ("Description", typeof(string)), ("OrderQty", typeof(int)),
+                ("InvoicedQty", typeof(int)), ("QtyOnHand", typeof(int)), ("PickQty", typeof(int)) })
+                items.Columns.Add(column, type);
+            foreach (var pick in picks.Where(p => p.orderId != null && request.OrdersToGet.Any(o => o.AccountId == Value<int>(p.account, "Id") && (o.OrderId == null ? o.LocationId == p.locationId || o.LocationId == null : o.OrderId == p.orderId))))
+            {
+                sheets.Rows.Add(pick.orderId, warehouse, section, Value<string>(pick.account, "Route"), Value<string>(pick.account, "AccountNumber"), Value<string>(pick.account, "AccountName"),
+                    Rows("Location").Where(l => Value<int>(l, "Id") == (pick.locationId ?? 0)).Select(l => Value<string>(l, "Description")).FirstOrDefault(), Value<string>(pick.account, "Address1") ?? Value<string>(pick.account, "Address"), pick.date, pick.isInvoice);
+                foreach (var line in pick.lines)
+                    items.Rows.Add(pick.orderId, line.line, Rows("Product").Where(p => Value<int>(p, "Id") == line.product).Select(p => Value<string>(p, "Number")).FirstOrDefault(), ProductName(line.product), line.ordered,
+                        line.invoiced, onHand.TryGetValue(line.product, out var qty) ? qty : (int?)null, Math.Max(0, line.ordered - (line.invoiced ?? 0)));
+            }
+            set.Relations.Add("PickSheetItems", sheets.Columns["Id"], items.Columns["PickSheetId"]);
+            return set;
+        }
+
+        /// <summary>The sales order lines (InvTransferDetailId) are to deliver what was picked of them (PickQty), at their price.</summary>
+        static object UpdateInvTransferDetailOrderQty(object[] args)
+        {
+            foreach (DataRow pick in ((DataTable)args[1]).Rows)
+                foreach (var line in Table("InvTransferDetail").Rows.Cast<DataRow>().Where(l => Convert.ToString(l["InvTransferDetailId"]) == Convert.ToString(pick["InvTransferDetailId"])))
+                {
+                    var ordered = Value<int>(line, "OrderQty");
+                    if (ordered != 0 && line.Table.Columns.Contains("ExtendedCost") && !line.IsNull("ExtendedCost")) line["ExtendedCost"] = Value<decimal>(line, "ExtendedCost") / ordered * (int)pick["PickQty"];
+                    line["OrderQty"] = pick["PickQty"];
+                }
+            return null;
+        }
     }
 }

@@ -638,5 +638,52 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { 4101, 4101 }, machines[0].ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
             });
         }
+        static int SaveTransfer(TransferType kind, DateTime date, int? accountId, params (int product, int qty, decimal value)[] lines) =>
+            Server.SaveInvTransferRequest(new SaveInvTransferRequest
+            {
+                InvTransfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel
+                {
+                    TransferType = kind, TransferStatus = TransferStatus.Open, TransferDate = date, DeliveryDate = date, AccountId = accountId, LocationId = accountId == null ? (int?)null : 3, Source_WarehouseId = 1,
+                    DetailsToSave = lines.Select(l => new Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel { Id = l.product, Qty = kind == TransferType.SalesOrder ? (int?)null : l.qty,
+                        OrderQty = kind == TransferType.SalesOrder ? l.qty : (int?)null, ExtendedCost = l.value }).ToList(),
+                },
+            }).Id;
+
+        /// <summary>
+        /// Lakeside's two sales orders due on the day, of 6 colas and 2 bags of chips and of 12 and 3, are loaded with the main warehouse's
+        /// count of the day before (10 colas, 4 chips): the first can be filled, the second in part. Both processed, each line picked
+        /// as far as the stock goes, the second order is to deliver 10 colas, as its lines, and its total on the screen opened again, say.
+        /// </summary>
+        [Theory]
+        [InlineData("mniProcessSalesOrders", 3)]
+        [InlineData("mniProcessSalesOrdersOcs", 4)]
+        public void SalesOrdersArePickedFromStock(string handler, int day)
+        {
+            var date = new DateTime(2026, 12, day);
+            SaveTransfer(TransferType.WarehouseStockCount, date.AddDays(-1), null, (1, 10, 0m), (2, 4, 0m));
+            var orders = new[] { SaveTransfer(TransferType.SalesOrder, date, 2, (1, 6, 7.5m), (2, 2, 2m)), SaveTransfer(TransferType.SalesOrder, date, 2, (1, 12, 15m), (2, 3, 3m)) };
+            Func<Form, DataRow[]> load = screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                Find<CustomDateTimeEditor>(screen, "dtpDate").DateTime = date;
+                Click(screen, "btnLoad");
+                return ((DataSet)Grid(screen, "gridPicks").DataSource).Tables[0].Rows.Cast<DataRow>().Where(r => orders.Contains(r["OrderId"] as int? ?? 0)).ToArray();
+            };
+            FromMenu(handler, screen =>
+            {
+                var picks = load(screen);
+                Assert.Equal(new object[] { 2, 9.5m, 1, 18m }, picks.SelectMany(r => new[] { r["IconIndex"], r["OrderValue"] }));
+                foreach (var pick in picks) pick["Print"] = true;
+                WithDialog<PickSalesOrdersPreviewForm>(() => Click(screen, "btnPrintPickSheets"), preview =>
+                {
+                    typeof(PickSalesOrdersPreviewForm).GetMethod("lnkPickAvailableQty_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(preview, new object[] { null, null });
+                    Click(preview, "btnPrintPickSheets");
+                });
+                ServerFixture.Main().MdiChildren.OfType<PickSalesOrdersForm>().ToList().ForEach(f => f.Dispose());
+            });
+            Assert.Equal(new int?[] { 10, 3 }, Server.GetInvTransferRequest(new GetInvTransferRequest { Id = orders[1] }).Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.OrderQty));
+            FromMenu(handler, screen => Assert.Equal(new object[] { 2, 9.5m, 2, 15.5m }, load(screen).SelectMany(r => new[] { r["IconIndex"], r["OrderValue"] })));
+        }
     }
 }
