@@ -685,5 +685,36 @@ namespace UserInterface.Tests
             Assert.Equal(new int?[] { 10, 3 }, Server.GetInvTransferRequest(new GetInvTransferRequest { Id = orders[1] }).Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.OrderQty));
             FromMenu(handler, screen => Assert.Equal(new object[] { 2, 9.5m, 2, 15.5m }, load(screen).SelectMany(r => new[] { r["IconIndex"], r["OrderValue"] })));
         }
+        /// <summary>
+        /// Route 102's count of the 8th, two products, is saved; the count screen opened again on the route, then given that date,
+        /// reopens it with both lines.
+        /// </summary>
+        [Fact]
+        public void RouteCountOfAnotherDayReopens()
+        {
+            Security.Permissions.Add(Permission.CountRouteCreate);
+            var date = new DateTime(2026, 12, 8);
+            var id = 0;
+            FromMenu("mniNewRouteCount", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(screen, "dtDate").Value = date;
+                Set(screen, "cmbSection", 1);
+                Lines(Grid(screen, "gridItems"), "Qty");
+                Click(screen, "btnSave");
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                id = int.Parse(Find<Control>(screen, "lblId").Text);
+            });
+            Assert.Equal(date, Server.GetInvTransferRequest(new GetInvTransferRequest { Id = id }).TransferDate);
+            FromMenu("mniNewRouteCount", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(screen, "dtDate").Value = date;
+                Set(screen, "cmbRoute", 2);
+                Assert.Equal(id.ToString(), Find<Control>(screen, "lblId").Text);
+                Assert.Equal(new object[] { 3, 5 }, Grid(screen, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)).Select(Convert.ToInt32).Cast<object>());
+            });
+        }
     }
 }

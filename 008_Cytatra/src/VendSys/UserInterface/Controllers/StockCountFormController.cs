@@ -629,6 +629,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             foreach (var detail in detailsModel)
                 SetProductPackageValueList(detail.DetailRow.Id);
 
+            view.TransferDatePickerDate = model.TransferDate;
             view.WarehouseCombo.Value = model.Source_WarehouseId;
 
             if (model.TransferType == TransferType.RouteInventoryCheck )
@@ -642,7 +643,6 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
             view.IdLabelValueText = model.Id == 0 ? Strings.NewTransactionID : model.Id.ToString();
             view.SectionCombo.Value = model.Source_SectionId;
-            view.TransferDatePickerDate = model.TransferDate;
             view.TransactionTimeSpanValue = model.TransferTime;
             view.TransferCategoryCombo.Value = model.InvTransferCategoryId;
             view.PartialInventoryCheckboxChecked = model.IsPartialInventory;
