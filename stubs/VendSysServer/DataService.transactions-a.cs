@@ -732,7 +732,7 @@ namespace VendSysServer
         /// <summary>
         /// The warehouse's deliveries of the pick date to the route's accounts (all the warehouse's routes for 0): its sales orders
         /// (open ones, back orders, those due earlier when asked), its invoices when asked, and the route's scheduled stops (Restock)
-        /// at accounts without an order, which get one of the account's standard quantities (Account_3) when their sheet is asked
+        /// at accounts without an order due that day, which get one of the account's standard quantities (Account_3) when their sheet is asked
         /// for. Each with its lines: the product, what was ordered, invoiced of it (the order's invoices), is on hand (OnHand) and to pick.
         /// </summary>
         static List<(DataRow account, int? locationId, int? orderId, bool isInvoice, bool isBackorder, DateTime date, List<(int line, int product, int ordered, int? invoiced, decimal value)> lines)> Picks(Cytatra.VendSys.Model.Requests.GetWarehousePicksRequest request)
@@ -759,7 +759,9 @@ namespace VendSysServer
             }
             if (request.IncludeScheduledStops)
                 foreach (var stop in Rows("Restock").Where(s => routes.Contains(Value<int>(s, "RouteId")) && Value<DateTime>(s, "ScheduleDate").Date == request.PickDate.Date && accounts.ContainsKey(Value<int>(s, "AccountId")))
-                    .GroupBy(s => Value<int>(s, "AccountId")).Where(g => !picks.Any(p => Value<int>(p.Item1, "Id") == g.Key && !p.Item4)))
+                    .GroupBy(s => Value<int>(s, "AccountId")).Where(g => !Rows("InvTransfer").Any(t => Value<int>(t, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.SalesOrder &&
+                        Value<int>(t, "AccountId") == g.Key && Value<int>(t, "Source_WarehouseId") == request.WarehouseId && Value<DateTime>(t, "DeliveryDate").Date == request.PickDate.Date &&
+                        Value<int>(t, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Deleted)))
                     picks.Add((accounts[stop.Key], null, null, false, false, request.PickDate.Date, Rows("Account_3").Where(p => Value<int>(p, "AccountId") == stop.Key && Value<int>(p, "StandardOrderQty") > 0)
                         .Select(p => (0, Value<int>(p, "ProductId"), Value<int>(p, "StandardOrderQty"), (int?)null, Value<int>(p, "StandardOrderQty") * Value<decimal>(p, "Price"))).ToList()));
             return picks;

@@ -716,5 +716,28 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { 3, 5 }, Grid(screen, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)).Select(Convert.ToInt32).Cast<object>());
             });
         }
+        /// <summary>
+        /// Route 101's stop of the 14th has no sales order: ticked and printed, the screen asks before making one of the account's
+        /// standard quantities, and unanswered none is made.
+        /// </summary>
+        [Fact]
+        public void StopWithoutOrderIsAskedBeforeItsOrderIsMade()
+        {
+            FromMenu("mniProcessSalesOrders", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpDate").DateTime = new DateTime(2026, 12, 14);
+                Click(screen, "btnLoad");
+                var stop = ((DataSet)Grid(screen, "gridPicks").DataSource).Tables[0].Rows.Cast<DataRow>().Single(r => Equals(r["Action"], "Create order"));
+                Assert.Equal(new object[] { "A100", DBNull.Value }, new[] { stop["AccountNumber"], stop["OrderId"] });
+                stop["Print"] = true;
+                Click(screen, "btnPrintPickSheets");
+
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("1 sales orders will be generated with the account standard order quantities"));
+                Click(screen, "btnLoad");
+                Assert.Equal(new object[] { "Create order" }, ((DataSet)Grid(screen, "gridPicks").DataSource).Tables[0].Rows.Cast<DataRow>().Where(r => Equals(r["AccountNumber"], "A100")).Select(r => r["Action"]));
+            });
+        }
     }
 }
