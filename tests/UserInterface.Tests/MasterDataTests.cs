@@ -10,6 +10,7 @@ using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.UserInterface;
 using Cytatra.VendSys.WebServiceProxy;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -26,42 +27,29 @@ namespace UserInterface.Tests
                 Permission.VIEW_PRODUCT_TAX_CLASSES, Permission.Create_or_update_warehouse_product_groups, Permission.ViewAssetSales, Permission.MobileReceiving }) Security.Permissions.Add(permission);
         }
 
-        static ClientProxy Server => ClientProxy.Instance;
-
         /// <summary>Clicks MainForm's menu item and hands the screen it opened to the test.</summary>
         static void FromMenu(string menuItem, Action<BaseDataForm> test) => FromMenu<BaseDataForm>(menuItem, test);
 
         static void FromMenu<T>(string menuItem, Action<T> test) where T : Form
         {
             ServerFixture.Main();
-            Settle();
-            ServerFixture.Messages.Clear();
-            var item = (ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
-            var open = ServerFixture.Main().MdiChildren;
-            item.PerformClick();
-            Settle();
-            using (var screen = (T)ServerFixture.Main().MdiChildren.Except(open).Single())
+            Settle(0.3);
+            var screen = (T)Screens.FromMenu(menuItem);
+            Settle(0.3);
+            using (screen)
             {
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
                 test(screen);
-                Settle();
+                Settle(0.3);
             }
         }
-
-        /// <summary>Lets the lists the screen loads in the background arrive.</summary>
-        static void Settle()
-        {
-            for (var until = DateTime.Now.AddSeconds(0.3); DateTime.Now < until;) Application.DoEvents();
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         /// <summary>Gives each named control its value (its Value when it has one, else its text); "New" clicks New, an action is run.</summary>
         static void Enter(Form screen, params object[] fields)
         {
             for (var i = 0; i < fields.Length; i += 2)
             {
-                if (Equals(fields[i], "New")) { ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(); continue; }
+                if (Equals(fields[i], "New")) { ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(0.3); continue; }
                 if (fields[i + 1] is Action<BaseDataForm> action) { action((BaseDataForm)screen); continue; }
                 var control = Find<Control>(screen, (string)fields[i]);
                 PropertyInfo property = null;
@@ -229,7 +217,7 @@ namespace UserInterface.Tests
                 FromMenu<Form>(menuItem, screen =>
                 {
                     Enter(screen, criteria);
-                    Settle();
+                    Settle(0.3);
                     var rows = Grid(screen, grid).Rows;
                     if (reopened)
                     {
@@ -253,12 +241,12 @@ namespace UserInterface.Tests
         public void AssetCentre()
         {
             ServerFixture.Main();
-            Settle();
+            Settle(0.3);
             var open = ServerFixture.Main().MdiChildren;
             typeof(MainForm).GetMethod("toolMachines_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ServerFixture.Main(), new object[] { null, EventArgs.Empty });
             using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
             {
-                Settle();
+                Settle(0.3);
                 foreach (var route in new[] { 0, 2 })
                 {
                     Enter(screen, "cmbRoute", route);

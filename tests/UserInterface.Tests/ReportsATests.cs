@@ -13,6 +13,7 @@ using Cytatra.VendSys.UserInterface;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -26,11 +27,6 @@ namespace UserInterface.Tests
         }
 
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).First();
-
-        static void Settle()
-        {
-            for (var until = DateTime.Now.AddSeconds(0.2); DateTime.Now < until;) Application.DoEvents();
-        }
 
         /// <summary>Sets criteria given as "control=value;...": a date range as "from..to", a date, a flag, or a combo's value.</summary>
         static void SetCriteria(Control screen, string criteria)
@@ -57,7 +53,7 @@ namespace UserInterface.Tests
                     (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value"))
                         .SetValue(control, int.TryParse(text, out var number) ? (object)number : text);
                     // What a combo's choice loads into the others (a region's warehouses, a warehouse's routes) comes in first.
-                    Settle();
+                    Settle(0.2);
                 }
             }
         }
@@ -134,7 +130,7 @@ namespace UserInterface.Tests
             ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
             using (var screen = main.MdiChildren.Except(open).Single())
             {
-                Settle();
+                Settle(0.2);
                 ServerFixture.Messages.Clear();
                 SetCriteria(screen, criteria);
                 var load = (ToolStripItem)typeof(BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
@@ -143,7 +139,7 @@ namespace UserInterface.Tests
                 SetCriteria(screen, otherCriteria);
                 Assert.Equal(otherRows, Run(screen, column));
                 screen.Close();
-                Settle();
+                Settle(0.2);
             }
         }
 
@@ -162,7 +158,7 @@ namespace UserInterface.Tests
             ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
             using (var screen = main.MdiChildren.Except(open).Single())
             {
-                Settle();
+                Settle(0.2);
                 ServerFixture.Messages.Clear();
                 SetCriteria(screen, criteria);
                 Run(screen, column);
@@ -171,7 +167,7 @@ namespace UserInterface.Tests
                 var opened = main.MdiChildren;
                 (screen.GetType().GetMethod("reportGrid_DoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic) ?? typeof(BaseReportForm).GetMethod("reportGrid_DoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic))
                     .Invoke(screen, new object[] { screen, new DoubleClickCellEventArgs(row.Cells[cell]) });
-                Settle();
+                Settle(0.2);
                 using (var record = main.MdiChildren.Except(opened).Single())
                 {
                     Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
@@ -179,7 +175,7 @@ namespace UserInterface.Tests
                     record.Close();
                 }
                 screen.Close();
-                Settle();
+                Settle(0.2);
             }
         }
 
