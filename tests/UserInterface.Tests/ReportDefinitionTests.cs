@@ -36,7 +36,7 @@ namespace UserInterface.Tests
 
         static void Settle()
         {
-            for (var until = DateTime.Now.AddSeconds(0.5); DateTime.Now < until;) Application.DoEvents();
+            for (var until = DateTime.Now.AddSeconds(0.3); DateTime.Now < until;) Application.DoEvents();
         }
 
         /// <summary>Runs the action and hands the MDI child it opened to the test, closing it after.</summary>
@@ -313,6 +313,36 @@ namespace UserInterface.Tests
                     Assert.Equal(new[] { "7" }, Column(tables, "OrderQty"));
                 });
             });
+        }
+
+        /// <summary>A count of the main warehouse's cooler on December 23rd, saved from the count screen: the count reopened, the variance
+        /// print its screen opens shows the product counted that day.</summary>
+        [Fact]
+        public void WarehouseCountVariancePrintShowsTheCountsProducts()
+        {
+            // The count screen saves for a user who may delete warehouse counts.
+            Security.Permissions.Add(Permission.CountWarehouseDelete);
+            var id = 0;
+            FromMenu("mniNewWarehouseCount", screen =>
+            {
+                screen.GetType().GetProperty("TransferDatePickerDate").SetValue(screen, (DateTime?)new DateTime(2026, 12, 23));
+                Input(screen, "cmbWarehouse=1;cmbSection=2");
+                var grid = Find<UltraGrid>(screen, "gridItems");
+                var row = grid.Rows.Cast<UltraGridRow>().LastOrDefault(r => r.Cells["Number"].Value == null || r.Cells["Number"].Value is DBNull) ?? grid.DisplayLayout.Bands[0].AddNew();
+                row.Cells["Number"].Value = "1";
+                row.Cells["Qty"].Value = 4;
+                Find<Button>(screen, "btnSave").PerformClick();
+                Settle();
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                id = int.Parse(Find<Control>(screen, "lblId").Text);
+            });
+            Opened(() => new Cytatra.VendSys.UserInterface.Controllers.InventoryController().ShowWarehouseTransaction(ServerFixture.Main(), TransferType.WarehouseCount, id, "Count"), screen =>
+                Opened(() => ClickField(screen, "btnPrint"), form =>
+                {
+                    var tables = AssertShown(form);
+                    Assert.Equal(new[] { "Cola 12oz" }, Column(tables, "Product"));
+                    Assert.Equal(new[] { "4" }, Column(tables, "CountQty"));
+                }));
         }
 }
 }
