@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -194,5 +195,92 @@ namespace UserInterface.Tests
 
             Assert.Equal(new[] { 1, 2 }, Server.GetMenu(id).Products.Select(p => p.ProductId));
         }
+
+        /// <summary>
+        /// Candy bar is swapped for potato chips in the two machines ticked on its list, the swap confirmed: their planograms hold
+        /// potato chips where they held candy bar and their other lanes as they were. The machines are given candy bar back after.
+        /// </summary>
+        [Fact]
+        public void BulkProductSwapChangesTheTickedMachinesPlanograms()
+        {
+            try
+            {
+                FromMenu("mniBulkProductSwap", screen =>
+                {
+                    Enter(screen, "cmbProductGroup", 3);
+                    Enter(screen, "cmbProduct", 3);
+                    Call(screen, "LoadReport");
+                    var rows = Find<UltraGrid>(screen, "reportGrid").Rows;
+                    Assert.Equal(new object[] { "8850", "8851" }, rows.Cast<UltraGridRow>().Select(r => r.Cells["Asset #"].Value));
+                    foreach (UltraGridRow row in rows) row.Cells["Apply"].Value = true;
+                    Enter(screen, "cmbNewProduct", 2);
+                    // The swap confirmed, candy bar pulled rather than left to sell through.
+                    ServerFixture.Answer(DialogResult.Yes, DialogResult.No);
+                    Click(screen, "btnApply");
+
+                    Assert.Contains(ServerFixture.Messages, m => m.StartsWith("Confirm Product Swap") && m.Contains("in 2 machines"));
+                    Assert.Contains(ServerFixture.Messages, m => m.Contains("The product swap was successful."));
+                    Assert.Empty(Find<UltraGrid>(screen, "reportGrid").Rows);
+                });
+                foreach (var machine in new[] { 850, 851 })
+                    Assert.Equal(new object[] { 2, 1 }, Server.GetAsset(machine).Tables["MachineLane"].Rows.Cast<DataRow>().OrderBy(r => r["LaneIndex"]).Select(r => r["ProductId"]));
+            }
+            finally
+            {
+                ServerFixture.Answers.Clear();
+                Server.DoBulkProductSwap(2, 3, "<root><machine><id>850</id></machine><machine><id>851</id></machine></root>", "<root></root>", "<root></root>", false, true, false);
+            }
+        }
+
+        /// <summary>
+        /// A payment summary of two devices is imported from the file chosen in the screen's file dialog, then again with one device's
+        /// gross changed: the screen lists the two devices' period, matched to the machines of their asset numbers, the second
+        /// import's gross replacing the first's.
+        /// </summary>
+        [Fact]
+        public void CashlessImportKeepsEachDevicesPeriodOnce()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "cashless-850.xls");
+            Func<decimal, string> summary = gross => string.Join("\n", "Payment summary", "Device\tTerminal\tLocation\tAsset",
+                "VK850001\tT1\tStorage\t8850\t12\t12.50\t0\t12.50\t0.50\t0\t0\t0\t12.00\t0\t0\t11/2/2026 - 11/8/2026\tWeekly",
+                "VK850002\tT2\tStorage\t8851\t10\t" + gross.ToString(System.Globalization.CultureInfo.InvariantCulture) + "\t0\t0\t0\t0\t0\t0\t0\t0\t0\t11/2/2026 - 11/8/2026\tWeekly",
+                "Totals", "End of report");
+            ServerFixture.LeftOpen.Add(typeof(CashlessImportProgressDialog));
+            try
+            {
+                FromMenu("mniCashlessImport", screen =>
+                {
+                    foreach (var gross in new[] { 13.05m, 14.10m })
+                    {
+                        File.WriteAllText(file, summary(gross));
+                        ServerFixture.Messages.Clear();
+                        // The file is typed into the file dialog and opened.
+                        ServerFixture.Answers.Enqueue(dialog =>
+                        {
+                            Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                            Controls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                        });
+                        Click(screen, "btnImport");
+                        Until(() => ServerFixture.Messages.Any(m => m.Contains("The import was successful.")) && !Application.OpenForms.OfType<CashlessImportProgressDialog>().Any());
+                        Assert.Contains(ServerFixture.Messages, m => m.Contains("Found 2 transaction(s)."));
+                    }
+
+                    var rows = Find<UltraGrid>(screen, "grid").Rows.Cast<UltraGridRow>().Select(r => (Cytatra.VendSys.Model.Imports.CashlessImport)r.ListObject).OrderBy(c => c.DeviceNumber).ToList();
+                    Assert.Equal(new[] { "VK850001", "VK850002" }, rows.Select(c => c.DeviceNumber));
+                    Assert.Equal(new decimal?[] { 12.50m, 14.10m }, rows.Select(c => c.GrossRevenue));
+                    Assert.Equal(new[] { "8850 Snack 5-wide", "8851 Snack 5-wide" }, rows.Select(c => c.VendSysAsset));
+                });
+            }
+            finally
+            {
+                ServerFixture.LeftOpen.Remove(typeof(CashlessImportProgressDialog));
+                ServerFixture.Answers.Clear();
+                File.Delete(file);
+                foreach (var import in Server.GetCashlessImports(new DateTime(2026, 11, 2), new DateTime(2026, 11, 8), false).Where(c => c.DeviceNumber.StartsWith("VK850")))
+                    Server.DeleteCashlessImport(import);
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Controls(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
     }
 }

@@ -106,6 +106,10 @@ namespace Cytatra.VendSys.UserInterface
                     return;
                 }
 
+                // The progress dialog exists before the import's thread reports to it.
+                progressDlg = new CashlessImportProgressDialog();
+                progressDlg.Canceled += new System.Action(progressDlg_Canceled);
+
                 // threadstart
                 Thread t = new Thread(new ParameterizedThreadStart(DoExcelImport));
                 t.Start(fileDlg.FileName);
@@ -250,8 +254,6 @@ namespace Cytatra.VendSys.UserInterface
 
         private void ShowProgressDialog()
         {
-            progressDlg = new CashlessImportProgressDialog();
-            progressDlg.Canceled += new System.Action(progressDlg_Canceled);
             progressDlg.ShowDialog(this);
         }
 
