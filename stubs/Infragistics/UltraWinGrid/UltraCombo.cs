@@ -156,6 +156,9 @@ namespace Infragistics.Win.UltraWinGrid
             box.KeyDown += (s, e) => OnKeyDown(e);
             box.KeyUp += (s, e) => OnKeyUp(e);
             box.KeyPress += (s, e) => OnKeyPress(e);
+            // No row selected, the value is null, and a binding hands null on to its source, as Windows Forms does (Mono's binding
+            // would hand on its DataSourceNullValue, DBNull, which a nullable property cannot take).
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding binding && binding.PropertyName == "Value") binding.DataSourceNullValue = null; };
         }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); box.Focus(); }

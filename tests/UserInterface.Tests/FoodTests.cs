@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Food;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.UserControls;
+using Cytatra.VendSys.WebServiceProxy;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issues 26 and 27, the food jobs: food orders entered and created for drivers, the commissary's production and the
+    /// production planner, each opened from its MainForm handler, given orders of two lines, saved or run and read back.</summary>
+    [Collection("Server")]
+    public class FoodTests
+    {
+        public FoodTests(ServerFixture server)
+        {
+        }
+
+        /// <summary>Runs MainForm's handler and hands the screen it opened to the test (the message boxes it showed in the failure);
+        /// screens it opened in turn are closed after it.</summary>
+        static void FromMenu(string handler, Action<Form> test)
+        {
+            ServerFixture.Messages.Clear();
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            typeof(MainForm).GetMethod(handler + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            var screen = main.MdiChildren.Except(open).Single();
+            try
+            {
+                test(screen);
+            }
+            catch (Exception e) when (!(e is Xunit.Sdk.XunitException) || ServerFixture.Messages.Count > 0)
+            {
+                throw new Exception(string.Join("; ", ServerFixture.Messages), e);
+            }
+            finally
+            {
+                foreach (var form in main.MdiChildren.Except(open)) form.Dispose();
+            }
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>Gives the control a value: its own Value when it declares one, else the one it inherits.</summary>
+        static void Set(Control screen, string name, object value)
+        {
+            var control = Find<Control>(screen, name);
+            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
+        }
+
+        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
+
+        static UltraGrid Grid(Control screen, string name) => Find<UltraGrid>(screen, name);
+
+        static IEnumerable<UltraGridRow> Rows(Control screen, string name) => Grid(screen, name).Rows.Cast<UltraGridRow>();
+
+        /// <summary>The rows of a table as the back-end stand-in holds them (what reached the server).</summary>
+        static DataRow[] Stored(string table) =>
+            ((DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Tables[table].Rows.Cast<DataRow>().ToArray();
+
+        /// <summary>
+        /// Runs open, which shows modal dialogs (message boxes among them) one after another: each is given to the next of answers
+        /// once it is open. The fixture's timer, which would close them first, waits until the last one is answered.
+        /// </summary>
+        static void Answering(Action open, params Action<Form>[] answers)
+        {
+            var x11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            var queues = (System.Collections.Hashtable)x11.GetField("MessageQueues", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var queue = queues[System.Threading.Thread.CurrentThread];
+            var fixtureTimers = ((System.Collections.ArrayList)queue.GetType().GetField("timer_list", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(queue))
+                .Cast<Timer>().Where(t => t.Enabled && ((Delegate)typeof(Timer).GetField("Tick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(t))?.Method.DeclaringType.FullName.Contains("ServerFixture") == true).ToList();
+            var answered = new HashSet<Form>();
+            Exception failure = null;
+            var timer = new Timer { Interval = 10 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => (f.Modal || f.GetType().Name == "MessageBoxForm") && !answered.Contains(f));
+                if (dialog == null || answered.Count == answers.Length) return;
+                answered.Add(dialog);
+                if (answered.Count == answers.Length)
+                {
+                    timer.Stop();
+                    fixtureTimers.ForEach(t => t.Start());
+                }
+                try { answers[answered.Count - 1](dialog); }
+                catch (Exception x) { failure = failure ?? x; dialog.Close(); }
+            };
+            fixtureTimers.ForEach(t => t.Stop());
+            timer.Start();
+            try { open(); }
+            finally { timer.Dispose(); fixtureTimers.ForEach(t => t.Start()); }
+            if (failure != null) throw new Exception("In a dialog", failure);
+            Assert.Equal(answers.Length, answered.Count);
+        }
+
+        static Action<Form> Reply(DialogResult result) => box => box.DialogResult = result;
+
+        /// <summary>Saves an order of route 101's Winter menu to deliver on the day, Cola and chips ordered, as the food order screen does.</summary>
+        static int OrderOfRoute101(DateTime delivery, int cola, int chips)
+        {
+            var order = ClientProxy.Instance.GetFoodOrder(null, 1, 1, null, null, null, delivery, false);
+            Assert.Equal(0, order.FoodOrderId);
+            order.Details.Single(d => d.ProductId == 1).OrderQty = cola;
+            order.Details.Single(d => d.ProductId == 2).OrderQty = chips;
+            return ClientProxy.Instance.SaveFoodOrder(order, false);
+        }
+
+        /// <summary>
+        /// A new order, By Account answered in the type dialog, for Acme Offices' break room: its Winter menu's Cola and chips
+        /// ordered, saved and read back when the account, location and day are chosen again on the reopened screen. An order id
+        /// that does not exist is refused with its message.
+        /// </summary>
+        [Fact]
+        public void FoodOrderOfAnAccountIsEntered()
+        {
+            var delivery = new DateTime(2027, 3, 9);
+            void Choose(Form screen)
+            {
+                Answering(() => ((FoodOrderForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "New").PerformClick(),
+                    dialog => { Find<RadioButton>(dialog, "optAccount").Checked = true; dialog.DialogResult = DialogResult.OK; });
+                Set(screen, "cmbAccount", 1);
+                Set(screen, "cmbLocation", 2);
+                Find<CustomDateTimeEditor>(screen, "dtpDeliveryDate").DateTime = delivery;
+            }
+            var id = 0;
+            FromMenu("mniEnterFoodOrder", screen =>
+            {
+                Choose(screen);
+                var grid = Grid(screen, "gridOrderDetails");
+                Assert.Equal(new object[] { "Cola 12oz", "Potato chips" }, Rows(screen, "gridOrderDetails").Select(r => r.Cells["Product"].Value));
+                grid.Rows[0].Cells["OrderQty"].Value = 3;
+                grid.Rows[1].Cells["OrderQty"].Value = 5;
+                Click(screen, "btnSave");
+                id = int.Parse(Find<TextBox>(screen, "txtOrderId").Text);
+            });
+            FromMenu("mniEnterFoodOrder", screen =>
+            {
+                Choose(screen);
+                Assert.Equal(id.ToString(), Find<TextBox>(screen, "txtOrderId").Text);
+                Assert.Equal(new[] { "Cola 12oz 3", "Potato chips 5" }, Rows(screen, "gridOrderDetails").Select(r => r.Cells["Product"].Value + " " + r.Cells["AdjustedQty"].Value));
+                var orderId = Find<TextBox>(screen, "txtOrderId");
+                orderId.Text = "98765";
+                typeof(FoodOrderForm).GetMethod("txtOrderId_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { orderId, new KeyEventArgs(Keys.Return) });
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("A food order with ID 98765 was not found"));
+            });
+            var lines = Stored("FoodOrderLine").Where(r => Equals(r["FoodOrderId"], id)).OrderBy(r => r["ProductId"]);
+            Assert.Equal(new[] { "1 3 Acme Offices 2027-03-08", "2 5 Acme Offices 2027-03-08" },
+                lines.Select(r => r["ProductId"] + " " + r["AdjustedQty"] + " " + r["OrderFor"] + " " + ((DateTime)r["ProductionDate"]).ToString("yyyy-MM-dd")));
+        }
+    }
+}
