@@ -90,13 +90,19 @@ namespace VendSysServer
                 DeliveryDate = deliveryDate ?? DateTime.Today, FoodOrderStatusId = (int)FoodOrderStatus.Open, Details = new BindingList<FoodOrderDetailModel>(),
             };
             Describe(model);
+            AddMenuProducts(model);
+            return model;
+        }
+
+        /// <summary>A detail without quantities for each product of the order's menu it does not hold.</summary>
+        static void AddMenuProducts(FoodOrderModel model)
+        {
             foreach (var product in MenuProducts(model.MenuId).Where(p => model.Details.All(d => !Equals(d.ProductId, p["ProductId"]))))
                 model.Details.Add(new FoodOrderDetailModel
                 {
                     RouteId = model.RouteId, AssetId = model.AssetId, AccountId = model.AccountId, LocationId = model.LocationId, FoodOrderId = model.FoodOrderId, DeliveryDate = model.DeliveryDate,
                     ProductId = (int)product["ProductId"], Product = product["Product"] as string, Number = product["ProductNumber"] as string, Group = product["Group"] as string,
                 });
-            return model;
         }
 
         /// <summary>
@@ -152,7 +158,8 @@ namespace VendSysServer
         /// <summary>
         /// The orders of the warehouse's routes (or the route) and menu (0: all) delivered in the dates: the stored ones of the
         /// statuses asked for (open and adjusted; delivered and canceled), those without any quantity only when asked for, and,
-        /// for each route the menu is served on (RouteMenu) and each day, its route order when it is not yet created (no id).
+        /// for each route the menu is served on (RouteMenu) and each day, its route order when it is not yet created (no id; the
+        /// menu's products without quantities, as it would be created and printed blank).
         /// A summary a route and day counts its orders and the ones created.
         /// </summary>
         static DriverFoodOrdersModel GetDriverFoodOrders(object[] args)
@@ -171,6 +178,7 @@ namespace VendSysServer
                         {
                             var order = new FoodOrderModel { RouteId = (int)route["Id"], MenuId = (int)routeMenu["MenuId"], DeliveryDate = day, Details = new BindingList<FoodOrderDetailModel>() };
                             Describe(order);
+                            AddMenuProducts(order);
                             order.Status = "Not created";
                             orders.Add(order);
                         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -104,6 +103,14 @@ namespace UserInterface.Tests
 
         static Action<Form> Reply(DialogResult result) => box => box.DialogResult = result;
 
+        /// <summary>Ticks the row's Include, as the user does: the value, then the grid's CellChange.</summary>
+        static void Include(Form screen, UltraGridRow row)
+        {
+            row.Cells["Include"].Value = true;
+            var grid = Grid(screen, "gridOrders");
+            ((Delegate)typeof(UltraGrid).GetField("CellChange", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid)).DynamicInvoke(grid, new CellEventArgs(row.Cells["Include"]));
+        }
+
         /// <summary>Saves an order of route 101's Winter menu to deliver on the day, Cola and chips ordered, as the food order screen does.</summary>
         static int OrderOfRoute101(DateTime delivery, int cola, int chips)
         {
@@ -155,6 +162,131 @@ namespace UserInterface.Tests
             var lines = Stored("FoodOrderLine").Where(r => Equals(r["FoodOrderId"], id)).OrderBy(r => r["ProductId"]);
             Assert.Equal(new[] { "1 3 Acme Offices 2027-03-08", "2 5 Acme Offices 2027-03-08" },
                 lines.Select(r => r["ProductId"] + " " + r["AdjustedQty"] + " " + r["OrderFor"] + " " + ((DateTime)r["ProductionDate"]).ToString("yyyy-MM-dd")));
+        }
+
+        /// <summary>
+        /// Route 101's Winter menu order of a day, listed not yet created, is created with a line a menu product and its quantities
+        /// cut to 3 Cola and 5 chips: reloaded, and on the reopened screen, it is Adjusted with those lines. A from date before the
+        /// menu's rotation start is refused with its message.
+        /// </summary>
+        [Fact]
+        public void DriverFoodOrderIsCreatedAndCut()
+        {
+            Security.Permissions.Add(Permission.Food_FoodOrders_Create);
+            var delivery = new DateTime(2027, 3, 2);
+            UltraGridRow Load(Form screen, DateTime from)
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbFoodMenu", 1);
+                var dates = Find<DateRangeEditor>(screen, "dtpDateRange");
+                dates.FromDate = from;
+                dates.ToDate = delivery;
+                Click(screen, "btnLoadOrders");
+                return Rows(screen, "gridOrders").SingleOrDefault(r => Equals(r.Cells["Route"].Value, "Route 101"));
+            }
+            FromMenu("mniDriverFoodOrders", screen =>
+            {
+                Assert.Null(Load(screen, new DateTime(2026, 11, 20)));
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("rotation start date") && m.Contains("must be earlier than the from date"));
+                var row = Load(screen, delivery);
+                Assert.Equal("Not created", row.Cells["Status"].Value);
+                Include(screen, row);
+                Answering(() => Click(screen, "btnCreatePrint"), Reply(DialogResult.Yes), Reply(DialogResult.No));
+                // The order sheet printed lists its menu's products, blank.
+                var sheet = ServerFixture.Main().MdiChildren.OfType<FoodOrdersPrintForm>().Single();
+                Assert.Equal(new[] { "Cola 12oz ", "Potato chips " }, ((System.Collections.IEnumerable)typeof(FoodOrdersPrintForm).GetField("model", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sheet))
+                    .Cast<Cytatra.VendSys.UserInterface.Classes.FoodOrder>().Select(l => l.Product + " " + l.OrderQty));
+                // Created, its lines have no quantities yet: listed with the orders of none.
+                Find<CheckBox>(screen, "chkIncludeZeroQuantities").Checked = true;
+                row = Load(screen, delivery);
+                Assert.Equal("Open 0", row.Cells["Status"].Value + " " + row.Cells["AdjustedQty"].Value);
+                Include(screen, row);
+                Answering(() => Click(screen, "btnEditCuts"), cuts =>
+                {
+                    foreach (var (product, qty) in new[] { (0, 3), (1, 5) })
+                    {
+                        var products = Grid(cuts, "gridProducts");
+                        products.ActiveRow = products.Rows[product];
+                        Grid(cuts, "gridOrders").Rows.Single().Cells["AdjustedQty"].Value = qty;
+                    }
+                    Click(cuts, "btnSave");
+                });
+                row = Rows(screen, "gridOrders").Single(r => Equals(r.Cells["Route"].Value, "Route 101"));
+                Assert.Equal("Adjusted 8", row.Cells["Status"].Value + " " + row.Cells["AdjustedQty"].Value);
+            });
+            var id = 0;
+            FromMenu("mniDriverFoodOrders", screen =>
+            {
+                var order = (FoodOrderModel)Load(screen, delivery).ListObject;
+                id = order.FoodOrderId.Value;
+                Assert.Equal(new[] { "Cola 12oz 0 3", "Potato chips 0 5" }, order.Details.Select(d => d.Product + " " + d.OrderQty + " " + d.AdjustedQty));
+            });
+            Assert.Equal(new object[] { 3, 5 }, Stored("FoodOrderLine").Where(r => Equals(r["FoodOrderId"], id)).OrderBy(r => r["ProductId"]).Select(r => r["AdjustedQty"]));
+        }
+
+        /// <summary>
+        /// The commissary makes for the 16th what the Winter menu's orders of that day hold (not the 17th's): 4 Cola and 6 chips,
+        /// made on the 15th as labelled food items; the reopened screen shows them made. Made without an expiry date is refused
+        /// with its message.
+        /// </summary>
+        [Fact]
+        public void CommissaryProducesTheDaysOrders()
+        {
+            OrderOfRoute101(new DateTime(2027, 3, 16), 4, 6);
+            OrderOfRoute101(new DateTime(2027, 3, 17), 20, 20);
+            void Open(Form screen)
+            {
+                Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2027, 3, 15);
+                Find<CustomDateTimeEditor>(screen, "dtpServiceDate").DateTime = new DateTime(2027, 3, 16);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbWarehouseSection", 1);
+                Set(screen, "cmbMenu", 1);
+            }
+            FromMenu("mniCommissaryProduction", screen =>
+            {
+                Open(screen);
+                var grid = Grid(screen, "gridProducts");
+                Assert.Equal(new[] { "Cola 12oz 4", "Potato chips 6" }, Rows(screen, "gridProducts").Select(r => r.Cells["Product"].Value + " " + r.Cells["OrderQty"].Value));
+                grid.Rows[0].Cells["QtyProduced"].Value = 4;
+                grid.Rows[1].Cells["QtyProduced"].Value = 6;
+                Click(screen, "btnPrintLabels");
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("Please enter an expiry date for Cola 12oz"));
+                grid.Rows[0].Cells["ExpiryDate"].Value = new DateTime(2027, 3, 20);
+                grid.Rows[1].Cells["ExpiryDate"].Value = new DateTime(2027, 3, 18);
+                Answering(() => Click(screen, "btnPrintLabels"), Reply(DialogResult.Yes), labels => labels.Close());
+            });
+            FromMenu("mniCommissaryProduction", screen =>
+            {
+                Open(screen);
+                Assert.Equal(new[] { "Cola 12oz 4 2027-03-20", "Potato chips 6 2027-03-18" },
+                    Rows(screen, "gridProducts").Select(r => r.Cells["Product"].Value + " " + r.Cells["QtyProduced"].Value + " " + ((DateTime)r.Cells["ExpiryDate"].Value).ToString("yyyy-MM-dd")));
+            });
+            var items = Stored("FoodItem").Where(r => Equals(r["WarehouseId"], 1) && Equals(r["ManufacturedDate"], new DateTime(2027, 3, 15))).ToList();
+            Assert.Equal(new[] { "1 4", "2 6" }, items.GroupBy(r => r["ProductId"]).OrderBy(g => g.Key).Select(g => g.Key + " " + g.Count()));
+        }
+
+        /// <summary>
+        /// The production planner plans the Main Warehouse's production of the 23rd from the orders delivered the next day (not
+        /// those of the day after): 6 Cola in one basket and 9 chips in three, on the menu products' production line.
+        /// </summary>
+        [Fact]
+        public void ProductionIsPlannedFromTheOrders()
+        {
+            Security.Permissions.Add(Permission.FoodProductionPlanner);
+            OrderOfRoute101(new DateTime(2027, 3, 24), 6, 9);
+            OrderOfRoute101(new DateTime(2027, 3, 25), 30, 30);
+            FromMenu("nmiFoodProductionPlanner", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2027, 3, 23);
+                Find<CustomDateTimeEditor>(screen, "dtpOrderFromDate").DateTime = new DateTime(2027, 3, 24);
+                Find<CustomDateTimeEditor>(screen, "dtpOrderToDate").DateTime = new DateTime(2027, 3, 24);
+                Click(screen, "btnRefresh");
+                var line = Find<Control>(screen, "foodOrderPanel").Controls.Cast<FoodProductionDetailColumn>().Single();
+                Assert.Equal("Sandwich line", line.DataSource.FoodProductionLineDescription);
+                Assert.Equal(new[] { "Cola 12oz 6 1 None", "Potato chips 9 3 Soy" }, Rows(line, "gridProducts").Select(r => (Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel)r.ListObject)
+                    .Select(d => d.ProductDescription + " " + d.Qty + " " + d.Baskets + " " + d.Allergens));
+            });
         }
     }
 }
