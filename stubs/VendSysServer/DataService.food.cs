@@ -246,6 +246,42 @@ namespace VendSysServer
         }
 
         /// <summary>
+        /// Issues the orders' adjusted quantities as the options ask, each a transfer of the order's delivery date: what the
+        /// commissary makes comes into the route's warehouse (Manufactured, made the day before), the lines for the route go from the
+        /// warehouse to its truck (RouteRequisition), those for an account are invoiced to it (SalesInvoice), those for another
+        /// warehouse are transferred (InterWarehouseTransfer). The order keeps its transfers' ids and is Delivered; an order
+        /// already delivered or canceled is not issued again.
+        /// </summary>
+        static object ProcessFoodOrders(object[] args)
+        {
+            bool manufactured = (bool)args[1], requisitions = (bool)args[2], transfers = (bool)args[3], invoices = (bool)args[4];
+            foreach (var order in OrderIds((string)args[5]).Select(id => RowOf("FoodOrder", id)).Where(o => (int)o["FoodOrderStatusId"] <= (int)FoodOrderStatus.Adjusted))
+            {
+                var lines = OrderLines(order["Id"]).Where(l => (int)l["AdjustedQty"] > 0).ToList();
+                var warehouseId = (int)RowOf("Route", order["RouteId"])["WarehouseId"];
+                var day = (DateTime)order["DeliveryDate"];
+                int? Issue(bool asked, TransferType type, Func<DataRow, bool> of, Action<Cytatra.VendSys.Model.Inventory.InvTransferModel> to)
+                {
+                    var issued = lines.Where(l => asked && of(l)).ToList();
+                    if (issued.Count == 0) return null;
+                    var transfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel
+                    {
+                        TransferType = type, TransferStatus = TransferStatus.Open, TransferDate = day, DeliveryDate = day,
+                        DetailsToSave = issued.Select(l => new Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel { Id = (int)l["ProductId"], Qty = (int)l["AdjustedQty"] }).ToList(),
+                    };
+                    to(transfer);
+                    return SaveInvTransfer(transfer).Id;
+                }
+                order["Manufactured_InvTransferId"] = (object)Issue(manufactured, TransferType.Manufactured, l => true, t => { t.Dest_WarehouseId = warehouseId; t.ProductionDate = day.AddDays(-1); }) ?? DBNull.Value;
+                order["Requisition_InvTransferId"] = (object)Issue(requisitions, TransferType.RouteRequisition, l => Equals(l["IsRequisition"], true), t => { t.Source_WarehouseId = warehouseId; t.Dest_RouteId = (int)order["RouteId"]; }) ?? DBNull.Value;
+                order["SalesInvoice_InvTransferId"] = (object)Issue(invoices, TransferType.SalesInvoice, l => Equals(l["IsInvoice"], true), t => { t.Source_WarehouseId = warehouseId; t.AccountId = order["AccountId"] as int?; t.LocationId = order["LocationId"] as int?; }) ?? DBNull.Value;
+                order["WarehouseTransfer_InvTransferId"] = (object)Issue(transfers, TransferType.InterWarehouseTransfer, l => Equals(l["IsTransfer"], true), t => t.Source_WarehouseId = warehouseId) ?? DBNull.Value;
+                order["FoodOrderStatusId"] = (int)FoodOrderStatus.Delivered;
+            }
+            return null;
+        }
+
+        /// <summary>
         /// What the commissary makes of the menu for the service (delivery) date: each product the warehouse's open orders of the
         /// menu hold for the day, with its group, how many routes and machines ordered it and the adjusted quantity in all, and
         /// what was made of it (CommissaryProduction, by CreateCommissaryLabels on the day before) with its expiry date.

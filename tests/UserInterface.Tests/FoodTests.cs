@@ -101,7 +101,12 @@ namespace UserInterface.Tests
             Assert.Equal(answers.Length, answered.Count);
         }
 
-        static Action<Form> Reply(DialogResult result) => box => box.DialogResult = result;
+        /// <summary>Answers the message box, which must tell the text.</summary>
+        static Action<Form> Told(string text, DialogResult reply = DialogResult.OK) => box =>
+        {
+            Assert.Contains(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(box)), m => m?.Contains(text) == true);
+            box.DialogResult = reply;
+        };
 
         /// <summary>Ticks the row's Include, as the user does: the value, then the grid's CellChange.</summary>
         static void Include(Form screen, UltraGridRow row)
@@ -165,14 +170,15 @@ namespace UserInterface.Tests
         }
 
         /// <summary>
-        /// Route 101's Winter menu order of a day, listed not yet created, is created with a line a menu product and its quantities
-        /// cut to 3 Cola and 5 chips: reloaded, and on the reopened screen, it is Adjusted with those lines. A from date before the
-        /// menu's rotation start is refused with its message.
+        /// Route 101's Winter menu order of a day, listed not yet created, is created with a line a menu product, its quantities cut
+        /// to 3 Cola and 5 chips and processed: the route's requisition gives them to its truck, and on the reopened screen the order
+        /// is Delivered with those lines. A from date before the menu's rotation start is refused with its message.
         /// </summary>
         [Fact]
         public void DriverFoodOrderIsCreatedAndCut()
         {
-            Security.Permissions.Add(Permission.Food_FoodOrders_Create);
+            foreach (var permission in new[] { Permission.Food_FoodOrders_Create, Permission.Food_Processes_ProcessInventory, Permission.Food_Orders_ProcessFoodOrders, Permission.PROCESS_IM_ISSUE_CASH_SALE_2_ROUTE_OPTION })
+                Security.Permissions.Add(permission);
             var delivery = new DateTime(2027, 3, 2);
             UltraGridRow Load(Form screen, DateTime from)
             {
@@ -191,7 +197,7 @@ namespace UserInterface.Tests
                 var row = Load(screen, delivery);
                 Assert.Equal("Not created", row.Cells["Status"].Value);
                 Include(screen, row);
-                Answering(() => Click(screen, "btnCreatePrint"), Reply(DialogResult.Yes), Reply(DialogResult.No));
+                Answering(() => Click(screen, "btnCreatePrint"), Told("Create 1 food orders?", DialogResult.Yes), Told("Exclude orders with no quantity?", DialogResult.No));
                 // The order sheet printed lists its menu's products, blank.
                 var sheet = ServerFixture.Main().MdiChildren.OfType<FoodOrdersPrintForm>().Single();
                 Assert.Equal(new[] { "Cola 12oz ", "Potato chips " }, ((System.Collections.IEnumerable)typeof(FoodOrdersPrintForm).GetField("model", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sheet))
@@ -213,15 +219,26 @@ namespace UserInterface.Tests
                 });
                 row = Rows(screen, "gridOrders").Single(r => Equals(r.Cells["Route"].Value, "Route 101"));
                 Assert.Equal("Adjusted 8", row.Cells["Status"].Value + " " + row.Cells["AdjustedQty"].Value);
+                Include(screen, row);
+                Answering(() => Click(screen, "btnProcessInventory"), dialog =>
+                {
+                    Find<CheckBox>(dialog, "chkIssueRouteReq").Checked = true;
+                    Click(dialog, "btnProcess");
+                }, Told("The orders were processed successfully."));
             });
             var id = 0;
             FromMenu("mniDriverFoodOrders", screen =>
             {
                 var order = (FoodOrderModel)Load(screen, delivery).ListObject;
                 id = order.FoodOrderId.Value;
+                Assert.Equal("Delivered", order.Status);
                 Assert.Equal(new[] { "Cola 12oz 0 3", "Potato chips 0 5" }, order.Details.Select(d => d.Product + " " + d.OrderQty + " " + d.AdjustedQty));
             });
             Assert.Equal(new object[] { 3, 5 }, Stored("FoodOrderLine").Where(r => Equals(r["FoodOrderId"], id)).OrderBy(r => r["ProductId"]).Select(r => r["AdjustedQty"]));
+            // The route's truck was given them from the warehouse.
+            var requisition = ClientProxy.Instance.GetInvTransferRequest(new Cytatra.VendSys.Model.Requests.GetInvTransferRequest { Id = (int)Stored("FoodOrder").Single(r => Equals(r["Id"], id))["Requisition_InvTransferId"] });
+            Assert.Equal(TransferType.RouteRequisition + " 1 1", requisition.TransferType + " " + requisition.Source_WarehouseId + " " + requisition.Dest_RouteId);
+            Assert.Equal(new int?[] { 3, 5 }, requisition.Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.Qty));
         }
 
         /// <summary>
@@ -253,7 +270,11 @@ namespace UserInterface.Tests
                 Assert.Contains(ServerFixture.Messages, m => m.Contains("Please enter an expiry date for Cola 12oz"));
                 grid.Rows[0].Cells["ExpiryDate"].Value = new DateTime(2027, 3, 20);
                 grid.Rows[1].Cells["ExpiryDate"].Value = new DateTime(2027, 3, 18);
-                Answering(() => Click(screen, "btnPrintLabels"), Reply(DialogResult.Yes), labels => labels.Close());
+                Answering(() => Click(screen, "btnPrintLabels"), Told("Create 10 food items and print commissary labels?", DialogResult.Yes), labels =>
+                {
+                    Assert.IsType<PrintCommissaryLabelsForm>(labels);
+                    labels.Close();
+                });
             });
             FromMenu("mniCommissaryProduction", screen =>
             {
