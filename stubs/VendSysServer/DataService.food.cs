@@ -305,6 +305,30 @@ namespace VendSysServer
         }
 
         /// <summary>
+        /// The commissary's sheet of each product to make, sent as &lt;root&gt;&lt;p&gt;&lt;id&gt;..&lt;/id&gt;&lt;qty&gt;..&lt;/qty&gt;&lt;expires&gt;..&lt;/expires&gt;&lt;/p&gt;...: its
+        /// group, shelf life (FoodProduct), expiry date, the quantity to make and what it costs (its group's cost each).
+        /// </summary>
+        static List<CommissaryOrderSheetModel> GetCommissaryOrderSheets(object[] args)
+        {
+            var document = new System.Xml.XmlDocument();
+            document.LoadXml((string)args[2]);
+            return document.DocumentElement.ChildNodes.Cast<System.Xml.XmlNode>().Select(made =>
+            {
+                int productId = int.Parse(made["id"].InnerText), qty = int.Parse(made["qty"].InnerText);
+                var product = RowOf("Product", productId);
+                var group = RowOf("ProductGroup", product["ProductGroupId"]);
+                var food = Table("FoodProduct").Rows.Cast<DataRow>().FirstOrDefault(f => Equals(f["ProductId"], productId));
+                return new CommissaryOrderSheetModel
+                {
+                    ProductId = productId, Group = group?["Description"] as string, Product = (string)product["Description"], ShelfLifeDays = food?["ShelfLifeDays"] as int?,
+                    ExpiryDate = DateTime.Parse(made["expires"].InnerText, System.Globalization.CultureInfo.CurrentCulture), ProductionQty = qty,
+                    Cost = qty * (group == null || group.IsNull("Cost") ? 0 : Convert.ToDecimal(group["Cost"])),
+                    Ingredients = new List<CommissaryOrderSheetIngredientModel>(), Tasks = new List<CommissaryOrderSheetLaborTaskModel>(),
+                };
+            }).ToList();
+        }
+
+        /// <summary>
         /// The products made, sent as &lt;root&gt;&lt;p&gt;&lt;id&gt;..&lt;/id&gt;&lt;qty&gt;..&lt;/qty&gt;&lt;expires&gt;..&lt;/expires&gt;&lt;/p&gt;...: each one's
         /// quantity, made on the production date in the warehouse (and section) of the menu, is kept (CommissaryProduction) and
         /// made into as many food items (CreateFoodProducts), one label each with its barcode and expiry date.

@@ -243,7 +243,7 @@ namespace UserInterface.Tests
 
         /// <summary>
         /// The commissary makes for the 16th what the Winter menu's orders of that day hold (not the 17th's): 4 Cola and 6 chips,
-        /// made on the 15th as labelled food items; the reopened screen shows them made. Made without an expiry date is refused
+        /// their order sheets printed and made on the 15th as labelled food items; the reopened screen shows them made. Made without an expiry date is refused
         /// with its message.
         /// </summary>
         [Fact]
@@ -270,6 +270,13 @@ namespace UserInterface.Tests
                 Assert.Contains(ServerFixture.Messages, m => m.Contains("Please enter an expiry date for Cola 12oz"));
                 grid.Rows[0].Cells["ExpiryDate"].Value = new DateTime(2027, 3, 20);
                 grid.Rows[1].Cells["ExpiryDate"].Value = new DateTime(2027, 3, 18);
+                Answering(() => Click(screen, "btnPrintOrderSheet"), sheets =>
+                {
+                    var list = (System.Collections.IEnumerable)Find<Microsoft.Reporting.WinForms.ReportViewer>(sheets, "reportViewer").LocalReport.DataSources[0].Value;
+                    Assert.Equal(new[] { "Cola 12oz 4 1.40 2027-03-20", "Potato chips 6 1.80 2027-03-18" }, list.Cast<Cytatra.VendSys.Model.Commissary.CommissaryOrderSheetModel>()
+                        .Select(p => p.Product + " " + p.ProductionQty + " " + p.Cost.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + p.ExpiryDate.Value.ToString("yyyy-MM-dd")));
+                    sheets.Close();
+                });
                 Answering(() => Click(screen, "btnPrintLabels"), Told("Create 10 food items and print commissary labels?", DialogResult.Yes), labels =>
                 {
                     Assert.IsType<PrintCommissaryLabelsForm>(labels);
