@@ -26,5 +26,18 @@ namespace VendSysServer
                     .Select(r => (RoutePickSheetsLineItem)ToModel(typeof(RoutePickSheetsLineItem), r)).ToList()
             };
         }
-    }
+    
+        /// <summary>
+        /// The service cards' details (ServiceCardDetailReport rows, its totals after): a visit asked for by its restock id (the service
+        /// cards screen's print) is that visit's card whatever the dates; else the cards the region, warehouse, route and dates select.
+        /// </summary>
+        static DataSet GetServiceCardDetailReport(object[] args)
+        {
+            var table = Table("ServiceCardDetailReport");
+            var names = new[] { "regionId", "warehouseId", "routeId", "fromDate", "toDate", "includeOption", "restockId" };
+            bool matches(DataRow row, DataTable of) => names.Select((name, i) => new { name, value = args[i + 1] })
+                .Where(a => (int)args[7] <= 0 || a.name == "restockId").All(a => Matches(row, a.name, a.value, of));
+            return (DataSet)Answer(typeof(DataSet), table, table.Rows.Cast<DataRow>().Where(r => matches(r, table)).ToArray(), "ServiceCardDetailReport", matches, new string[0]);
+        }
+}
 }
