@@ -113,7 +113,7 @@ namespace UserInterface.Tests
                 Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
                 var id = Convert.ToInt32(readBack().Tables[0].Rows.Cast<DataRow>().Single(r => Equals(r["Description"], fields[1]))["Id"]);
 
-                Assert.Single(Questions.Answer(DialogResult.Yes, () => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "Delete").PerformClick()));
+                Assert.Single(AnswerQuestions(DialogResult.Yes, () => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "Delete").PerformClick()));
 
                 var all = readBack().Tables[0].Rows.Cast<DataRow>();
                 Assert.False((bool)all.Single(r => Convert.ToInt32(r["Id"]) == id)["Active"], string.Join("; ", ServerFixture.Messages));

@@ -151,7 +151,7 @@ namespace UserInterface.Tests
             FromMenuQuietly("mniConfirmInventoryTransactionsOcs", screen =>
             {
                 LoadSalesInvoices(screen);
-                var asked = Questions.Answer(DialogResult.OK, () => Find<Button>(screen, "btnConfirm").PerformClick());
+                var asked = AnswerQuestions(DialogResult.OK, () => Find<Button>(screen, "btnConfirm").PerformClick());
                 Assert.Contains("Please check at least one transaction to be confirmed", Assert.Single(asked));
             });
         }
@@ -220,45 +220,13 @@ namespace UserInterface.Tests
                 Find<CheckBox>(screen, "chkEmailInvoices").Checked = false;
                 Choose(screen, "cmbIntegrator", i => i.ListObject.GetType() == integrator);
 
-                var asked = Questions.Answer(DialogResult.Yes, () => Find<Button>(screen, "btnConfirm").PerformClick());
+                var asked = AnswerQuestions(DialogResult.Yes, () => Find<Button>(screen, "btnConfirm").PerformClick());
                 foreach (var results in ServerFixture.Main().MdiChildren.Where(f => f.GetType().Name == "IntegrationResultsForm")) results.Dispose();
                 Assert.Equal(2, asked.Count);
                 check();
                 var open = Server.GetOpenInvTransfers(1, 1, 6, new DateTime(2026, 12, 8), new DateTime(2026, 12, 12), true, false, true, true, false, null).Tables[0];
                 Assert.Equal(new[] { 6001, 6002 }, open.Rows.Cast<DataRow>().Select(r => (int)r["Id"]));
             });
-        }
-    }
-
-    /// <summary>Answers the questions (message boxes) an action asks. The fixture's timer, which closes every message box
-    /// as Cancel, is held meanwhile (found among the display's timers by its handler).</summary>
-    static class Questions
-    {
-        public static List<string> Answer(DialogResult answer, Action action)
-        {
-            var asked = new List<string>();
-            var queues = (System.Collections.Hashtable)typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11")
-                .GetField("MessageQueues", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            var fixtureTimers = queues.Values.Cast<object>().SelectMany(q => ((System.Collections.ArrayList)q.GetType().GetField("timer_list", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(q)).Cast<Timer>())
-                .Where(t => t.Enabled && ((EventHandler)typeof(Timer).GetField("Tick", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(t))?.GetInvocationList()
-                    .Any(d => d.Method.DeclaringType.FullName.StartsWith(typeof(ServerFixture).FullName)) == true).ToList();
-            EventHandler idle = (s, e) =>
-            {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None).ToList())
-                {
-                    asked.Add(string.Join(" ", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
-                    box.DialogResult = answer;
-                }
-            };
-            fixtureTimers.ForEach(t => t.Stop());
-            Application.Idle += idle;
-            try { action(); }
-            finally
-            {
-                Application.Idle -= idle;
-                fixtureTimers.ForEach(t => t.Start());
-            }
-            return asked;
         }
     }
 }

@@ -12,6 +12,7 @@ using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -24,89 +25,7 @@ namespace UserInterface.Tests
         {
         }
 
-        /// <summary>Runs MainForm's handler and hands the screen it opened to the test (the message boxes it showed in the failure);
-        /// screens it opened in turn are closed after it.</summary>
-        static void FromMenu(string handler, Action<Form> test)
-        {
-            ServerFixture.Messages.Clear();
-            var main = ServerFixture.Main();
-            var open = main.MdiChildren;
-            typeof(MainForm).GetMethod(handler + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
-            var screen = main.MdiChildren.Except(open).Single();
-            try
-            {
-                test(screen);
-            }
-            catch (Exception e) when (!(e is Xunit.Sdk.XunitException) || ServerFixture.Messages.Count > 0)
-            {
-                throw new Exception(string.Join("; ", ServerFixture.Messages), e);
-            }
-            finally
-            {
-                foreach (var form in main.MdiChildren.Except(open)) form.Dispose();
-            }
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
-        /// <summary>Gives the control a value: its own Value when it declares one, else the one it inherits.</summary>
-        static void Set(Control screen, string name, object value)
-        {
-            var control = Find<Control>(screen, name);
-            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
-        }
-
-        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
-
-        static UltraGrid Grid(Control screen, string name) => Find<UltraGrid>(screen, name);
-
         static IEnumerable<UltraGridRow> Rows(Control screen, string name) => Grid(screen, name).Rows.Cast<UltraGridRow>();
-
-        /// <summary>The rows of a table as the back-end stand-in holds them (what reached the server).</summary>
-        static DataRow[] Stored(string table) =>
-            ((DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Tables[table].Rows.Cast<DataRow>().ToArray();
-
-        /// <summary>
-        /// Runs open, which shows modal dialogs (message boxes among them) one after another: each is given to the next of answers
-        /// once it is open. The fixture's timer, which would close them first, waits until the last one is answered.
-        /// </summary>
-        static void Answering(Action open, params Action<Form>[] answers)
-        {
-            var x11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
-            var queues = (System.Collections.Hashtable)x11.GetField("MessageQueues", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var queue = queues[System.Threading.Thread.CurrentThread];
-            var fixtureTimers = ((System.Collections.ArrayList)queue.GetType().GetField("timer_list", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(queue))
-                .Cast<Timer>().Where(t => t.Enabled && ((Delegate)typeof(Timer).GetField("Tick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(t))?.Method.DeclaringType.FullName.Contains("ServerFixture") == true).ToList();
-            var answered = new HashSet<Form>();
-            Exception failure = null;
-            var timer = new Timer { Interval = 10 };
-            timer.Tick += (s, e) =>
-            {
-                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => (f.Modal || f.GetType().Name == "MessageBoxForm") && !answered.Contains(f));
-                if (dialog == null || answered.Count == answers.Length) return;
-                answered.Add(dialog);
-                if (answered.Count == answers.Length)
-                {
-                    timer.Stop();
-                    fixtureTimers.ForEach(t => t.Start());
-                }
-                try { answers[answered.Count - 1](dialog); }
-                catch (Exception x) { failure = failure ?? x; dialog.Close(); }
-            };
-            fixtureTimers.ForEach(t => t.Stop());
-            timer.Start();
-            try { open(); }
-            finally { timer.Dispose(); fixtureTimers.ForEach(t => t.Start()); }
-            if (failure != null) throw new Exception("In a dialog", failure);
-            Assert.Equal(answers.Length, answered.Count);
-        }
-
-        /// <summary>Answers the message box, which must tell the text.</summary>
-        static Action<Form> Told(string text, DialogResult reply = DialogResult.OK) => box =>
-        {
-            Assert.Contains(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(box)), m => m?.Contains(text) == true);
-            box.DialogResult = reply;
-        };
 
         /// <summary>Ticks the row's Include, as the user does: the value, then the grid's CellChange.</summary>
         static void Include(Form screen, UltraGridRow row)
@@ -144,7 +63,7 @@ namespace UserInterface.Tests
                 Find<CustomDateTimeEditor>(screen, "dtpDeliveryDate").DateTime = delivery;
             }
             var id = 0;
-            FromMenu("mniEnterFoodOrder", screen =>
+            FromHandler("mniEnterFoodOrder", screen =>
             {
                 Choose(screen);
                 var grid = Grid(screen, "gridOrderDetails");
@@ -154,7 +73,7 @@ namespace UserInterface.Tests
                 Click(screen, "btnSave");
                 id = int.Parse(Find<TextBox>(screen, "txtOrderId").Text);
             });
-            FromMenu("mniEnterFoodOrder", screen =>
+            FromHandler("mniEnterFoodOrder", screen =>
             {
                 Choose(screen);
                 Assert.Equal(id.ToString(), Find<TextBox>(screen, "txtOrderId").Text);
@@ -190,7 +109,7 @@ namespace UserInterface.Tests
                 Click(screen, "btnLoadOrders");
                 return Rows(screen, "gridOrders").SingleOrDefault(r => Equals(r.Cells["Route"].Value, "Route 101"));
             }
-            FromMenu("mniDriverFoodOrders", screen =>
+            FromHandler("mniDriverFoodOrders", screen =>
             {
                 Assert.Null(Load(screen, new DateTime(2026, 11, 20)));
                 Assert.Contains(ServerFixture.Messages, m => m.Contains("rotation start date") && m.Contains("must be earlier than the from date"));
@@ -227,7 +146,7 @@ namespace UserInterface.Tests
                 }, Told("The orders were processed successfully."));
             });
             var id = 0;
-            FromMenu("mniDriverFoodOrders", screen =>
+            FromHandler("mniDriverFoodOrders", screen =>
             {
                 var order = (FoodOrderModel)Load(screen, delivery).ListObject;
                 id = order.FoodOrderId.Value;
@@ -259,7 +178,7 @@ namespace UserInterface.Tests
                 Set(screen, "cmbWarehouseSection", 1);
                 Set(screen, "cmbMenu", 1);
             }
-            FromMenu("mniCommissaryProduction", screen =>
+            FromHandler("mniCommissaryProduction", screen =>
             {
                 Open(screen);
                 var grid = Grid(screen, "gridProducts");
@@ -283,7 +202,7 @@ namespace UserInterface.Tests
                     labels.Close();
                 });
             });
-            FromMenu("mniCommissaryProduction", screen =>
+            FromHandler("mniCommissaryProduction", screen =>
             {
                 Open(screen);
                 Assert.Equal(new[] { "Cola 12oz 4 2027-03-20", "Potato chips 6 2027-03-18" },
@@ -303,7 +222,7 @@ namespace UserInterface.Tests
             Security.Permissions.Add(Permission.FoodProductionPlanner);
             OrderOfRoute101(new DateTime(2027, 3, 24), 6, 9);
             OrderOfRoute101(new DateTime(2027, 3, 25), 30, 30);
-            FromMenu("nmiFoodProductionPlanner", screen =>
+            FromHandler("nmiFoodProductionPlanner", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2027, 3, 23);

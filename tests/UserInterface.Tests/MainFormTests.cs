@@ -57,6 +57,9 @@ namespace UserInterface.Tests
         /// <summary>Modal windows (by type) that the timer leaves alone: those that close themselves when their work is done.</summary>
         public static readonly List<Type> LeftOpen = new List<Type>();
 
+        /// <summary>While set, the timer leaves every window alone: a test answers them itself.</summary>
+        public static bool Held;
+
         static MainForm main;
 
         /// <summary>Shows one MainForm for all the tests (closing it would log out), its login window closed as logged
@@ -67,6 +70,7 @@ namespace UserInterface.Tests
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                if (Held) return;
                 foreach (var form in Application.OpenForms.Cast<Form>().Concat(new[] { Form.ActiveForm }).Where(f => f is LoginForm || f != null && (f.Modal || f.GetType().Name == "MessageBoxForm")).Distinct().ToList())
                 {
                     if (form is LoginForm) form.DialogResult = DialogResult.OK;

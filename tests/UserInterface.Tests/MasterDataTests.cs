@@ -418,7 +418,7 @@ namespace UserInterface.Tests
                     foreach (var row in events.Where(r => Equals(r.Cells["Code"].Value, 3201) || Equals(r.Cells["Code"].Value, 3202))) row.Cells["IsSelected"].Value = true;
                     Find<Button>(dialog, "btnOK").PerformClick();
                 };
-                Questions.Answer(DialogResult.OK, () =>
+                AnswerQuestions(DialogResult.OK, () =>
                 {
                     Application.Idle += pick;
                     try { Find<Button>(screen, "btnAddNayaxEvents").PerformClick(); }

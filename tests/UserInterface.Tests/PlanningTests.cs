@@ -225,8 +225,8 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
-            /// <summary>Dashboards: the dashboard chosen in the select-dashboard dialog (answered here as it opens, before the tests' closer of
-        /// modal forms would cancel it) shows its widgets, each with what its widget's query gives.</summary>
+
+        /// <summary>Dashboards: the dashboard chosen in the select-dashboard dialog shows its widgets, each with what its widget's query gives.</summary>
         [Theory]
         [InlineData(1, "Route 101,Route 102|Route 101,Route 102,Route 201")]
         [InlineData(7001, "Route 101,Route 102,Route 201")]
@@ -234,25 +234,16 @@ namespace UserInterface.Tests
         {
             var main = ServerFixture.Main();
             var open = main.MdiChildren;
-            var until = DateTime.Now.AddSeconds(5);
-            void Answer()
+            ServerFixture.Messages.Clear();
+            Answering(() => MenuItem("mniDashboards").PerformClick(), dialog =>
             {
-                var dialog = Application.OpenForms.OfType<SelectDashboardDialog>().FirstOrDefault(d => d.Visible && d.Modal);
-                if (dialog == null)
-                {
-                    if (DateTime.Now < until) main.BeginInvoke((Action)Answer);
-                    return;
-                }
                 ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(dialog, "cmbDashboard")).Value = dashboard;
                 ((Button)Find<Control>(dialog, "btnOK")).PerformClick();
-            }
-            ServerFixture.Messages.Clear();
-            main.BeginInvoke((Action)Answer);
-            ((ToolStripItem)typeof(MainForm).GetField("mniDashboards", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            });
             Settle(0.3);
             using (var screen = main.MdiChildren.Except(open).OfType<DashboardForm>().Single())
             {
-                for (until = DateTime.Now.AddSeconds(5); DateTime.Now < until && (!All(screen).OfType<UltraGrid>().Any() || All(screen).OfType<UltraGrid>().Any(g => g.Rows.Count == 0));) Settle();
+                for (var until = DateTime.Now.AddSeconds(5); DateTime.Now < until && (!All(screen).OfType<UltraGrid>().Any() || All(screen).OfType<UltraGrid>().Any(g => g.Rows.Count == 0));) Settle();
 
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
                 var grids = All(screen).OfType<UltraGrid>().OrderBy(g => g.Rows.Count).ToList();

@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Cytatra.VendSys.UserInterface;
 using Cytatra.VendSys.WebServiceProxy;
+using Infragistics.Win.UltraWinGrid;
 
 namespace UserInterface.Tests
 {
@@ -49,6 +52,29 @@ namespace UserInterface.Tests
             test(screen);
         });
 
+        /// <summary>Runs MainForm's handler and hands the screen it opened to the test (the message boxes it showed in the
+        /// failure); screens it opened in turn are closed after it.</summary>
+        internal static void FromHandler(string handler, Action<Form> test)
+        {
+            ServerFixture.Messages.Clear();
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            typeof(MainForm).GetMethod(handler + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            var screen = main.MdiChildren.Except(open).Single();
+            try
+            {
+                test(screen);
+            }
+            catch (Exception e) when (!(e is Xunit.Sdk.XunitException) || ServerFixture.Messages.Count > 0)
+            {
+                throw new Exception(Messages, e);
+            }
+            finally
+            {
+                foreach (var form in main.MdiChildren.Except(open)) form.Dispose();
+            }
+        }
+
         internal static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         /// <summary>Gives the control a value: its own Value when it declares one, else the one it inherits.</summary>
@@ -60,10 +86,80 @@ namespace UserInterface.Tests
 
         internal static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
 
+        internal static UltraGrid Grid(Control screen, string name) => Find<UltraGrid>(screen, name);
+
+        /// <summary>The rows of a table as the back-end stand-in holds them (what reached the server).</summary>
+        internal static DataRow[] Stored(string table) =>
+            ((DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Tables[table].Rows.Cast<DataRow>().ToArray();
+
         /// <summary>Lets the screens' background loads hand their rows to the window before going on.</summary>
         internal static void Settle(double seconds = 0.1)
         {
             for (var until = DateTime.Now.AddSeconds(seconds); DateTime.Now < until;) Application.DoEvents();
         }
+
+        /// <summary>Runs the action, answering every question (message box) it asks with the answer, the fixture's closer held
+        /// meanwhile; the questions' texts.</summary>
+        internal static List<string> AnswerQuestions(DialogResult answer, Action action)
+        {
+            var asked = new List<string>();
+            EventHandler idle = (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None).ToList())
+                {
+                    asked.Add(Text(box));
+                    box.DialogResult = answer;
+                }
+            };
+            ServerFixture.Held = true;
+            Application.Idle += idle;
+            try { action(); }
+            finally
+            {
+                Application.Idle -= idle;
+                ServerFixture.Held = false;
+            }
+            return asked;
+        }
+
+        /// <summary>Runs the action, which shows modal dialogs (message boxes among them) one after another: each is given to the
+        /// next of the answers once it is open. The fixture's closer, which would close them first, waits until the last one is
+        /// answered.</summary>
+        internal static void Answering(Action action, params Action<Form>[] answers)
+        {
+            var answered = new HashSet<Form>();
+            Exception failure = null;
+            var timer = new Timer { Interval = 10 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => (f.Modal || f.GetType().Name == "MessageBoxForm") && !answered.Contains(f));
+                if (dialog == null || answered.Count == answers.Length) return;
+                answered.Add(dialog);
+                if (answered.Count == answers.Length)
+                {
+                    timer.Stop();
+                    ServerFixture.Held = false;
+                }
+                try { answers[answered.Count - 1](dialog); }
+                catch (Exception x) { failure = failure ?? x; dialog.Close(); }
+            };
+            ServerFixture.Held = true;
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); ServerFixture.Held = false; }
+            if (failure != null) throw new Exception("In a dialog", failure);
+            Xunit.Assert.Equal(answers.Length, answered.Count);
+        }
+
+        /// <summary>Answers the message box, which must tell the text.</summary>
+        internal static Action<Form> Told(string text, DialogResult reply = DialogResult.OK) => box =>
+        {
+            Xunit.Assert.Contains(text, Text(box));
+            box.DialogResult = reply;
+        };
+
+        /// <summary>What a message box says (its title and text).</summary>
+        static string Text(Form box) =>
+            string.Join(" ", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
     }
 }

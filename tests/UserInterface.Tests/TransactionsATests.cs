@@ -11,6 +11,7 @@ using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -23,56 +24,12 @@ namespace UserInterface.Tests
         {
         }
 
-        static ClientProxy Server => ClientProxy.Instance;
-
-        /// <summary>Runs MainForm's handler and hands the screen it opened to the test (the message boxes it showed in the failure).</summary>
-        static void FromMenu(string handler, Action<Form> test)
-        {
-            ServerFixture.Messages.Clear();
-            var main = ServerFixture.Main();
-            var open = main.MdiChildren;
-            typeof(MainForm).GetMethod(handler + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
-            using (var screen = main.MdiChildren.Except(open).Single())
-            {
-                try
-                {
-                    test(screen);
-                }
-                catch (Exception e) when (!(e is Xunit.Sdk.XunitException) || ServerFixture.Messages.Count > 0)
-                {
-                    throw new Exception(string.Join("; ", ServerFixture.Messages), e);
-                }
-            }
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
-        /// <summary>Gives the control a value: its own Value when it declares one, else the one it inherits.</summary>
-        static void Set(Control screen, string name, object value)
-        {
-            var control = Find<Control>(screen, name);
-            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
-        }
-
-        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
-
-        static UltraGrid Grid(Control screen, string name) => Find<UltraGrid>(screen, name);
-
-        /// <summary>The rows of a table as the back-end stand-in holds them (what reached the server).</summary>
-        static DataRow[] Stored(string table) =>
-            ((DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Tables[table].Rows.Cast<DataRow>().ToArray();
-
         /// <summary>
         /// Runs open, which shows a modal dialog of type T (a message box for Form): fill is given the dialog once it is open.
-        /// The fixture's timer, which would close it first, waits meanwhile (Mono keeps the thread's timers in its queue).
+        /// The fixture's closer, which would close it first, is held meanwhile.
         /// </summary>
         static void WithDialog<T>(Action open, Action<T> fill) where T : Form
         {
-            var x11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
-            var queues = (System.Collections.Hashtable)x11.GetField("MessageQueues", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var queue = queues[System.Threading.Thread.CurrentThread];
-            var fixtureTimers = ((System.Collections.ArrayList)queue.GetType().GetField("timer_list", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(queue))
-                .Cast<Timer>().Where(t => t.Enabled && ((Delegate)typeof(Timer).GetField("Tick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(t))?.Method.DeclaringType.FullName.Contains("ServerFixture") == true).ToList();
             Exception failure = null;
             var done = false;
             var timer = new Timer { Interval = 10 };
@@ -82,14 +39,14 @@ namespace UserInterface.Tests
                 if (dialog == null || done) return;
                 done = true;
                 timer.Stop();
-                fixtureTimers.ForEach(t => t.Start());
+                ServerFixture.Held = false;
                 try { fill(dialog); }
                 catch (Exception x) { failure = x; }
             };
-            fixtureTimers.ForEach(t => t.Stop());
+            ServerFixture.Held = true;
             timer.Start();
             try { open(); }
-            finally { timer.Dispose(); fixtureTimers.ForEach(t => t.Start()); }
+            finally { timer.Dispose(); ServerFixture.Held = false; }
             if (failure != null) throw new Exception("In the dialog", failure);
         }
 
@@ -130,7 +87,7 @@ namespace UserInterface.Tests
         {
             Security.Permissions.Add(edit);
             Security.Permissions.Add(delete);
-            FromMenu(handler, screen =>
+            FromHandler(handler, screen =>
             {
                 var from = Find<CustomDateTimeEditor>(screen, "dtpFromDate");
                 var to = Find<CustomDateTimeEditor>(screen, "dtpToDate");
@@ -164,7 +121,7 @@ namespace UserInterface.Tests
         {
             Security.Permissions.Add(Permission.Can_EnterManufactured);
             var id = 0;
-            FromMenu(handler, screen =>
+            FromHandler(handler, screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbFromSection", 1);
@@ -198,7 +155,7 @@ namespace UserInterface.Tests
         [Fact]
         public void CashBagsAreAddedRelabelledAndReleased()
         {
-            FromMenu("mniCashBags", screen =>
+            FromHandler("mniCashBags", screen =>
             {
                 Set(screen, "cmbRegion", 1);
                 Set(screen, "cmbWarehouse", 1);
@@ -232,7 +189,7 @@ namespace UserInterface.Tests
         {
             Security.Permissions.Add(Permission.ServiceSaveAccountClosedDays);
             Func<Form, DataRow[]> accounts = screen => ((DataTable)Grid(screen, "gridAccounts").DataSource).Rows.Cast<DataRow>().OrderBy(r => r["AccountId"]).ToArray();
-            FromMenu("mniAccountClosedDays", screen =>
+            FromHandler("mniAccountClosedDays", screen =>
             {
                 Set(screen, "cmbRegion", 1);
                 Set(screen, "cmbWarehouse", 1);
@@ -262,7 +219,7 @@ namespace UserInterface.Tests
         [Fact]
         public void CashOfTwoServicesIsEntered()
         {
-            FromMenu("mniEnterCash", screen =>
+            FromHandler("mniEnterCash", screen =>
             {
                 Application.DoEvents();
                 Find<CustomDateTimeEditor>(screen, "dtpDate").DateTime = new DateTime(2026, 12, 14);
@@ -296,7 +253,7 @@ namespace UserInterface.Tests
         {
             Security.Permissions.Add(Permission.CountWarehouseDelete);
             var id = 0;
-            FromMenu("mniNewWarehouseCount", screen =>
+            FromHandler("mniNewWarehouseCount", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbSection", 1);
@@ -324,7 +281,7 @@ namespace UserInterface.Tests
         [Fact]
         public void MaintenanceOrdersAreCreated()
         {
-            FromMenu("mniProcessMaintenanceOrders", screen =>
+            FromHandler("mniProcessMaintenanceOrders", screen =>
             {
                 Find<CustomDateTimeEditor>(screen, "dtpFromDate").DateTime = new DateTime(2026, 12, 16);
                 Find<CustomDateTimeEditor>(screen, "dtpToDate").DateTime = new DateTime(2026, 12, 17);
@@ -351,7 +308,7 @@ namespace UserInterface.Tests
         [Fact]
         public void MasterInvoicesAreCreated()
         {
-            FromMenu("mniMasterInvoicing", screen =>
+            FromHandler("mniMasterInvoicing", screen =>
             {
                 Set(screen, "cmbRegion", 1);
                 Set(screen, "cmbAccount", 0);
@@ -376,7 +333,7 @@ namespace UserInterface.Tests
         [Fact]
         public void FoodIsIssuedToTheRoute()
         {
-            FromMenu("mniIssueFood", screen =>
+            FromHandler("mniIssueFood", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 1);
@@ -403,7 +360,7 @@ namespace UserInterface.Tests
         [Fact]
         public void FoodItemsAreCountedByProductAndStatus()
         {
-            FromMenu("mniFoodItems", screen =>
+            FromHandler("mniFoodItems", screen =>
             {
                 var dates = Find<DateRangeEditor>(screen, "dtpSalesDates");
                 dates.FromDate = new DateTime(2026, 12, 1);
@@ -428,7 +385,7 @@ namespace UserInterface.Tests
         [Fact]
         public void ManufacturedFoodIsProcessed()
         {
-            FromMenu("mniProcessManufacturedFood", screen =>
+            FromHandler("mniProcessManufacturedFood", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 var date = Find<CustomDateTimeEditor>(screen, "dtpProductionDate");
@@ -461,7 +418,7 @@ namespace UserInterface.Tests
             Security.Permissions.Add(Permission.ENTERSERVICECARD_WITHHELDFORM);
             Security.Permissions.Add(Permission.EditServicing);
             Security.Permissions.Add(Permission.CompleteServicing);
-            FromMenu("mniEnterServiceCards", screen =>
+            FromHandler("mniEnterServiceCards", screen =>
             {
                 Application.DoEvents();
                 Find<CustomDateTimeEditor>(screen, "dtpScheduleDate").DateTime = new DateTime(2026, 12, 14);
@@ -497,7 +454,7 @@ namespace UserInterface.Tests
             Security.Permissions.Add(Permission.CountRouteCreate);
             Security.Permissions.Add(Permission.CountRouteDelete);
             var id = 0;
-            FromMenu("mniNewRouteCount", screen =>
+            FromHandler("mniNewRouteCount", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 1);
@@ -521,7 +478,7 @@ namespace UserInterface.Tests
         [Fact]
         public void CommissionsOfTheRegionAreListed()
         {
-            FromMenu("mniCommissionManagement", screen =>
+            FromHandler("mniCommissionManagement", screen =>
             {
                 Set(screen, "cmbRegion", 1);
                 Set(screen, "cmbAccount", 0);
@@ -554,7 +511,7 @@ namespace UserInterface.Tests
         [Fact]
         public void FoodProductionIsReportedFromTheOrders()
         {
-            FromMenu("mniProductionDetailByProduct", screen =>
+            FromHandler("mniProductionDetailByProduct", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 Find<CustomDateTimeEditor>(screen, "dtpProductionFromDate").DateTime = new DateTime(2026, 12, 13);
@@ -562,13 +519,13 @@ namespace UserInterface.Tests
                 Set(screen, "cmbProduct", 2);
                 Assert.Equal(new[] { "4003 6", "4002 8" }, Report(screen, "FoodOrderId", "AdjustedQty"));
             });
-            FromMenu("mniPackerPapers", screen =>
+            FromHandler("mniPackerPapers", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2026, 12, 14);
                 Assert.Equal(new[] { "Cola 12oz 1 4 Potato chips 2 0" }, Report(screen, "ProductDescr1", "Baskets1", "Pieces1", "ProductDescr2", "Baskets2", "Pieces2"));
             });
-            FromMenu("mniProductionPlanner", screen =>
+            FromHandler("mniProductionPlanner", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2026, 12, 14);
@@ -584,7 +541,7 @@ namespace UserInterface.Tests
         [Fact]
         public void MachineProductCaloriesStandAtTheEndOfTheDates()
         {
-            FromMenu("mniMachineProductCalories", screen =>
+            FromHandler("mniMachineProductCalories", screen =>
             {
                 var dates = Find<DateRangeEditor>(screen, "dateRange");
                 dates.FromDate = new DateTime(2026, 12, 1);
@@ -614,7 +571,7 @@ namespace UserInterface.Tests
                 }
                 Server.SaveServiceMachine(card, false);
             }
-            FromMenu("mniMachineRec", screen =>
+            FromHandler("mniMachineRec", screen =>
             {
                 var load = (ToolStripButton)typeof(Cytatra.VendSys.Reports.BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
                 Set(screen, "cmbRegion", 1);
@@ -670,7 +627,7 @@ namespace UserInterface.Tests
                 Click(screen, "btnLoad");
                 return ((DataSet)Grid(screen, "gridPicks").DataSource).Tables[0].Rows.Cast<DataRow>().Where(r => orders.Contains(r["OrderId"] as int? ?? 0)).ToArray();
             };
-            FromMenu(handler, screen =>
+            FromHandler(handler, screen =>
             {
                 var picks = load(screen);
                 Assert.Equal(new object[] { 2, 9.5m, 1, 18m }, picks.SelectMany(r => new[] { r["IconIndex"], r["OrderValue"] }));
@@ -683,7 +640,7 @@ namespace UserInterface.Tests
                 ServerFixture.Main().MdiChildren.OfType<PickSalesOrdersForm>().ToList().ForEach(f => f.Dispose());
             });
             Assert.Equal(new int?[] { 10, 3 }, Server.GetInvTransferRequest(new GetInvTransferRequest { Id = orders[1] }).Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.OrderQty));
-            FromMenu(handler, screen => Assert.Equal(new object[] { 2, 9.5m, 2, 15.5m }, load(screen).SelectMany(r => new[] { r["IconIndex"], r["OrderValue"] })));
+            FromHandler(handler, screen => Assert.Equal(new object[] { 2, 9.5m, 2, 15.5m }, load(screen).SelectMany(r => new[] { r["IconIndex"], r["OrderValue"] })));
         }
         /// <summary>
         /// Route 102's count of the 8th, two products, is saved; the count screen opened again on the route, then given that date,
@@ -695,7 +652,7 @@ namespace UserInterface.Tests
             Security.Permissions.Add(Permission.CountRouteCreate);
             var date = new DateTime(2026, 12, 8);
             var id = 0;
-            FromMenu("mniNewRouteCount", screen =>
+            FromHandler("mniNewRouteCount", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 2);
@@ -707,7 +664,7 @@ namespace UserInterface.Tests
                 id = int.Parse(Find<Control>(screen, "lblId").Text);
             });
             Assert.Equal(date, Server.GetInvTransferRequest(new GetInvTransferRequest { Id = id }).TransferDate);
-            FromMenu("mniNewRouteCount", screen =>
+            FromHandler("mniNewRouteCount", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(screen, "dtDate").Value = date;
@@ -723,7 +680,7 @@ namespace UserInterface.Tests
         [Fact]
         public void StopWithoutOrderIsAskedBeforeItsOrderIsMade()
         {
-            FromMenu("mniProcessSalesOrders", screen =>
+            FromHandler("mniProcessSalesOrders", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 1);
