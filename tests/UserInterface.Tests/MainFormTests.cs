@@ -12,6 +12,7 @@ using Cytatra.VendSys.VendsysConfig;
 using Cytatra.VendSys.WebServiceProxy;
 using VendSysServer;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -102,8 +103,6 @@ namespace UserInterface.Tests
         public MainFormTests(ServerFixture server)
         {
         }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         [Fact]
         public void MainFormOpensLoggedInWithItsMenus()

@@ -23,16 +23,6 @@ namespace UserInterface.Tests
 
         static void FromMenu(string menuItem, Action<BaseDataForm> test) => Screens.FromMenu(menuItem, test);
 
-        /// <summary>Gives the control a value: its Value when it has one (numbers, dates, lists), else its text.</summary>
-        static void Enter(Control screen, string name, object value)
-        {
-            var control = Find<Control>(screen, name);
-            var property = value is string ? null : control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly)
-                ?? control.GetType().GetProperty("Value");
-            if (property != null && property.CanWrite) property.SetValue(control, value);
-            else control.Text = Convert.ToString(value);
-        }
-
         /// <summary>A column's values in an answer (a data set, a table or a list of models).</summary>
         static IEnumerable<string> Values(object answer, string column)
         {

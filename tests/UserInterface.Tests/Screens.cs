@@ -84,6 +84,16 @@ namespace UserInterface.Tests
             (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
         }
 
+        /// <summary>Gives the control a value: its Value when it has one (numbers, dates, lists), else its text.</summary>
+        internal static void Enter(Control screen, string name, object value)
+        {
+            var control = Find<Control>(screen, name);
+            var property = value is string ? null : control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly)
+                ?? control.GetType().GetProperty("Value");
+            if (property != null && property.CanWrite) property.SetValue(control, value);
+            else control.Text = Convert.ToString(value);
+        }
+
         internal static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
 
         internal static UltraGrid Grid(Control screen, string name) => Find<UltraGrid>(screen, name);

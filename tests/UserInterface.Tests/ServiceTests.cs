@@ -9,6 +9,7 @@ using Cytatra.VendSys.UserInterface;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -27,31 +28,6 @@ namespace UserInterface.Tests
 
         static object Call(object owner, string method, params object[] args) =>
             owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
-
-        /// <summary>Clicks MainForm's menu item and hands the MDI child it opened to the test.</summary>
-        static void FromMenu(string menuItem, Action<Form> test)
-        {
-            ServerFixture.Messages.Clear();
-            var open = ServerFixture.Main().MdiChildren;
-            Field<ToolStripMenuItem>(ServerFixture.Main(), menuItem).PerformClick();
-            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
-            {
-                try { test(screen); }
-                catch (Exception e) when (ServerFixture.Messages.Count > 0) { throw new Exception(string.Join("; ", ServerFixture.Messages), e); }
-            }
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
-        static void Enter(Control screen, string name, object value)
-        {
-            var control = Find<Control>(screen, name);
-            var property = value is string ? null : control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value");
-            if (property != null && property.CanWrite) property.SetValue(control, value);
-            else control.Text = Convert.ToString(value);
-        }
-
-        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
 
         static void New(Form screen) => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick();
 
