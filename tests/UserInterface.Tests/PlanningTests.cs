@@ -114,7 +114,8 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
-            /// <summary>A bulk price change: the warehouse's prices of a product group, 10% more on the one ticked, saved and read back with the
+
+        /// <summary>A bulk price change: the warehouse's prices of a product group, 10% more on the one ticked, saved and read back with the
         /// new price on that one only; another group's prices are others.</summary>
         [Fact]
         public void BulkPriceChangeSavesTheNewPricesTicked()
@@ -132,7 +133,8 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
-            /// <summary>The par optimizer lists the route's machines; a lane's optimum par set from its button is the lane's par when read back.</summary>
+
+        /// <summary>The par optimizer lists the route's machines; a lane's optimum par set from its button is the lane's par when read back.</summary>
         [Fact]
         public void ParOptimizerSetsALanesOptimumPar()
         {
@@ -152,7 +154,8 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
-            /// <summary>Default planograms lists the warehouse's defaults of a model; a lane's par changed in the chosen one and saved is read back.</summary>
+
+        /// <summary>Default planograms lists the warehouse's defaults of a model; a lane's par changed in the chosen one and saved is read back.</summary>
         [Fact]
         public void DefaultPlanogramSavesItsLanes()
         {
@@ -177,7 +180,8 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
-            /// <summary>Planogram optimisation: a machine's detail, opened from its row of the routes listed, shows the period's best sellers and
+
+        /// <summary>Planogram optimisation: a machine's detail, opened from its row of the routes listed, shows the period's best sellers and
         /// its lanes; a lane given another product and copied to the current planogram is the machine's lane in the stand-in and in the
         /// detail opened again.</summary>
         [Fact]
@@ -252,8 +256,7 @@ namespace UserInterface.Tests
             }
         }
 
-        static System.Collections.Generic.IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-            /// <summary>The route tracker shows a column a route of the warehouse's service date, and counts their stops, orders and invoiced value.</summary>
+        /// <summary>The route tracker shows a column a route of the warehouse's service date, and counts their stops, orders and invoiced value.</summary>
         [Fact]
         public void RouteTrackerShowsTheWarehousesRoutesOfTheDay()
         {

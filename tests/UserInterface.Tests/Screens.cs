@@ -102,6 +102,27 @@ namespace UserInterface.Tests
         internal static DataRow[] Stored(string table) =>
             ((DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Tables[table].Rows.Cast<DataRow>().ToArray();
 
+        internal static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        /// <summary>The report viewer's tables: for each, its column headers and its rows' cells.</summary>
+        internal static string[][][] Shown(Form screen) =>
+            All(Find<Microsoft.Reporting.WinForms.ReportViewer>(screen, "reportViewer")).OfType<DataGridView>()
+                .Select(g => new[] { g.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray() }
+                    .Concat(g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray())).ToArray())
+                .ToArray();
+
+        /// <summary>The print form the action opened (an MDI child), once its report is shown; closed after the test.</summary>
+        internal static void Printed(Action print, Action<Form> test)
+        {
+            var open = ServerFixture.Main().MdiChildren;
+            print();
+            using (var form = ServerFixture.Main().MdiChildren.Except(open).Single())
+            {
+                Settle(0.3);
+                test(form);
+            }
+        }
+
         /// <summary>Lets the screens' background loads hand their rows to the window before going on.</summary>
         internal static void Settle(double seconds = 0.1)
         {
