@@ -62,7 +62,8 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>Grouped by route, each route holds its accounts, each account its machines, each machine its products.</summary>
+        /// <summary>Grouped by route, each route holds its accounts, each account its machines, each machine its products; the print
+        /// lists the accounts.</summary>
         [Fact]
         public void AccountReviewNestsAccountsMachinesAndProductsUnderTheirRoute()
         {
@@ -77,14 +78,17 @@ namespace UserInterface.Tests
                 Assert.Equal("Acme Offices", account.Cells["AccountName"].Value);
                 Assert.Equal("1001", machine.Cells["AssetNumber"].Value);
                 Assert.Equal(new object[] { "Potato chips", "Candy bar" }, Column(machine.ChildBands[0].Rows, "Product"));
+
+                Printed(() => PrintButton(screen).PerformClick(), print => Assert.Equal("Acme Offices,Lakeside Hospital", string.Join(",", Shown(print).Single().Skip(1).Select(r => r[2]))));
             });
         }
 
-        /// <summary>The reconciliations by product list the stand-in's product categories.</summary>
+        /// <summary>The reconciliations by product list the stand-in's product categories, and print them (by product where the
+        /// screen prints by product).</summary>
         [Theory]
-        [InlineData("mniMachineRec", "Product Category")]
-        [InlineData("mniWarehouseRec", "CategoryDescription")]
-        public void ReconciliationListsTheProductCategories(string menuItem, string category)
+        [InlineData("mniMachineRec", "Product Category", "Cola 12oz,Potato chips,Candy bar")]
+        [InlineData("mniWarehouseRec", "CategoryDescription", "Beverage,Snack")]
+        public void ReconciliationListsTheProductCategories(string menuItem, string category, string printed)
         {
             FromMenu(menuItem, screen =>
             {
@@ -93,6 +97,8 @@ namespace UserInterface.Tests
                 Set(screen, "cmbPeriod", 2);
 
                 Assert.Equal(new object[] { "Beverage", "Snack" }, Column(Run(screen), category));
+
+                Printed(() => PrintButton(screen).PerformClick(), print => Assert.Equal(printed, string.Join(",", Shown(print).Single().Skip(1).Select(r => r[0]))));
             });
         }
 
@@ -138,8 +144,8 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>The daily operations report's Cash Variance button on a serviced machine's row raises the event MainForm opens
-        /// that restock's cash variance detail for.</summary>
+        /// <summary>The daily operations report prints its routes; its Cash Variance button on a serviced machine's row raises the
+        /// event MainForm opens that restock's cash variance detail for.</summary>
         [Fact]
         public void CashVarianceOfAServicedMachineOpensItsDetail()
         {
@@ -148,6 +154,7 @@ namespace UserInterface.Tests
             {
                 Set(screen, "cmbWarehouse", 1);
                 var restock = Run(screen).Cast<UltraGridRow>().First().ChildBands["Restock"].Rows.Single();
+                Printed(() => PrintButton(screen).PerformClick(), print => Assert.Equal("Route 101", string.Join(",", Shown(print).Single().Skip(1).Select(r => r[0]))));
                 Find<UltraGrid>(screen, "reportGrid").ActiveRow = restock;
 
                 var open = ServerFixture.Main().MdiChildren;

@@ -111,6 +111,11 @@ namespace UserInterface.Tests
                     .Concat(g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray())).ToArray())
                 .ToArray();
 
+        /// <summary>A report screen's Print: the screen's own print button, else the report form's.</summary>
+        internal static ToolStripItem PrintButton(Form screen) =>
+            (ToolStripItem)(screen.GetType().GetField("printButton", BindingFlags.Instance | BindingFlags.NonPublic)
+                ?? typeof(Cytatra.VendSys.Reports.BaseReportForm).GetField("btnPrint", BindingFlags.Instance | BindingFlags.NonPublic)).GetValue(screen);
+
         /// <summary>The print form the action opened (an MDI child), once its report is shown; closed after the test.</summary>
         internal static void Printed(Action print, Action<Form> test)
         {

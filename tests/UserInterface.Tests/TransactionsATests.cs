@@ -594,7 +594,7 @@ namespace UserInterface.Tests
                 ((RowEventHandler)typeof(UltraGrid).GetField("AfterRowExpanded", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new RowEventArgs(machines[0]));
                 Assert.Equal(new object[] { 4101, 4101 }, machines[0].ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
 
-                Printed(() => ((ToolStripItem)typeof(MachineReconciliationForm).GetField("printButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick(), print =>
+                Printed(() => PrintButton(screen).PerformClick(), print =>
                 {
                     var table = Shown(print).Single();
                     Assert.Equal(new[] { "Route 101", "Route 102" }, table.Skip(1).Select(r => r[0]));
