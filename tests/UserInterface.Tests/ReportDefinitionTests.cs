@@ -12,6 +12,7 @@ using Cytatra.VendSys.UserInterface;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -26,19 +27,6 @@ namespace UserInterface.Tests
             foreach (var permission in new[] { Permission.ENTERSERVICECARD, Permission.FormServiceCard }) Security.Permissions.Add(permission);
         }
 
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
-        static void Set(Control screen, string name, object value)
-        {
-            var control = Find<Control>(screen, name);
-            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
-        }
-
-        static void Settle()
-        {
-            for (var until = DateTime.Now.AddSeconds(0.3); DateTime.Now < until;) Application.DoEvents();
-        }
-
         /// <summary>Runs the action and hands the MDI child it opened to the test, closing it after.</summary>
         static void Opened(Action action, Action<Form> test)
         {
@@ -46,26 +34,16 @@ namespace UserInterface.Tests
             action();
             using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
             {
-                Settle();
+                Settle(0.3);
                 test(screen);
                 screen.Close();
-                Settle();
+                Settle(0.3);
             }
         }
 
-        static void FromMenu(string menuItem, Action<Form> test) =>
-            Opened(() => ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main())).PerformClick(), test);
+        static void FromMenu(string menuItem, Action<Form> test) => Opened(() => MenuItem(menuItem).PerformClick(), test);
 
         static void Run(Form screen) => typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
-
-        static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-
-        /// <summary>The viewer's tables: for each, its column headers and its rows' cells.</summary>
-        static string[][][] Shown(Form screen) =>
-            All(Find<ReportViewer>(screen, "reportViewer")).OfType<DataGridView>()
-                .Select(g => new[] { g.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray() }
-                    .Concat(g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray())).ToArray())
-                .ToArray();
 
         /// <summary>The screen loaded its definition without an error box, and every field of it is found in the rows handed over; gives the tables shown.</summary>
         static string[][][] AssertShown(Form screen)
@@ -122,7 +100,7 @@ namespace UserInterface.Tests
                     dates.FromDate = new DateTime(2026, 12, 1);
                     dates.ToDate = new DateTime(2026, 12, 31);
                 }
-                Settle();
+                Settle(0.3);
                 ServerFixture.Messages.Clear();
                 Run(screen);
 
@@ -212,7 +190,7 @@ namespace UserInterface.Tests
                 Set(screen, "cmbRoute", 1);
                 Find<CustomDateTimeEditor>(screen, "dtpDeliveryDate").Date = new DateTime(2026, 12, 21);
                 Find<CheckBox>(screen, "chkIncludeOpenOrders").Checked = false;
-                Settle();
+                Settle(0.3);
                 ServerFixture.Messages.Clear();
                 Run(screen);
 
@@ -238,12 +216,12 @@ namespace UserInterface.Tests
         {
             foreach (var step in input.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                if (step == "Run") { Run(screen); Settle(); continue; }
+                if (step == "Run") { Run(screen); Settle(0.3); continue; }
                 var name = step.Substring(0, step.IndexOf('='));
                 var text = step.Substring(name.Length + 1);
-                if (name == "Load") { ((BaseDataForm)screen).LoadRecord(int.Parse(text)); Settle(); continue; }
-                if (name == "Click") { ClickField(screen, text); Settle(); continue; }
-                if (name == "Row") { Find<UltraGrid>(screen, text.Split(':')[0]).Rows[int.Parse(text.Split(':')[1])].Activate(); Settle(); continue; }
+                if (name == "Load") { ((BaseDataForm)screen).LoadRecord(int.Parse(text)); Settle(0.3); continue; }
+                if (name == "Click") { ClickField(screen, text); Settle(0.3); continue; }
+                if (name == "Row") { Find<UltraGrid>(screen, text.Split(':')[0]).Rows[int.Parse(text.Split(':')[1])].Activate(); Settle(0.3); continue; }
                 var control = Find<Control>(screen, name);
                 if (control is DateRangeEditor range)
                 {
@@ -258,7 +236,7 @@ namespace UserInterface.Tests
                 else
                 {
                     Set(screen, name, int.TryParse(text, out var number) ? (object)number : text);
-                    Settle();
+                    Settle(0.3);
                 }
             }
         }
@@ -303,7 +281,7 @@ namespace UserInterface.Tests
                 row.Cells["Number"].Value = "1";
                 row.Cells["OrderQty"].Value = 7;
                 Find<Button>(screen, "btnSave").PerformClick();
-                Settle();
+                Settle(0.3);
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
 
                 Opened(() => ClickField(screen, "btnPrint"), form =>
@@ -332,7 +310,7 @@ namespace UserInterface.Tests
                 row.Cells["Number"].Value = "1";
                 row.Cells["Qty"].Value = 4;
                 Find<Button>(screen, "btnSave").PerformClick();
-                Settle();
+                Settle(0.3);
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
                 id = int.Parse(Find<Control>(screen, "lblId").Text);
             });
