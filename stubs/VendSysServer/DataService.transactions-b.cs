@@ -334,13 +334,13 @@ namespace VendSysServer
                 }).ToList();
         }
 
-        /// <summary>The counts (InvTransfer rows of the kind) of the warehouse, and route unless 0, dated in the period.</summary>
+        /// <summary>The counts (InvTransfer rows of the kind) of the warehouse (its own or its routes'), and route unless 0, dated in the period.</summary>
         static IEnumerable<DataRow> Counts(int periodId, int kind, int warehouseId, int routeId)
         {
             var period = Rows("FinancialPeriod").FirstOrDefault(p => Value<int>(p, "Id") == periodId);
             return Rows("InvTransfer").Where(t => Value<int>(t, "TransferType") == kind && Value<int>(t, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Inactive
                 && (routeId > 0 ? Value<int>(t, "Source_RouteId") == routeId && Rows("Route").Any(r => Value<int>(r, "Id") == routeId && Value<int>(r, "WarehouseId") == warehouseId)
-                    : Value<int>(t, "Source_WarehouseId") == warehouseId)
+                    : Value<int>(t, "Source_WarehouseId") == warehouseId || Rows("Route").Any(r => Value<int>(r, "Id") == Value<int>(t, "Source_RouteId") && Value<int>(r, "WarehouseId") == warehouseId))
                 && (period == null || Value<DateTime>(t, "TransferDate").Date >= Value<DateTime>(period, "FromDate") && Value<DateTime>(t, "TransferDate").Date <= Value<DateTime>(period, "ToDate")));
         }
 
@@ -355,8 +355,8 @@ namespace VendSysServer
         }
 
         /// <summary>
-        /// The count of the date, a line a product: what was counted against what the route should hold (the previous count's
-        /// total, plus requisitions into the route and less returns, waste and transfers out of it since), and the variance.
+        /// The count of the date, a line a product: what was counted against what the route (or, for route 0, the warehouse) should
+        /// hold (the previous count's total, plus what was moved into it and less what was moved out of it since), and the variance.
         /// Table 1 is the count's inventory type.
         /// </summary>
         static DataSet GetStockCountVarianceReport(object[] args)
@@ -371,7 +371,11 @@ namespace VendSysServer
             var expected = totals(previous);
             foreach (var moved in Rows("InvTransfer").Where(t => Value<DateTime>(t, "TransferDate").Date <= date && (previous == null || Value<DateTime>(t, "TransferDate") > Value<DateTime>(previous, "TransferDate"))))
             {
-                var sign = Value<int>(moved, "Dest_RouteId") == routeId ? 1 : Value<int>(moved, "Source_RouteId") == routeId && Value<int>(moved, "TransferType") != kind ? -1 : 0;
+                // A route's count (route given) moves with what went onto and off the route, a warehouse's with what came into and left the warehouse.
+                var (into, from) = routeId > 0 ? ("Dest_RouteId", "Source_RouteId") : ("Dest_WarehouseId", "Source_WarehouseId");
+                var place = routeId > 0 ? routeId : warehouseId;
+                var counted = Value<int>(moved, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.RouteStockCount || Value<int>(moved, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.WarehouseStockCount;
+                var sign = counted ? 0 : Value<int>(moved, into) == place ? 1 : Value<int>(moved, from) == place ? -1 : 0;
                 foreach (var line in totals(moved).Where(l => sign != 0)) expected[line.Key] = (expected.TryGetValue(line.Key, out var qty) ? qty : 0) + sign * line.Value;
             }
             var report = new DataSet("NewDataSet");

@@ -155,6 +155,46 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>
+        /// A report row double-clicked (a serviced machine's row under its route for the daily operations) opens the record it
+        /// names, the stand-in's transfer or restock, showing that record's lines (the column's values of the lines that have one).
+        /// </summary>
+        [Theory]
+        [InlineData("mniTransactionListing", "cmbRegion=1;cmbWarehouse=1;cmbTransferType=0;dateRangeEditor.FromDate=2026-11-01;dateRangeEditor.ToDate=2026-11-30", null, "RouteInvTransferForm", "gridDetail", "Qty", "8")]
+        [InlineData("mniOrderDeliveryStatusReport", "cmbWarehouse=2;cmbRoute=0;dateRange.FromDate=2026-12-01;dateRange.ToDate=2026-12-31", null, "SalesForm", "gridItems", "OrderQty", "36")]
+        [InlineData("toolDailyOperations", "cmbWarehouse=1", "Restock", "EnterServiceCardsForm", "gridServiceDetail", "StartQty", "4,5")]
+        [InlineData("mniSalesInvoiceHistory", "cmbRegion=1;cmbWarehouse=1;cmbCustomer=1;chkShowInvoiceDetail.Checked=True", null, "SalesForm", "gridItems", "Qty", "48")]
+        public void DrillDownOpensTheRowsRecordWithItsLines(string menuItem, string criteria, string childBand, string form, string grid, string column, string expected)
+        {
+            Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.Permission_ViewInventoryTransaction);
+            Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.Permission_ModifyPeriod);
+            Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.ENTERSERVICECARD);
+            Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.CanUseNewPurchaseForm);
+            FromMenu(menuItem, screen =>
+            {
+                Run(screen, criteria);
+                var reportGrid = (UltraGrid)Find(screen, "reportGrid");
+                var row = childBand == null ? reportGrid.Rows[0] : reportGrid.Rows[0].ChildBands[childBand].Rows[0];
+
+                // Double-clicked as a user double-clicks a cell of the row: the grid raises both events.
+                var open = ServerFixture.Main().MdiChildren;
+                WithoutContext(() =>
+                {
+                    ((DoubleClickCellEventHandler)typeof(UltraGrid).GetField("DoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(reportGrid))?.Invoke(reportGrid, new DoubleClickCellEventArgs(row.Cells[0]));
+                    ((DoubleClickRowEventHandler)typeof(UltraGrid).GetField("DoubleClickRow", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(reportGrid))?.Invoke(reportGrid, new DoubleClickRowEventArgs(row, RowArea.Cells));
+                });
+                Settle(0.3);
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                using (var record = ServerFixture.Main().MdiChildren.Except(open).Single())
+                {
+                    Assert.Equal(form, record.GetType().Name);
+                    var lines = ((UltraGrid)Find(record, grid)).Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Value).Where(v => v != null && !(v is DBNull) && Convert.ToInt32(v) != 0);
+                    Assert.Equal(expected.Split(','), lines.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)).ToArray());
+                    record.Close();
+                }
+            });
+        }
+
         /// <summary>Opens the screen from MainForm's menu (or tool bar) item, hands it to the test and closes it after.</summary>
         static void FromMenu(string menuItem, Action<Form> test)
         {

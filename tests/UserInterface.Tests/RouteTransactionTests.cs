@@ -166,8 +166,8 @@ namespace UserInterface.Tests
                 },
             }).Id;
 
-        /// <summary>Route 2 is given 10 of product 1 and counted on November 3rd with 7 and 3: the variance print opens on the count's
-        /// route and period, and its variances (before the other tests' transfers of the route) are what the count differs from what the route was given.</summary>
+        /// <summary>Route 2 is given 10 of product 1 and counted on November 3rd with 7 and 3: the variance print of the count's warehouse,
+        /// route and period lists the count's date, and its variances are what the count differs from what the route was given.</summary>
         [Fact]
         public void RouteVarianceIsWhatTheCountDiffersFromWhatTheRouteWasGiven()
         {
@@ -179,9 +179,87 @@ namespace UserInterface.Tests
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 2);
                 Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                // The print asks for the count dates of the warehouse's routes (a route count is sent with route 0): others' counts may be listed too.
+                Assert.Contains("11/3/2026", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(screen, "cmbDates").Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DataValue));
             }
             var variances = Server.GetStockCountVarianceReport(1, 2, new DateTime(2026, 11, 3), (int)TransferType.RouteStockCount, 0, 0).Tables[0].Rows.Cast<DataRow>();
             Assert.Equal(new object[] { -3, 3 }, variances.Select(r => r["Variance"]));
+        }
+
+        /// <summary>East Depot is counted on November 16th with 10 colas and 6 bags of chips, receives 5 bags on the 17th and is counted
+        /// again on the 18th with 10 and 9: the warehouse variance print lists both dates and prints the 18th's variances.</summary>
+        [Fact]
+        public void WarehouseVarianceIsWhatTheCountDiffersFromTheLastCountAndWhatCameIn()
+        {
+            Server.SaveInvTransferRequest(new SaveInvTransferRequest { InvTransfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel
+            {
+                TransferType = TransferType.PurchaseInvoice, TransferStatus = TransferStatus.Open, TransferDate = new DateTime(2026, 11, 17), DeliveryDate = new DateTime(2026, 11, 17), SupplierId = 2, Dest_WarehouseId = 2,
+                DetailsToSave = new System.Collections.Generic.List<Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel> { new Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel { Id = 2, Qty = 5 } },
+            } });
+            foreach (var (day, cola, chips) in new[] { (16, 10, 6), (18, 10, 9) })
+                Server.SaveInvTransferRequest(new SaveInvTransferRequest { InvTransfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel
+                {
+                    TransferType = TransferType.WarehouseCount, TransferStatus = TransferStatus.Open, TransferDate = new DateTime(2026, 11, day), DeliveryDate = new DateTime(2026, 11, day), Source_WarehouseId = 2,
+                    DetailsToSave = new[] { (1, cola), (2, chips) }.Select(l => new Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel { Id = l.Item1, Qty = l.Item2 }).ToList(),
+                } });
+            using (var screen = FromMenu("mniWarehouseVariance"))
+            {
+                Set(screen, "cmbPeriod", 1);
+                Set(screen, "cmbWarehouse", 2);
+                var dates = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(screen, "cmbDates");
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                Assert.Equal(new object[] { "11/16/2026", "11/18/2026" }, dates.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DataValue));
+                dates.Value = "11/18/2026";
+                ReportButton(screen, "btnLoadReport").PerformClick();
+
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var printed = ((BindingSource)typeof(Cytatra.VendSys.Reports.StockCountVariancePrintForm).GetField("BindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).List
+                    .Cast<Cytatra.VendSys.Reports.StockCountVarianceReportLineItem>();
+                Assert.Equal(new[] { ("Cola 12oz", 0), ("Potato chips", -2) }, printed.Select(l => (l.Product, l.Variance)));
+            }
+        }
+
+        /// <summary>A count of route 102 on the new count screen (opened from the OCS menu with the new screen remembered), saved: the screen
+        /// shows the count's id, and the count reopened by that id shows both lines.</summary>
+        [Fact]
+        public void NewRouteCountShowsItsIdAndReopensByIt()
+        {
+            Security.Permissions.Add(Permission.CountRouteCreate);
+            var remembered = DataCache.Get<bool?>(DataCache.CacheValue.UseNewWarehouseTrans);
+            DataCache.Set(DataCache.CacheValue.UseNewWarehouseTrans, true);
+            try
+            {
+                int id;
+                using (var screen = (BaseDataForm)FromMenu("mniRouteStockCountOcs"))
+                {
+                    Assert.IsType<StockCountForm>(screen);
+                    Set(screen, "cmbWarehouse", 1);
+                    Set(screen, "cmbRoute", 2);
+                    Set(screen, "cmbSection", 1);
+                    var grid = Find<UltraGrid>(screen, "gridItems");
+                    foreach (var (number, qty) in new[] { ("1", 4), ("2", 6) })
+                    {
+                        var row = grid.Rows.Cast<UltraGridRow>().LastOrDefault(r => r.Cells["Number"].Value == null || r.Cells["Number"].Value is DBNull) ?? grid.DisplayLayout.Bands[0].AddNew();
+                        row.Cells["Number"].Value = number;
+                        row.Cells["Qty"].Value = qty;
+                    }
+                    Click(screen, "btnSave");
+
+                    Assert.True(screen.InViewMode, Messages);
+                    Assert.True(int.TryParse(Find<Control>(screen, "lblId").Text, out id) && id > 0, Find<Control>(screen, "lblId").Text);
+                }
+                var open = ServerFixture.Main().MdiChildren;
+                new Cytatra.VendSys.UserInterface.Controllers.InventoryController().ShowWarehouseTransaction(ServerFixture.Main(), TransferType.RouteCount, id, "Count");
+                using (var reopened = ServerFixture.Main().MdiChildren.Except(open).Single())
+                {
+                    Assert.Equal(id.ToString(), Find<Control>(reopened, "lblId").Text);
+                    Assert.Equal(new object[] { 4, 6 }, Find<UltraGrid>(reopened, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)).Select(Convert.ToInt32).Cast<object>());
+                }
+            }
+            finally
+            {
+                DataCache.Set(DataCache.CacheValue.UseNewWarehouseTrans, remembered);
+            }
         }
 
         /// <summary>A sales invoice of two lines, saved as the sales screen saves one, printed by its number from either menu; a number
