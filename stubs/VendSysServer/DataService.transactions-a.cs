@@ -602,5 +602,251 @@ namespace VendSysServer
                     Calories = Table("ProductCalorie").Rows.Cast<DataRow>().Where(c => Equals(c["ProductId"], l.Key) && (DateTime)c["EffectiveDate"] <= toDate).OrderBy(c => (DateTime)c["EffectiveDate"]).Select(c => (string)c["Calories"]).LastOrDefault(),
                 })).ToList();
         }
+        /// <summary>
+        /// What each machine's lanes did over the period (period 0: the month up to toDate) as its services (Restock, Restock_1)
+        /// counted it, a line a machine, product and service of the region, warehouse and route (0: all): the product's count when
+        /// the period began (the first service's StartQty), fills, waste and sales (the lane's StartQty less what was left before
+        /// the fill, EndQty less the fills, and the waste), costed at the product group's cost. Vending machines only.
+        /// </summary>
+        static List<(int route, string routeName, int asset, string assetNumber, int product, int service, DateTime date, int start, int fills, int waste, int sales, decimal cost)> MachineMovements(object[] args)
+        {
+            var period = Rows("Period").FirstOrDefault(p => Value<int>(p, "Id") == (int)args[1] && Value<int>(p, "PeriodType") == (int)args[6]);
+            var toDate = ((DateTime)args[5]).Date;
+            DateTime from = period != null ? Value<DateTime>(period, "FromDate") : new DateTime(toDate.Year, toDate.Month, 1), to = period != null ? Value<DateTime>(period, "ToDate") : toDate;
+            int regionId = (int)args[2], warehouseId = (int)args[3], routeId = (int)args[4];
+            var routes = Rows("Route").Where(r => (regionId <= 0 || Value<int>(r, "RegionId") == regionId) && (warehouseId <= 0 || Value<int>(r, "WarehouseId") == warehouseId) &&
+                (routeId <= 0 || Value<int>(r, "Id") == routeId)).ToDictionary(r => Value<int>(r, "Id"), r => Value<string>(r, "Description"));
+            var moves = new List<(int, string, int, string, int, int, DateTime, int, int, int, int, decimal)>();
+            foreach (var service in Rows("Restock").Where(s => (bool)args[8] && routes.ContainsKey(Value<int>(s, "RouteId")) && Value<DateTime>(s, "ServiceDate").Date >= from.Date && Value<DateTime>(s, "ServiceDate").Date <= to.Date)
+                .OrderBy(s => Value<DateTime>(s, "ServiceDate")))
+                foreach (var lane in Rows("Restock_1").Where(l => Value<int>(l, "RestockId") == Value<int>(service, "Id")))
+                {
+                    int start = Value<int>(lane, "StartQty"), fills = Value<int>(lane, "QtyIn"), waste = Value<int>(lane, "Waste");
+                    var group = Rows("Product").Where(p => Value<int>(p, "Id") == Value<int>(lane, "ProductId")).Select(p => Value<int>(p, "ProductGroupId")).FirstOrDefault();
+                    var cost = Rows("ProductGroup").Where(g => Value<int>(g, "Id") == group).Select(g => Value<decimal>(g, "Cost")).FirstOrDefault();
+                    var asset = Rows("Asset").FirstOrDefault(a => Value<int>(a, "Id") == Value<int>(service, "AssetId"));
+                    moves.Add((Value<int>(service, "RouteId"), routes[Value<int>(service, "RouteId")], Value<int>(service, "AssetId"), asset != null ? Value<string>(asset, "AssetNumber") : Value<string>(service, "AssetNumber"),
+                        Value<int>(lane, "ProductId"), Value<int>(service, "Id"), Value<DateTime>(service, "ServiceDate"), start, fills, waste,
+                        lane.IsNull("EndQty") ? 0 : start - (Value<int>(lane, "EndQty") - fills) - waste, cost));
+                }
+            return moves;
+        }
+
+        static readonly string[] MachineReconciliationColumns = { "Start", "Fills", "Waste", "InterRouteFills", "Sales", "RouteMove", "KioskVar", "Adjustment", "End" };
+
+        /// <summary>A table of the answer with its own columns and each figure's quantity and cost (the print reads them all).</summary>
+        static DataTable MachineReconciliationTable(DataSet set, string name, params (string, Type)[] columns)
+        {
+            var table = set.Tables.Add(name);
+            foreach (var (column, type) in columns) table.Columns.Add(column, type);
+            foreach (var column in MachineReconciliationColumns)
+            {
+                table.Columns.Add(column == "InterRouteFills" ? column : column + "Qty", typeof(int));
+                table.Columns.Add(column + "Cost", typeof(decimal));
+            }
+            table.Columns.Add("ValueAdjustment", typeof(decimal));
+            return table;
+        }
+
+        /// <summary>The figures of machine movements: start (each machine's and product's first), fills, waste, sales and what is left.</summary>
+        static object[] MachineFigures(IEnumerable<(int route, string routeName, int asset, string assetNumber, int product, int service, DateTime date, int start, int fills, int waste, int sales, decimal cost)> moves)
+        {
+            var firsts = moves.GroupBy(m => (m.asset, m.product)).Select(g => g.First()).ToList();
+            int start = firsts.Sum(m => m.start), fills = moves.Sum(m => m.fills), waste = moves.Sum(m => m.waste), sales = moves.Sum(m => m.sales);
+            decimal startCost = firsts.Sum(m => m.start * m.cost), fillsCost = moves.Sum(m => m.fills * m.cost), wasteCost = moves.Sum(m => m.waste * m.cost), salesCost = moves.Sum(m => m.sales * m.cost);
+            return new object[] { start, startCost, fills, fillsCost, waste, wasteCost, 0, 0m, sales, salesCost, 0, 0m, 0, 0m, 0, 0m,
+                start + fills - waste - sales, startCost + fillsCost - wasteCost - salesCost, 0m };
+        }
+
+        /// <summary>
+        /// The machines' reconciliation (MachineMovements): by product (reportBy 1) the product categories, groups and products, or by
+        /// asset the routes and their machines; and an empty Transaction table the screen fills from GetMachineReconciliationDetails
+        /// as a line is opened.
+        /// </summary>
+        static DataSet GetMachineReconciliation(object[] args)
+        {
+            var moves = MachineMovements(args);
+            var set = new DataSet("NewDataSet");
+            if ((int)args[7] == 1)
+            {
+                var categories = MachineReconciliationTable(set, "ProductCategory", ("ProductCategoryId", typeof(int)), ("Product Category", typeof(string)));
+                var groups = MachineReconciliationTable(set, "ProductGroup", ("ProductCategoryId", typeof(int)), ("ProductGroupId", typeof(int)), ("Product Group", typeof(string)));
+                var products = MachineReconciliationTable(set, "Product", ("ProductGroupId", typeof(int)), ("ProductId", typeof(int)), ("Product", typeof(string)));
+                var productRows = Rows("Product").ToDictionary(p => Value<int>(p, "Id"));
+                string Description(string table, int id) => Rows(table).Where(r => Value<int>(r, "Id") == id).Select(r => Value<string>(r, "Description")).FirstOrDefault();
+                foreach (var category in moves.GroupBy(m => Value<int>(productRows[m.product], "ProductCategoryId")).OrderBy(g => g.Key))
+                {
+                    categories.Rows.Add(new object[] { category.Key, Description("ProductCategory", category.Key) }.Concat(MachineFigures(category)).ToArray());
+                    foreach (var group in category.GroupBy(m => Value<int>(productRows[m.product], "ProductGroupId")).OrderBy(g => g.Key))
+                    {
+                        groups.Rows.Add(new object[] { category.Key, group.Key, Description("ProductGroup", group.Key) }.Concat(MachineFigures(group)).ToArray());
+                        foreach (var product in group.GroupBy(m => m.product).OrderBy(g => g.Key))
+                            products.Rows.Add(new object[] { group.Key, product.Key, ProductName(product.Key) }.Concat(MachineFigures(product)).ToArray());
+                    }
+                }
+            }
+            else
+            {
+                var routes = MachineReconciliationTable(set, "Route", ("RouteId", typeof(int)), ("Route", typeof(string)));
+                var assets = MachineReconciliationTable(set, "Asset", ("RouteId", typeof(int)), ("AssetId", typeof(int)), ("Asset Number", typeof(string)));
+                foreach (var route in moves.GroupBy(m => m.route).OrderBy(g => g.Key))
+                {
+                    routes.Rows.Add(new object[] { route.Key, route.First().routeName }.Concat(MachineFigures(route)).ToArray());
+                    foreach (var asset in route.GroupBy(m => m.asset).OrderBy(g => g.Key))
+                        assets.Rows.Add(new object[] { route.Key, asset.Key, asset.First().assetNumber }.Concat(MachineFigures(asset)).ToArray());
+                }
+            }
+            MachineTransactions(set);
+            return set;
+        }
+
+        static DataTable MachineTransactions(DataSet set)
+        {
+            var table = set.Tables.Add("Transaction");
+            foreach (var (column, type) in new[] { ("Id", typeof(int)), ("RouteId", typeof(int)), ("AssetId", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)),
+                ("TransferDate", typeof(DateTime)), ("Fills", typeof(int)), ("FillsCost", typeof(decimal)), ("Waste", typeof(int)), ("WasteCost", typeof(decimal)), ("UnitsSold", typeof(int)), ("CostSold", typeof(decimal)) })
+                table.Columns.Add(column, type);
+            return table;
+        }
+
+        /// <summary>The services (their ids, which open their service cards) of the machine or product (0: the other one chooses), a line a product.</summary>
+        static DataSet GetMachineReconciliationDetails(object[] args)
+        {
+            int assetId = (int)args[7], productId = (int)args[8];
+            var set = new DataSet("NewDataSet");
+            var transactions = MachineTransactions(set);
+            foreach (var m in MachineMovements(args.Take(7).Concat(new object[] { 1, true }).ToArray()).Where(m => (assetId <= 0 || m.asset == assetId) && (productId <= 0 || m.product == productId)))
+                transactions.Rows.Add(m.service, m.route, m.asset, m.product, -1, "Service", m.date, m.fills, m.fills * m.cost, m.waste, m.waste * m.cost, m.sales, m.sales * m.cost);
+            return set;
+        }
+        /// <summary>
+        /// What the warehouse holds of each product on the date: the quantities of its latest count (WarehouseStockCount) up to then.
+        /// </summary>
+        static Dictionary<int, int> OnHand(int warehouseId, DateTime date)
+        {
+            var count = Rows("InvTransfer").Where(t => Value<int>(t, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.WarehouseStockCount && Value<int>(t, "Source_WarehouseId") == warehouseId &&
+                Value<int>(t, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Deleted && Value<DateTime>(t, "TransferDate").Date <= date.Date).OrderBy(t => Value<DateTime>(t, "TransferDate")).ThenBy(t => Value<int>(t, "Id")).LastOrDefault();
+            return Rows("InvTransferDetail").Where(l => count != null && Value<int>(l, "InvTransferId") == Value<int>(count, "Id")).GroupBy(l => Value<int>(l, "ProductId")).ToDictionary(g => g.Key, g => g.Sum(l => Value<int>(l, "Qty")));
+        }
+
+        /// <summary>
+        /// The warehouse's deliveries of the pick date to the route's accounts (all the warehouse's routes for 0): its sales orders
+        /// (open ones, back orders, those due earlier when asked), its invoices when asked, and the route's scheduled stops (Restock)
+        /// at accounts without an order due that day, which get one of the account's standard quantities (Account_3) when their sheet is asked
+        /// for. Each with its lines: the product, what was ordered, invoiced of it (the order's invoices), is on hand (OnHand) and to pick.
+        /// </summary>
+        static List<(DataRow account, int? locationId, int? orderId, bool isInvoice, bool isBackorder, DateTime date, List<(int line, int product, int ordered, int? invoiced, decimal value)> lines)> Picks(Cytatra.VendSys.Model.Requests.GetWarehousePicksRequest request)
+        {
+            var routes = Rows("Route").Where(r => Value<int>(r, "WarehouseId") == request.WarehouseId && (request.RouteId <= 0 || Value<int>(r, "Id") == request.RouteId)).Select(r => Value<int>(r, "Id")).ToList();
+            var accounts = Rows("Account").Where(a => routes.Contains(Value<int>(a, "RouteId"))).ToDictionary(a => Value<int>(a, "Id"));
+            var picks = new List<(DataRow, int?, int?, bool, bool, DateTime, List<(int, int, int, int?, decimal)>)>();
+            foreach (var transfer in Rows("InvTransfer").Where(t => Value<int>(t, "Source_WarehouseId") == request.WarehouseId && accounts.ContainsKey(Value<int>(t, "AccountId"))).OrderBy(t => Value<int>(t, "Id")))
+            {
+                int kind = Value<int>(transfer, "TransferType"), status = Value<int>(transfer, "TransferStatus");
+                var date = Value<DateTime>(transfer, "DeliveryDate").Date;
+                var isInvoice = kind == (int)Cytatra.VendSys.Model.Enums.TransferType.SalesInvoice;
+                var isBackorder = status == (int)Cytatra.VendSys.Model.Enums.TransferStatus.BackOrder;
+                if (isInvoice ? !request.IncludeInvoices || date != request.PickDate.Date || status == (int)Cytatra.VendSys.Model.Enums.TransferStatus.Deleted
+                    : kind != (int)Cytatra.VendSys.Model.Enums.TransferType.SalesOrder || !(isBackorder ? request.IncludeBackOrders : request.IncludeOpenOrders && status == (int)Cytatra.VendSys.Model.Enums.TransferStatus.Open) ||
+                      !(date == request.PickDate.Date || request.IncludeOrdersPriorToDeliveryDate && date < request.PickDate.Date))
+                    continue;
+                var invoiced = Rows("InvTransfer").Where(i => Value<int>(i, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.SalesInvoice && Value<int>(i, "OrderId") == Value<int>(transfer, "Id"))
+                    .SelectMany(i => Rows("InvTransferDetail").Where(l => Value<int>(l, "InvTransferId") == Value<int>(i, "Id"))).ToList();
+                picks.Add((accounts[Value<int>(transfer, "AccountId")], Value<int?>(transfer, "LocationId"), Value<int>(transfer, "Id"), isInvoice, isBackorder, date,
+                    Rows("InvTransferDetail").Where(l => Value<int>(l, "InvTransferId") == Value<int>(transfer, "Id")).Select(l => (Value<int>(l, "InvTransferDetailId"), Value<int>(l, "ProductId"),
+                        isInvoice ? Value<int>(l, "Qty") : Value<int>(l, "OrderQty"), invoiced.Any(i => Value<int>(i, "ProductId") == Value<int>(l, "ProductId")) ? invoiced.Where(i => Value<int>(i, "ProductId") == Value<int>(l, "ProductId")).Sum(i => Value<int>(i, "Qty")) : (int?)null,
+                        Value<decimal>(l, "ExtendedCost"))).ToList()));
+            }
+            if (request.IncludeScheduledStops)
+                foreach (var stop in Rows("Restock").Where(s => routes.Contains(Value<int>(s, "RouteId")) && Value<DateTime>(s, "ScheduleDate").Date == request.PickDate.Date && accounts.ContainsKey(Value<int>(s, "AccountId")))
+                    .GroupBy(s => Value<int>(s, "AccountId")).Where(g => !Rows("InvTransfer").Any(t => Value<int>(t, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.SalesOrder &&
+                        Value<int>(t, "AccountId") == g.Key && Value<int>(t, "Source_WarehouseId") == request.WarehouseId && Value<DateTime>(t, "DeliveryDate").Date == request.PickDate.Date &&
+                        Value<int>(t, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Deleted)))
+                    picks.Add((accounts[stop.Key], null, null, false, false, request.PickDate.Date, Rows("Account_3").Where(p => Value<int>(p, "AccountId") == stop.Key && Value<int>(p, "StandardOrderQty") > 0)
+                        .Select(p => (0, Value<int>(p, "ProductId"), Value<int>(p, "StandardOrderQty"), (int?)null, Value<int>(p, "StandardOrderQty") * Value<decimal>(p, "Price"))).ToList()));
+            return picks;
+        }
+
+        /// <summary>Whether the warehouse can fill the lines from what it has: 2 all of them, 1 some, 0 none.</summary>
+        static int FillState(IEnumerable<(int line, int product, int ordered, int? invoiced, decimal value)> lines, Dictionary<int, int> onHand)
+        {
+            var wanted = lines.Select(l => new { need = Math.Max(0, l.ordered - (l.invoiced ?? 0)), have = onHand.TryGetValue(l.product, out var qty) ? qty : 0 }).Where(l => l.need > 0).ToList();
+            return wanted.All(l => l.need <= l.have) ? 2 : wanted.Any(l => l.have > 0) ? 1 : 0;
+        }
+
+        /// <summary>The deliveries to pick (Picks), a line each, with whether the warehouse can fill them and their value.</summary>
+        static DataSet GetWarehousePicks(object[] args)
+        {
+            var request = (Cytatra.VendSys.Model.Requests.GetWarehousePicksRequest)args[1];
+            var onHand = OnHand(request.WarehouseId, request.PickDate);
+            var picks = new DataTable("WarehousePicks");
+            foreach (var (column, type) in new[] { ("Print", typeof(bool)), ("IconIndex", typeof(int)), ("IsBackorder", typeof(bool)), ("Route", typeof(string)), ("AccountNumber", typeof(string)),
+                ("AccountName", typeof(string)), ("Location", typeof(string)), ("Action", typeof(string)), ("OrderId", typeof(int)), ("OrderValue", typeof(decimal)), ("AccountId", typeof(int)),
+                ("LocationId", typeof(int)), ("IsInvoice", typeof(bool)) })
+                picks.Columns.Add(column, type);
+            foreach (var pick in Picks(request))
+                picks.Rows.Add(false, FillState(pick.lines, onHand), pick.isBackorder, Value<string>(pick.account, "Route"), Value<string>(pick.account, "AccountNumber"), Value<string>(pick.account, "AccountName"),
+                    Rows("Location").Where(l => Value<int>(l, "Id") == (pick.locationId ?? 0)).Select(l => Value<string>(l, "Description")).FirstOrDefault(),
+                    pick.isInvoice ? "Invoice" : pick.orderId == null ? "Create order" : pick.isBackorder ? "Back order" : "Pick", pick.orderId, pick.lines.Sum(l => l.value), Value<int>(pick.account, "Id"), pick.locationId, pick.isInvoice);
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(picks);
+            return set;
+        }
+
+        /// <summary>
+        /// The pick sheets of the deliveries asked for (OrdersToGet, by account, location and order): each with its lines, what is on
+        /// hand and the quantity to pick (what is still to invoice). A stop without an order first gets its sales order.
+        /// </summary>
+        static DataSet GetWarehousePicksDetail(object[] args)
+        {
+            var request = (Cytatra.VendSys.Model.Requests.GetWarehousePicksRequest)args[1];
+            var picks = Picks(request);
+            foreach (var stop in picks.Where(p => p.orderId == null && request.OrdersToGet.Any(o => o.OrderId == null && o.AccountId == Value<int>(p.account, "Id"))).ToList())
+            {
+                var location = Rows("Location").FirstOrDefault(l => Value<int>(l, "AccountId") == Value<int>(stop.account, "Id"));
+                SaveInvTransfer(new InvTransferModel
+                {
+                    TransferType = Cytatra.VendSys.Model.Enums.TransferType.SalesOrder, TransferStatus = Cytatra.VendSys.Model.Enums.TransferStatus.Open, TransferDate = request.PickDate.Date,
+                    DeliveryDate = request.PickDate.Date, AccountId = Value<int>(stop.account, "Id"), LocationId = location != null ? Value<int>(location, "Id") : (int?)null, Source_WarehouseId = request.WarehouseId,
+                    DetailsToSave = stop.lines.Select(l => new InvTransferModel.DetailSaveModel { Id = l.product, OrderQty = l.ordered, ExtendedCost = l.value, Description = ProductName(l.product) }).ToList(),
+                });
+            }
+            if (picks.Any(p => p.orderId == null)) picks = Picks(request);
+            var onHand = OnHand(request.WarehouseId, request.PickDate);
+            var warehouse = Rows("Warehouse").Where(w => Value<int>(w, "Id") == request.WarehouseId).Select(w => Value<string>(w, "Description")).FirstOrDefault();
+            var section = Rows("WarehouseSection").Where(w => Value<int>(w, "Id") == request.WarehouseSectionId).Select(w => Value<string>(w, "Description")).FirstOrDefault();
+            var set = new DataSet("NewDataSet");
+            var sheets = set.Tables.Add("PickSheet");
+            foreach (var (column, type) in new[] { ("Id", typeof(int)), ("Warehouse", typeof(string)), ("Section", typeof(string)), ("Route", typeof(string)), ("AccountNumber", typeof(string)), ("AccountName", typeof(string)),
+                ("Location", typeof(string)), ("Address", typeof(string)), ("DeliveryDate", typeof(DateTime)), ("IsInvoice", typeof(bool)) })
+                sheets.Columns.Add(column, type);
+            var items = set.Tables.Add("PickSheetItem");
+            foreach (var (column, type) in new[] { ("PickSheetId", typeof(int)), ("InvTransferDetailId", typeof(int)), ("ProductNumber", typeof(string)), ("Description", typeof(string)), ("OrderQty", typeof(int)),
+                ("InvoicedQty", typeof(int)), ("QtyOnHand", typeof(int)), ("PickQty", typeof(int)) })
+                items.Columns.Add(column, type);
+            foreach (var pick in picks.Where(p => p.orderId != null && request.OrdersToGet.Any(o => o.AccountId == Value<int>(p.account, "Id") && (o.OrderId == null ? o.LocationId == p.locationId || o.LocationId == null : o.OrderId == p.orderId))))
+            {
+                sheets.Rows.Add(pick.orderId, warehouse, section, Value<string>(pick.account, "Route"), Value<string>(pick.account, "AccountNumber"), Value<string>(pick.account, "AccountName"),
+                    Rows("Location").Where(l => Value<int>(l, "Id") == (pick.locationId ?? 0)).Select(l => Value<string>(l, "Description")).FirstOrDefault(), Value<string>(pick.account, "Address1") ?? Value<string>(pick.account, "Address"), pick.date, pick.isInvoice);
+                foreach (var line in pick.lines)
+                    items.Rows.Add(pick.orderId, line.line, Rows("Product").Where(p => Value<int>(p, "Id") == line.product).Select(p => Value<string>(p, "Number")).FirstOrDefault(), ProductName(line.product), line.ordered,
+                        line.invoiced, onHand.TryGetValue(line.product, out var qty) ? qty : (int?)null, Math.Max(0, line.ordered - (line.invoiced ?? 0)));
+            }
+            set.Relations.Add("PickSheetItems", sheets.Columns["Id"], items.Columns["PickSheetId"]);
+            return set;
+        }
+
+        /// <summary>The sales order lines (InvTransferDetailId) are to deliver what was picked of them (PickQty), at their price.</summary>
+        static object UpdateInvTransferDetailOrderQty(object[] args)
+        {
+            foreach (DataRow pick in ((DataTable)args[1]).Rows)
+                foreach (var line in Table("InvTransferDetail").Rows.Cast<DataRow>().Where(l => Convert.ToString(l["InvTransferDetailId"]) == Convert.ToString(pick["InvTransferDetailId"])))
+                {
+                    var ordered = Value<int>(line, "OrderQty");
+                    if (ordered != 0 && line.Table.Columns.Contains("ExtendedCost") && !line.IsNull("ExtendedCost")) line["ExtendedCost"] = Value<decimal>(line, "ExtendedCost") / ordered * (int)pick["PickQty"];
+                    line["OrderQty"] = pick["PickQty"];
+                }
+            return null;
+        }
     }
 }

@@ -10,6 +10,7 @@ using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.UserInterface;
 using Cytatra.VendSys.WebServiceProxy;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -26,42 +27,29 @@ namespace UserInterface.Tests
                 Permission.VIEW_PRODUCT_TAX_CLASSES, Permission.Create_or_update_warehouse_product_groups, Permission.ViewAssetSales, Permission.MobileReceiving }) Security.Permissions.Add(permission);
         }
 
-        static ClientProxy Server => ClientProxy.Instance;
-
         /// <summary>Clicks MainForm's menu item and hands the screen it opened to the test.</summary>
         static void FromMenu(string menuItem, Action<BaseDataForm> test) => FromMenu<BaseDataForm>(menuItem, test);
 
         static void FromMenu<T>(string menuItem, Action<T> test) where T : Form
         {
             ServerFixture.Main();
-            Settle();
-            ServerFixture.Messages.Clear();
-            var item = (ToolStripMenuItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main());
-            var open = ServerFixture.Main().MdiChildren;
-            item.PerformClick();
-            Settle();
-            using (var screen = (T)ServerFixture.Main().MdiChildren.Except(open).Single())
+            Settle(0.3);
+            var screen = (T)Screens.FromMenu(menuItem);
+            Settle(0.3);
+            using (screen)
             {
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
                 test(screen);
-                Settle();
+                Settle(0.3);
             }
         }
-
-        /// <summary>Lets the lists the screen loads in the background arrive.</summary>
-        static void Settle()
-        {
-            for (var until = DateTime.Now.AddSeconds(0.3); DateTime.Now < until;) Application.DoEvents();
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         /// <summary>Gives each named control its value (its Value when it has one, else its text); "New" clicks New, an action is run.</summary>
         static void Enter(Form screen, params object[] fields)
         {
             for (var i = 0; i < fields.Length; i += 2)
             {
-                if (Equals(fields[i], "New")) { ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(); continue; }
+                if (Equals(fields[i], "New")) { ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(t => t.Text == "New").PerformClick(); Settle(0.3); continue; }
                 if (fields[i + 1] is Action<BaseDataForm> action) { action((BaseDataForm)screen); continue; }
                 var control = Find<Control>(screen, (string)fields[i]);
                 PropertyInfo property = null;
@@ -217,7 +205,6 @@ namespace UserInterface.Tests
             { "mniProductTaxClasses", new object[] { "cmbTaxGroup", 1 }, "gridProducts", "SodaTaxOz", 14m, 16m, () => Server.GetProductTaxClasses(1, 0, 0) },
             { "mniWarehouseProductGroups", new object[] { "cmbWarehouse", 1 }, "gridProductGroups", "PickingWarehouseId", 2, 2, () => Server.GetWarehouseProductGroups(1) },
             { "mniSupplierProducts", new object[] { "cmbWarehouse", 1, "cmbSupplier", 1 }, "gridProducts", "UnitPrice", 0.45m, 0.33m, () => Server.GetSupplierProducts(1, 1, 0, 0) },
-            { "mniFaultCodes", new object[] { "cmbFaultType", 3001 }, "gridFaultCodes", "SendSms", true, true, () => Server.GetFaultCodes(3001) },
         };
 
         /// <summary>The screens that edit a list in a grid: two rows changed and saved, read back from the stand-in and from
@@ -230,7 +217,7 @@ namespace UserInterface.Tests
                 FromMenu<Form>(menuItem, screen =>
                 {
                     Enter(screen, criteria);
-                    Settle();
+                    Settle(0.3);
                     var rows = Grid(screen, grid).Rows;
                     if (reopened)
                     {
@@ -254,12 +241,12 @@ namespace UserInterface.Tests
         public void AssetCentre()
         {
             ServerFixture.Main();
-            Settle();
+            Settle(0.3);
             var open = ServerFixture.Main().MdiChildren;
             typeof(MainForm).GetMethod("toolMachines_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ServerFixture.Main(), new object[] { null, EventArgs.Empty });
             using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
             {
-                Settle();
+                Settle(0.3);
                 foreach (var route in new[] { 0, 2 })
                 {
                     Enter(screen, "cmbRoute", route);
@@ -352,6 +339,107 @@ namespace UserInterface.Tests
             var saved = Server.GetMarkets(true, 0).Where(m => m.MarketNumber.StartsWith("MM300")).OrderBy(m => m.MarketNumber).ToList();
             Assert.Equal(new int?[] { 3001, 3001 }, saved.Select(m => m.MarketProviderId));
             FromMenu("mniMicromarkets", screen => Assert.Contains("MM3002", Grid(screen, "grdMicromarkets").Rows.Select(r => Convert.ToString(r.Cells["MarketNumber"].Value))));
+        }
+
+        /// <summary>A family of two products (chosen from the products listed by number and description) is saved and renamed,
+        /// read back from the stand-in and from the screen reopened; a family without a description gets the screen's message.</summary>
+        [Fact]
+        public void ProductFamilies()
+        {
+            var products = new[] { "P2 - Potato chips", "P3 - Candy bar" };
+            FromMenu("mniProductFamilies", screen =>
+            {
+                Enter(screen, "New", null, "cmbProductGroup", 2, "nominatedPackQtyUltraNumericEditor", 6);
+                Assert.Contains("Description is required", Save(screen));
+                Enter(screen, "txtDescription", "Crisps and candy");
+                foreach (var product in products) Grid(screen, "gridProducts").DisplayLayout.Bands[0].AddNew().Cells["Product"].Value = product;
+                Assert.Equal("", Save(screen));
+                Enter(screen, "txtDescription", "Crisps and sweets");
+                Assert.Equal("", Save(screen));
+            });
+
+            var saved = Server.GetProductFamilies(true).Single(f => f.Description == "Crisps and sweets");
+            Assert.Equal(new[] { 2, 3 }, saved.Details.Select(d => d.ProductId));
+            Assert.Equal(6, saved.NominatedPackQty);
+            FromMenu("mniProductFamilies", screen =>
+            {
+                Grid(screen, "grdProductFamilies").Rows.Single(r => Equals(r.Cells["Description"].Value, "Crisps and sweets")).Activate();
+                Assert.Equal(products, Grid(screen, "gridProducts").Rows.Select(r => Convert.ToString(r.Cells["Product"].Value)));
+            });
+        }
+
+        /// <summary>Two asset tasks not yet planned get a next service date from the day clicked, one of them a route too; after
+        /// the save they are the warehouse's plans due in the days shown.</summary>
+        [Fact]
+        public void PreventativeMaintenanceSchedule()
+        {
+            var days = new[] { DateTime.Today.AddDays(2), DateTime.Today.AddDays(3) };
+            foreach (var reopened in new[] { false, true })
+                FromMenu("mniPreventativeMaintenanceSchedule", screen =>
+                {
+                    // Before the save the tasks have no next date: only Load All lists them.
+                    Enter(screen, "cmbWarehouse", 1, "cmbServiceTask", 3001, "chkLoadAll", !reopened, "dtpFromDate", DateTime.Today, "dtpToDate", DateTime.Today.AddDays(6));
+                    Find<Button>(screen, "btnLoadSchedules").PerformClick();
+                    var grid = Grid(screen, "gridSchedules");
+                    Assert.Equal(new[] { "1001", "1002" }, grid.Rows.Select(r => Convert.ToString(r.Cells["AssetNumber"].Value)));
+                    if (reopened)
+                    {
+                        Assert.Equal(days.Cast<object>(), grid.Rows.Select(r => r.Cells["NextServiceDate"].Value));
+                        Assert.Equal(new object[] { null, 2 }, grid.Rows.Select(r => r.Cells["RouteId"].Value));
+                        return;
+                    }
+                    for (var i = 0; i < 2; i++) Call(screen, "gridSchedules_ClickCell", grid, new Infragistics.Win.UltraWinGrid.ClickCellEventArgs(grid.Rows[i].Cells[days[i].ToShortDateString()]));
+                    grid.Rows[1].Cells["RouteId"].Value = 2;
+                    Call(screen, "gridSchedules_CellChange", grid, new Infragistics.Win.UltraWinGrid.CellEventArgs(grid.Rows[1].Cells["RouteId"]));
+                    Assert.Contains(Cytatra.VendSys.Resources.Strings.SavePreventativeMaintenanceScheduleSuccess, Save(screen));
+                });
+
+            var saved = Server.GetPreventativeMaintenanceSchedule(1, 0, 0, 3001, days[0], days[1], false, false);
+            Assert.Equal(days.Cast<DateTime?>(), saved.Select(s => s.NextServiceDate));
+            Assert.All(saved, s => Assert.True(s.AssetTaskPlanId > 0));
+            Assert.Equal("Route 102", saved[1].Route);
+        }
+
+        /// <summary>Fault codes come from the cashless provider's events of the fault type's source (those not yet codes): two
+        /// added, one of them sending no SMS, read back from the stand-in and from the screen reopened.</summary>
+        [Fact]
+        public void FaultCodesFromProviderEvents()
+        {
+            List<string> offered = null;
+            FromMenu<Form>("mniFaultCodes", screen =>
+            {
+                Enter(screen, "cmbFaultType", 3002);
+                EventHandler pick = (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<NayaxEventForm>().FirstOrDefault(f => f.Visible && f.DialogResult == DialogResult.None);
+                    if (dialog == null) return;
+                    var events = Grid(dialog, "gridEvents").Rows;
+                    offered = events.Select(r => Convert.ToString(r.Cells["Description"].Value)).ToList();
+                    foreach (var row in events.Where(r => Equals(r.Cells["Code"].Value, 3201) || Equals(r.Cells["Code"].Value, 3202))) row.Cells["IsSelected"].Value = true;
+                    Find<Button>(dialog, "btnOK").PerformClick();
+                };
+                Questions.Answer(DialogResult.OK, () =>
+                {
+                    Application.Idle += pick;
+                    try { Find<Button>(screen, "btnAddNayaxEvents").PerformClick(); }
+                    finally { Application.Idle -= pick; }
+                });
+                var grid = Grid(screen, "gridFaultCodes");
+                var added = grid.Rows.Single(r => Equals(r.Cells["Id"].Value, 3202)).Cells["SendSms"];
+                added.Value = false;
+                Call(screen, "gridFaultCodes_CellChange", grid, new Infragistics.Win.UltraWinGrid.CellEventArgs(added));
+                Assert.Equal("", Save(screen));
+            });
+
+            Assert.Equal(new[] { "Door left open", "Temperature sensor lost", "Defrost overrun" }, offered);
+            var saved = Server.GetFaultCodes(3002).Where(c => c.Id > 3100).ToList();
+            Assert.Equal(new[] { "3201 Door left open True", "3202 Temperature sensor lost False" }, saved.Select(c => c.Id + " " + c.Description + " " + c.SendSms));
+            Assert.All(saved, c => Assert.True(c.FaultTypeId == 3002 && c.CreateServiceCall && c.Priority == 2 && !c.IsModified));
+            FromMenu<Form>("mniFaultCodes", screen =>
+            {
+                Enter(screen, "cmbFaultType", 3002);
+                Assert.Equal(new[] { "Temperature high", "Compressor fault", "Door left open", "Temperature sensor lost" }, Grid(screen, "gridFaultCodes").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value)));
+            });
         }
     }
 }

@@ -12,6 +12,7 @@ using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -24,19 +25,10 @@ namespace UserInterface.Tests
         {
         }
 
-        static void Settle(double seconds = 0.1)
-        {
-            for (var until = DateTime.Now.AddSeconds(seconds); DateTime.Now < until;) Application.DoEvents();
-        }
-
-        static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
-
+        /// <summary>The screen the menu item opened, once its opening's background loads (and their messages) are past.</summary>
         static Form FromMenu(string menuItem)
         {
-            var main = ServerFixture.Main();
-            var open = main.MdiChildren;
-            ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
-            var screen = main.MdiChildren.Except(open).Single();
+            var screen = Screens.FromMenu(menuItem);
             Settle(0.3);
             ServerFixture.Messages.Clear();
             return screen;
@@ -53,13 +45,13 @@ namespace UserInterface.Tests
                 else if (item.EndsWith("!"))
                 {
                     var field = screen.GetType().GetField(item.TrimEnd('!'), BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy)?.GetValue(screen);
-                    if (field is ToolStripItem tool) tool.PerformClick(); else ((Button)Find(screen, item.TrimEnd('!'))).PerformClick();
+                    if (field is ToolStripItem tool) tool.PerformClick(); else ((Button)Find<Control>(screen, item.TrimEnd('!'))).PerformClick();
                 }
                 else
                 {
                     var parts = item.Split('=');
                     var path = parts[0].Split('.');
-                    object target = Find(screen, path[0]);
+                    object target = Find<Control>(screen, path[0]);
                     var property = Property(target.GetType(), path.Length > 1 ? path[1] : "Value");
                     var type = System.Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                     object value = type == typeof(object) ? (int.TryParse(parts[1], out var id) ? (object)id : parts[1])
@@ -77,7 +69,7 @@ namespace UserInterface.Tests
         /// screen showing its viewer, of the rows handed to the viewer.</summary>
         static string[] Shown(Form screen, string grid, string column)
         {
-            var control = Find(screen, grid);
+            var control = Find<Control>(screen, grid);
             object[] values;
             if (control is UltraGrid ultra && (ultra.Visible || !(screen is BaseReportForm)))
                 values = ultra.Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Value).ToArray();
@@ -85,7 +77,7 @@ namespace UserInterface.Tests
                 values = view.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[column].Value).ToArray();
             else
             {
-                var viewer = (ReportViewer)Find(screen, "reportViewer");
+                var viewer = (ReportViewer)Find<Control>(screen, "reportViewer");
                 var source = viewer.LocalReport.DataSources.Single(d => viewer.LocalReport.ReportDefinition.Contains("<DataSet Name=\"" + d.Name + "\">")).Value;
                 values = (source is BindingSource binding ? binding.List : (IEnumerable)source).Cast<object>().Select(r => TypeDescriptor.GetProperties(r)[column].GetValue(r)).ToArray();
             }
@@ -133,7 +125,7 @@ namespace UserInterface.Tests
                 Assert.Equal(new[] { "Potato chips" }, Shown(screen, "reportGrid", "Product"));
                 Run(screen, "cmbProductGroup=1;LoadReport();rdPercentChange.Checked=true;numPercentChange=10;btnPreview!");
                 Assert.Equal(new[] { "Main Warehouse", "A100 Acme Offices" }, Shown(screen, "reportGrid", "Description"));
-                ((UltraGrid)Find(screen, "reportGrid")).Rows[0].Cells["Apply"].Value = true;
+                ((UltraGrid)Find<Control>(screen, "reportGrid")).Rows[0].Cells["Apply"].Value = true;
                 Run(screen, "dtpEffectiveDate.Date=2027-01-04;SavePriceChange();LoadReport()");
 
                 Assert.Equal(new decimal?[] { 1.375m, null }, Shown(screen, "reportGrid", "NewPrice").Select(v => v == "" ? (decimal?)null : decimal.Parse(v, CultureInfo.InvariantCulture)));
@@ -150,7 +142,7 @@ namespace UserInterface.Tests
                 Assert.Equal(new[] { "1002" }, Shown(screen, "reportGrid", "Asset #"));
                 Run(screen, "cmbRoute=1;LoadReport()");
                 Assert.Equal(new[] { "1001" }, Shown(screen, "reportGrid", "Asset #"));
-                UltraGridRow Lane() => ((UltraGrid)Find(screen, "reportGrid")).Rows[0].ChildBands[0].Rows[0].ChildBands[0].Rows[0];
+                UltraGridRow Lane() => ((UltraGrid)Find<Control>(screen, "reportGrid")).Rows[0].ChildBands[0].Rows[0].ChildBands[0].Rows[0];
                 Assert.Equal(new object[] { "A1", (short)20, 18 }, new[] { "Lane", "Par", "OptimumPar" }.Select(c => Lane().Cells[c].Value));
                 screen.GetType().GetMethod("reportGrid_ClickCellButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, new CellEventArgs(Lane().Cells["Action"]) });
                 Run(screen, "LoadReport()");
@@ -170,7 +162,7 @@ namespace UserInterface.Tests
                 Assert.Equal(new[] { "Cold drink 8-select" }, Shown(screen, "grid", "Model"));
                 Run(screen, "cmbWarehouse=2;cmbModel=1");
                 Assert.Equal(new[] { "East Depot" }, Shown(screen, "grid", "Warehouse"));
-                var grid = (UltraGrid)Find(screen, "grid");
+                var grid = (UltraGrid)Find<Control>(screen, "grid");
                 grid.ActiveRow = grid.Rows[0];
                 Settle();
                 var data = (DataSet)screen.GetType().GetProperty("Data").GetValue(screen);
@@ -185,29 +177,87 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
-            /// <summary>A dashboard (as picked in the screen's selection dialog, which the tests' message-box closer would cancel) shows its
-        /// widgets, each with what its widget's query gives.</summary>
+            /// <summary>Planogram optimisation: a machine's detail, opened from its row of the routes listed, shows the period's best sellers and
+        /// its lanes; a lane given another product and copied to the current planogram is the machine's lane in the stand-in and in the
+        /// detail opened again.</summary>
+        [Fact]
+        public void PlanogramOptimizationCopiesALanesNewProductToThePlanogram()
+        {
+            using (var screen = FromMenu("mniPlanogramOptimization"))
+            {
+                Run(screen, "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoad!");
+                var grid = (UltraGrid)Find<Control>(screen, "grid");
+                Form Detail(int route)
+                {
+                    var open = ServerFixture.Main().MdiChildren;
+                    var machine = grid.Rows[route].ChildBands[0].Rows[0].ChildBands[0].Rows[0];
+                    screen.GetType().GetMethod("grid_DoubleClickRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { grid, new DoubleClickRowEventArgs(machine, RowArea.Cells) });
+                    Settle(0.3);
+                    return ServerFixture.Main().MdiChildren.Except(open).Single();
+                }
+                using (var other = Detail(1))
+                {
+                    Assert.Equal(new[] { "Cola 12oz" }, Shown(other, "gridPlanogram", "Product"));
+                    other.Close();
+                }
+                var detail = Detail(0);
+                try
+                {
+                    Assert.Equal(new[] { "Potato chips", "Candy bar" }, Shown(detail, "gridProducts", "Product"));
+                    Assert.Equal(new[] { "1.18", "0.39" }, Shown(detail, "gridProducts", "ADS"));
+                    Run(detail, "chkOnlySwapProductsInSameGroup.Checked=false");
+                    ((UltraGrid)Find<Control>(detail, "gridPlanogram")).Rows[1].Cells["ProposedProductId"].Value = 2;
+                    Run(detail, "btnCopyToCurrent!");
+                    Assert.True(ServerFixture.Messages.Count == 1 && ServerFixture.Messages[0].Contains("saved into planogram"), string.Join("; ", ServerFixture.Messages));
+                    detail.Close();
+
+                    Assert.Equal(new object[] { 2, 2 }, ClientProxy.Instance.GetAsset(1).Tables["MachineLane"].Rows.Cast<DataRow>().Select(r => r["ProductId"]));
+                    detail = Detail(0);
+                    Assert.Equal(new[] { "Potato chips", "Potato chips" }, Shown(detail, "gridPlanogram", "Product"));
+                }
+                finally
+                {
+                    Run(detail, "chkOnlySwapProductsInSameGroup.Checked=true");
+                    ClientProxy.Instance.SavePlanogramOptimizationChanges(1, "<root><lane><laneindex>2</laneindex><productid>3</productid></lane></root>", 1);
+                    detail.Close();
+                    detail.Dispose();
+                }
+                screen.Close();
+            }
+        }
+            /// <summary>Dashboards: the dashboard chosen in the select-dashboard dialog (answered here as it opens, before the tests' closer of
+        /// modal forms would cancel it) shows its widgets, each with what its widget's query gives.</summary>
         [Theory]
         [InlineData(1, "Route 101,Route 102|Route 101,Route 102,Route 201")]
         [InlineData(7001, "Route 101,Route 102,Route 201")]
-        public void DashboardShowsItsWidgets(int dashboard, string expected)
+        public void DashboardShowsTheChosenDashboardsWidgets(int dashboard, string expected)
         {
-            using (var screen = new DashboardForm { MdiParent = ServerFixture.Main() })
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            var until = DateTime.Now.AddSeconds(5);
+            void Answer()
             {
-                ServerFixture.Messages.Clear();
-                screen.CreateControl();
-                typeof(DashboardForm).GetField("dashboardId", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, dashboard);
-                typeof(DashboardForm).GetMethod("SetupDashboard", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
-                foreach (var widget in All(screen).OfType<Cytatra.VendSys.UserControls.Widgets.BaseWidget>())
+                var dialog = Application.OpenForms.OfType<SelectDashboardDialog>().FirstOrDefault(d => d.Visible && d.Modal);
+                if (dialog == null)
                 {
-                    Assert.NotEqual(IntPtr.Zero, widget.Handle);
-                    widget.ReloadData();
+                    if (DateTime.Now < until) main.BeginInvoke((Action)Answer);
+                    return;
                 }
-                for (var until = DateTime.Now.AddSeconds(5); DateTime.Now < until && All(screen).OfType<UltraGrid>().Any(g => g.Rows.Count == 0);) Settle();
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(dialog, "cmbDashboard")).Value = dashboard;
+                ((Button)Find<Control>(dialog, "btnOK")).PerformClick();
+            }
+            ServerFixture.Messages.Clear();
+            main.BeginInvoke((Action)Answer);
+            ((ToolStripItem)typeof(MainForm).GetField("mniDashboards", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            Settle(0.3);
+            using (var screen = main.MdiChildren.Except(open).OfType<DashboardForm>().Single())
+            {
+                for (until = DateTime.Now.AddSeconds(5); DateTime.Now < until && (!All(screen).OfType<UltraGrid>().Any() || All(screen).OfType<UltraGrid>().Any(g => g.Rows.Count == 0));) Settle();
 
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
                 var grids = All(screen).OfType<UltraGrid>().OrderBy(g => g.Rows.Count).ToList();
                 Assert.Equal(expected, string.Join("|", grids.Select(g => string.Join(",", g.Rows.Cast<UltraGridRow>().Select(r => r.Cells["Label"].Value)))));
+                screen.Close();
             }
         }
 
@@ -224,7 +274,7 @@ namespace UserInterface.Tests
                     Run(screen, criteria);
                     Settle(0.3);
                     Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
-                    Assert.Equal(expected, string.Join(" ", new[] { "lblRoutes", "lblStops", "lblOrders" }.Select(l => Find(screen, l).Text)));
+                    Assert.Equal(expected, string.Join(" ", new[] { "lblRoutes", "lblStops", "lblOrders" }.Select(l => Find<Control>(screen, l).Text)));
                 }
                 screen.Close();
             }

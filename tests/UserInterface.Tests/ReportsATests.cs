@@ -13,6 +13,7 @@ using Cytatra.VendSys.UserInterface;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -26,11 +27,6 @@ namespace UserInterface.Tests
         }
 
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).First();
-
-        static void Settle()
-        {
-            for (var until = DateTime.Now.AddSeconds(0.2); DateTime.Now < until;) Application.DoEvents();
-        }
 
         /// <summary>Sets criteria given as "control=value;...": a date range as "from..to", a date, a flag, or a combo's value.</summary>
         static void SetCriteria(Control screen, string criteria)
@@ -57,7 +53,7 @@ namespace UserInterface.Tests
                     (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value"))
                         .SetValue(control, int.TryParse(text, out var number) ? (object)number : text);
                     // What a combo's choice loads into the others (a region's warehouses, a warehouse's routes) comes in first.
-                    Settle();
+                    Settle(0.2);
                 }
             }
         }
@@ -134,7 +130,7 @@ namespace UserInterface.Tests
             ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
             using (var screen = main.MdiChildren.Except(open).Single())
             {
-                Settle();
+                Settle(0.2);
                 ServerFixture.Messages.Clear();
                 SetCriteria(screen, criteria);
                 var load = (ToolStripItem)typeof(BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
@@ -143,7 +139,7 @@ namespace UserInterface.Tests
                 SetCriteria(screen, otherCriteria);
                 Assert.Equal(otherRows, Run(screen, column));
                 screen.Close();
-                Settle();
+                Settle(0.2);
             }
         }
 
@@ -162,7 +158,7 @@ namespace UserInterface.Tests
             ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
             using (var screen = main.MdiChildren.Except(open).Single())
             {
-                Settle();
+                Settle(0.2);
                 ServerFixture.Messages.Clear();
                 SetCriteria(screen, criteria);
                 Run(screen, column);
@@ -171,7 +167,7 @@ namespace UserInterface.Tests
                 var opened = main.MdiChildren;
                 (screen.GetType().GetMethod("reportGrid_DoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic) ?? typeof(BaseReportForm).GetMethod("reportGrid_DoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic))
                     .Invoke(screen, new object[] { screen, new DoubleClickCellEventArgs(row.Cells[cell]) });
-                Settle();
+                Settle(0.2);
                 using (var record = main.MdiChildren.Except(opened).Single())
                 {
                     Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
@@ -179,8 +175,43 @@ namespace UserInterface.Tests
                     record.Close();
                 }
                 screen.Close();
-                Settle();
+                Settle(0.2);
             }
         }
+
+        /// <summary>The custom sales report opens from its menu item without an error (its account and route lists load when
+        /// opened, its grouping lists hold the stand-in's groupings) and totals the sales its region and dates select by account,
+        /// machine and product.</summary>
+        [Fact]
+        public void CustomSalesReportTotalsTheSalesItsCriteriaSelect() => Screens.FromMenuQuietly("mniCustomSalesReport", screen =>
+        {
+            SetCriteria(screen, "cmbRegion=1;dateRange=2026-11-01..2026-12-31");
+            Assert.Equal("Candy bar,Potato chips,Cola 12oz", Run(screen, "Group3"));
+            Assert.Equal("A100,A100,A200", Run(screen, "Account #"));
+            SetCriteria(screen, "dateRange=2026-12-01..2026-12-31");
+            Assert.Equal("12.5,50", Run(screen, "Sales"));
+            SetCriteria(screen, "cmbRegion=2");
+            Assert.Equal("B100", Run(screen, "Account #"));
+        });
+
+        /// <summary>A custom report picked from the custom reports screen gets its parameters laid out (label column sized to
+        /// them), and runs with the region chosen in its parameter's list.</summary>
+        [Fact]
+        public void CustomReportRunsWithItsParameters() => Screens.FromMenuQuietly("mniCustomReports", screen =>
+        {
+            var reports = Find<UltraGrid>(screen, "gridCustomReports");
+            reports.ActiveRow = reports.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["ReportName"].Value == "Route cash by region");
+            Assert.True(ServerFixture.Messages.Count == 0, Screens.Messages);
+            var table = Find<TableLayoutPanel>(screen, "tableLayoutParameters");
+            Assert.Equal("Region:", table.GetControlFromPosition(0, 0).Text);
+            Assert.Equal(SizeType.Absolute, table.ColumnStyles[0].SizeType);
+            Assert.True(table.ColumnStyles[0].Width > 15);
+            var region = (RegionComboBox)table.GetControlFromPosition(1, 0);
+            region.Value = 1;
+            Assert.True(((ToolStripItem)typeof(BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).Enabled, "Run is not enabled");
+            Assert.Equal("Route 101,Route 102", Run(screen, "Route"));
+            region.Value = 2;
+            Assert.Equal("Route 201", Run(screen, "Route"));
+        });
     }
 }

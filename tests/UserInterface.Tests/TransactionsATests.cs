@@ -594,5 +594,150 @@ namespace UserInterface.Tests
                 Assert.Contains("Potato chips 160", Report(screen, "Product", "Calories"));
             });
         }
+        /// <summary>
+        /// The cards of two machines' services in week 50 are entered (1001: chips and candy bars, 1002: colas, each lane's fills, waste
+        /// and count after the fill); by asset, the week's machine reconciliation shows each machine under its route with what it
+        /// started with, its fills, waste and sales (what the counts say went) and what is left, and 1001 opened lists its service.
+        /// Without a period chosen the report cannot be loaded.
+        /// </summary>
+        [Fact]
+        public void MachineReconciliationShowsTheMachinesServices()
+        {
+            foreach (var (service, lanes) in new[] { (4101, new[] { (4, 1, 8), (6, 0, 12) }), (4102, new[] { (12, 2, 25) }) })
+            {
+                var card = Server.GetServiceMachineByRestockId(service);
+                foreach (var (lane, (fills, waste, count)) in card.Tables[1].Rows.Cast<DataRow>().OrderBy(r => r["Id"]).Zip(lanes, (l, f) => (l, f)))
+                {
+                    lane["QtyIn"] = fills;
+                    lane["Waste"] = waste;
+                    lane["EndQty"] = count;
+                }
+                Server.SaveServiceMachine(card, false);
+            }
+            FromMenu("mniMachineRec", screen =>
+            {
+                var load = (ToolStripButton)typeof(Cytatra.VendSys.Reports.BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 0);
+                Assert.False(load.Enabled);
+                Set(screen, "optPeriodType", 2);
+                Set(screen, "cmbPeriod", 4001);
+                Set(screen, "optReportBy", 2);
+                load.PerformClick();
+
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                var routes = Grid(screen, "reportGrid").Rows.Cast<UltraGridRow>().ToList();
+                Assert.Equal(new object[] { "Route 101", "Route 102" }, routes.Select(r => r.Cells["Route"].Value));
+                var machines = routes.Select(r => r.ChildBands[0].Rows.Single()).ToList();
+                Assert.Equal(new[] { "1001 14 10 1 3 20 7.80", "1002 20 12 2 5 25 8.75" }, machines.Select(m => string.Join(" ",
+                    new[] { "Asset Number", "StartQty", "FillsQty", "WasteQty", "SalesQty", "EndQty", "EndCost" }.Select(c => Convert.ToString(m.Cells[c].Value, System.Globalization.CultureInfo.InvariantCulture)))));
+                machines[0].Expanded = true;
+                var grid = Grid(screen, "reportGrid");
+                ((RowEventHandler)typeof(UltraGrid).GetField("AfterRowExpanded", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new RowEventArgs(machines[0]));
+                Assert.Equal(new object[] { 4101, 4101 }, machines[0].ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
+            });
+        }
+        static int SaveTransfer(TransferType kind, DateTime date, int? accountId, params (int product, int qty, decimal value)[] lines) =>
+            Server.SaveInvTransferRequest(new SaveInvTransferRequest
+            {
+                InvTransfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel
+                {
+                    TransferType = kind, TransferStatus = TransferStatus.Open, TransferDate = date, DeliveryDate = date, AccountId = accountId, LocationId = accountId == null ? (int?)null : 3, Source_WarehouseId = 1,
+                    DetailsToSave = lines.Select(l => new Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel { Id = l.product, Qty = kind == TransferType.SalesOrder ? (int?)null : l.qty,
+                        OrderQty = kind == TransferType.SalesOrder ? l.qty : (int?)null, ExtendedCost = l.value }).ToList(),
+                },
+            }).Id;
+
+        /// <summary>
+        /// Lakeside's two sales orders due on the day, of 6 colas and 2 bags of chips and of 12 and 3, are loaded with the main warehouse's
+        /// count of the day before (10 colas, 4 chips): the first can be filled, the second in part. Both processed, each line picked
+        /// as far as the stock goes, the second order is to deliver 10 colas, as its lines, and its total on the screen opened again, say.
+        /// </summary>
+        [Theory]
+        [InlineData("mniProcessSalesOrders", 3)]
+        [InlineData("mniProcessSalesOrdersOcs", 4)]
+        public void SalesOrdersArePickedFromStock(string handler, int day)
+        {
+            var date = new DateTime(2026, 12, day);
+            SaveTransfer(TransferType.WarehouseStockCount, date.AddDays(-1), null, (1, 10, 0m), (2, 4, 0m));
+            var orders = new[] { SaveTransfer(TransferType.SalesOrder, date, 2, (1, 6, 7.5m), (2, 2, 2m)), SaveTransfer(TransferType.SalesOrder, date, 2, (1, 12, 15m), (2, 3, 3m)) };
+            Func<Form, DataRow[]> load = screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                Find<CustomDateTimeEditor>(screen, "dtpDate").DateTime = date;
+                Click(screen, "btnLoad");
+                return ((DataSet)Grid(screen, "gridPicks").DataSource).Tables[0].Rows.Cast<DataRow>().Where(r => orders.Contains(r["OrderId"] as int? ?? 0)).ToArray();
+            };
+            FromMenu(handler, screen =>
+            {
+                var picks = load(screen);
+                Assert.Equal(new object[] { 2, 9.5m, 1, 18m }, picks.SelectMany(r => new[] { r["IconIndex"], r["OrderValue"] }));
+                foreach (var pick in picks) pick["Print"] = true;
+                WithDialog<PickSalesOrdersPreviewForm>(() => Click(screen, "btnPrintPickSheets"), preview =>
+                {
+                    typeof(PickSalesOrdersPreviewForm).GetMethod("lnkPickAvailableQty_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(preview, new object[] { null, null });
+                    Click(preview, "btnPrintPickSheets");
+                });
+                ServerFixture.Main().MdiChildren.OfType<PickSalesOrdersForm>().ToList().ForEach(f => f.Dispose());
+            });
+            Assert.Equal(new int?[] { 10, 3 }, Server.GetInvTransferRequest(new GetInvTransferRequest { Id = orders[1] }).Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.OrderQty));
+            FromMenu(handler, screen => Assert.Equal(new object[] { 2, 9.5m, 2, 15.5m }, load(screen).SelectMany(r => new[] { r["IconIndex"], r["OrderValue"] })));
+        }
+        /// <summary>
+        /// Route 102's count of the 8th, two products, is saved; the count screen opened again on the route, then given that date,
+        /// reopens it with both lines.
+        /// </summary>
+        [Fact]
+        public void RouteCountOfAnotherDayReopens()
+        {
+            Security.Permissions.Add(Permission.CountRouteCreate);
+            var date = new DateTime(2026, 12, 8);
+            var id = 0;
+            FromMenu("mniNewRouteCount", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 2);
+                Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(screen, "dtDate").Value = date;
+                Set(screen, "cmbSection", 1);
+                Lines(Grid(screen, "gridItems"), "Qty");
+                Click(screen, "btnSave");
+                Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                id = int.Parse(Find<Control>(screen, "lblId").Text);
+            });
+            Assert.Equal(date, Server.GetInvTransferRequest(new GetInvTransferRequest { Id = id }).TransferDate);
+            FromMenu("mniNewRouteCount", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(screen, "dtDate").Value = date;
+                Set(screen, "cmbRoute", 2);
+                Assert.Equal(id.ToString(), Find<Control>(screen, "lblId").Text);
+                Assert.Equal(new object[] { 3, 5 }, Grid(screen, "gridItems").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value).Where(q => q != null && !(q is DBNull)).Select(Convert.ToInt32).Cast<object>());
+            });
+        }
+        /// <summary>
+        /// Route 101's stop of the 14th has no sales order: ticked and printed, the screen asks before making one of the account's
+        /// standard quantities, and unanswered none is made.
+        /// </summary>
+        [Fact]
+        public void StopWithoutOrderIsAskedBeforeItsOrderIsMade()
+        {
+            FromMenu("mniProcessSalesOrders", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpDate").DateTime = new DateTime(2026, 12, 14);
+                Click(screen, "btnLoad");
+                var stop = ((DataSet)Grid(screen, "gridPicks").DataSource).Tables[0].Rows.Cast<DataRow>().Single(r => Equals(r["Action"], "Create order"));
+                Assert.Equal(new object[] { "A100", DBNull.Value }, new[] { stop["AccountNumber"], stop["OrderId"] });
+                stop["Print"] = true;
+                Click(screen, "btnPrintPickSheets");
+
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("1 sales orders will be generated with the account standard order quantities"));
+                Click(screen, "btnLoad");
+                Assert.Equal(new object[] { "Create order" }, ((DataSet)Grid(screen, "gridPicks").DataSource).Tables[0].Rows.Cast<DataRow>().Where(r => Equals(r["AccountNumber"], "A100")).Select(r => r["Action"]));
+            });
+        }
     }
 }

@@ -1,0 +1,320 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Food;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.UserControls;
+using Cytatra.VendSys.WebServiceProxy;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issues 26 and 27, the food jobs: food orders entered and created for drivers, the commissary's production and the
+    /// production planner, each opened from its MainForm handler, given orders of two lines, saved or run and read back.</summary>
+    [Collection("Server")]
+    public class FoodTests
+    {
+        public FoodTests(ServerFixture server)
+        {
+        }
+
+        /// <summary>Runs MainForm's handler and hands the screen it opened to the test (the message boxes it showed in the failure);
+        /// screens it opened in turn are closed after it.</summary>
+        static void FromMenu(string handler, Action<Form> test)
+        {
+            ServerFixture.Messages.Clear();
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            typeof(MainForm).GetMethod(handler + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            var screen = main.MdiChildren.Except(open).Single();
+            try
+            {
+                test(screen);
+            }
+            catch (Exception e) when (!(e is Xunit.Sdk.XunitException) || ServerFixture.Messages.Count > 0)
+            {
+                throw new Exception(string.Join("; ", ServerFixture.Messages), e);
+            }
+            finally
+            {
+                foreach (var form in main.MdiChildren.Except(open)) form.Dispose();
+            }
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>Gives the control a value: its own Value when it declares one, else the one it inherits.</summary>
+        static void Set(Control screen, string name, object value)
+        {
+            var control = Find<Control>(screen, name);
+            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
+        }
+
+        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
+
+        static UltraGrid Grid(Control screen, string name) => Find<UltraGrid>(screen, name);
+
+        static IEnumerable<UltraGridRow> Rows(Control screen, string name) => Grid(screen, name).Rows.Cast<UltraGridRow>();
+
+        /// <summary>The rows of a table as the back-end stand-in holds them (what reached the server).</summary>
+        static DataRow[] Stored(string table) =>
+            ((DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Tables[table].Rows.Cast<DataRow>().ToArray();
+
+        /// <summary>
+        /// Runs open, which shows modal dialogs (message boxes among them) one after another: each is given to the next of answers
+        /// once it is open. The fixture's timer, which would close them first, waits until the last one is answered.
+        /// </summary>
+        static void Answering(Action open, params Action<Form>[] answers)
+        {
+            var x11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            var queues = (System.Collections.Hashtable)x11.GetField("MessageQueues", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var queue = queues[System.Threading.Thread.CurrentThread];
+            var fixtureTimers = ((System.Collections.ArrayList)queue.GetType().GetField("timer_list", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(queue))
+                .Cast<Timer>().Where(t => t.Enabled && ((Delegate)typeof(Timer).GetField("Tick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(t))?.Method.DeclaringType.FullName.Contains("ServerFixture") == true).ToList();
+            var answered = new HashSet<Form>();
+            Exception failure = null;
+            var timer = new Timer { Interval = 10 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => (f.Modal || f.GetType().Name == "MessageBoxForm") && !answered.Contains(f));
+                if (dialog == null || answered.Count == answers.Length) return;
+                answered.Add(dialog);
+                if (answered.Count == answers.Length)
+                {
+                    timer.Stop();
+                    fixtureTimers.ForEach(t => t.Start());
+                }
+                try { answers[answered.Count - 1](dialog); }
+                catch (Exception x) { failure = failure ?? x; dialog.Close(); }
+            };
+            fixtureTimers.ForEach(t => t.Stop());
+            timer.Start();
+            try { open(); }
+            finally { timer.Dispose(); fixtureTimers.ForEach(t => t.Start()); }
+            if (failure != null) throw new Exception("In a dialog", failure);
+            Assert.Equal(answers.Length, answered.Count);
+        }
+
+        /// <summary>Answers the message box, which must tell the text.</summary>
+        static Action<Form> Told(string text, DialogResult reply = DialogResult.OK) => box =>
+        {
+            Assert.Contains(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(box)), m => m?.Contains(text) == true);
+            box.DialogResult = reply;
+        };
+
+        /// <summary>Ticks the row's Include, as the user does: the value, then the grid's CellChange.</summary>
+        static void Include(Form screen, UltraGridRow row)
+        {
+            row.Cells["Include"].Value = true;
+            var grid = Grid(screen, "gridOrders");
+            ((Delegate)typeof(UltraGrid).GetField("CellChange", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid)).DynamicInvoke(grid, new CellEventArgs(row.Cells["Include"]));
+        }
+
+        /// <summary>Saves an order of route 101's Winter menu to deliver on the day, Cola and chips ordered, as the food order screen does.</summary>
+        static int OrderOfRoute101(DateTime delivery, int cola, int chips)
+        {
+            var order = ClientProxy.Instance.GetFoodOrder(null, 1, 1, null, null, null, delivery, false);
+            Assert.Equal(0, order.FoodOrderId);
+            order.Details.Single(d => d.ProductId == 1).OrderQty = cola;
+            order.Details.Single(d => d.ProductId == 2).OrderQty = chips;
+            return ClientProxy.Instance.SaveFoodOrder(order, false);
+        }
+
+        /// <summary>
+        /// A new order, By Account answered in the type dialog, for Acme Offices' break room: its Winter menu's Cola and chips
+        /// ordered, saved and read back when the account, location and day are chosen again on the reopened screen. An order id
+        /// that does not exist is refused with its message.
+        /// </summary>
+        [Fact]
+        public void FoodOrderOfAnAccountIsEntered()
+        {
+            var delivery = new DateTime(2027, 3, 9);
+            void Choose(Form screen)
+            {
+                Answering(() => ((FoodOrderForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "New").PerformClick(),
+                    dialog => { Find<RadioButton>(dialog, "optAccount").Checked = true; dialog.DialogResult = DialogResult.OK; });
+                Set(screen, "cmbAccount", 1);
+                Set(screen, "cmbLocation", 2);
+                Find<CustomDateTimeEditor>(screen, "dtpDeliveryDate").DateTime = delivery;
+            }
+            var id = 0;
+            FromMenu("mniEnterFoodOrder", screen =>
+            {
+                Choose(screen);
+                var grid = Grid(screen, "gridOrderDetails");
+                Assert.Equal(new object[] { "Cola 12oz", "Potato chips" }, Rows(screen, "gridOrderDetails").Select(r => r.Cells["Product"].Value));
+                grid.Rows[0].Cells["OrderQty"].Value = 3;
+                grid.Rows[1].Cells["OrderQty"].Value = 5;
+                Click(screen, "btnSave");
+                id = int.Parse(Find<TextBox>(screen, "txtOrderId").Text);
+            });
+            FromMenu("mniEnterFoodOrder", screen =>
+            {
+                Choose(screen);
+                Assert.Equal(id.ToString(), Find<TextBox>(screen, "txtOrderId").Text);
+                Assert.Equal(new[] { "Cola 12oz 3", "Potato chips 5" }, Rows(screen, "gridOrderDetails").Select(r => r.Cells["Product"].Value + " " + r.Cells["AdjustedQty"].Value));
+                var orderId = Find<TextBox>(screen, "txtOrderId");
+                orderId.Text = "98765";
+                typeof(FoodOrderForm).GetMethod("txtOrderId_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { orderId, new KeyEventArgs(Keys.Return) });
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("A food order with ID 98765 was not found"));
+            });
+            var lines = Stored("FoodOrderLine").Where(r => Equals(r["FoodOrderId"], id)).OrderBy(r => r["ProductId"]);
+            Assert.Equal(new[] { "1 3 Acme Offices 2027-03-08", "2 5 Acme Offices 2027-03-08" },
+                lines.Select(r => r["ProductId"] + " " + r["AdjustedQty"] + " " + r["OrderFor"] + " " + ((DateTime)r["ProductionDate"]).ToString("yyyy-MM-dd")));
+        }
+
+        /// <summary>
+        /// Route 101's Winter menu order of a day, listed not yet created, is created with a line a menu product, its quantities cut
+        /// to 3 Cola and 5 chips and processed: the route's requisition gives them to its truck, and on the reopened screen the order
+        /// is Delivered with those lines. A from date before the menu's rotation start is refused with its message.
+        /// </summary>
+        [Fact]
+        public void DriverFoodOrderIsCreatedAndCut()
+        {
+            foreach (var permission in new[] { Permission.Food_FoodOrders_Create, Permission.Food_Processes_ProcessInventory, Permission.Food_Orders_ProcessFoodOrders, Permission.PROCESS_IM_ISSUE_CASH_SALE_2_ROUTE_OPTION })
+                Security.Permissions.Add(permission);
+            var delivery = new DateTime(2027, 3, 2);
+            UltraGridRow Load(Form screen, DateTime from)
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbFoodMenu", 1);
+                var dates = Find<DateRangeEditor>(screen, "dtpDateRange");
+                dates.FromDate = from;
+                dates.ToDate = delivery;
+                Click(screen, "btnLoadOrders");
+                return Rows(screen, "gridOrders").SingleOrDefault(r => Equals(r.Cells["Route"].Value, "Route 101"));
+            }
+            FromMenu("mniDriverFoodOrders", screen =>
+            {
+                Assert.Null(Load(screen, new DateTime(2026, 11, 20)));
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("rotation start date") && m.Contains("must be earlier than the from date"));
+                var row = Load(screen, delivery);
+                Assert.Equal("Not created", row.Cells["Status"].Value);
+                Include(screen, row);
+                Answering(() => Click(screen, "btnCreatePrint"), Told("Create 1 food orders?", DialogResult.Yes), Told("Exclude orders with no quantity?", DialogResult.No));
+                // The order sheet printed lists its menu's products, blank.
+                var sheet = ServerFixture.Main().MdiChildren.OfType<FoodOrdersPrintForm>().Single();
+                Assert.Equal(new[] { "Cola 12oz ", "Potato chips " }, ((System.Collections.IEnumerable)typeof(FoodOrdersPrintForm).GetField("model", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sheet))
+                    .Cast<Cytatra.VendSys.UserInterface.Classes.FoodOrder>().Select(l => l.Product + " " + l.OrderQty));
+                // Created, its lines have no quantities yet: listed with the orders of none.
+                Find<CheckBox>(screen, "chkIncludeZeroQuantities").Checked = true;
+                row = Load(screen, delivery);
+                Assert.Equal("Open 0", row.Cells["Status"].Value + " " + row.Cells["AdjustedQty"].Value);
+                Include(screen, row);
+                Answering(() => Click(screen, "btnEditCuts"), cuts =>
+                {
+                    foreach (var (product, qty) in new[] { (0, 3), (1, 5) })
+                    {
+                        var products = Grid(cuts, "gridProducts");
+                        products.ActiveRow = products.Rows[product];
+                        Grid(cuts, "gridOrders").Rows.Single().Cells["AdjustedQty"].Value = qty;
+                    }
+                    Click(cuts, "btnSave");
+                });
+                row = Rows(screen, "gridOrders").Single(r => Equals(r.Cells["Route"].Value, "Route 101"));
+                Assert.Equal("Adjusted 8", row.Cells["Status"].Value + " " + row.Cells["AdjustedQty"].Value);
+                Include(screen, row);
+                Answering(() => Click(screen, "btnProcessInventory"), dialog =>
+                {
+                    Find<CheckBox>(dialog, "chkIssueRouteReq").Checked = true;
+                    Click(dialog, "btnProcess");
+                }, Told("The orders were processed successfully."));
+            });
+            var id = 0;
+            FromMenu("mniDriverFoodOrders", screen =>
+            {
+                var order = (FoodOrderModel)Load(screen, delivery).ListObject;
+                id = order.FoodOrderId.Value;
+                Assert.Equal("Delivered", order.Status);
+                Assert.Equal(new[] { "Cola 12oz 0 3", "Potato chips 0 5" }, order.Details.Select(d => d.Product + " " + d.OrderQty + " " + d.AdjustedQty));
+            });
+            Assert.Equal(new object[] { 3, 5 }, Stored("FoodOrderLine").Where(r => Equals(r["FoodOrderId"], id)).OrderBy(r => r["ProductId"]).Select(r => r["AdjustedQty"]));
+            // The route's truck was given them from the warehouse.
+            var requisition = ClientProxy.Instance.GetInvTransferRequest(new Cytatra.VendSys.Model.Requests.GetInvTransferRequest { Id = (int)Stored("FoodOrder").Single(r => Equals(r["Id"], id))["Requisition_InvTransferId"] });
+            Assert.Equal(TransferType.RouteRequisition + " 1 1", requisition.TransferType + " " + requisition.Source_WarehouseId + " " + requisition.Dest_RouteId);
+            Assert.Equal(new int?[] { 3, 5 }, requisition.Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.Qty));
+        }
+
+        /// <summary>
+        /// The commissary makes for the 16th what the Winter menu's orders of that day hold (not the 17th's): 4 Cola and 6 chips,
+        /// their order sheets printed and made on the 15th as labelled food items; the reopened screen shows them made. Made without an expiry date is refused
+        /// with its message.
+        /// </summary>
+        [Fact]
+        public void CommissaryProducesTheDaysOrders()
+        {
+            OrderOfRoute101(new DateTime(2027, 3, 16), 4, 6);
+            OrderOfRoute101(new DateTime(2027, 3, 17), 20, 20);
+            void Open(Form screen)
+            {
+                Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2027, 3, 15);
+                Find<CustomDateTimeEditor>(screen, "dtpServiceDate").DateTime = new DateTime(2027, 3, 16);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbWarehouseSection", 1);
+                Set(screen, "cmbMenu", 1);
+            }
+            FromMenu("mniCommissaryProduction", screen =>
+            {
+                Open(screen);
+                var grid = Grid(screen, "gridProducts");
+                Assert.Equal(new[] { "Cola 12oz 4", "Potato chips 6" }, Rows(screen, "gridProducts").Select(r => r.Cells["Product"].Value + " " + r.Cells["OrderQty"].Value));
+                grid.Rows[0].Cells["QtyProduced"].Value = 4;
+                grid.Rows[1].Cells["QtyProduced"].Value = 6;
+                Click(screen, "btnPrintLabels");
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("Please enter an expiry date for Cola 12oz"));
+                grid.Rows[0].Cells["ExpiryDate"].Value = new DateTime(2027, 3, 20);
+                grid.Rows[1].Cells["ExpiryDate"].Value = new DateTime(2027, 3, 18);
+                Answering(() => Click(screen, "btnPrintOrderSheet"), sheets =>
+                {
+                    var list = (System.Collections.IEnumerable)Find<Microsoft.Reporting.WinForms.ReportViewer>(sheets, "reportViewer").LocalReport.DataSources[0].Value;
+                    Assert.Equal(new[] { "Cola 12oz 4 1.40 2027-03-20", "Potato chips 6 1.80 2027-03-18" }, list.Cast<Cytatra.VendSys.Model.Commissary.CommissaryOrderSheetModel>()
+                        .Select(p => p.Product + " " + p.ProductionQty + " " + p.Cost.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + p.ExpiryDate.Value.ToString("yyyy-MM-dd")));
+                    sheets.Close();
+                });
+                Answering(() => Click(screen, "btnPrintLabels"), Told("Create 10 food items and print commissary labels?", DialogResult.Yes), labels =>
+                {
+                    Assert.IsType<PrintCommissaryLabelsForm>(labels);
+                    labels.Close();
+                });
+            });
+            FromMenu("mniCommissaryProduction", screen =>
+            {
+                Open(screen);
+                Assert.Equal(new[] { "Cola 12oz 4 2027-03-20", "Potato chips 6 2027-03-18" },
+                    Rows(screen, "gridProducts").Select(r => r.Cells["Product"].Value + " " + r.Cells["QtyProduced"].Value + " " + ((DateTime)r.Cells["ExpiryDate"].Value).ToString("yyyy-MM-dd")));
+            });
+            var items = Stored("FoodItem").Where(r => Equals(r["WarehouseId"], 1) && Equals(r["ManufacturedDate"], new DateTime(2027, 3, 15))).ToList();
+            Assert.Equal(new[] { "1 4", "2 6" }, items.GroupBy(r => r["ProductId"]).OrderBy(g => g.Key).Select(g => g.Key + " " + g.Count()));
+        }
+
+        /// <summary>
+        /// The production planner plans the Main Warehouse's production of the 23rd from the orders delivered the next day (not
+        /// those of the day after): 6 Cola in one basket and 9 chips in three, on the menu products' production line.
+        /// </summary>
+        [Fact]
+        public void ProductionIsPlannedFromTheOrders()
+        {
+            Security.Permissions.Add(Permission.FoodProductionPlanner);
+            OrderOfRoute101(new DateTime(2027, 3, 24), 6, 9);
+            OrderOfRoute101(new DateTime(2027, 3, 25), 30, 30);
+            FromMenu("nmiFoodProductionPlanner", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2027, 3, 23);
+                Find<CustomDateTimeEditor>(screen, "dtpOrderFromDate").DateTime = new DateTime(2027, 3, 24);
+                Find<CustomDateTimeEditor>(screen, "dtpOrderToDate").DateTime = new DateTime(2027, 3, 24);
+                Click(screen, "btnRefresh");
+                var line = Find<Control>(screen, "foodOrderPanel").Controls.Cast<FoodProductionDetailColumn>().Single();
+                Assert.Equal("Sandwich line", line.DataSource.FoodProductionLineDescription);
+                Assert.Equal(new[] { "Cola 12oz 6 1 None", "Potato chips 9 3 Soy" }, Rows(line, "gridProducts").Select(r => (Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel)r.ListObject)
+                    .Select(d => d.ProductDescription + " " + d.Qty + " " + d.Baskets + " " + d.Allergens));
+            });
+        }
+    }
+}
