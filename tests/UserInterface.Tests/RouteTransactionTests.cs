@@ -219,8 +219,8 @@ namespace UserInterface.Tests
             }
         }
 
-        /// <summary>A count of route 102 on the new count screen (opened from the OCS menu with the new screen remembered), saved: the screen
-        /// shows the count's id, and the count reopened by that id shows both lines.</summary>
+        /// <summary>A count of route 102 of December 3rd on the new count screen (opened from the OCS menu with the new screen remembered), saved:
+        /// the screen shows the count's id, and the count reopened by that id shows both lines.</summary>
         [Fact]
         public void NewRouteCountShowsItsIdAndReopensByIt()
         {
@@ -234,6 +234,7 @@ namespace UserInterface.Tests
                 {
                     Assert.IsType<StockCountForm>(screen);
                     Set(screen, "cmbWarehouse", 1);
+                    Find<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(screen, "dtDate").Value = new DateTime(2026, 12, 3);
                     Set(screen, "cmbRoute", 2);
                     Set(screen, "cmbSection", 1);
                     var grid = Find<UltraGrid>(screen, "gridItems");
