@@ -199,16 +199,19 @@ namespace VendSysServer
             var warehouseId = request.WarehouseId ?? model.Source_WarehouseId ?? model.Dest_WarehouseId;
             var lines = Table("InvTransferDetail").Rows.Cast<DataRow>().Where(r => saved != null && Equals(r["InvTransferId"], model.Id)).ToList();
             var lists = (InvTransferModel)Answer(typeof(InvTransferModel), null, new DataRow[0], "InvTransfer", (r, t) => !t.Columns.Contains("WarehouseId") || Equals(r["WarehouseId"], warehouseId), new string[0]);
-            model.Details = data.Tables["WarehouseProduct"].Rows.Cast<DataRow>().Where(r => Equals(r["WarehouseId"], warehouseId) && !Equals(r["Active"], false)).Select(r =>
+            // The warehouse's products, with their saved lines; then the saved lines whose product that warehouse does not list.
+            var stocked = data.Tables["WarehouseProduct"].Rows.Cast<DataRow>().Where(r => Equals(r["WarehouseId"], warehouseId) && !Equals(r["Active"], false))
+                .Select(r => ((int)r["ProductId"], (string)r["Product"])).ToList();
+            model.Details = stocked.Concat(lines.Select(l => (int)l["ProductId"]).Where(p => !stocked.Any(w => w.Item1 == p)).Select(p => (p, ProductName(p)))).Select(r =>
             {
-                var line = lines.FirstOrDefault(l => Equals(l["ProductId"], r["ProductId"]));
+                var line = lines.FirstOrDefault(l => Equals(l["ProductId"], r.Item1));
                 var detail = line != null ? (InvTransferModel.DetailModel)ToModel(typeof(InvTransferModel.DetailModel), line) : new InvTransferModel.DetailModel();
-                detail.Id = (int)r["ProductId"];
-                detail.Number = Convert.ToString(r["ProductId"]);
-                detail.Description = (string)r["Product"];
+                detail.Id = r.Item1;
+                detail.Number = Convert.ToString(r.Item1);
+                detail.Description = r.Item2;
                 detail.Units = 1;
                 // The line carries its product's category, group and brand, which the sales screen's promotions read,
-                var product = data.Tables["Product"].Rows.Cast<DataRow>().FirstOrDefault(p => Equals(p["Id"], r["ProductId"]));
+                var product = data.Tables["Product"].Rows.Cast<DataRow>().FirstOrDefault(p => Equals(p["Id"], r.Item1));
                 foreach (var name in new[] { "ProductCategoryId", "ProductGroupId", "BrandId" }.Where(n => product != null && product.Table.Columns.Contains(n) && !product.IsNull(n)))
                     typeof(InvTransferModel.DetailModel).GetProperty(name).SetValue(detail, product[name]);
                 // A line without a saved cost has its product group's (a sale's package price when the account has none of its own).

@@ -489,7 +489,21 @@ namespace VendSysServer
             var table = set.Tables.Add(name);
             foreach (var (column, type) in columns) table.Columns.Add(column, type);
             foreach (var column in new[] { "MachineWaste", "TruckWaste", "WasteQty" }.Where(c => name != "Transaction" ^ c == "WasteQty")) table.Columns.Add(column, typeof(int));
+            if (name != "Transaction")
+                foreach (var column in new[] { "MachineWasteCost", "TruckWasteCost", "Waste", "WasteCost", "UnreportedWaste", "UnreportedWasteCost" })
+                    table.Columns.Add(column, column.EndsWith("Cost") ? typeof(decimal) : typeof(int));
             return table;
+        }
+
+        /// <summary>The waste's figures after its labels, in WasteTable's column order: machine and truck waste, their costs (at the
+        /// product group's cost), all waste and the truck waste no machine's service reported (what the truck brought back beyond it).</summary>
+        static object[] WasteFigures(IEnumerable<(int route, string routeName, int product, int id, int kind, string type, DateTime date, int qty, bool machine)> waste, params object[] labels)
+        {
+            Func<int, decimal> cost = product => Rows("ProductGroup").Where(g => Value<int>(g, "Id") == Rows("Product").Where(p => Value<int>(p, "Id") == product)
+                .Select(p => Value<int>(p, "ProductGroupId")).FirstOrDefault()).Select(g => Value<decimal>(g, "Cost")).FirstOrDefault();
+            int machine = waste.Where(w => w.machine).Sum(w => w.qty), truck = waste.Where(w => !w.machine).Sum(w => w.qty), unreported = Math.Max(0, truck - machine);
+            decimal machineCost = waste.Where(w => w.machine).Sum(w => w.qty * cost(w.product)), truckCost = waste.Where(w => !w.machine).Sum(w => w.qty * cost(w.product));
+            return labels.Concat(new object[] { machine, truck, machineCost, truckCost, machine + truck, machineCost + truckCost, unreported, truck == 0 ? 0m : truckCost * unreported / truck }).ToArray();
         }
 
         /// <summary>The waste by product category, its products under it (by route under each route when asked), and an empty
@@ -507,13 +521,13 @@ namespace VendSysServer
             Func<int, int> categoryOf = product => Rows("Product").Where(p => Value<int>(p, "Id") == product).Select(p => Value<int>(p, "ProductCategoryId")).FirstOrDefault();
             foreach (var route in waste.GroupBy(w => byRoute ? w.route : 0))
             {
-                if (byRoute) routes.Rows.Add(route.Key, route.First().routeName, route.Where(w => w.machine).Sum(w => w.qty), route.Where(w => !w.machine).Sum(w => w.qty));
+                if (byRoute) routes.Rows.Add(WasteFigures(route, route.Key, route.First().routeName));
                 foreach (var category in route.GroupBy(w => categoryOf(w.product)))
                 {
                     var name = Rows("ProductCategory").Where(c => Value<int>(c, "Id") == category.Key).Select(c => Value<string>(c, "Description")).FirstOrDefault();
-                    categories.Rows.Add(route.Key, category.Key, name, category.Where(w => w.machine).Sum(w => w.qty), category.Where(w => !w.machine).Sum(w => w.qty));
+                    categories.Rows.Add(WasteFigures(category, route.Key, category.Key, name));
                     foreach (var product in category.GroupBy(w => w.product))
-                        products.Rows.Add(route.Key, category.Key, product.Key, ProductName(product.Key), product.Where(w => w.machine).Sum(w => w.qty), product.Where(w => !w.machine).Sum(w => w.qty));
+                        products.Rows.Add(WasteFigures(product, route.Key, category.Key, product.Key, ProductName(product.Key)));
                 }
             }
             if (byRoute) set.Relations.Add("ProductCategory_Route", routes.Columns["RouteId"], categories.Columns["RouteId"], false);

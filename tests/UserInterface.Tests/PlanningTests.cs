@@ -62,9 +62,6 @@ namespace UserInterface.Tests
             }
         }
 
-        static PropertyInfo Property(Type type, string name) =>
-            type.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? Property(type.BaseType, name);
-
         /// <summary>The values of one column of what a grid shows (an UltraGrid's top rows or a DataGridView's rows), or, for a report
         /// screen showing its viewer, of the rows handed to the viewer.</summary>
         static string[] Shown(Form screen, string grid, string column)

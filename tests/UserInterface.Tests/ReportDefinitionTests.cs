@@ -77,13 +77,6 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>The rows of the shown table that has the column, that column's values.</summary>
-        static string[] Column(string[][][] tables, string column)
-        {
-            var table = tables.Single(t => t[0].Contains(column));
-            return table.Skip(1).Select(r => r[Array.IndexOf(table[0], column)]).ToArray();
-        }
-
         /// <summary>The report screens MainForm opens, run for the main warehouse (and December's dates): the viewer shows the warehouse's rows in the
         /// definition's table (and a second data set's rows in its own).</summary>
         [Theory]

@@ -11,6 +11,7 @@ using Cytatra.VendSys.UserInterface;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -23,13 +24,6 @@ namespace UserInterface.Tests
         {
         }
 
-        static void Settle(double seconds = 0.1)
-        {
-            for (var until = DateTime.Now.AddSeconds(seconds); DateTime.Now < until;) Application.DoEvents();
-        }
-
-        static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
-
         /// <summary>Sets the criteria "control=value;control.Property=value;control.Method()=text" (a value without a property goes to the control's Value,
         /// a date to a date range editor's FromDate/ToDate), letting each combo's cascade load before the next.</summary>
         static void SetCriteria(Form screen, string criteria)
@@ -38,7 +32,7 @@ namespace UserInterface.Tests
             {
                 var parts = item.Split('=');
                 var path = parts[0].Split('.');
-                object target = Find(screen, path[0]);
+                object target = Find<Control>(screen, path[0]);
                 if (path.Length > 1 && path[1].EndsWith("()"))
                 {
                     target.GetType().GetMethod(path[1].TrimEnd('(', ')'), new[] { typeof(string) }).Invoke(target, new object[] { parts[1] });
@@ -60,18 +54,14 @@ namespace UserInterface.Tests
             }
         }
 
-        /// <summary>The property of that name nearest the control's own class (a control's own Value or Date hides its base's).</summary>
-        static PropertyInfo Property(Type type, string name) =>
-            type.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? Property(type.BaseType, name);
-
         /// <summary>The values of one column of what the screen showed: the grid's top rows, or the rows handed to the report viewer.</summary>
         static object[] Shown(Form screen, string column)
         {
-            var grid = (UltraGrid)Find(screen, "reportGrid");
+            var grid = (UltraGrid)Find<Control>(screen, "reportGrid");
             if (grid.Visible)
                 return grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Value).ToArray();
             // The definition's data set is the data source the screen hands the viewer.
-            var viewer = (ReportViewer)Find(screen, "reportViewer");
+            var viewer = (ReportViewer)Find<Control>(screen, "reportViewer");
             var source = viewer.LocalReport.DataSources.Single(d => viewer.LocalReport.ReportDefinition.Contains("<DataSet Name=\"" + d.Name + "\">")).Value;
             var list = source is BindingSource binding ? binding.List : (IEnumerable)source;
             return list.Cast<object>().Select(r => TypeDescriptor.GetProperties(r)[column].GetValue(r)).ToArray();
@@ -140,18 +130,32 @@ namespace UserInterface.Tests
             FromMenu("toolCashVariance", screen =>
             {
                 Run(screen, "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30");
-                var grid = (UltraGrid)Find(screen, "reportGrid");
+                var grid = (UltraGrid)Find<Control>(screen, "reportGrid");
                 grid.ActiveRow = grid.Rows[0].ChildBands[0].Rows.Single();
 
                 var open = ServerFixture.Main().MdiChildren;
                 WithoutContext(((ToolStripItem)screen.GetType().GetField("serviceHistoryButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick);
                 using (var history = ServerFixture.Main().MdiChildren.Except(open).OfType<MachineServiceDetailReportForm>().Single())
                 {
-                    Assert.Equal(1, ((Cytatra.VendSys.UserControls.AssetSearchTextBox)Find(history, "assetSearch")).AssetId);
+                    Assert.Equal(1, ((Cytatra.VendSys.UserControls.AssetSearchTextBox)Find<Control>(history, "assetSearch")).AssetId);
                     WithoutContext(() => typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(history, null));
                     Assert.Equal(new object[] { 2001 }, Shown(history, "Id"));
                     history.Close();
                 }
+            });
+        }
+
+        /// <summary>The print of what a report showed lists the same rows.</summary>
+        [Theory]
+        [InlineData("mniOrdersNotPlacedReport", "btnPrint", "cmbWarehouse=2;cmbRoute=0", "AccountName", "Eastgate Plant")]
+        [InlineData("mniWarehouseAdjustmentsReport", "btnPrintGrid", "cmbRegion=1;cmbWarehouse=1;cmbInvGLCode=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "Description", "Damaged cases")]
+        public void PrintListsTheRowsShown(string menuItem, string button, string criteria, string column, string expected)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                Run(screen, criteria);
+                Printed(() => WithoutContext(((ToolStripItem)typeof(BaseReportForm).GetField(button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick),
+                    print => Assert.Equal(new[] { expected }, Column(Screens.Shown(print), column)));
             });
         }
 
@@ -173,7 +177,7 @@ namespace UserInterface.Tests
             FromMenu(menuItem, screen =>
             {
                 Run(screen, criteria);
-                var reportGrid = (UltraGrid)Find(screen, "reportGrid");
+                var reportGrid = (UltraGrid)Find<Control>(screen, "reportGrid");
                 var row = childBand == null ? reportGrid.Rows[0] : reportGrid.Rows[0].ChildBands[childBand].Rows[0];
 
                 // Double-clicked as a user double-clicks a cell of the row: the grid raises both events.
@@ -188,7 +192,7 @@ namespace UserInterface.Tests
                 using (var record = ServerFixture.Main().MdiChildren.Except(open).Single())
                 {
                     Assert.Equal(form, record.GetType().Name);
-                    var lines = ((UltraGrid)Find(record, grid)).Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Value).Where(v => v != null && !(v is DBNull) && Convert.ToInt32(v) != 0);
+                    var lines = ((UltraGrid)Find<Control>(record, grid)).Rows.Cast<UltraGridRow>().Select(r => r.Cells[column].Value).Where(v => v != null && !(v is DBNull) && Convert.ToInt32(v) != 0);
                     Assert.Equal(expected.Split(','), lines.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)).ToArray());
                     record.Close();
                 }

@@ -12,6 +12,7 @@ using Cytatra.VendSys.UserInterface.Classes;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
@@ -22,28 +23,6 @@ namespace UserInterface.Tests
         public RouteTransactionTests(ServerFixture server)
         {
         }
-
-        static ClientProxy Server => ClientProxy.Instance;
-
-        static Form FromMenu(string menuItem)
-        {
-            ServerFixture.Messages.Clear();
-            var open = ServerFixture.Main().MdiChildren;
-            ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ServerFixture.Main())).PerformClick();
-            return ServerFixture.Main().MdiChildren.Except(open).Single();
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
-        static void Set(Control screen, string name, object value)
-        {
-            var control = Find<Control>(screen, name);
-            (control.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, value);
-        }
-
-        static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
-
-        static string Messages => string.Join("; ", ServerFixture.Messages);
 
         /// <summary>
         /// Each route transfer, from its menu item: warehouse 1 and route 1 chosen, packages of the two products the warehouse
@@ -325,6 +304,8 @@ namespace UserInterface.Tests
                 var grid = Find<UltraGrid>(screen, "reportGrid");
                 ((RowEventHandler)typeof(UltraGrid).GetField("AfterRowExpanded", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new RowEventArgs(cola));
                 Assert.Equal(new object[] { first }, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
+
+                Printed(() => PrintButton(screen).PerformClick(), print => Assert.Equal(new[] { "6" }, Column(Shown(print), "TruckWaste")));
             }
         }
 

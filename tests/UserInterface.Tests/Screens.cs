@@ -94,6 +94,10 @@ namespace UserInterface.Tests
             else control.Text = Convert.ToString(value);
         }
 
+        /// <summary>The property of that name nearest the control's own class (a control's own Value or Date hides its base's).</summary>
+        internal static PropertyInfo Property(Type type, string name) =>
+            type.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? Property(type.BaseType, name);
+
         internal static void Click(Control screen, string name) => Find<Button>(screen, name).PerformClick();
 
         internal static UltraGrid Grid(Control screen, string name) => Find<UltraGrid>(screen, name);
@@ -110,6 +114,13 @@ namespace UserInterface.Tests
                 .Select(g => new[] { g.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray() }
                     .Concat(g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray())).ToArray())
                 .ToArray();
+
+        /// <summary>The rows of the shown table that has the column, that column's values.</summary>
+        internal static string[] Column(string[][][] tables, string column)
+        {
+            var table = tables.Single(t => t[0].Contains(column));
+            return table.Skip(1).Select(r => r[Array.IndexOf(table[0], column)]).ToArray();
+        }
 
         /// <summary>A report screen's Print: the screen's own print button, else the report form's.</summary>
         internal static ToolStripItem PrintButton(Form screen) =>
