@@ -80,7 +80,8 @@ namespace WebServiceProxy.Tests
             Assert.Equal(0, ClientProxy.Instance.DoBulkProductSwap(1, 3, ids("Asset"), ids("Account"), ids("Pricing Group"), false, true, true));
 
             Assert.Empty(ClientProxy.Instance.GetBulkProductSwap(1, 0, 1, true, true, true).Tables[0].Rows);
-            Assert.Equal(listed.Count, ClientProxy.Instance.GetBulkProductSwap(3, 0, 1, true, true, true).Tables[0].Rows.Count);
+            var swapped = ClientProxy.Instance.GetBulkProductSwap(3, 0, 1, true, true, true).Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r["Type"] + " " + r["Id"]).ToList();
+            Assert.All(listed, r => Assert.Contains(r["Type"] + " " + r["Id"], swapped));
         }
     }
 }
