@@ -625,8 +625,7 @@ namespace VendSysServer
                 foreach (var lane in Rows("Restock_1").Where(l => Value<int>(l, "RestockId") == Value<int>(service, "Id")))
                 {
                     int start = Value<int>(lane, "StartQty"), fills = Value<int>(lane, "QtyIn"), waste = Value<int>(lane, "Waste");
-                    var group = Rows("Product").Where(p => Value<int>(p, "Id") == Value<int>(lane, "ProductId")).Select(p => Value<int>(p, "ProductGroupId")).FirstOrDefault();
-                    var cost = Rows("ProductGroup").Where(g => Value<int>(g, "Id") == group).Select(g => Value<decimal>(g, "Cost")).FirstOrDefault();
+                    var cost = ProductCost(Value<int>(lane, "ProductId"));
                     var asset = Rows("Asset").FirstOrDefault(a => Value<int>(a, "Id") == Value<int>(service, "AssetId"));
                     moves.Add((Value<int>(service, "RouteId"), routes[Value<int>(service, "RouteId")], Value<int>(service, "AssetId"), asset != null ? Value<string>(asset, "AssetNumber") : Value<string>(service, "AssetNumber"),
                         Value<int>(lane, "ProductId"), Value<int>(service, "Id"), Value<DateTime>(service, "ServiceDate"), start, fills, waste,

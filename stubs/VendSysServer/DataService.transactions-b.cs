@@ -24,6 +24,13 @@ namespace VendSysServer
         static string ProductName(object productId) =>
             Rows("Product").Where(p => Equals(Convert.ToString(p["Id"]), Convert.ToString(productId))).Select(p => Value<string>(p, "Description")).FirstOrDefault();
 
+        /// <summary>A unit's cost of the product: its product group's.</summary>
+        static decimal ProductCost(int productId)
+        {
+            var group = Rows("Product").Where(p => Value<int>(p, "Id") == productId).Select(p => Value<int>(p, "ProductGroupId")).FirstOrDefault();
+            return Rows("ProductGroup").Where(g => Value<int>(g, "Id") == group).Select(g => Value<decimal>(g, "Cost")).FirstOrDefault();
+        }
+
         /// <summary>
         /// The tax code of the id (a new one for id 0) with the arguments' values; each rate of the rates XML
         /// (&lt;root&gt;&lt;rate&gt;&lt;TaxClassId&gt;..) is the code's TaxCodeDetail row of its tax class and group.
@@ -499,10 +506,8 @@ namespace VendSysServer
         /// product group's cost), all waste and the truck waste no machine's service reported (what the truck brought back beyond it).</summary>
         static object[] WasteFigures(IEnumerable<(int route, string routeName, int product, int id, int kind, string type, DateTime date, int qty, bool machine)> waste, params object[] labels)
         {
-            Func<int, decimal> cost = product => Rows("ProductGroup").Where(g => Value<int>(g, "Id") == Rows("Product").Where(p => Value<int>(p, "Id") == product)
-                .Select(p => Value<int>(p, "ProductGroupId")).FirstOrDefault()).Select(g => Value<decimal>(g, "Cost")).FirstOrDefault();
             int machine = waste.Where(w => w.machine).Sum(w => w.qty), truck = waste.Where(w => !w.machine).Sum(w => w.qty), unreported = Math.Max(0, truck - machine);
-            decimal machineCost = waste.Where(w => w.machine).Sum(w => w.qty * cost(w.product)), truckCost = waste.Where(w => !w.machine).Sum(w => w.qty * cost(w.product));
+            decimal machineCost = waste.Where(w => w.machine).Sum(w => w.qty * ProductCost(w.product)), truckCost = waste.Where(w => !w.machine).Sum(w => w.qty * ProductCost(w.product));
             return labels.Concat(new object[] { machine, truck, machineCost, truckCost, machine + truck, machineCost + truckCost, unreported, truck == 0 ? 0m : truckCost * unreported / truck }).ToArray();
         }
 
