@@ -45,16 +45,6 @@ namespace UserInterface.Tests
         /// <summary>Message boxes the screens showed (closed by the timer), to tell why a save did not reach the server.</summary>
         public static readonly List<string> Messages = new List<string>();
 
-        /// <summary>What the timer does, in turn, with the next message boxes and modal windows instead of closing them
-        /// (a test's answers: <see cref="Answer"/>, or an action of its own, such as a file chosen in a file dialog).</summary>
-        public static readonly Queue<Action<Form>> Answers = new Queue<Action<Form>>();
-
-        /// <summary>Answers the next questions with these results, in turn.</summary>
-        public static void Answer(params DialogResult[] results)
-        {
-            foreach (var result in results) Answers.Enqueue(f => f.DialogResult = result);
-        }
-
         /// <summary>Modal windows (by type) that the timer leaves alone: those that close themselves when their work is done.</summary>
         public static readonly List<Type> LeftOpen = new List<Type>();
 
@@ -64,7 +54,7 @@ namespace UserInterface.Tests
         static MainForm main;
 
         /// <summary>Shows one MainForm for all the tests (closing it would log out), its login window closed as logged
-        /// in; a timer closes every message box (or gives it the test's answer) and keeps its text.</summary>
+        /// in; a timer closes every message box and keeps its text.</summary>
         public static MainForm Main()
         {
             if (main != null) return main;
@@ -79,8 +69,7 @@ namespace UserInterface.Tests
                     {
                         Messages.Add(form.Text + ": " + string.Join(" ", form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                             .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(form))));
-                        if (Answers.Count > 0) Answers.Dequeue()(form);
-                        else form.Close();
+                        form.Close();
                     }
                 }
             };

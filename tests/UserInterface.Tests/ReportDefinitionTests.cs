@@ -27,20 +27,6 @@ namespace UserInterface.Tests
             foreach (var permission in new[] { Permission.ENTERSERVICECARD, Permission.FormServiceCard }) Security.Permissions.Add(permission);
         }
 
-        /// <summary>Runs the action and hands the MDI child it opened to the test, closing it after.</summary>
-        static void Opened(Action action, Action<Form> test)
-        {
-            var open = ServerFixture.Main().MdiChildren;
-            action();
-            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
-            {
-                Settle(0.3);
-                test(screen);
-                screen.Close();
-                Settle(0.3);
-            }
-        }
-
         static void FromMenu(string menuItem, Action<Form> test) => Opened(() => MenuItem(menuItem).PerformClick(), test);
 
         static void Run(Form screen) => typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);

@@ -79,7 +79,7 @@ namespace UserInterface.Tests
                 Assert.Equal("1001", machine.Cells["AssetNumber"].Value);
                 Assert.Equal(new object[] { "Potato chips", "Candy bar" }, Column(machine.ChildBands[0].Rows, "Product"));
 
-                Printed(() => PrintButton(screen).PerformClick(), print => Assert.Equal("Acme Offices,Lakeside Hospital", string.Join(",", Shown(print).Single().Skip(1).Select(r => r[2]))));
+                Opened(() => PrintButton(screen).PerformClick(), print => Assert.Equal("Acme Offices,Lakeside Hospital", string.Join(",", Shown(print).Single().Skip(1).Select(r => r[2]))));
             });
         }
 
@@ -98,7 +98,7 @@ namespace UserInterface.Tests
 
                 Assert.Equal(new object[] { "Beverage", "Snack" }, Column(Run(screen), category));
 
-                Printed(() => PrintButton(screen).PerformClick(), print => Assert.Equal(printed, string.Join(",", Shown(print).Single().Skip(1).Select(r => r[0]))));
+                Opened(() => PrintButton(screen).PerformClick(), print => Assert.Equal(printed, string.Join(",", Shown(print).Single().Skip(1).Select(r => r[0]))));
             });
         }
 
@@ -154,7 +154,7 @@ namespace UserInterface.Tests
             {
                 Set(screen, "cmbWarehouse", 1);
                 var restock = Run(screen).Cast<UltraGridRow>().First().ChildBands["Restock"].Rows.Single();
-                Printed(() => PrintButton(screen).PerformClick(), print => Assert.Equal("Route 101", string.Join(",", Shown(print).Single().Skip(1).Select(r => r[0]))));
+                Opened(() => PrintButton(screen).PerformClick(), print => Assert.Equal("Route 101", string.Join(",", Shown(print).Single().Skip(1).Select(r => r[0]))));
                 Find<UltraGrid>(screen, "reportGrid").ActiveRow = restock;
 
                 var open = ServerFixture.Main().MdiChildren;

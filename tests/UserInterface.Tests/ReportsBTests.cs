@@ -154,7 +154,7 @@ namespace UserInterface.Tests
             FromMenu(menuItem, screen =>
             {
                 Run(screen, criteria);
-                Printed(() => WithoutContext(((ToolStripItem)typeof(BaseReportForm).GetField(button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick),
+                Opened(() => WithoutContext(((ToolStripItem)typeof(BaseReportForm).GetField(button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick),
                     print => Assert.Equal(new[] { expected }, Column(Screens.Shown(print), column)));
             });
         }

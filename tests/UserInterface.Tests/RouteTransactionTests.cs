@@ -305,7 +305,7 @@ namespace UserInterface.Tests
                 ((RowEventHandler)typeof(UltraGrid).GetField("AfterRowExpanded", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new RowEventArgs(cola));
                 Assert.Equal(new object[] { first }, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
 
-                Printed(() => PrintButton(screen).PerformClick(), print => Assert.Equal(new[] { "6" }, Column(Shown(print), "TruckWaste")));
+                Opened(() => PrintButton(screen).PerformClick(), print => Assert.Equal(new[] { "6" }, Column(Shown(print), "TruckWaste")));
             }
         }
 

@@ -127,15 +127,17 @@ namespace UserInterface.Tests
             (ToolStripItem)(screen.GetType().GetField("printButton", BindingFlags.Instance | BindingFlags.NonPublic)
                 ?? typeof(Cytatra.VendSys.Reports.BaseReportForm).GetField("btnPrint", BindingFlags.Instance | BindingFlags.NonPublic)).GetValue(screen);
 
-        /// <summary>The print form the action opened (an MDI child), once its report is shown; closed after the test.</summary>
-        internal static void Printed(Action print, Action<Form> test)
+        /// <summary>Runs the action and hands the MDI child it opened to the test, closing it after.</summary>
+        internal static void Opened(Action action, Action<Form> test)
         {
             var open = ServerFixture.Main().MdiChildren;
-            print();
-            using (var form = ServerFixture.Main().MdiChildren.Except(open).Single())
+            action();
+            using (var screen = ServerFixture.Main().MdiChildren.Except(open).Single())
             {
                 Settle(0.3);
-                test(form);
+                test(screen);
+                screen.Close();
+                Settle(0.3);
             }
         }
 
@@ -205,8 +207,8 @@ namespace UserInterface.Tests
             box.DialogResult = reply;
         };
 
-        /// <summary>What a message box says (its title and text).</summary>
-        static string Text(Form box) =>
+        /// <summary>What a message box says (its title and text), as the fixture keeps it.</summary>
+        static string Text(Form box) => box.Text + ": " +
             string.Join(" ", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
     }
 }

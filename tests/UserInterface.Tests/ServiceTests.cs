@@ -191,10 +191,8 @@ namespace UserInterface.Tests
                     foreach (UltraGridRow row in rows) row.Cells["Apply"].Value = true;
                     Enter(screen, "cmbNewProduct", 2);
                     // The swap confirmed, candy bar pulled rather than left to sell through.
-                    ServerFixture.Answer(DialogResult.Yes, DialogResult.No);
-                    Click(screen, "btnApply");
+                    Answering(() => Click(screen, "btnApply"), box => { Told("Confirm Product Swap: ")(box); Told("in 2 machines", DialogResult.Yes)(box); }, Told("", DialogResult.No));
 
-                    Assert.Contains(ServerFixture.Messages, m => m.StartsWith("Confirm Product Swap") && m.Contains("in 2 machines"));
                     Assert.Contains(ServerFixture.Messages, m => m.Contains("The product swap was successful."));
                     Assert.Empty(Find<UltraGrid>(screen, "reportGrid").Rows);
                 });
@@ -203,7 +201,6 @@ namespace UserInterface.Tests
             }
             finally
             {
-                ServerFixture.Answers.Clear();
                 Server.DoBulkProductSwap(2, 3, "<root><machine><id>850</id></machine><machine><id>851</id></machine></root>", "<root></root>", "<root></root>", false, true, false);
             }
         }
@@ -231,12 +228,11 @@ namespace UserInterface.Tests
                         File.WriteAllText(file, summary(gross));
                         ServerFixture.Messages.Clear();
                         // The file is typed into the file dialog and opened.
-                        ServerFixture.Answers.Enqueue(dialog =>
+                        Answering(() => Click(screen, "btnImport"), dialog =>
                         {
-                            Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                            Controls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                            All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                            All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
                         });
-                        Click(screen, "btnImport");
                         Until(() => ServerFixture.Messages.Any(m => m.Contains("The import was successful.")) && !Application.OpenForms.OfType<CashlessImportProgressDialog>().Any());
                         Assert.Contains(ServerFixture.Messages, m => m.Contains("Found 2 transaction(s)."));
                     }
@@ -250,13 +246,10 @@ namespace UserInterface.Tests
             finally
             {
                 ServerFixture.LeftOpen.Remove(typeof(CashlessImportProgressDialog));
-                ServerFixture.Answers.Clear();
                 File.Delete(file);
                 foreach (var import in Server.GetCashlessImports(new DateTime(2026, 11, 2), new DateTime(2026, 11, 8), false).Where(c => c.DeviceNumber.StartsWith("VK850")))
                     Server.DeleteCashlessImport(import);
             }
         }
-
-        static System.Collections.Generic.IEnumerable<Control> Controls(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
     }
 }

@@ -24,36 +24,12 @@ namespace UserInterface.Tests
         {
         }
 
-        /// <summary>
-        /// Runs open, which shows a modal dialog of type T (a message box for Form): fill is given the dialog once it is open.
-        /// The fixture's closer, which would close it first, is held meanwhile.
-        /// </summary>
-        static void WithDialog<T>(Action open, Action<T> fill) where T : Form
-        {
-            Exception failure = null;
-            var done = false;
-            var timer = new Timer { Interval = 10 };
-            timer.Tick += (s, e) =>
-            {
-                var dialog = Application.OpenForms.OfType<T>().LastOrDefault(f => typeof(T) != typeof(Form) || f.GetType().Name == "MessageBoxForm");
-                if (dialog == null || done) return;
-                done = true;
-                timer.Stop();
-                ServerFixture.Held = false;
-                try { fill(dialog); }
-                catch (Exception x) { failure = x; }
-            };
-            ServerFixture.Held = true;
-            timer.Start();
-            try { open(); }
-            finally { timer.Dispose(); ServerFixture.Held = false; }
-            if (failure != null) throw new Exception("In the dialog", failure);
-        }
+        /// <summary>Runs open, which shows a modal dialog of type T (a message box for Form): fill is given the dialog once it is open.</summary>
+        static void WithDialog<T>(Action open, Action<T> fill) where T : Form => Answering(open, dialog => fill((T)dialog));
 
         /// <summary>Runs open, answering Yes to the question it asks.</summary>
         static void Yes(Action open) =>
             WithDialog<Form>(open, box => box.DialogResult = DialogResult.Yes);
-
 
         /// <summary>Clicks the check box of the row's cell in the column, as the user does: the grid's CellChange, then the value.</summary>
         static void Tick(UltraGrid grid, UltraGridRow row, string column)
@@ -594,7 +570,7 @@ namespace UserInterface.Tests
                 ((RowEventHandler)typeof(UltraGrid).GetField("AfterRowExpanded", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new RowEventArgs(machines[0]));
                 Assert.Equal(new object[] { 4101, 4101 }, machines[0].ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
 
-                Printed(() => PrintButton(screen).PerformClick(), print =>
+                Opened(() => PrintButton(screen).PerformClick(), print =>
                 {
                     var table = Shown(print).Single();
                     Assert.Equal(new[] { "Route 101", "Route 102" }, table.Skip(1).Select(r => r[0]));
