@@ -29,19 +29,6 @@ namespace UserInterface.Tests
 
         static void FromMenu(string menuItem, Action<Form> test) => Opened(() => MenuItem(menuItem).PerformClick(), test);
 
-        static void Run(Form screen) => typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
-
-        /// <summary>The screen loaded its definition without an error box, and every field of it is found in the rows handed over; gives the tables shown.</summary>
-        static string[][][] AssertShown(Form screen)
-        {
-            Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
-            var report = Find<ReportViewer>(screen, "reportViewer").LocalReport;
-            Assert.NotNull(report.ReportDefinition);
-            report.Render("PDF", null, out _, out _, out _, out _, out Warning[] warnings);
-            Assert.Empty(warnings.Select(w => w.Message));
-            return Shown(screen);
-        }
-
         [Fact]
         public void SalesInvoiceHistoryPrintShowsTheInvoicesLines()
         {

@@ -115,6 +115,20 @@ namespace UserInterface.Tests
                     .Concat(g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray())).ToArray())
                 .ToArray();
 
+        /// <summary>A report screen's run (LoadReport), as its Run button does.</summary>
+        internal static void Run(Form screen) => typeof(Cytatra.VendSys.Reports.BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+
+        /// <summary>The screen loaded its definition without an error box, and every field of it is found in the rows handed over; gives the tables shown.</summary>
+        internal static string[][][] AssertShown(Form screen)
+        {
+            Xunit.Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+            var report = Find<Microsoft.Reporting.WinForms.ReportViewer>(screen, "reportViewer").LocalReport;
+            Xunit.Assert.NotNull(report.ReportDefinition);
+            report.Render("PDF", null, out _, out _, out _, out _, out Microsoft.Reporting.WinForms.Warning[] warnings);
+            Xunit.Assert.Empty(warnings.Select(w => w.Message));
+            return Shown(screen);
+        }
+
         /// <summary>The rows of the shown table that has the column, that column's values.</summary>
         internal static string[] Column(string[][][] tables, string column)
         {
