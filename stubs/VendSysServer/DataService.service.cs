@@ -1,6 +1,7 @@
 // Stand-in for the VendSys back-end server: the operations of the main window's search, the bulk
-// product swap, the query writer, bill changer sets and the cashless import, which the generic
-// answer of DataService.cs cannot give.
+// product swap, the query writer, bill changer sets, the cashless import and machine servicing
+// (the machines to service on a date, a machine's service card, a service's deletion), which the generic answer of
+// DataService.cs cannot give.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -8,6 +9,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml;
 using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Imports;
 using Cytatra.VendSys.Model.Reports;
 
@@ -174,6 +176,225 @@ namespace VendSysServer
             var table = Table("CashlessImport");
             if (table.Columns.Contains("DeviceNumber"))
                 table.Rows.Cast<DataRow>().Where(r => Equals(r["DeviceNumber"], import.DeviceNumber) && Equals(r["FromTime"], import.FromTime)).ToList().ForEach(table.Rows.Remove);
+        }
+        /// <summary>
+        /// The machines to service on the date (MachineServiceFormController): the region's and warehouse's routes (the one asked
+        /// for, all for 0), the active machines on them with their account, location, schedule (the date's weekday marked in
+        /// it) and the services of the date made for them (Restock rows of visits 1 and 2), the accounts of those machines with
+        /// their addresses and map points (keyed by Id), the warehouse and the restock policies.
+        /// </summary>
+        static DataSet GetServiceMachines(object[] args)
+        {
+            int regionId = (int)args[1], warehouseId = (int)args[2], routeId = (int)args[3];
+            var date = ((DateTime)args[4]).Date;
+            var set = new DataSet("NewDataSet");
+            var routes = set.Tables.Add("Route");
+            routes.Columns.Add("Id", typeof(int));
+            routes.Columns.Add("Route", typeof(string));
+            routes.Columns.Add("HasScheduledOcsStops", typeof(bool));
+            routes.Columns.Add("Services", typeof(int));
+            routes.Columns.Add("Accounts", typeof(int));
+            var machines = set.Tables.Add("Machine");
+            foreach (var column in new[] { "Asset", "Account", "Address", "City", "State", "Model", "ModelClassId", "Location", "LocationNumber", "Placement", "Type", "RestockPolicyCode" })
+                machines.Columns.Add(column, typeof(string));
+            foreach (var column in new[] { "Id", "AccountId", "LocationId", "RouteId", "ServiceRouteId", "ScheduleTypeId", "PlanogramType" })
+                machines.Columns.Add(column, typeof(int));
+            foreach (var column in new[] { "RestockPolicyId", "RestockId", "RestockTypeId", "RestockId2", "RestockTypeId2", "IconIndex", "EmptyLanes", "MinLaneLevel", "SoldoutItems",
+                "ItemsToPick", "DaysSinceLastVisit", "ScheduleIntervalDays", "ScheduleIntervalBufferDays" })
+                machines.Columns.Add(column, typeof(int));
+            foreach (var column in new[] { "Sales", "Fill %", "Cash", "Last24HoursSales", "Last7DaysSales", "MachineServiceCost", "SiteVisitCost" })
+                machines.Columns.Add(column, typeof(decimal));
+            foreach (var column in new[] { "Restock?", "IsCanceledService", "IsAccountOpen", "IsMicromarket", "IsMonitored", "IsScheduled", "HasOpenServiceToday", "IsReassigned",
+                "ServicedWithWholeAccount", "UsePrekitting", "NoDEXOnLastConnection", "HasNoSalesAlert", "HasItemsGoingStaleAlert", "HasSoldoutItemsLastServicesAlert" })
+                machines.Columns.Add(column, typeof(bool)).DefaultValue = false;
+            var accounts = set.Tables.Add("Account");
+            accounts.Columns.Add("Id", typeof(int));
+            foreach (var column in new[] { "AccountName", "Address1", "Address2", "City", "State", "ZipCode", "Notes" })
+                accounts.Columns.Add(column, typeof(string));
+            accounts.Columns.Add("StopNumber", typeof(short));
+            accounts.Columns.Add("RouteTripId", typeof(int));
+            accounts.Columns.Add("MapPointVerified", typeof(bool));
+            accounts.Columns.Add("Latitude", typeof(double));
+            accounts.Columns.Add("Longitude", typeof(double));
+            accounts.PrimaryKey = new[] { accounts.Columns["Id"] };
+            var warehouses = set.Tables.Add("Warehouse");
+            warehouses.Columns.Add("Id", typeof(int));
+            foreach (var column in new[] { "Description", "Address1", "Address2", "City", "State", "ZipCode" })
+                warehouses.Columns.Add(column, typeof(string));
+            var policies = Table("RestockPolicy").Copy();
+            policies.TableName = "RestockPolicy";
+            set.Tables.Add(policies);
+
+            foreach (var warehouse in Rows("Warehouse").Where(w => Value<int>(w, "Id") == warehouseId))
+                warehouses.Rows.Add(warehouses.Columns.Cast<DataColumn>().Select(c => warehouse.Table.Columns.Contains(c.ColumnName) ? warehouse[c.ColumnName] : DBNull.Value).ToArray());
+            foreach (var route in Rows("Route").Where(r => Value<int>(r, "WarehouseId") == warehouseId && (regionId <= 0 || Value<int>(r, "RegionId") == regionId) && (routeId <= 0 || Value<int>(r, "Id") == routeId)))
+            {
+                var id = Value<int>(route, "Id");
+                routes.Rows.Add(id, route["Description"], false, 0, 0);
+                foreach (var asset in Rows("Asset").Where(a => Value<int>(a, "RouteId") == id && Value(a, "Active", true)))
+                {
+                    var account = Rows("Account").FirstOrDefault(a => Equals(a["Id"], asset["AccountId"]));
+                    if (account == null) continue;
+                    var model = Rows("Model").FirstOrDefault(m => Equals(m["Id"], asset["ModelId"]));
+                    var location = Rows("Location").FirstOrDefault(l => Equals(l["Id"], asset["LocationId"]));
+                    var policy = Rows("RestockPolicy").FirstOrDefault(p => Equals(p["Id"], asset["RestockPolicyId"]));
+                    var services = Rows("Restock").Where(r => Equals(r["AssetId"], asset["Id"]) && Value<DateTime>(r, "ScheduleDate").Date == date).ToList();
+                    Func<int, DataRow> visit = n => services.FirstOrDefault(r => Value(r, "VisitNumber", "1") == n.ToString());
+                    var schedule = Value(asset, "Schedule", "");
+                    var last = Rows("Restock").Where(r => Equals(r["AssetId"], asset["Id"]) && !r.IsNull("DateServiced") && Value<DateTime>(r, "DateServiced").Date < date)
+                        .Select(r => (DateTime?)Value<DateTime>(r, "DateServiced")).Max();
+                    var row = machines.NewRow();
+                    row["Id"] = asset["Id"];
+                    row["Asset"] = asset["AssetNumber"];
+                    row["Account"] = account["AccountName"];
+                    row["AccountId"] = account["Id"];
+                    row["Address"] = account["Address1"];
+                    row["City"] = account["City"];
+                    row["State"] = account["State"];
+                    row["Model"] = asset["Model"];
+                    row["ModelClassId"] = model != null && model.Table.Columns.Contains("ModelClassId") && !model.IsNull("ModelClassId") ? model["ModelClassId"] : ModelClasses.VendingMachine;
+                    row["IsMicromarket"] = model != null && Value(model, "IsMicromarket", false);
+                    row["Location"] = asset["Location"];
+                    row["LocationId"] = Value(asset, "LocationId", 0);
+                    row["LocationNumber"] = location?["Number"];
+                    row["Placement"] = asset["Placement"];
+                    row["RouteId"] = id;
+                    row["ServiceRouteId"] = id;
+                    row["ScheduleTypeId"] = Value(asset, "ScheduleTypeId", (int)ScheduleType.ByDate);
+                    row["PlanogramType"] = Value(asset, "PlanogramType", 0);
+                    row["RestockPolicyId"] = asset["RestockPolicyId"];
+                    row["RestockPolicyCode"] = policy?["Code"];
+                    row["IsScheduled"] = schedule.Length == 7 && schedule[(int)date.DayOfWeek] != '.';
+                    row["Type"] = (bool)row["IsScheduled"] ? "Scheduled" : "";
+                    row["IsAccountOpen"] = Value(account, "Active", true);
+                    row["UsePrekitting"] = Value(asset, "UsePrekitting", false);
+                    row["ScheduleIntervalDays"] = asset["ScheduleIntervalDays"];
+                    row["ScheduleIntervalBufferDays"] = asset["ScheduleIntervalBufferDays"];
+                    if (last != null) row["DaysSinceLastVisit"] = (int)(date - last.Value.Date).TotalDays;
+                    foreach (var n in new[] { 1, 2 })
+                    {
+                        var service = visit(n);
+                        if (service == null) continue;
+                        row[n == 1 ? "RestockId" : "RestockId2"] = service["Id"];
+                        row[n == 1 ? "RestockTypeId" : "RestockTypeId2"] = service["RestockTypeId"];
+                    }
+                    row["HasOpenServiceToday"] = services.Any(r => r.IsNull("DateServiced"));
+                    machines.Rows.Add(row);
+                    // The account's map point: its own once verified, else the one verified on the route map (AccountMarker).
+                    var point = Value(account, "MapPointVerified", false) ? account
+                        : Rows("AccountMarker").FirstOrDefault(m => Equals(m["AccountId"], account["Id"]) && Value(m, "Verified", false));
+                    if (accounts.Rows.Find(account["Id"]) == null)
+                        accounts.Rows.Add(account["Id"], account["AccountName"], Value(account, "Address1", ""), Value(account, "Address2", ""), Value(account, "City", ""), Value(account, "State", ""),
+                            Value(account, "ZipCode", ""), account["Notes"], null, null, point != null, point?["Latitude"], point?["Longitude"]);
+                }
+            }
+            return set;
+        }
+
+        /// <summary>
+        /// A machine's service card (visit) of the date: the one of its id, else the one made for the machine's visit on that date,
+        /// else, when asked to create one, a new service of the type for that visit, on the service route, with the machine's
+        /// lanes as its lines (its id written back). Answers its lines (with the product as the card's action), then as asked the
+        /// machine's account and visit, its messages (the machine's notes) and its earlier services.
+        /// </summary>
+        static DataSet GetServiceMachine(object[] args)
+        {
+            var assetId = (int)args[2];
+            var restockId = (int?)args[3] ?? 0;
+            var date = ((DateTime?)args[5] ?? DateTime.Today).Date;
+            var visitNumber = Convert.ToString(args[12]);
+            var asset = Rows("Asset").First(a => Value<int>(a, "Id") == assetId);
+            var account = Rows("Account").FirstOrDefault(a => Equals(a["Id"], asset["AccountId"]));
+            var restocks = Table("Restock");
+            var service = restockId > 0 ? Rows("Restock").FirstOrDefault(r => Value<int>(r, "Id") == restockId)
+                : Rows("Restock").FirstOrDefault(r => Equals(r["AssetId"], assetId) && Value<DateTime>(r, "ScheduleDate").Date == date && Value(r, "VisitNumber", "1") == visitNumber);
+            args[0] = 0;
+            if (service == null && (bool)args[6])
+            {
+                var routeId = (int?)args[13] ?? Value<int>(asset, "RouteId");
+                var id = (int)Store(restocks, new Dictionary<string, object>
+                {
+                    { "RouteId", asset["RouteId"] }, { "AssetId", assetId }, { "Asset", asset["AssetNumber"] }, { "AssetNumber", asset["AssetNumber"] }, { "AssetModel", asset["Model"] },
+                    { "AccountId", asset["AccountId"] }, { "AccountName", account?["AccountName"] }, { "Location", asset["Location"] }, { "PlanogramType", asset["PlanogramType"] },
+                    { "RestockTypeId", args[4] }, { "ServiceRouteId", routeId }, { "ScheduleDate", date }, { "VisitNumber", visitNumber },
+                }.Where(v => restocks.Columns.Contains(v.Key)).ToDictionary(v => v.Key, v => v.Value == DBNull.Value ? null : v.Value), null, true);
+                foreach (var lane in Rows("Asset_1").Where(l => Equals(l["AssetId"], assetId)))
+                    Store(Table("Restock_1"), new Dictionary<string, object> { { "RestockId", id }, { "Lane", lane["Lane"] }, { "ProductId", lane["ProductId"] }, { "Product", lane["Product"] },
+                        { "Price", lane["Price"] }, { "Par", lane["Par"] } }, null, true);
+                service = Rows("Restock").First(r => Value<int>(r, "Id") == id);
+                args[0] = id;
+            }
+            var set = new DataSet("NewDataSet");
+            var lines = set.Tables.Add("ServiceData");
+            lines.Columns.Add("Id", typeof(int));
+            lines.Columns.Add("Lane", typeof(string));
+            lines.Columns.Add("ProductId", typeof(int));
+            lines.Columns.Add("Product", typeof(string));
+            lines.Columns.Add("Action", typeof(string));
+            lines.Columns.Add("Par", typeof(int));
+            lines.Columns.Add("Price", typeof(decimal));
+            lines.Columns.Add("QtyIn", typeof(int));
+            foreach (var line in service == null ? new DataRow[0] : Rows("Restock_1").Where(l => Equals(l["RestockId"], service["Id"])))
+                lines.Rows.Add(line["Id"], line["Lane"], line["ProductId"], line["Product"], (bool)args[7] ? line["Product"] : DBNull.Value, Value(line, "Par", 0), Value(line, "Price", 0m), line["QtyIn"]);
+            if ((bool)args[8])
+            {
+                var visit = set.Tables.Add("Account");
+                foreach (var column in new[] { "ModelClassId", "Machine", "AccountName", "Address1", "Address2", "CityStateZip", "Location", "Model", "RestockType", "Route", "Schedule" })
+                    visit.Columns.Add(column, typeof(string));
+                visit.Columns.Add("Id", typeof(int));
+                visit.Columns.Add("ScheduleDate", typeof(DateTime));
+                visit.Columns.Add("PlanogramType", typeof(int));
+                if (service != null)
+                {
+                    var model = Rows("Model").FirstOrDefault(m => Equals(m["Id"], asset["ModelId"]));
+                    var typeId = Value<int>(service, "RestockTypeId");
+                    var row = visit.NewRow();
+                    row["Id"] = service["Id"];
+                    row["ModelClassId"] = model != null && model.Table.Columns.Contains("ModelClassId") && !model.IsNull("ModelClassId") ? model["ModelClassId"] : ModelClasses.VendingMachine;
+                    row["Machine"] = Value(asset, "AssetNumber", "");
+                    row["AccountName"] = account == null ? "" : Value(account, "AccountName", "");
+                    row["Address1"] = account == null ? "" : Value(account, "Address1", "");
+                    row["Address2"] = account == null ? "" : Value(account, "Address2", "");
+                    row["CityStateZip"] = account == null ? "" : string.Format("{0}, {1} {2}", account["City"], account["State"], account["ZipCode"]);
+                    row["Location"] = Value(asset, "Location", "");
+                    row["Model"] = Value(asset, "Model", "");
+                    row["RestockType"] = Rows("Restock_3").Where(t => Value<int>(t, "Id") == typeId).Select(t => Value<string>(t, "Description")).FirstOrDefault() ?? ((RestockType)typeId).ToString();
+                    row["Route"] = Rows("Route").Where(r => Equals(r["Id"], service["ServiceRouteId"])).Select(r => Value(r, "Description", "")).FirstOrDefault() ?? "";
+                    row["ScheduleDate"] = Value(service, "ScheduleDate", date);
+                    row["Schedule"] = Value(asset, "Schedule", "");
+                    row["PlanogramType"] = Value(asset, "PlanogramType", 0);
+                    visit.Rows.Add(row);
+                }
+            }
+            if ((bool)args[9])
+            {
+                var messages = set.Tables.Add("Message");
+                messages.Columns.Add("Description", typeof(string));
+                if (!string.IsNullOrEmpty(Value<string>(asset, "Notes"))) messages.Rows.Add(asset["Notes"]);
+            }
+            if ((bool)args[10])
+            {
+                var history = set.Tables.Add("History");
+                history.Columns.Add("Id", typeof(int));
+                history.Columns.Add("Date", typeof(DateTime));
+                history.Columns.Add("Type", typeof(string));
+                history.Columns.Add("Status", typeof(string));
+                history.Columns.Add("Sales", typeof(decimal));
+                history.Columns.Add("LogFile", typeof(string));
+                foreach (var earlier in Rows("Restock").Where(r => Equals(r["AssetId"], assetId)).OrderByDescending(r => Value(r, "DateServiced", Value<DateTime>(r, "ScheduleDate"))))
+                    history.Rows.Add(earlier["Id"], Value(earlier, "DateServiced", Value<DateTime>(earlier, "ScheduleDate")),
+                        Rows("Restock_3").Where(t => Equals(t["Id"], earlier["RestockTypeId"])).Select(t => t["Description"]).FirstOrDefault(), earlier.IsNull("DateServiced") ? "Open" : "Serviced",
+                        earlier.IsNull("SalesMeter") || earlier.IsNull("LastMeter") ? (object)DBNull.Value : Value<decimal>(earlier, "SalesMeter") - Value<decimal>(earlier, "LastMeter"), null);
+            }
+            return set;
+        }
+        /// <summary>The service (Restock row) of the id with its lines (Restock_1); how many services were deleted.</summary>
+        static int DeleteRestock(object[] args)
+        {
+            var services = Rows("Restock").Where(r => Equals(r["Id"], args[1])).ToList();
+            foreach (var line in Rows("Restock_1").Where(l => Equals(l["RestockId"], args[1]))) line.Table.Rows.Remove(line);
+            foreach (var service in services) service.Table.Rows.Remove(service);
+            return services.Count;
         }
     }
 }

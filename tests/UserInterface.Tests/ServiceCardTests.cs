@@ -94,5 +94,59 @@ namespace UserInterface.Tests
                 Assert.Equal("L-77", ClientProxy.Instance.GetAsset(1).Tables["Asset"].Rows[0]["LockNumber"]);
             });
         }
+    
+
+        /// <summary>The machine service screen from its MainForm handler, loaded for Route 101 of the main warehouse on the date.</summary>
+        internal static void ServicingRoute101(DateTime date, Action<Form> test)
+        {
+            Security.Permissions.Add(Permission.ServiceMachine);
+            FromHandler("mniServiceMachines", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Find<Cytatra.VendSys.UserControls.CustomDateTimeEditor>(screen, "dtpServiceDate").Date = date;
+                Click(screen, "btnLoad");
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                try { test(screen); }
+                finally
+                {
+                    // The services the test made are deleted as the screen's delete does.
+                    foreach (var service in Stored("Restock").Where(r => Equals(r["ScheduleDate"], date)).ToList()) Server.DeleteRestock((int)service["Id"]);
+                }
+            });
+        }
+
+        /// <summary>Route 101 on Tuesday 2027-01-05, when none of its machines is scheduled: 8800 (a machine of product groups) is checked
+        /// and serviced with the driver restock report asked for. A service of the date is made for it alone, and the service card
+        /// print shows that service's lines, its two lanes, with its account and route.</summary>
+        [Fact]
+        public void ServiceAndPrintShowsTheCheckedMachinesServiceCard()
+        {
+            var date = new DateTime(2027, 1, 5);
+            ServicingRoute101(date, screen =>
+            {
+                var machines = Grid(screen, "gridMachines").Rows.Cast<UltraGridRow>().ToList();
+                Assert.Equal(new object[] { "1001", "8800" }, machines.Select(r => r.Cells["Asset"].Value));
+                Assert.All(machines, r => Assert.Equal(false, r.Cells["Restock?"].Value));
+                machines[1].Cells["Restock?"].Value = true;
+
+                Answering(() => Click(screen, "btnServiceAndPrint"), options =>
+                {
+                    foreach (var check in All(options).OfType<UltraCheckEditor>()) check.Checked = check.Name == "chkPrintDriverRestockReport";
+                    Click(options, "btnPrint");
+                }, status => { }, Told("1 services generated"));
+
+                var service = Stored("Restock").Single(r => Equals(r["ScheduleDate"], date));
+                Assert.Equal(800, service["AssetId"]);
+                var tables = AssertShown(ServerFixture.Main().MdiChildren.OfType<PrintServiceCardReportForm>().Single());
+                Assert.Equal(new[] { "Cola 12oz", "Candy bar" }, Column(tables, "Product"));
+                Assert.Equal(new[] { "9", "14" }, Column(tables, "Par"));
+                Assert.All(Column(tables, "ServiceId"), id => Assert.Equal(service["Id"].ToString(), id));
+                Assert.All(Column(tables, "CardNumber"), card => Assert.Equal("1", card));
+                Assert.All(Column(tables, "AccountName"), account => Assert.Equal("Acme Offices", account));
+                Assert.All(Column(tables, "Route"), route => Assert.Equal("Route 101", route));
+            });
+        }
     }
 }

@@ -202,7 +202,9 @@ namespace Infragistics.Win.UltraWinGrid
         public bool VertScrollBar { get; set; }
         public string Formula { get; set; }
         public object Tag { get; set; }
-        public object Editor { get; set; }
+        /// <summary>The editor of the column's cells: a date column's is a date editor unless one is given.</summary>
+        public object Editor { get => editor ?? (editor = (System.Nullable.GetUnderlyingType(DataType) ?? DataType) == typeof(DateTime) ? new Infragistics.Win.DateTimeEditor() : null); set => editor = value; }
+        object editor;
         public object EditorComponent { get; set; }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; } = new RowLayoutColumnInfo();
         public UltraGridGroup Group { get; set; }

@@ -249,6 +249,7 @@ namespace Cytatra.VendSys.UserInterface
             // on: header Id 512 yields "512", "512/2", "512/3". The first card keeps the bare id,
             // so a single-card visit has no suffix.
             this.id = String.Format("{0}{1}", dr["Id"], (cardNumber > 1 ? String.Format("/{0}", cardNumber) : ""));            
+            this.cardNumber = cardNumber;
             // The direct casts throw if a column is DBNull or holds another type; every header
             // field read here must be present and non-null.
             this.assetNumber = (string)dr["Machine"];

@@ -159,7 +159,7 @@ namespace Cytatra.VendSys.UserInterface
                 this.SetStatus("Machine services generated.");
             }
             proceed = false;
-            this.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.Invoke(new System.Windows.Forms.MethodInvoker(() => this.DialogResult = System.Windows.Forms.DialogResult.OK));
         }
 
         /// <summary>

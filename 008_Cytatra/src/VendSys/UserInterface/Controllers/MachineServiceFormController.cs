@@ -614,7 +614,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
 			view.FilterRouteComboEnabled = true;
 
-			if (origRouteCombo != null)
+			if (origRouteCombo != null && RoutesTable.AsEnumerable().Any(r => Equals(r["Id"], origRouteCombo)))
 				view.FilterRouteComboValue = origRouteCombo;
 
 			// In a dynamic fetch, setting the dynamic checkbox must not start another reload
