@@ -44,7 +44,8 @@ namespace Cytatra.VendSys.Reports
             Enums.CommissionCheckFormat.C,
             Enums.CommissionCheckFormat.D,
             Enums.CommissionCheckFormat.H,
-            Enums.CommissionCheckFormat.I
+            Enums.CommissionCheckFormat.I,
+            Enums.CommissionCheckFormat.J
         };
 
         public CommissionReportForm()

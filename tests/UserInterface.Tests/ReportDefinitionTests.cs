@@ -288,5 +288,46 @@ namespace UserInterface.Tests
                     Assert.Equal(new[] { "4" }, Column(tables, "CountQty"));
                 }));
         }
+
+        /// <summary>Region 1's commission report of November and December, its checks printed from 1001 in a format the viewer shows
+        /// (the register not saved): the print loads that format's definition and shows a check per account, numbered on from 1001,
+        /// with the account's commission.</summary>
+        [Theory]
+        [InlineData(CommissionCheckFormat.D, "CommissionFormatDCheckReport.rdlc")]
+        [InlineData(CommissionCheckFormat.H, "CommissionFormatHCheckReport.rdlc")]
+        [InlineData(CommissionCheckFormat.I, "CommissionFormatICheckReport.rdlc")]
+        [InlineData(CommissionCheckFormat.J, "CommissionFormatJCheckReport.rdlc")]
+        public void CommissionChecksPrintShowsACheckPerAccount(CommissionCheckFormat format, string definition)
+        {
+            var kept = CommissionReportForm.checkFormat;
+            try
+            {
+                FromMenu("mniCommissionReport", screen =>
+                {
+                    Input(screen, "cmbRegion=1;dateRange=2026-11-01..2026-12-31;Run");
+                    ServerFixture.Messages.Clear();
+                    Opened(() => Answering(() => ClickField(screen, "printChecksButton"),
+                        number =>
+                        {
+                            Find<Control>(number, "txtTextInput").Text = "1001";
+                            number.DialogResult = DialogResult.OK;
+                        },
+                        formats =>
+                        {
+                            Find<ComboBox>(formats, "cmbFormat").SelectedItem = "Format " + format;
+                            Click(formats, "btnOK");
+                        },
+                        Told("Save checks to database register?", DialogResult.No)), print =>
+                    {
+                        var tables = AssertShown(print);
+                        Assert.EndsWith(definition, Find<ReportViewer>(print, "reportViewer").LocalReport.ReportEmbeddedResource);
+                        Assert.Equal(new[] { "1001", "1002" }, Column(tables, "CheckNumber"));
+                        Assert.Equal(new[] { "Acme Offices", "Lakeside Hospital" }, Column(tables, "CompanyName"));
+                        Assert.Equal(new[] { "21.00", "15.50" }, Column(tables, "TotalCommission"));
+                    });
+                });
+            }
+            finally { CommissionReportForm.checkFormat = kept; }
+        }
 }
 }
