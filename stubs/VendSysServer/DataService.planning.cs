@@ -1,4 +1,4 @@
-// Stand-in for the VendSys back-end server (group planning's operations): the answers of the centres, planners, maps and analyses
+// Stand-in for the VendSys back-end server (group planning's operations): the answers of the centres, planners, maps, analyses and planogram prints
 // that the generic answer by name cannot give.
 using System;
 using System.Data;
@@ -194,6 +194,29 @@ namespace VendSysServer
             var set = new DataSet("NewDataSet");
             set.Tables.Add(answer);
             return set;
+        }
+
+        /// <summary>The food planogram of the asset of the number: a row a fill of its food menu schedule (the product's number and name, the
+        /// day of the rotation and the quantity), the rotation starting when the asset's menu's does.</summary>
+        static object GetPrintFoodPlanogramReport(object[] args)
+        {
+            var planogram = new System.Collections.Generic.List<Cytatra.VendSys.Model.Reports.PrintFoodPlanogramModel>();
+            var asset = data.Tables["Asset"].Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r["AssetNumber"]) == (string)args[1]);
+            if (asset == null) return planogram;
+            var menu = data.Tables["Menu"].Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["Id"], asset["MenuId"]));
+            foreach (var fill in data.Tables["Asset_19"].Rows.Cast<DataRow>().Where(r => Equals(r["AssetId"], asset["Id"])))
+            {
+                var product = data.Tables["Product"].Rows.Cast<DataRow>().Single(r => Equals(r["Id"], fill["ProductId"]));
+                planogram.Add(new Cytatra.VendSys.Model.Reports.PrintFoodPlanogramModel
+                {
+                    ProductNumber = (string)product["Number"],
+                    Product = (string)product["Description"],
+                    RotationStartDate = menu == null ? DateTime.Today : (DateTime)menu["RotationStartDate"],
+                    FillDay = Convert.ToInt32(fill["SupplyDay"]),
+                    FillQty = fill.IsNull("FillQty") ? (int?)null : Convert.ToInt32(fill["FillQty"])
+                });
+            }
+            return planogram;
         }
     }
 }

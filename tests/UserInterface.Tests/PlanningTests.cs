@@ -6,6 +6,9 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Core.Events;
+using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Reports;
 using Cytatra.VendSys.UserInterface;
 using Cytatra.VendSys.WebServiceProxy;
@@ -270,5 +273,28 @@ namespace UserInterface.Tests
                 screen.Close();
             }
         }
+
+        /// <summary>The asset screen's Print Planogram, for a food-menu machine and a micro market (opened as the asset centre's edit does): the
+        /// print shows the machine's planogram, a food one a row a product with its fills on the menu's rotation days, a micro market's
+        /// its products (and the new one pending).</summary>
+        [Theory]
+        [InlineData(7001, "PrintFoodPlanogramForm", "Product=Potato chips,Cola 12oz;DayOneDate=11/30,11/30;DayOneFillQty=,4;DayTwoFillQty=5,;DayThreeFillQty=,2")]
+        [InlineData(7002, "PrintMicroMarketPlanogramForm", "Product=Cola 12oz,Candy bar;NewProduct=,Potato chips")]
+        public void AssetScreenPrintsItsPlanogram(int assetId, string printForm, string expected)
+        {
+            Security.Permissions.Add(Permission.Permission_ModifyAsset);
+            ServerFixture.Messages.Clear();
+            Opened(() => EventBroker.FireEvent(EventType.EditAsset, new EventParameter(null, assetId)), screen =>
+            {
+                Assert.Equal(assetId.ToString(), Find<TextBox>(screen, "txtAssetNumber").Text);
+                Opened(() => ((ToolStripItem)typeof(AssetForm).GetField("printPlanogramButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick(), print =>
+                {
+                    Assert.Equal(printForm, print.GetType().Name);
+                    var tables = AssertShown(print);
+                    foreach (var column in expected.Split(';').Select(c => c.Split('=')))
+                        Assert.Equal(column[1].Split(','), Column(tables, column[0]));
+                });
+            });
         }
+    }
 }
