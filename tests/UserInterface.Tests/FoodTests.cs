@@ -45,6 +45,94 @@ namespace UserInterface.Tests
             return ClientProxy.Instance.SaveFoodOrder(order, false);
         }
 
+        /// <summary>Loads the Winter menu's orders of the main warehouse delivered in the dates on the order processing screen; its Route 101 rows.</summary>
+        static List<UltraGridRow> LoadRoute101(Form screen, DateTime from, DateTime to)
+        {
+            Set(screen, "cmbWarehouse", 1);
+            Set(screen, "cmbFoodMenu", 1);
+            var dates = Find<DateRangeEditor>(screen, "dtpDateRange");
+            dates.FromDate = from;
+            dates.ToDate = to;
+            Click(screen, "btnLoadOrders");
+            return Rows(screen, "gridOrders").Where(r => Equals(r.Cells["Route"].Value, "Route 101")).ToList();
+        }
+
+        static IEnumerable<string> Ingredients(string[][][] tables) =>
+            Column(tables, "Ingredient").Zip(Column(tables, "Qty"), (i, q) => i + " " + q).Zip(Column(tables, "Supplier"), (i, s) => i + " " + s);
+
+        /// <summary>Route 101's order of the 6th, opened by its id on the food order screen: its print shows the order's lines.</summary>
+        [Fact]
+        public void OrderPrintShowsTheOrdersLines()
+        {
+            var id = OrderOfRoute101(new DateTime(2027, 4, 6), 2, 7);
+            FromHandler("mniEnterFoodOrder", screen =>
+            {
+                var orderId = Find<TextBox>(screen, "txtOrderId");
+                orderId.Text = id.ToString();
+                typeof(FoodOrderForm).GetMethod("txtOrderId_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { orderId, new KeyEventArgs(Keys.Return) });
+                Opened(() => PrintButton(screen).PerformClick(), print =>
+                {
+                    var tables = AssertShown(print);
+                    Assert.Equal(new[] { id.ToString(), id.ToString() }, Column(tables, "FoodOrderId"));
+                    Assert.Equal(new[] { "Cola 12oz", "Potato chips" }, Column(tables, "Product"));
+                    Assert.Equal(new[] { "2", "7" }, Column(tables, "OrderQty"));
+                });
+            });
+        }
+
+        /// <summary>
+        /// Of Route 101's orders of the 13th and 14th listed on the order processing screen, the 13th's is included: the kitchen's
+        /// requirements print shows its lines.
+        /// </summary>
+        [Fact]
+        public void KitchenRequirementsShowTheIncludedOrdersLines()
+        {
+            var id = OrderOfRoute101(new DateTime(2027, 4, 13), 4, 1);
+            OrderOfRoute101(new DateTime(2027, 4, 14), 8, 8);
+            FromHandler("mniDriverFoodOrders", screen =>
+            {
+                var rows = LoadRoute101(screen, new DateTime(2027, 4, 13), new DateTime(2027, 4, 14));
+                Assert.Equal(2, rows.Count);
+                Include(screen, rows.Single(r => Equals(((FoodOrderModel)r.ListObject).FoodOrderId, id)));
+                Opened(() => Click(screen, "btnKitchenProduction"), print =>
+                {
+                    var tables = AssertShown(print);
+                    Assert.Equal(new[] { "Cola 12oz", "Potato chips" }, Column(tables, "Product"));
+                    Assert.Equal(new[] { "4", "1" }, Column(tables, "OrderQty"));
+                });
+            });
+        }
+
+        /// <summary>
+        /// Route 101's order of the 20th included on the order processing screen: the ingredients print opened from it asks for the
+        /// main warehouse's Winter menu ingredients of the 20th, and shows each supplier's, then supplier 1's alone when it is chosen.
+        /// </summary>
+        [Fact]
+        public void IngredientsPrintShowsTheIngredientsOfTheScreensOrders()
+        {
+            OrderOfRoute101(new DateTime(2027, 4, 20), 3, 5);
+            FromHandler("mniDriverFoodOrders", screen =>
+            {
+                Include(screen, LoadRoute101(screen, new DateTime(2027, 4, 20), new DateTime(2027, 4, 20)).Single());
+                Opened(() => Click(screen, "btnIngredients"), print =>
+                {
+                    var tables = AssertShown(print);
+                    Assert.Equal(new[] { "Cola 12oz 3 Metro Beverage", "Potato chips 5 Snack Wholesale" }, Ingredients(tables));
+                });
+            });
+            // Opened from its menu, the criteria chosen by hand: supplier 1's alone.
+            FromHandler("mniIngredientRequirementReport", print =>
+            {
+                Set(print, "cmbWarehouse", 1);
+                Set(print, "cmbFoodMenu", 1);
+                Find<CustomDateTimeEditor>(print, "dtpFromDate").DateTime = new DateTime(2027, 4, 20);
+                Find<CustomDateTimeEditor>(print, "dtpToDate").DateTime = new DateTime(2027, 4, 20);
+                Set(print, "cmbSupplier", 1);
+                var tables = AssertShown(print);
+                Assert.Equal(new[] { "Cola 12oz 3 Metro Beverage" }, Ingredients(tables));
+            });
+        }
+
         /// <summary>
         /// A new order, By Account answered in the type dialog, for Acme Offices' break room: its Winter menu's Cola and chips
         /// ordered, saved and read back when the account, location and day are chosen again on the reopened screen. An order id
@@ -117,10 +205,10 @@ namespace UserInterface.Tests
                 Assert.Equal("Not created", row.Cells["Status"].Value);
                 Include(screen, row);
                 Answering(() => Click(screen, "btnCreatePrint"), Told("Create 1 food orders?", DialogResult.Yes), Told("Exclude orders with no quantity?", DialogResult.No));
-                // The order sheet printed lists its menu's products, blank.
-                var sheet = ServerFixture.Main().MdiChildren.OfType<FoodOrdersPrintForm>().Single();
-                Assert.Equal(new[] { "Cola 12oz ", "Potato chips " }, ((System.Collections.IEnumerable)typeof(FoodOrdersPrintForm).GetField("model", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sheet))
-                    .Cast<Cytatra.VendSys.UserInterface.Classes.FoodOrder>().Select(l => l.Product + " " + l.OrderQty));
+                // The order sheet printed shows its menu's products, blank.
+                ServerFixture.Messages.Clear();
+                var sheet = AssertShown(ServerFixture.Main().MdiChildren.OfType<FoodOrdersPrintForm>().Single());
+                Assert.Equal(new[] { "Route 101 Cola 12oz ", "Route 101 Potato chips " }, Column(sheet, "Route").Zip(Column(sheet, "Product"), (r, p) => r + " " + p).Zip(Column(sheet, "OrderQty"), (l, q) => l + " " + q));
                 // Created, its lines have no quantities yet: listed with the orders of none.
                 Find<CheckBox>(screen, "chkIncludeZeroQuantities").Checked = true;
                 row = Load(screen, delivery);
