@@ -80,6 +80,23 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>Route 101's order of the 8th, of 4 Cola and no chips, printed from the order processing screen leaving out what has no quantity: its sheet shows the Cola alone.</summary>
+        [Fact]
+        public void OrderSheetsLeaveOutLinesOfNoQuantity()
+        {
+            Security.Permissions.Add(Permission.Food_FoodOrders_Create);
+            var id = OrderOfRoute101(new DateTime(2027, 4, 8), 4, 0);
+            FromHandler("mniDriverFoodOrders", screen =>
+            {
+                Include(screen, LoadRoute101(screen, new DateTime(2027, 4, 8), new DateTime(2027, 4, 8)).Single());
+                Opened(() => Answering(() => Click(screen, "btnCreatePrint"), Told("Exclude orders with no quantity?", DialogResult.Yes)), print =>
+                {
+                    var tables = AssertShown(print);
+                    Assert.Equal(new[] { id + " Cola 12oz 4" }, Column(tables, "FoodOrderId").Zip(Column(tables, "Product"), (o, p) => o + " " + p).Zip(Column(tables, "OrderQty"), (l, q) => l + " " + q));
+                });
+            });
+        }
+
         /// <summary>
         /// Of Route 101's orders of the 13th and 14th listed on the order processing screen, the 13th's is included: the kitchen's
         /// requirements print shows its lines.
@@ -100,6 +117,42 @@ namespace UserInterface.Tests
                     Assert.Equal(new[] { "Cola 12oz", "Potato chips" }, Column(tables, "Product"));
                     Assert.Equal(new[] { "4", "1" }, Column(tables, "OrderQty"));
                 });
+            });
+        }
+
+        /// <summary>
+        /// Acme Offices' order of the 27th on route 101, printed for the kitchen: with the account's name, and, with the kitchen's
+        /// requirements set to be by route, without it (so that the route's quantities go together); the listed order keeps it.
+        /// </summary>
+        [Fact]
+        public void KitchenRequirementsByRouteLeaveTheAccountsOut()
+        {
+            var delivery = new DateTime(2027, 4, 27);
+            var order = ClientProxy.Instance.GetFoodOrder(null, 1, 1, null, 1, 2, delivery, false);
+            order.Details.Single(d => d.ProductId == 1).OrderQty = 2;
+            order.Details.Single(d => d.ProductId == 2).OrderQty = 3;
+            ClientProxy.Instance.SaveFoodOrder(order, false);
+            string[] Printed(Form screen)
+            {
+                string[] accounts = null;
+                Opened(() => Click(screen, "btnKitchenProduction"), print => accounts = Column(AssertShown(print), "AccountName"));
+                return accounts;
+            }
+            FromHandler("mniDriverFoodOrders", screen =>
+            {
+                var row = LoadRoute101(screen, delivery, delivery).Single(r => Equals(r.Cells["AccountName"].Value, "Acme Offices"));
+                Include(screen, row);
+                Assert.Equal(new[] { "Acme Offices", "Acme Offices" }, Printed(screen));
+                Security.Settings["kitchen.requirements.by.route"] = "1";
+                try
+                {
+                    Assert.Equal(new[] { "", "" }, Printed(screen));
+                }
+                finally
+                {
+                    Security.Settings.Remove("kitchen.requirements.by.route");
+                }
+                Assert.Equal("Acme Offices", row.Cells["AccountName"].Value);
             });
         }
 
