@@ -850,5 +850,120 @@ namespace VendSysServer
                 }
             return null;
         }
+
+        /// <summary>
+        /// A transfer as the older warehouse transfer screen and its print read it: the saved one of the id (its InvTransfer row and
+        /// InvTransferDetail lines), else a new one of the kind for the warehouse and supplier (the lines of the order it is made from,
+        /// when one is given); its products are the warehouse's (only the supplier's, or only the order's, when asked), with their
+        /// categories and packages; the suppliers (or accounts) it may go to, the kinds, the warehouse's sections and the categories.
+        /// </summary>
+        static DataSet GetWarehouseInvTransfer(object[] args)
+        {
+            int id = (int)args[1], kind = (int)args[2], warehouseId = (int)args[3], supplierId = (int)args[4], orderId = (int)args[8];
+            bool supplierProductsOnly = (bool)args[6], orderProductsOnly = (bool)args[7];
+            var saved = Rows("InvTransfer").FirstOrDefault(r => id > 0 && Value<int>(r, "Id") == id);
+            if (saved != null)
+            {
+                kind = Value<int>(saved, "TransferType");
+                warehouseId = Value<int?>(saved, "Source_WarehouseId") ?? Value<int>(saved, "Dest_WarehouseId");
+                supplierId = Value<int>(saved, "SupplierId");
+                orderId = Value<int>(saved, "OrderId");
+            }
+            var purchase = kind == (int)Cytatra.VendSys.Model.Enums.TransferType.PurchaseOrder || kind == (int)Cytatra.VendSys.Model.Enums.TransferType.PurchaseInvoice;
+            var set = new DataSet("NewDataSet");
+
+            var header = set.Tables.Add("InvTransfer");
+            foreach (var (name, type) in new[] { ("Id", typeof(int)), ("TransferTypeId", typeof(int)), ("TransferStatusId", typeof(int)), ("TransferDate", typeof(DateTime)), ("DeliveryDate", typeof(DateTime)),
+                ("TransferTime", typeof(TimeSpan)), ("Source_WarehouseId", typeof(int)), ("Dest_WarehouseId", typeof(int)), ("Source_SectionId", typeof(int)), ("Dest_SectionId", typeof(int)), ("SupplierId", typeof(int)),
+                ("AccountId", typeof(int)), ("LocationId", typeof(int)), ("OrderId", typeof(int)), ("InvoiceNumber", typeof(string)), ("PONumber", typeof(string)), ("CheckNumber", typeof(string)),
+                ("DeliveryInstructions", typeof(string)), ("Notes", typeof(string)), ("Signature", typeof(byte[])), ("Address1", typeof(string)), ("Address2", typeof(string)), ("Address3", typeof(string)),
+                ("WarehouseAddress1", typeof(string)), ("WarehouseAddress2", typeof(string)), ("WarehouseAddress3", typeof(string)) })
+                header.Columns.Add(name, type);
+            var row = header.NewRow();
+            foreach (DataColumn column in header.Columns)
+            {
+                var from = column.ColumnName == "TransferTypeId" ? "TransferType" : column.ColumnName == "TransferStatusId" ? "TransferStatus" : column.ColumnName;
+                if (saved != null && saved.Table.Columns.Contains(from) && !saved.IsNull(from)) row[column] = column.DataType == typeof(byte[]) ? saved[from] : Convert.ChangeType(saved[from], column.DataType);
+            }
+            if (saved == null)
+            {
+                row["Id"] = 0;
+                row["TransferTypeId"] = kind;
+                row["TransferStatusId"] = (int)Cytatra.VendSys.Model.Enums.TransferStatus.Open;
+                row["TransferDate"] = DateTime.Today;
+                row["DeliveryDate"] = DateTime.Today.AddDays(1);
+                row[purchase ? "Dest_WarehouseId" : "Source_WarehouseId"] = warehouseId;
+                if (supplierId > 0) row["SupplierId"] = supplierId;
+                if (orderId > 0) row["OrderId"] = orderId;
+            }
+            if (row.IsNull("TransferTime")) row["TransferTime"] = TimeSpan.Zero;
+            // The addresses printed: the account's (else the supplier's) and the warehouse's.
+            var to = Rows("Account").FirstOrDefault(a => !row.IsNull("AccountId") && Value<int>(a, "Id") == (int)row["AccountId"]) ?? Rows("Supplier").FirstOrDefault(s => Value<int>(s, "Id") == supplierId);
+            var warehouse = Rows("Warehouse").FirstOrDefault(w => Value<int>(w, "Id") == warehouseId);
+            for (var line = 1; line <= 3; line++)
+            {
+                if (row.IsNull("Address" + line) && to != null) row["Address" + line] = Value<string>(to, "Address" + line, "");
+                if (row.IsNull("WarehouseAddress" + line) && warehouse != null) row["WarehouseAddress" + line] = Value<string>(warehouse, "Address" + line, "");
+            }
+            header.Rows.Add(row);
+
+            var categories = set.Tables.Add("ProductCategory");
+            categories.Columns.Add("Id", typeof(int));
+            categories.Columns.Add("Description");
+            categories.Columns.Add("Category");
+            categories.PrimaryKey = new[] { categories.Columns["Id"] };
+            var packages = set.Tables.Add("ProductPackage");
+            foreach (var (name, type) in new[] { ("Id", typeof(int)), ("ProductId", typeof(int)), ("Description", typeof(string)), ("PackageId", typeof(int)), ("Units", typeof(int)) }) packages.Columns.Add(name, type);
+            packages.PrimaryKey = new[] { packages.Columns["Id"] };
+            var products = set.Tables.Add("Product");
+            foreach (var (name, type) in new[] { ("Id", typeof(int)), ("InvTransferDetailId", typeof(int)), ("ProductCategoryId", typeof(int)), ("Group", typeof(string)), ("Number", typeof(string)),
+                ("SupplierProductCode", typeof(string)), ("Description", typeof(string)), ("ProductClassId", typeof(string)), ("AccountProductOrderIndex", typeof(int)), ("IsFoodItem", typeof(bool)),
+                ("ProductPackageId", typeof(int)), ("PackageId", typeof(int)), ("Units", typeof(int)), ("OrderQty", typeof(int)), ("Qty", typeof(int)), ("EachQty", typeof(int)), ("InvoicedQty", typeof(int)),
+                ("BackorderQty", typeof(int)), ("Cost", typeof(decimal)), ("ExtendedCost", typeof(decimal)) })
+                products.Columns.Add(name, type);
+            // A saved transfer's lines, else (a new one made from an order) the order's, to deliver what it ordered.
+            var fromOrder = saved == null && orderId > 0;
+            var lines = Rows("InvTransferDetail").Where(l => Value<int>(l, "InvTransferId") == (fromOrder ? orderId : id) && (saved != null || fromOrder)).ToList();
+            var supplied = Rows("SupplierProduct").Where(p => Value<int>(p, "SupplierId") == supplierId && Value<int>(p, "WarehouseId") == warehouseId).ToList();
+            foreach (var stocked in Rows("WarehouseProduct").Where(r => Value<int>(r, "WarehouseId") == warehouseId && Value<bool>(r, "Active", true)))
+            {
+                var productId = Value<int>(stocked, "ProductId");
+                var line = lines.FirstOrDefault(l => Value<int>(l, "ProductId") == productId);
+                var supplierProduct = supplied.FirstOrDefault(p => Value<int>(p, "ProductId") == productId);
+                if (line == null && (supplierProductsOnly && supplierId > 0 && supplierProduct == null || orderProductsOnly && orderId > 0)) continue;
+                var product = Rows("Product").FirstOrDefault(p => Value<int>(p, "Id") == productId);
+                var categoryId = Value<int>(stocked, "ProductCategoryId");
+                var category = Rows("ProductCategory").Where(c => Value<int>(c, "Id") == categoryId).Select(c => Value<string>(c, "Description")).FirstOrDefault();
+                if (categories.Rows.Find(categoryId) == null) categories.Rows.Add(categoryId, category, category);
+                foreach (var package in Rows("ProductPackage").Where(p => Value<int>(p, "ProductId") == productId && packages.Rows.Find(Value<int>(p, "Id")) == null))
+                    packages.Rows.Add(Value<int>(package, "Id"), productId, Value<string>(package, "Description"), Value<int>(package, "PackageId"), Value<int>(package, "Units"));
+                var packageId = line != null ? Value<int?>(line, "ProductPackageId") : null;
+                var group = Rows("ProductGroup").FirstOrDefault(g => product != null && Value<int>(g, "Id") == Value<int>(product, "ProductGroupId"));
+                int? orderQty = line != null ? Value<int?>(line, "OrderQty") : null, qty = line != null && !fromOrder ? Value<int?>(line, "Qty") : fromOrder ? orderQty : null;
+                var cost = line != null && Value<decimal?>(line, "Cost") is decimal saidCost ? saidCost : supplierProduct != null ? Value<decimal>(supplierProduct, "UnitPrice") : group != null ? Value<decimal>(group, "Cost") : 0m;
+                products.Rows.Add(productId, line != null && !fromOrder ? (object)Value<int>(line, "InvTransferDetailId") : DBNull.Value, categoryId, group != null ? Value<string>(group, "Number") : "",
+                    product != null ? Value<string>(product, "Number") : Convert.ToString(productId), supplierProduct != null ? Value<string>(supplierProduct, "SupplierProductCode") : null, Value<string>(stocked, "Product"),
+                    DBNull.Value, DBNull.Value, false, (object)packageId ?? DBNull.Value,
+                    packageId != null ? packages.Rows.Find(packageId)?["PackageId"] ?? DBNull.Value : DBNull.Value, packageId != null ? packages.Rows.Find(packageId)?["Units"] ?? 1 : 1,
+                    (object)orderQty ?? DBNull.Value, (object)qty ?? DBNull.Value, DBNull.Value, line != null ? (object)Value<int?>(line, "InvoicedQty") ?? DBNull.Value : DBNull.Value,
+                    line != null ? (object)Value<int?>(line, "BackorderQty") ?? DBNull.Value : DBNull.Value, cost,
+                    line != null && !fromOrder ? (object)Value<decimal?>(line, "ExtendedCost") ?? DBNull.Value : (object)(cost * (qty ?? orderQty ?? 0)));
+            }
+
+            Func<string, IEnumerable<(int, string)>, DataTable> list = (name, rows) =>
+            {
+                var table = set.Tables.Add(name);
+                table.Columns.Add("Id", typeof(int));
+                table.Columns.Add("Description");
+                foreach (var (key, description) in rows) table.Rows.Add(key, description);
+                return table;
+            };
+            list("Destinations", (purchase ? Rows("Supplier").Where(s => Value<int>(s, "WarehouseId") == warehouseId) : Rows("Account").Where(a => Value<int>(a, "WarehouseId") == warehouseId))
+                .Where(r => Value<bool>(r, "Active", true)).Select(r => (Value<int>(r, "Id"), Value<string>(r, "Description"))));
+            list("TransferType", Rows("TransferType").Select(r => (Value<int>(r, "Id"), Value<string>(r, "Description"))));
+            list("WarehouseSection", Rows("WarehouseSection").Where(s => Value<int>(s, "WarehouseId") == warehouseId && Value<bool>(s, "Active", true)).Select(r => (Value<int>(r, "Id"), Value<string>(r, "Description"))));
+            list("InvTransferCategory", Rows("InvTransferCategory").Where(c => Value<bool>(c, purchase ? "IsPurchaseCategory" : "IsSalesCategory")).Select(r => (Value<int>(r, "Id"), Value<string>(r, "Description"))));
+            return set;
+        }
     }
 }

@@ -12,6 +12,7 @@ using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 using static UserInterface.Tests.Screens;
+using DataCache = Cytatra.QuameZo.Core.DataCache;
 
 namespace UserInterface.Tests
 {
@@ -677,6 +678,73 @@ namespace UserInterface.Tests
                 Click(screen, "btnLoad");
                 Assert.Equal(new object[] { "Create order" }, ((DataSet)Grid(screen, "gridPicks").DataSource).Tables[0].Rows.Cast<DataRow>().Where(r => Equals(r["AccountNumber"], "A100")).Select(r => r["Action"]));
             });
+        }
+
+        /// <summary>
+        /// The transfer print of the sales and adjustment screens: a transaction of the main warehouse with two lines, saved from the screen
+        /// its MainForm handler opens; the print its Print button opens shows both lines in the viewer.
+        /// </summary>
+        [Theory]
+        [InlineData("mniSalesOrder", Permission.EnterSale, "OrderQty", new object[] { "cmbWarehouse", 1, "cmbAccount", 2, "cmbLocation", 3 })]
+        [InlineData("mniInventoryAdjustment", Permission.Can_EnterInventoryAdjustments, "Qty", new object[] { "cmbWarehouse", 1, "cmbFromSection", 1, "cmbGLCode", 1, "txtReason", "Breakage" })]
+        public void TransferPrintShowsTheSavedLines(string handler, Permission enter, string qtyColumn, object[] input)
+        {
+            Security.Permissions.Add(enter);
+            Security.Permissions.Add(Permission.CanUseNewPurchaseForm);
+            FromHandler(handler, screen =>
+            {
+                for (var i = 0; i < input.Length; i += 2)
+                    Enter(screen, (string)input[i], input[i + 1]);
+                Lines(Grid(screen, "gridItems"), qtyColumn);
+                Click(screen, "btnSave");
+                Assert.True(((BaseDataForm)screen).InViewMode, Messages);
+                ServerFixture.Messages.Clear();
+
+                Opened(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Print").PerformClick(), print =>
+                {
+                    var tables = AssertShown(print);
+                    Assert.Equal(new[] { "Cola 12oz", "Potato chips" }, Column(tables, "Description"));
+                    Assert.Equal(new[] { "3", "5" }, Column(tables, qtyColumn));
+                });
+            });
+        }
+
+        /// <summary>
+        /// The older warehouse transfer screen, which the sales order menu opens when the new style is declined: Lakeside's sales order
+        /// 4001 of October 20th loaded, its print shows the order's two lines in the viewer.
+        /// </summary>
+        [Fact]
+        public void OldTransferScreenPrintShowsTheOrdersLines()
+        {
+            // The user is asked which sales form to use (one who may use the new purchase form is not); the answer is given back after.
+            ServerFixture.Main();
+            var newForms = Security.Permissions.Remove(Permission.CanUseNewPurchaseForm);
+            var useNew = DataCache.Get<bool?>(DataCache.CacheValue.UseNewStyleSalesForm);
+            DataCache.Set(DataCache.CacheValue.UseNewStyleSalesForm, null);
+            try
+            {
+                Answering(() => FromHandler("mniSalesOrder", screen =>
+                {
+                    Assert.IsType<WarehouseInvTransferForm>(screen);
+                    Set(screen, "cmbWarehouse", 1);
+                    ((BaseDataForm)screen).LoadRecord(4001);
+                    Settle(0.3);
+                    Assert.True(ServerFixture.Messages.Count == 0, Messages);
+
+                    Opened(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Print").PerformClick(), print =>
+                    {
+                        var tables = AssertShown(print);
+                        Assert.Equal(new[] { "Cola 12oz", "Potato chips" }, Column(tables, "Description"));
+                        Assert.Equal(new[] { "4", "6" }, Column(tables, "OrderQty"));
+                    });
+                }), Told("Use the new style sales form?", DialogResult.No));
+            }
+            finally
+            {
+                if (newForms) Security.Permissions.Add(Permission.CanUseNewPurchaseForm);
+                DataCache.Set(DataCache.CacheValue.UseNewStyleSalesForm, useNew);
+                ((ToolStripMenuItem)MenuItem("mniUseNewStyleSalesForm")).Checked = useNew == true;
+            }
         }
     }
 }
