@@ -176,7 +176,7 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>Gives the screen its input: "name=value" sets a control (a date range "from..to", a date, a check box, a
+        /// <summary>Gives the screen its input: "name=value" sets a control (a date range "from..to", a date, a check box "true"/"false", a
         /// combo's value, letting what it loads into the others come in), "Run" runs the report as its Load button does.</summary>
         static void Input(Form screen, string input)
         {
@@ -197,8 +197,8 @@ namespace UserInterface.Tests
                 }
                 else if (DateTime.TryParseExact(text, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var date))
                     (control.GetType().GetProperty("Date", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly) ?? control.GetType().GetProperty("Value")).SetValue(control, date);
-                else if (control is CheckBox check)
-                    check.Checked = bool.Parse(text);
+                else if (bool.TryParse(text, out var flag))
+                    control.GetType().GetProperty("Checked").SetValue(control, flag);
                 else
                 {
                     Set(screen, name, int.TryParse(text, out var number) ? (object)number : text);
@@ -221,6 +221,8 @@ namespace UserInterface.Tests
         [InlineData("nmiFoodProductionPlanner", "cmbWarehouse=1;dtpProductionDate=2026-12-14;dtpOrderFromDate=2026-12-01;dtpOrderToDate=2026-12-31;Click=btnRefresh", "btnPrint", "Product", "Cola 12oz,Potato chips")]
         [InlineData("mniAssets", "Load=1", "printProductCaloriesButton", "Product", "Candy bar,Potato chips")]
         [InlineData("mniEnterServiceCards", "dtpScheduleDate=2026-12-14;cmbRegion=1;cmbRoute=1;Row=gridServices:0", "btnPrint", "ServiceId", "1")]
+        [InlineData("mniCashVariance", "cmbRegion=1;cmbWarehouse=1;dateRange=2026-11-01..2026-12-31;chkSummaryView=true;Run", "printButton", "Route", "Route 101,Route 102")]
+        [InlineData("mniCustomSalesReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31;Run", "btnPrintGrid", "AccountNumber", "A100,A100,A200")]
         public void PrintFormOfAScreenShowsItsRows(string menuItem, string input, string print, string column, string values)
         {
             FromMenu(menuItem, screen =>
