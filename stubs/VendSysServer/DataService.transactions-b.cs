@@ -613,7 +613,10 @@ namespace VendSysServer
             return moves;
         }
 
-        static readonly string[] ReconciliationColumns = { "Reqs", "Returns", "Waste", "Fills", "Transfers", "End" };
+        static readonly string[] ReconciliationColumns = { "Start", "Reqs", "Returns", "Waste", "Transfers", "Fills", "InterRouteFills", "Sales", "StockCountAdjs", "End" };
+
+        /// <summary>How a column's movements count to what the route holds: what it held at the start, requisitions and transfers on, the rest off.</summary>
+        static int OnRoute(string column) => column == "Start" || column == "Reqs" || column == "Transfers" ? 1 : -1;
 
         /// <summary>The dates of a reconciliation: the period's, or (period 0) the month up to the date given.</summary>
         static (DateTime from, DateTime to) ReconciliationDates(int periodId, DateTime toDate)
@@ -626,30 +629,41 @@ namespace VendSysServer
         {
             var table = set.Tables.Add(name);
             foreach (var (column, type) in columns) table.Columns.Add(column, type);
-            foreach (var column in name == "Transaction" ? new[] { "Qty" } : ReconciliationColumns) table.Columns.Add(column, typeof(int));
+            if (name == "Transaction") table.Columns.Add("Qty", typeof(int));
+            else foreach (var column in ReconciliationColumns)
+            {
+                if (column == "End") table.Columns.Add("ValueAdjustment", typeof(decimal));
+                table.Columns.Add(column, typeof(int));
+                table.Columns.Add(column + "Cost", typeof(decimal));
+            }
             return table;
         }
 
         /// <summary>
-        /// The routes' movements in the period by product category and product (by route first when asked): requisitions, returns,
-        /// waste, fills and transfers, and what should be left (End: requisitions and transfers on, the rest off); an empty
-        /// Transaction table the screen fills from GetRouteReconciliationDetail as a product is opened.
+        /// The routes' movements in the period by product category and product (by route first when asked): what the route held
+        /// from its movements before the period (Start), requisitions, returns, waste, transfers and fills, and what should be left
+        /// (End: the start, requisitions and transfers on, the rest off), each with its cost (the quantity at the product's unit
+        /// cost); inter-route fills, sales, count adjustments and value adjustments are none here. An empty Transaction table the
+        /// screen fills from GetRouteReconciliationDetail as a product is opened.
         /// </summary>
         static DataSet GetRouteReconciliation(object[] args)
         {
             var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5]);
             bool byRoute = (bool)args[7];
             var moves = Movements((int)args[2], (int)args[3], (int)args[4], from, to);
+            moves.AddRange(Movements((int)args[2], (int)args[3], (int)args[4], DateTime.MinValue, from.AddDays(-1)).GroupBy(m => (m.route, m.product))
+                .Select(g => (g.Key.route, g.First().routeName, g.Key.product, 0, 0, "Start", from, g.Sum(m => OnRoute(m.column) * m.qty), "Start")).Where(m => m.Item8 != 0));
             var set = new DataSet("NewDataSet");
             var routes = ReconciliationTable(set, "Route", ("RouteId", typeof(int)), ("Route", typeof(string)));
             var categories = ReconciliationTable(set, "ProductCategory", ("RouteId", typeof(int)), ("ProductCategoryId", typeof(int)), ("ProductCategory", typeof(string)));
             var products = ReconciliationTable(set, "Product", ("RouteId", typeof(int)), ("ProductCategoryId", typeof(int)), ("ProductId", typeof(int)), ("Product", typeof(string)));
             var transactions = ReconciliationTable(set, "Transaction", ("Id", typeof(int)), ("RouteId", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)), ("TransferDate", typeof(DateTime)));
-            Func<IEnumerable<(int route, string routeName, int product, int id, int kind, string type, DateTime date, int qty, string column)>, object[]> totals = g =>
+            Func<IEnumerable<(int route, string routeName, int product, int id, int kind, string type, DateTime date, int qty, string column)>, object[]> totals = g => ReconciliationColumns.SelectMany(c =>
             {
-                var sums = ReconciliationColumns.Take(5).Select(c => g.Where(m => m.column == c).Sum(m => m.qty)).ToArray();
-                return sums.Cast<object>().Concat(new object[] { sums[0] - sums[1] - sums[2] - sums[3] + sums[4] }).ToArray();
-            };
+                var lines = g.Where(m => m.column == c || c == "End").Select(m => (qty: c == "End" ? OnRoute(m.column) * m.qty : m.qty, m.product)).ToList();
+                var sums = new object[] { lines.Sum(l => l.qty), lines.Sum(l => l.qty * ProductCost(l.product)) };
+                return c == "End" ? new object[] { 0m }.Concat(sums) : sums;
+            }).ToArray();
             Func<int, int> categoryOf = product => Rows("Product").Where(p => Value<int>(p, "Id") == product).Select(p => Value<int>(p, "ProductCategoryId")).FirstOrDefault();
             foreach (var route in moves.GroupBy(m => byRoute ? m.route : 0))
             {

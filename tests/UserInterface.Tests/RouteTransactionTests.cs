@@ -330,11 +330,14 @@ namespace UserInterface.Tests
             }
         }
 
-        /// <summary>Route 201 is given 12 colas in November and returns 2: November's reconciliation shows the beverages' requisitions,
-        /// returns and the 10 that should be left, and the cola opened lists both transfers.</summary>
+        /// <summary>Route 201 is given 5 bags of chips in October, 12 colas in November and returns 2: November's reconciliation shows the
+        /// beverages' requisitions, returns and the 10 that should be left, and the chips it started with; the cola opened lists both
+        /// transfers. Printed, a line a category shows the start, the requisitions net of returns, what should be left and its cost;
+        /// with all the region's routes the screen groups by route, and the print has the route's line.</summary>
         [Fact]
         public void RouteReconciliationShowsWhatMovedOnAndOff()
         {
+            SaveTransfer(TransferType.RouteRequisition, new DateTime(2026, 10, 20), null, 3, (2, 5));
             var given = SaveTransfer(TransferType.RouteRequisition, new DateTime(2026, 11, 10), null, 3, (1, 12));
             var returned = SaveTransfer(TransferType.RouteReturn, new DateTime(2026, 11, 20), 3, null, (1, 2));
             using (var screen = FromMenu("mniRouteRec"))
@@ -347,13 +350,28 @@ namespace UserInterface.Tests
                 ReportButton(screen, "btnLoadReport").PerformClick();
 
                 Assert.True(ServerFixture.Messages.Count == 0, Messages);
-                var beverages = Find<UltraGrid>(screen, "reportGrid").Rows.Single();
-                Assert.Equal(new object[] { "Beverage", 12, 2, 10 }, new[] { "ProductCategory", "Reqs", "Returns", "End" }.Select(c => beverages.Cells[c].Value));
-                var cola = beverages.ChildBands[0].Rows.Single();
+                var categories = Find<UltraGrid>(screen, "reportGrid").Rows.Cast<UltraGridRow>().ToList();
+                Assert.Equal(new[] { "Beverage 0 12 2 10", "Snack 5 0 0 5" }, categories.Select(r => string.Join(" ", new[] { "ProductCategory", "Start", "Reqs", "Returns", "End" }.Select(c => r.Cells[c].Value))));
+                var cola = categories[0].ChildBands[0].Rows.Single();
                 cola.Expanded = true;
                 var grid = Find<UltraGrid>(screen, "reportGrid");
                 ((RowEventHandler)typeof(UltraGrid).GetField("AfterRowExpanded", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid))?.Invoke(grid, new RowEventArgs(cola));
                 Assert.Equal(new object[] { given, returned }, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Id"].Value));
+
+                Opened(() => PrintButton(screen).PerformClick(), print =>
+                {
+                    var shown = AssertShown(print);
+                    Assert.Equal(new[] { "Beverage", "Snack" }, Column(shown, "Category"));
+                    Assert.Equal(new[] { "0 10 2 10 3.50", "5 0 0 5 1.5" }, Enumerable.Range(0, 2).Select(n => string.Join(" ", new[] { "Start", "Reqs", "Returns", "End", "EndCost" }.Select(c => Column(shown, c)[n]))));
+                });
+
+                Set(screen, "cmbRoute", 0);
+                ReportButton(screen, "btnLoadReport").PerformClick();
+                Opened(() => PrintButton(screen).PerformClick(), print =>
+                {
+                    var shown = AssertShown(print);
+                    Assert.Equal(new[] { "Route 201 5 10 15 5.00" }, Column(shown, "Category").Select((route, n) => string.Join(" ", new[] { route }.Concat(new[] { "Start", "Reqs", "End", "EndCost" }.Select(c => Column(shown, c)[n])))));
+                });
             }
         }
 
