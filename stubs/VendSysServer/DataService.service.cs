@@ -1,6 +1,6 @@
 // Stand-in for the VendSys back-end server: the operations of the main window's search, the bulk
 // product swap, the query writer, bill changer sets, the cashless import and machine servicing
-// (the machines to service on a date, a machine's service card, a service's deletion), which the generic answer of
+// (the machines to service on a date, a machine's service card, a service's deletion, the driving routes saved between stops), which the generic answer of
 // DataService.cs cannot give.
 using System;
 using System.Collections.Generic;
@@ -12,6 +12,7 @@ using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Imports;
 using Cytatra.VendSys.Model.Reports;
+using Cytatra.VendSys.Model.Trips;
 
 namespace VendSysServer
 {
@@ -181,7 +182,8 @@ namespace VendSysServer
         /// The machines to service on the date (MachineServiceFormController): the region's and warehouse's routes (the one asked
         /// for, all for 0), the active machines on them with their account, location, schedule (the date's weekday marked in
         /// it) and the services of the date made for them (Restock rows of visits 1 and 2), the accounts of those machines with
-        /// their addresses and map points (keyed by Id), the warehouse and the restock policies.
+        /// their addresses and map points (keyed by Id), the warehouse (with its address and service costs where the data
+        /// has them) and the restock policies.
         /// </summary>
         static DataSet GetServiceMachines(object[] args)
         {
@@ -221,6 +223,8 @@ namespace VendSysServer
             warehouses.Columns.Add("Id", typeof(int));
             foreach (var column in new[] { "Description", "Address1", "Address2", "City", "State", "ZipCode" })
                 warehouses.Columns.Add(column, typeof(string));
+            warehouses.Columns.Add("SiteVisitCost", typeof(decimal));
+            warehouses.Columns.Add("MachineServiceCost", typeof(decimal));
             var policies = Table("RestockPolicy").Copy();
             policies.TableName = "RestockPolicy";
             set.Tables.Add(policies);
@@ -395,6 +399,20 @@ namespace VendSysServer
             foreach (var line in Rows("Restock_1").Where(l => Equals(l["RestockId"], args[1]))) line.Table.Rows.Remove(line);
             foreach (var service in services) service.Table.Rows.Remove(service);
             return services.Count;
+        }
+        /// <summary>
+        /// The driving routes saved before (SaveRouteTripGpsList keeps them in RouteTripGpsList) between two of the stops, by
+        /// their full addresses, keyed by "start to end"; none when none was saved.
+        /// </summary>
+        static RouteTripGpsCacheModel GetRouteTripGpsCache(object[] args)
+        {
+            var addresses = ((List<RouteStop>)args[1]).Select(s => s.FullAddress).ToList();
+            var trips = new Dictionary<string, RouteTripGpsModel>();
+            foreach (var trip in Rows("RouteTripGpsList").Where(r => addresses.Contains(Value<string>(r, "Start")) && addresses.Contains(Value<string>(r, "End"))))
+                trips[Value<string>(trip, "Start") + " to " + Value<string>(trip, "End")] = new RouteTripGpsModel { Id = Value<int>(trip, "Id"), Name = Value<string>(trip, "Name"),
+                    Start = Value<string>(trip, "Start"), End = Value<string>(trip, "End"), DistanceKm = Value<float>(trip, "DistanceKm"),
+                    DrivingTimeMinutes = Value(trip, "DrivingTimeMinutes", TimeSpan.Zero), Points = new List<RouteTripGpsPointModel>() };
+            return new RouteTripGpsCacheModel { GpsTrips = trips };
         }
     }
 }

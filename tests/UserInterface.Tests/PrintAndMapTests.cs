@@ -81,5 +81,38 @@ namespace UserInterface.Tests
                 Assert.Equal("Route 102", Find<Control>(screen, "cmbRoute").Text);
             }
         }
+    
+
+        /// <summary>Machine servicing of Route 101 on 2027-01-05 with 8800 (Acme Offices) and 8801 (Lakeside Hospital) checked, not 1001
+        /// (Acme Offices): its map button works the route's stops out. The warehouse and the company address cannot be found (no
+        /// geocoding service here), so both address checks are cancelled; the map's schedule print shows the two accounts' stops,
+        /// one checked machine each.</summary>
+        [Fact]
+        public void RouteMapsSchedulePrintShowsTheCheckedMachinesStops()
+        {
+            // The schedule print's parent is MainForm.Instance, the last MainForm made: the shared one (the forms-open test makes others).
+            typeof(MainForm).GetProperty("Instance").SetValue(null, ServerFixture.Main());
+            ServiceCardTests.ServicingRoute101(new DateTime(2027, 1, 5), screen =>
+            {
+                var machines = Grid(screen, "gridMachines").Rows.Cast<UltraGridRow>().ToList();
+                machines[1].Cells["Restock?"].Value = true;
+                machines[2].Cells["Restock?"].Value = true;
+
+                // The stops are worked out in the background; the map opens when they are.
+                var closed = false;
+                Answering(() => { Click(screen, "btnViewMap"); for (var wait = DateTime.Now.AddSeconds(10); DateTime.Now < wait && !closed;) Settle(); },
+                    warehouse => Click(warehouse, "btnCancel"), company => Click(company, "btnCancel"), map =>
+                    {
+                        Click(map, "btnPrintSchedule");
+                        Click(map, "btnClose");
+                        closed = true;
+                    });
+
+                var tables = AssertShown(ServerFixture.Main().MdiChildren.OfType<RouteStopsPrintForm>().Single());
+                Assert.Equal(new[] { "Acme Offices", "Lakeside Hospital" }, Column(tables, "Description"));
+                Assert.Equal(new[] { "1", "1" }, Column(tables, "Machines"));
+                Assert.Equal(new[] { "100 Elm Street  Springfield IL", "2 Lake Road  Springfield IL" }, Column(tables, "Address"));
+            });
+        }
     }
 }

@@ -127,7 +127,7 @@ namespace UserInterface.Tests
             ServicingRoute101(date, screen =>
             {
                 var machines = Grid(screen, "gridMachines").Rows.Cast<UltraGridRow>().ToList();
-                Assert.Equal(new object[] { "1001", "8800" }, machines.Select(r => r.Cells["Asset"].Value));
+                Assert.Equal(new object[] { "1001", "8800", "8801" }, machines.Select(r => r.Cells["Asset"].Value));
                 Assert.All(machines, r => Assert.Equal(false, r.Cells["Restock?"].Value));
                 machines[1].Cells["Restock?"].Value = true;
 
