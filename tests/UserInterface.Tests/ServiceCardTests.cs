@@ -106,6 +106,8 @@ namespace UserInterface.Tests
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 1);
                 Find<Cytatra.VendSys.UserControls.CustomDateTimeEditor>(screen, "dtpServiceDate").Date = date;
+                // Under Mono the scroll bars of the machine grid's 120 pixels never settle (see the README): the grid is given room.
+                Grid(screen, "gridMachines").Height = 300;
                 Click(screen, "btnLoad");
                 Assert.True(ServerFixture.Messages.Count == 0, Messages);
                 try { test(screen); }
