@@ -907,14 +907,7 @@ namespace VendSysServer
             }
             header.Rows.Add(row);
 
-            var categories = set.Tables.Add("ProductCategory");
-            categories.Columns.Add("Id", typeof(int));
-            categories.Columns.Add("Description");
-            categories.Columns.Add("Category");
-            categories.PrimaryKey = new[] { categories.Columns["Id"] };
-            var packages = set.Tables.Add("ProductPackage");
-            foreach (var (name, type) in new[] { ("Id", typeof(int)), ("ProductId", typeof(int)), ("Description", typeof(string)), ("PackageId", typeof(int)), ("Units", typeof(int)) }) packages.Columns.Add(name, type);
-            packages.PrimaryKey = new[] { packages.Columns["Id"] };
+            var (categories, packages) = CategoryAndPackageTables(set);
             var products = set.Tables.Add("Product");
             foreach (var (name, type) in new[] { ("Id", typeof(int)), ("InvTransferDetailId", typeof(int)), ("ProductCategoryId", typeof(int)), ("Group", typeof(string)), ("Number", typeof(string)),
                 ("SupplierProductCode", typeof(string)), ("Description", typeof(string)), ("ProductClassId", typeof(string)), ("AccountProductOrderIndex", typeof(int)), ("IsFoodItem", typeof(bool)),
@@ -932,11 +925,7 @@ namespace VendSysServer
                 var supplierProduct = supplied.FirstOrDefault(p => Value<int>(p, "ProductId") == productId);
                 if (line == null && (supplierProductsOnly && supplierId > 0 && supplierProduct == null || orderProductsOnly && orderId > 0)) continue;
                 var product = Rows("Product").FirstOrDefault(p => Value<int>(p, "Id") == productId);
-                var categoryId = Value<int>(stocked, "ProductCategoryId");
-                var category = Rows("ProductCategory").Where(c => Value<int>(c, "Id") == categoryId).Select(c => Value<string>(c, "Description")).FirstOrDefault();
-                if (categories.Rows.Find(categoryId) == null) categories.Rows.Add(categoryId, category, category);
-                foreach (var package in Rows("ProductPackage").Where(p => Value<int>(p, "ProductId") == productId && packages.Rows.Find(Value<int>(p, "Id")) == null))
-                    packages.Rows.Add(Value<int>(package, "Id"), productId, Value<string>(package, "Description"), Value<int>(package, "PackageId"), Value<int>(package, "Units"));
+                var (categoryId, _) = ListCategoryAndPackages(categories, packages, stocked);
                 var packageId = line != null ? Value<int?>(line, "ProductPackageId") : null;
                 var group = Rows("ProductGroup").FirstOrDefault(g => product != null && Value<int>(g, "Id") == Value<int>(product, "ProductGroupId"));
                 int? orderQty = line != null ? Value<int?>(line, "OrderQty") : null, qty = line != null && !fromOrder ? Value<int?>(line, "Qty") : fromOrder ? orderQty : null;

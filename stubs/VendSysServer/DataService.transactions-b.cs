@@ -211,14 +211,7 @@ namespace VendSysServer
             row["InventoryType"] = 0;
             header.Rows.Add(row);
 
-            var categories = set.Tables.Add("ProductCategory");
-            categories.Columns.Add("Id", typeof(int));
-            categories.Columns.Add("Description");
-            categories.Columns.Add("Category");
-            categories.PrimaryKey = new[] { categories.Columns["Id"] };
-            var packages = set.Tables.Add("ProductPackage");
-            foreach (var (name, type) in new[] { ("Id", typeof(int)), ("ProductId", typeof(int)), ("Description", typeof(string)), ("PackageId", typeof(int)), ("Units", typeof(int)) }) packages.Columns.Add(name, type);
-            packages.PrimaryKey = new[] { packages.Columns["Id"] };
+            var (categories, packages) = CategoryAndPackageTables(set);
             var products = set.Tables.Add("Product");
             foreach (var (name, type) in new[] { ("Id", typeof(int)), ("InvTransferDetailId", typeof(int)), ("ProductCategoryId", typeof(int)), ("Group", typeof(string)), ("Location", typeof(string)),
                 ("Number", typeof(string)), ("Description", typeof(string)), ("ProductPackageId", typeof(int)), ("PackageId", typeof(int)), ("Units", typeof(int)), ("Qty", typeof(int)), ("EachQty", typeof(int)),
@@ -229,11 +222,7 @@ namespace VendSysServer
             {
                 var productId = Value<int>(stocked, "ProductId");
                 var product = Rows("Product").FirstOrDefault(p => Value<int>(p, "Id") == productId);
-                var categoryId = Value<int>(stocked, "ProductCategoryId");
-                var category = Rows("ProductCategory").Where(c => Value<int>(c, "Id") == categoryId).Select(c => Value<string>(c, "Description")).FirstOrDefault();
-                if (categories.Rows.Find(categoryId) == null) categories.Rows.Add(categoryId, category, category);
-                foreach (var package in Rows("ProductPackage").Where(p => Value<int>(p, "ProductId") == productId))
-                    packages.Rows.Add(Value<int>(package, "Id"), productId, Value<string>(package, "Description"), Value<int>(package, "PackageId"), Value<int>(package, "Units"));
+                var (categoryId, category) = ListCategoryAndPackages(categories, packages, stocked);
                 var line = lines.FirstOrDefault(l => Value<int>(l, "ProductId") == productId);
                 var packageId = line != null ? Value<int?>(line, "ProductPackageId") : null;
                 products.Rows.Add(productId, line != null ? (object)Value<int>(line, "InvTransferDetailId") : DBNull.Value, categoryId, category, Value<string>(stocked, "Location"),
@@ -264,6 +253,32 @@ namespace VendSysServer
             list("WarehouseSection", Rows("WarehouseSection").Where(s => Value<int>(s, "WarehouseId") == warehouseId));
             list("InvTransferCategory", Rows("InvTransferCategory").Where(c => Value<bool>(c, "IsRouteCategory") || Value<bool>(c, "IsOtherCategory")));
             return set;
+        }
+
+        /// <summary>A transfer answer's ProductCategory and ProductPackage tables, keyed by Id (ListCategoryAndPackages fills them).</summary>
+        static (DataTable categories, DataTable packages) CategoryAndPackageTables(DataSet set)
+        {
+            var categories = set.Tables.Add("ProductCategory");
+            categories.Columns.Add("Id", typeof(int));
+            categories.Columns.Add("Description");
+            categories.Columns.Add("Category");
+            categories.PrimaryKey = new[] { categories.Columns["Id"] };
+            var packages = set.Tables.Add("ProductPackage");
+            foreach (var (name, type) in new[] { ("Id", typeof(int)), ("ProductId", typeof(int)), ("Description", typeof(string)), ("PackageId", typeof(int)), ("Units", typeof(int)) }) packages.Columns.Add(name, type);
+            packages.PrimaryKey = new[] { packages.Columns["Id"] };
+            return (categories, packages);
+        }
+
+        /// <summary>Lists a warehouse's stocked product's category (once) and packages in the tables; the category's id and description.</summary>
+        static (int id, string description) ListCategoryAndPackages(DataTable categories, DataTable packages, DataRow stocked)
+        {
+            var productId = Value<int>(stocked, "ProductId");
+            var categoryId = Value<int>(stocked, "ProductCategoryId");
+            var category = Rows("ProductCategory").Where(c => Value<int>(c, "Id") == categoryId).Select(c => Value<string>(c, "Description")).FirstOrDefault();
+            if (categories.Rows.Find(categoryId) == null) categories.Rows.Add(categoryId, category, category);
+            foreach (var package in Rows("ProductPackage").Where(p => Value<int>(p, "ProductId") == productId && packages.Rows.Find(Value<int>(p, "Id")) == null))
+                packages.Rows.Add(Value<int>(package, "Id"), productId, Value<string>(package, "Description"), Value<int>(package, "PackageId"), Value<int>(package, "Units"));
+            return (categoryId, category);
         }
 
         static DataRow NamedRow(int id, string description)
