@@ -240,16 +240,7 @@ namespace UserInterface.Tests
             foreach (var permission in new[] { Permission.Food_FoodOrders_Create, Permission.Food_Processes_ProcessInventory, Permission.Food_Orders_ProcessFoodOrders, Permission.PROCESS_IM_ISSUE_CASH_SALE_2_ROUTE_OPTION })
                 Security.Permissions.Add(permission);
             var delivery = new DateTime(2027, 3, 2);
-            UltraGridRow Load(Form screen, DateTime from)
-            {
-                Set(screen, "cmbWarehouse", 1);
-                Set(screen, "cmbFoodMenu", 1);
-                var dates = Find<DateRangeEditor>(screen, "dtpDateRange");
-                dates.FromDate = from;
-                dates.ToDate = delivery;
-                Click(screen, "btnLoadOrders");
-                return Rows(screen, "gridOrders").SingleOrDefault(r => Equals(r.Cells["Route"].Value, "Route 101"));
-            }
+            UltraGridRow Load(Form screen, DateTime from) => LoadRoute101(screen, from, delivery).SingleOrDefault();
             FromHandler("mniDriverFoodOrders", screen =>
             {
                 Assert.Null(Load(screen, new DateTime(2026, 11, 20)));

@@ -81,7 +81,6 @@ namespace UserInterface.Tests
                 Assert.Equal("Route 102", Find<Control>(screen, "cmbRoute").Text);
             }
         }
-    
 
         /// <summary>Machine servicing of Route 101 on 2027-01-05 with 8800 (Acme Offices) and 8801 (Lakeside Hospital) checked, not 1001
         /// (Acme Offices): its map button works the route's stops out. The warehouse and the company address cannot be found (no
