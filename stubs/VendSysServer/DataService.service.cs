@@ -256,7 +256,7 @@ namespace VendSysServer
                     row["City"] = account["City"];
                     row["State"] = account["State"];
                     row["Model"] = asset["Model"];
-                    row["ModelClassId"] = model != null && model.Table.Columns.Contains("ModelClassId") && !model.IsNull("ModelClassId") ? model["ModelClassId"] : ModelClasses.VendingMachine;
+                    row["ModelClassId"] = model == null ? ModelClasses.VendingMachine : Value(model, "ModelClassId", ModelClasses.VendingMachine);
                     row["IsMicromarket"] = model != null && Value(model, "IsMicromarket", false);
                     row["Location"] = asset["Location"];
                     row["LocationId"] = Value(asset, "LocationId", 0);
@@ -354,7 +354,7 @@ namespace VendSysServer
                     var typeId = Value<int>(service, "RestockTypeId");
                     var row = visit.NewRow();
                     row["Id"] = service["Id"];
-                    row["ModelClassId"] = model != null && model.Table.Columns.Contains("ModelClassId") && !model.IsNull("ModelClassId") ? model["ModelClassId"] : ModelClasses.VendingMachine;
+                    row["ModelClassId"] = model == null ? ModelClasses.VendingMachine : Value(model, "ModelClassId", ModelClasses.VendingMachine);
                     row["Machine"] = Value(asset, "AssetNumber", "");
                     row["AccountName"] = account == null ? "" : Value(account, "AccountName", "");
                     row["Address1"] = account == null ? "" : Value(account, "Address1", "");
