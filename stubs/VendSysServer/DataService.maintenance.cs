@@ -114,6 +114,22 @@ namespace VendSysServer
             return Answer(type, table, rows, entity, (r, t) => true, new string[0]);
         }
 
+        /// <summary>
+        /// The supplier's products in the warehouse (of the product category and group, unless 0), and the packages of those
+        /// products (ProductPackage) that the package column offers.
+        /// </summary>
+        static DataSet GetSupplierProducts(object[] args)
+        {
+            int categoryId = (int)args[3], groupId = (int)args[4];
+            var table = Table("SupplierProduct");
+            var rows = table.Rows.Cast<DataRow>().Where(r => Matches(r, "warehouseId", args[1], table) && Matches(r, "supplierId", args[2], table) && Rows("Product").Any(p => Value<int>(p, "Id") == Value<int>(r, "ProductId")
+                && (categoryId <= 0 || Value<int>(p, "ProductCategoryId") == categoryId) && (groupId <= 0 || Value<int>(p, "ProductGroupId") == groupId))).ToArray();
+            var set = (DataSet)Answer(typeof(DataSet), table, rows, "SupplierProduct", (r, t) => true, new string[0]);
+            var packages = Table("ProductPackage");
+            set.Tables.Add((DataTable)Answer(typeof(DataTable), packages, packages.Rows.Cast<DataRow>().Where(p => rows.Any(r => Equals(r["ProductId"], p["ProductId"]))).ToArray(), "ProductPackage", null, new string[0]));
+            return set;
+        }
+
         static ProductFormModel GetProduct(object[] args)
         {
             return (ProductFormModel)FormModel(typeof(ProductFormModel), "Product", (int)args[1]);
