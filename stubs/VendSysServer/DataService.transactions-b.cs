@@ -209,13 +209,15 @@ namespace VendSysServer
                     row[toWarehouse ? "Dest_WarehouseId" : "Source_WarehouseId"] = warehouseId;
             }
             row["InventoryType"] = 0;
+            // A warehouse's own count (no route) of a warehouse kept in sections lists its products by section, the others by category.
+            row["UseCategories"] = route != null || !Rows("Warehouse").Any(w => Value<int>(w, "Id") == warehouseId && Value<bool>(w, "HasInventorySections"));
             header.Rows.Add(row);
 
             var (categories, packages) = CategoryAndPackageTables(set);
             var products = set.Tables.Add("Product");
             foreach (var (name, type) in new[] { ("Id", typeof(int)), ("InvTransferDetailId", typeof(int)), ("ProductCategoryId", typeof(int)), ("Group", typeof(string)), ("Location", typeof(string)),
                 ("Number", typeof(string)), ("Description", typeof(string)), ("ProductPackageId", typeof(int)), ("PackageId", typeof(int)), ("Units", typeof(int)), ("Qty", typeof(int)), ("EachQty", typeof(int)),
-                ("ProductTemp", typeof(decimal)), ("ProductLot", typeof(string)) })
+                ("ProductTemp", typeof(decimal)), ("ProductLot", typeof(string)), ("WarehouseSectionId", typeof(int)) })
                 products.Columns.Add(name, type);
             var lines = Rows("InvTransferDetail").Where(l => saved != null && Value<int>(l, "InvTransferId") == id).ToList();
             foreach (var stocked in Rows("WarehouseProduct").Where(r => Value<int>(r, "WarehouseId") == warehouseId && Value<bool>(r, "Active", true)))
@@ -225,11 +227,21 @@ namespace VendSysServer
                 var (categoryId, category) = ListCategoryAndPackages(categories, packages, stocked);
                 var line = lines.FirstOrDefault(l => Value<int>(l, "ProductId") == productId);
                 var packageId = line != null ? Value<int?>(line, "ProductPackageId") : null;
+                // The section the warehouse keeps the product in (the product screen's warehouses).
+                var place = Rows("ProductWarehouses").FirstOrDefault(p => Value<int>(p, "ProductId") == productId && Value<int>(p, "WarehouseId") == warehouseId);
                 products.Rows.Add(productId, line != null ? (object)Value<int>(line, "InvTransferDetailId") : DBNull.Value, categoryId, category, Value<string>(stocked, "Location"),
                     product != null ? Value<string>(product, "Number") : Convert.ToString(productId), Value<string>(stocked, "Product"), (object)packageId ?? DBNull.Value,
                     packageId != null ? packages.Rows.Find(packageId)?["PackageId"] ?? DBNull.Value : DBNull.Value, packageId != null ? packages.Rows.Find(packageId)?["Units"] ?? 1 : 1,
                     line != null ? (object)Value<int?>(line, "Qty") ?? DBNull.Value : DBNull.Value, line != null ? (object)Value<int?>(line, "EachQty") ?? DBNull.Value : DBNull.Value,
-                    line != null ? (object)Value<decimal?>(line, "ProductTemp") ?? DBNull.Value : DBNull.Value, line != null ? (object)Value<string>(line, "ProductLot") ?? DBNull.Value : DBNull.Value);
+                    line != null ? (object)Value<decimal?>(line, "ProductTemp") ?? DBNull.Value : DBNull.Value, line != null ? (object)Value<string>(line, "ProductLot") ?? DBNull.Value : DBNull.Value,
+                    (object)(place != null ? Value<int?>(place, "WarehouseSectionId") : null) ?? DBNull.Value);
+            }
+            // Listed by section, the side list is the warehouse's sections that hold its products.
+            if (!(bool)row["UseCategories"])
+            {
+                categories.Clear();
+                foreach (var section in Rows("WarehouseSection").Where(s => Value<int>(s, "WarehouseId") == warehouseId && products.Select("WarehouseSectionId = " + Value<int>(s, "Id")).Length > 0))
+                    categories.Rows.Add(Value<int>(section, "Id"), Value<string>(section, "Description"), Value<string>(section, "Description"));
             }
 
             Func<string, IEnumerable<DataRow>, DataTable> list = (name, rows) =>
