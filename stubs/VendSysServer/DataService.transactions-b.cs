@@ -722,6 +722,121 @@ namespace VendSysServer
             return set;
         }
 
+        /// <summary>What a kind of transfer does to its warehouse's stock: its column of the warehouse reconciliation, in (1) or out (-1; 0: out of its
+        /// source and into its destination, a count: to what was counted), and its name.</summary>
+        static readonly Dictionary<int, (string column, int sign, string name)> WarehouseKinds = new Dictionary<int, (string, int, string)>
+        {
+            { 1, ("Reqs", -1, "Route Requisition") }, { 2, ("Returns", 1, "Route Return") }, { 6, ("Sales", -1, "Sales Invoice") }, { 15, ("Sales", 1, "Sales Credit") },
+            { 8, ("Purchases", 1, "Purchase Invoice") }, { 14, ("Purchases", -1, "Purchase Credit") }, { 9, ("Transfers", 0, "Warehouse Transfer") },
+            { 12, ("Adjustments", 1, "Inventory Adjustment") }, { 13, ("OwnManufactured", 1, "Manufactured") }, { 11, ("StockCountAdjs", 0, "Warehouse Stock Count") },
+        };
+
+        /// <summary>
+        /// The warehouses' movements (of the section, unless 0) up to the date, a line a transfer and product, each as what it did to the
+        /// warehouse's stock (in positive); a count moves each product counted by what it differs from what the warehouse held then.
+        /// </summary>
+        static List<(int warehouse, int product, int id, int kind, DateTime date, int qty, string column)> WarehouseMovements(ICollection<int> warehouses, int sectionId, DateTime to)
+        {
+            var moves = new List<(int warehouse, int product, int id, int kind, DateTime date, int qty, string column)>();
+            foreach (var transfer in Rows("InvTransfer").Where(t => WarehouseKinds.ContainsKey(Value<int>(t, "TransferType")) && Value<DateTime>(t, "TransferDate").Date <= to.Date
+                && Value<int>(t, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Voided && Value<int>(t, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Inactive
+                && (sectionId <= 0 || (Value<int?>(t, "Source_SectionId") ?? Value<int?>(t, "Dest_SectionId") ?? sectionId) == sectionId)).OrderBy(t => Value<DateTime>(t, "TransferDate")))
+            {
+                int kind = Value<int>(transfer, "TransferType"), from = Value<int>(transfer, "Source_WarehouseId"), into = Value<int>(transfer, "Dest_WarehouseId");
+                var (column, sign, _) = WarehouseKinds[kind];
+                foreach (var warehouse in warehouses.Where(w => w == from || w == into))
+                    foreach (var line in Rows("InvTransferDetail").Where(l => Value<int>(l, "InvTransferId") == Value<int>(transfer, "Id")).GroupBy(l => Value<int>(l, "ProductId")))
+                    {
+                        var qty = line.Sum(l => Value<int>(l, "Qty") * Units(l) + Value<int>(l, "EachQty"));
+                        if (kind == 11) qty -= moves.Where(m => m.warehouse == warehouse && m.product == line.Key).Sum(m => m.qty);
+                        else qty *= sign != 0 ? sign : warehouse == into ? 1 : -1;
+                        if (qty != 0) moves.Add((warehouse, line.Key, Value<int>(transfer, "Id"), kind, Value<DateTime>(transfer, "TransferDate").Date, qty, column));
+                    }
+            }
+            return moves;
+        }
+
+        /// <summary>
+        /// The warehouse's (or the region's warehouses') stock in the period by category, group and product (of the category the screen
+        /// sends, unless 0): what it held before the period (Start), the period's requisitions and sales (out, shown as taken), returns,
+        /// purchases, adjustments, what was made, transfers and count adjustments, and what it holds at the end, each with its cost
+        /// (at the product's unit cost). An empty Transaction table the screen fills from GetWarehouseReconciliationDetails.
+        /// </summary>
+        static DataSet GetWarehouseReconciliation(object[] args)
+        {
+            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[4]);
+            int regionId = (int)args[2], warehouseId = (int)args[3], categoryId = (int)args[7];
+            var warehouses = Rows("Warehouse").Where(w => warehouseId > 0 ? Value<int>(w, "Id") == warehouseId : regionId <= 0 || Value<int>(w, "RegionId") == regionId).ToList();
+            Func<int, DataRow> product = id => Rows("Product").FirstOrDefault(p => Value<int>(p, "Id") == id);
+            Func<string, int, string> name = (table, id) => Rows(table).Where(r => Value<int>(r, "Id") == id).Select(r => Value<string>(r, "Description")).FirstOrDefault();
+            var moves = WarehouseMovements(warehouses.Select(w => Value<int>(w, "Id")).ToList(), (int)args[6], to)
+                .Where(m => categoryId <= 0 || Value<int>(product(m.product), "ProductCategoryId") == categoryId).ToList();
+            var set = new DataSet("NewDataSet");
+            Func<string, bool, (string, Type)[], DataTable> table = (tableName, quantities, keys) =>
+            {
+                var added = set.Tables.Add(tableName);
+                foreach (var (column, type) in keys) added.Columns.Add(column, type);
+                foreach (var column in new[] { "Start", "Reqs", "Returns", "Purchases", "Sales", "Adjustments", "OwnManufactured", "Transfers", "StockCountAdjs", "End" })
+                {
+                    if (column == "End") added.Columns.Add("ValueAdjustment", typeof(decimal));
+                    if (quantities) added.Columns.Add(column, typeof(int));
+                    added.Columns.Add(column + "Cost", typeof(decimal));
+                    if (column == "Purchases") added.Columns.Add("PurchaseInvoicedCost", typeof(decimal));
+                }
+                return added;
+            };
+            // A row's figures: Start what was held before the period, End after it, the others the period's movements of their column.
+            Action<DataTable, object[], IEnumerable<(int warehouse, int product, int id, int kind, DateTime date, int qty, string column)>> add = (into, keys, lines) =>
+            {
+                var row = into.Rows.Add(keys);
+                foreach (var column in into.Columns.Cast<DataColumn>().Skip(keys.Length).Select(c => c.ColumnName).Where(c => c.EndsWith("Cost") && c != "PurchaseInvoicedCost"))
+                {
+                    var figure = column.Substring(0, column.Length - 4);
+                    var sign = figure == "Reqs" || figure == "Sales" ? -1 : 1;
+                    var counted = lines.Where(m => figure == "End" || (figure == "Start" ? m.date < from : m.date >= from && m.column == figure)).ToList();
+                    if (into.Columns.Contains(figure)) row[figure] = sign * counted.Sum(m => m.qty);
+                    row[column] = sign * counted.Sum(m => m.qty * ProductCost(m.product));
+                }
+                row["PurchaseInvoicedCost"] = row["PurchasesCost"];
+                row["ValueAdjustment"] = 0m;
+            };
+            var categories = table("ProductCategory", false, new[] { ("Id", typeof(int)), ("CategoryDescription", typeof(string)) });
+            var groups = table("ProductGroup", false, new[] { ("Id", typeof(int)), ("ProductCategoryId", typeof(int)), ("GroupDescription", typeof(string)) });
+            var products = table("Product", true, new[] { ("GroupId", typeof(int)), ("ProductId", typeof(int)), ("CategoryDescription", typeof(string)), ("GroupDescription", typeof(string)), ("Number", typeof(string)), ("Product", typeof(string)) });
+            foreach (var category in moves.GroupBy(m => Value<int>(product(m.product), "ProductCategoryId")).OrderBy(g => g.Key))
+            {
+                add(categories, new object[] { category.Key, name("ProductCategory", category.Key) }, category);
+                foreach (var group in category.GroupBy(m => Value<int>(product(m.product), "ProductGroupId")).OrderBy(g => g.Key))
+                {
+                    add(groups, new object[] { group.Key, category.Key, name("ProductGroup", group.Key) }, group);
+                    foreach (var item in group.GroupBy(m => m.product).OrderBy(g => g.Key))
+                        add(products, new object[] { group.Key, item.Key, name("ProductCategory", category.Key), name("ProductGroup", group.Key), Value<string>(product(item.Key), "Number"), ProductName(item.Key) }, item);
+                }
+            }
+            ReconciliationTable(set, "Transaction", ("Id", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)), ("TransferDate", typeof(DateTime))).Columns.Add("Cost", typeof(decimal));
+            var listed = set.Tables.Add("Warehouses");
+            listed.Columns.Add("Id", typeof(int));
+            listed.Columns.Add("Description");
+            foreach (var warehouse in warehouses) listed.Rows.Add(Value<int>(warehouse, "Id"), Value<string>(warehouse, "Description"));
+            var costs = set.Tables.Add("ProductCosts");
+            costs.Columns.Add("WarehouseId", typeof(int));
+            costs.Columns.Add("ProductId", typeof(int));
+            costs.Columns.Add("UnitCost", typeof(decimal));
+            foreach (var cost in moves.Select(m => (m.warehouse, m.product)).Distinct()) costs.Rows.Add(cost.warehouse, cost.product, ProductCost(cost.product));
+            return set;
+        }
+
+        /// <summary>A product's movements in the warehouse in the dates, each at the unit cost given.</summary>
+        static DataSet GetWarehouseReconciliationDetails(object[] args)
+        {
+            var set = new DataSet("NewDataSet");
+            var transactions = ReconciliationTable(set, "Transaction", ("Id", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)), ("TransferDate", typeof(DateTime)));
+            transactions.Columns.Add("Cost", typeof(decimal));
+            foreach (var m in WarehouseMovements(new[] { (int)args[2] }, (int)args[5], (DateTime)args[4]).Where(m => m.product == (int)args[6] && m.date >= ((DateTime)args[3]).Date))
+                transactions.Rows.Add(m.id, m.product, m.kind, WarehouseKinds[m.kind].name, m.date, m.qty, m.qty * (decimal)args[7]);
+            return set;
+        }
+
         /// <summary>
         /// The stops of the warehouse's routes (one route, or all for 0) in the dates: a stop an account location and route on each
         /// day its machines' schedules name (".S.S.S." from Sunday), moved where a reschedule (RescheduleAccount) moved it. Account
