@@ -170,13 +170,13 @@ namespace UserInterface.Tests
                 Settle();
                 var data = (DataSet)screen.GetType().GetProperty("Data").GetValue(screen);
                 var lane = data.Tables["MachineLane"].Rows.Cast<DataRow>().Single();
-                Assert.Equal(new object[] { "Candy bar", 8 }, new[] { "Product", "Par" }.Select(c => lane[c]));
+                Assert.Equal(new object[] { "Candy bar", (short)8 }, new[] { "Product", "Par" }.Select(c => lane[c]));
                 lane["Par"] = 9;
                 screen.GetType().GetMethod("SaveRecord", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
 
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
-                Assert.Equal(new object[] { 9 }, ClientProxy.Instance.GetDefaultPlanogram(0, 1, 2).Tables["MachineLane"].Rows.Cast<DataRow>().Select(r => r["Par"]));
-                Assert.Equal(new object[] { 10, 12 }, ClientProxy.Instance.GetDefaultPlanogram(0, 1, 1).Tables["MachineLane"].Rows.Cast<DataRow>().Select(r => r["Par"]));
+                Assert.Equal(new object[] { (short)9 }, ClientProxy.Instance.GetDefaultPlanogram(0, 1, 2).Tables["MachineLane"].Rows.Cast<DataRow>().Select(r => r["Par"]));
+                Assert.Equal(new object[] { (short)10, (short)12 }, ClientProxy.Instance.GetDefaultPlanogram(0, 1, 1).Tables["MachineLane"].Rows.Cast<DataRow>().Select(r => r["Par"]));
                 screen.Close();
             }
         }
