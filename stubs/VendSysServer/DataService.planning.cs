@@ -24,6 +24,29 @@ namespace VendSysServer
         static object GetMachineProductSalesAnalysis(object[] args) => AnswerFrom("GetMachineProductSalesAnalysis", "MachineProductSalesAnalysis", args);
 
         static object GetCashVarianceAnalysis(object[] args) => AnswerFrom("GetCashVarianceAnalysis", "CashVarianceAnalysis", args);
+
+        /// <summary>The warehouse's documents still to be assigned to a transfer.</summary>
+        static object GetDocumentsImport(object[] args) =>
+            ((System.Collections.Generic.List<DocumentImportModel>)AnswerFrom("GetDocumentsImport", "DocumentsImport", args)).Where(d => d.InvTransferId == null).ToList();
+
+        /// <summary>The warehouse's transfers to assign documents to, each with the number of documents assigned to it.</summary>
+        static object GetDocumentImportTransactions(object[] args)
+        {
+            var transactions = (System.Collections.Generic.List<DocumentImportTransactionModel>)AnswerFrom("GetDocumentImportTransactions", "DocumentImportTransaction", args);
+            transactions.ForEach(t => t.Documents = data.Tables["DocumentsImport"].Rows.Cast<DataRow>().Count(d => Equals(d["InvTransferId"], t.Id)));
+            return transactions;
+        }
+
+        /// <summary>The document is assigned to the transfer (dropped on its row).</summary>
+        static object AssignDocumentImport(object[] args)
+        {
+            foreach (var document in data.Tables["DocumentsImport"].Rows.Cast<DataRow>().Where(r => Equals(r["Id"], args[1])))
+            {
+                document["InvTransferId"] = args[2];
+                document["DateUpdated"] = DateTime.Now;
+            }
+            return null;
+        }
             /// <summary>Each price change to apply keeps its new price and margin, the effective date and the kind of change on the price it
         /// changes (the row of the same warehouse, account, pricing group, machine, product, package, price type and units).</summary>
         static object SaveBulkPriceChanges(object[] args)
