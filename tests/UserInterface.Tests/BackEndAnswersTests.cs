@@ -1,0 +1,166 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.Model.Requests;
+using Cytatra.VendSys.UserInterface;
+using Cytatra.VendSys.UserInterface.Controllers;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinListView;
+using Xunit;
+using static UserInterface.Tests.Screens;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issue 34 (items 1-5): jobs whose answers the back-end stand-in now works out, each run from MainForm's handler.</summary>
+    [Collection("Server")]
+    public class BackEndAnswersTests
+    {
+        public BackEndAnswersTests(ServerFixture server)
+        {
+            foreach (var permission in new[] { Permission.CanEditSupplierPricingAndStock, Permission.CanViewSupplierPricing, Permission.Default_Planogram_Edit })
+                Security.Permissions.Add(permission);
+        }
+
+        static object Invoke(object screen, string method, params object[] args) =>
+            screen.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
+
+        /// <summary>Metro Beverage's products at Main Warehouse offer their own packages; the package chosen for the cola is kept on reopening.</summary>
+        [Fact]
+        public void SupplierProductsOfferEachProductsPackagesAndKeepTheOneChosen()
+        {
+            FromHandler("mniSupplierProducts", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbSupplier", 1);
+                Settle();
+                var rows = Grid(screen, "gridProducts").Rows;
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                Assert.Equal(new[] { "Case of 24", "Box of 12" }, rows.Cast<UltraGridRow>().Select(r => ((Infragistics.Win.ValueList)r.Cells["ProductPackageId"].ValueList)
+                    .ValueListItems.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText).Last()));
+                // As the user's choice in the cell does: the value, then the grid's CellChange.
+                rows[0].Cells["ProductPackageId"].Value = 5001;
+                Invoke(screen, "gridProducts_CellChange", Grid(screen, "gridProducts"), new CellEventArgs(rows[0].Cells["ProductPackageId"]));
+                Click(screen, "btnSave");
+            });
+            FromHandler("mniSupplierProducts", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbSupplier", 1);
+                Settle();
+                Assert.Equal(5001, Grid(screen, "gridProducts").Rows[0].Cells["ProductPackageId"].Value);
+            });
+        }
+
+        /// <summary>The old warehouse count of Main Warehouse lists its products under its sections; both counts typed are saved and shown on
+        /// reopening.</summary>
+        [Fact]
+        public void OldWarehouseCountListsTheSectionsAndKeepsEveryLine()
+        {
+            int id = 0;
+            FromHandler("mniOldWarehouseCount", screen =>
+            {
+                Set(screen, "cmbSource", 1);
+                Set(screen, "cmbSection", 1);
+                Assert.Equal(new object[] { "Cooler", "Dry goods" }, Grid(screen, "gridProductCategories").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Category"].Value).OrderBy(v => v));
+                var lines = Grid(screen, "gridDetail");
+                var products = (DataTable)lines.DataSource;
+                foreach (var (number, qty) in new[] { ("P1", 6), ("P2", 8) })
+                {
+                    var section = products.Select("Number = '" + number + "'")[0]["WarehouseSectionId"];
+                    Grid(screen, "gridProductCategories").ActiveRow = Grid(screen, "gridProductCategories").Rows.Cast<UltraGridRow>().Single(r => Equals(r.Cells["Id"].Value, section));
+                    AddedCodeTests.Edit(lines.Rows.Cast<UltraGridRow>().Single(r => Equals(r.Cells["Number"].Value, number)).Cells["Qty"], qty);
+                }
+                Click(screen, "btnSave");
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                id = (int)screen.GetType().GetField("invTransferId", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+            });
+            Opened(() => new InventoryController().ShowWarehouseTransaction(ServerFixture.Main(), TransferType.WarehouseCount, id, "Warehouse Stock Count"), screen =>
+                Assert.Equal(new object[] { 6, 8 }, ((DataTable)Grid(screen, "gridDetail").DataSource).Rows.Cast<DataRow>().Select(r => r["Qty"])));
+        }
+
+        /// <summary>A purchase invoice of 10 bags of chips into Main Warehouse on December 5th shows in December's reconciliation and not in
+        /// November's, whose end is December's start.</summary>
+        [Fact]
+        public void WarehouseReconciliationWorksOutThePeriodsMovements()
+        {
+            FromHandler("mniWarehouseRec", screen =>
+            {
+                Func<int, DataRow> chips = period =>
+                {
+                    Set(screen, "cmbRegion", 1);
+                    Set(screen, "cmbWarehouse", 1);
+                    Set(screen, "cmbPeriod", period);
+                    Run(screen);
+                    Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                    return ((DataSet)screen.GetType().GetField("reportData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).Tables["Product"].Select("ProductId = 2")[0];
+                };
+                var (november, december) = (chips(1), chips(2));
+                Server.SaveInvTransferRequest(new SaveInvTransferRequest { InvTransfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel
+                {
+                    TransferType = TransferType.PurchaseInvoice, TransferStatus = TransferStatus.Open, TransferDate = new DateTime(2026, 12, 5), DeliveryDate = new DateTime(2026, 12, 5), Dest_WarehouseId = 1,
+                    DetailsToSave = new[] { new Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel { Id = 2, Qty = 10 } }.ToList(),
+                } });
+                var (novemberAfter, decemberAfter) = (chips(1), chips(2));
+
+                Assert.Equal(november["End"], december["Start"]);
+                Assert.Equal(new object[] { november["Purchases"], november["End"] }, new[] { novemberAfter["Purchases"], novemberAfter["End"] });
+                Assert.Equal((int)december["Purchases"] + 10, decemberAfter["Purchases"]);
+            });
+        }
+
+        /// <summary>Main Warehouse's cold drink planogram: the cola lane's par lowered to 18 is saved with the Save button (its checks run) and
+        /// shown on reopening.</summary>
+        [Fact]
+        public void DefaultPlanogramSaveKeepsTheParChanged()
+        {
+            Func<Form, DataRow> lane = screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbModel", 2);
+                Settle();
+                var grid = Grid(screen, "grid");
+                grid.ActiveRow = grid.Rows[0];
+                Settle();
+                return ((DataSet)screen.GetType().GetProperty("Data").GetValue(screen)).Tables["MachineLane"].Rows.Cast<DataRow>().Single();
+            };
+            FromHandler("mniDefaultPlanograms", screen =>
+            {
+                lane(screen)["Par"] = (short)18;
+                Invoke(screen, "EnterEditMode");
+                Click(screen, "btnSave");
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+            });
+            FromHandler("mniDefaultPlanograms", screen => Assert.Equal((short)18, lane(screen)["Par"]));
+        }
+
+        /// <summary>A Main Warehouse document assigned to invoice MB-1201 (as a drop on its row does) stays assigned on reopening: off the list
+        /// of documents, counted on the invoice.</summary>
+        [Fact]
+        public void DocumentImportKeepsTheDocumentAssigned()
+        {
+            Func<Form, UltraListView> documents = screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Settle();
+                return Find<UltraListView>(screen, "lstDocuments");
+            };
+            FromHandler("mniDocumentImport", screen =>
+            {
+                var document = documents(screen).Items.Cast<UltraListViewItem>().Single(i => i.Text == "metro-invoice-1201.pdf");
+                var invoice = Grid(screen, "gridInvoices").Rows.Cast<UltraGridRow>().Single(r => Equals(r.Cells["InvoiceNumber"].Value, "MB-1201"));
+                Invoke(screen, "AssignDocument", ((DocumentImportModel)document.Tag).Id, ((DocumentImportTransactionModel)invoice.ListObject).Id, invoice, document);
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+            });
+            FromHandler("mniDocumentImport", screen =>
+            {
+                Assert.Equal(new[] { "metro-invoice-1202.pdf" }, documents(screen).Items.Cast<UltraListViewItem>().Select(i => i.Text));
+                Assert.Equal(1, Grid(screen, "gridInvoices").Rows.Cast<UltraGridRow>().Single(r => Equals(r.Cells["InvoiceNumber"].Value, "MB-1201")).Cells["Documents"].Value);
+            });
+        }
+    }
+}
