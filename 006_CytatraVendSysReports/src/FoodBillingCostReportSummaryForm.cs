@@ -58,19 +58,19 @@ namespace Cytatra.VendSys.Reports
             topPanel.Controls.Add(lblAccount);
             topPanel.Controls.Add(cmbAccount);
             topPanel.Controls.Add(dateRange);
-            topPanel.Height = 70;
+            topPanel.Height = 98;
             // 
             // criteria
             // 
             lblAccount.Text = "Account:";
-            lblAccount.Location = new Point(12, 12);
+            lblAccount.Location = new Point(12, 40);
             lblAccount.Size = new Size(80, 20);
             cmbAccount.Name = "cmbAccount";
-            cmbAccount.Location = new Point(95, 10);
+            cmbAccount.Location = new Point(95, 38);
             cmbAccount.Size = new Size(220, 21);
             cmbAccount.ValueChanged += new EventHandler(cmbAccount_ValueChanged);
             dateRange.Name = "dateRange";
-            dateRange.Location = new Point(335, 8);
+            dateRange.Location = new Point(335, 36);
             dateRange.Size = new Size(400, 50);
             // 
             // FoodBillingCostReportSummaryForm
