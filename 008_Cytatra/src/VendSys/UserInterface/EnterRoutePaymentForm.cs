@@ -125,7 +125,7 @@ namespace Cytatra.VendSys.UserInterface
             dtTimeCounted.ValueChanged += Editor_ValueChanged;
             Controls.AddRange(new Control[] { lblRegion, cmbRegion, lblRoute, cmbRoute, lblInvoiceDate, dtInvoiceDate, btnLoad,
                 lblBills, numBills, lblCoins, numCoins, lblChecks, numChecks, lblTimeCounted, dtTimeCounted });
-            ClientSize = new Size(400, 280);
+            ClientSize = new Size(480, 280);
             Text = "Route Payment";
         }
     }

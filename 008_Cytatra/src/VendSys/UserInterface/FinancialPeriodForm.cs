@@ -90,15 +90,15 @@ namespace Cytatra.VendSys.UserInterface
         {
             lblFromDate = new UltraLabel { Name = "lblFromDate", Text = "From:", Location = new Point(12, 33), Size = new Size(40, 20) };
             dtFromDate = new UltraDateTimeEditor { Name = "dtFromDate", Location = new Point(55, 30), Size = new Size(110, 21) };
-            optPeriodType = new UltraOptionSet { Name = "optPeriodType", Location = new Point(175, 28), Size = new Size(180, 24) };
-            gridPeriods = new CustomListGrid { Name = "gridPeriods", ReadOnly = true, Location = new Point(12, 58), Size = new Size(400, 350), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left };
+            optPeriodType = new UltraOptionSet { Name = "optPeriodType", Location = new Point(175, 28), Size = new Size(180, 44) };
+            gridPeriods = new CustomListGrid { Name = "gridPeriods", ReadOnly = true, Location = new Point(12, 76), Size = new Size(400, 332), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left };
             lblDescription = new UltraLabel { Name = "lblDescription", Text = "Description:", Location = new Point(430, 61), Size = new Size(80, 20) };
             txtDescription = new UltraTextEditor { Name = "txtDescription", Location = new Point(515, 58), Size = new Size(200, 21) };
             gridPeriods.InitializeLayout += (s, e) => GridHelper.HideIDColumns(e.Layout);
             gridPeriods.AfterRowActivate += gridPeriods_AfterRowActivate;
             txtDescription.TextChanged += (s, e) => { if (!IsBinding && currentRow != null) EnterEditMode(); };
-            Controls.AddRange(new Control[] { lblFromDate, dtFromDate, optPeriodType, gridPeriods, lblDescription, txtDescription });
             ClientSize = new Size(730, 456);
+            Controls.AddRange(new Control[] { lblFromDate, dtFromDate, optPeriodType, gridPeriods, lblDescription, txtDescription });
             Text = "Financial Periods";
         }
     }
