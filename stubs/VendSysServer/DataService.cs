@@ -570,7 +570,8 @@ namespace VendSysServer
             {
                 var itemType = property.PropertyType.GetGenericArguments()[0];
                 var items = data.Tables[Regex.Replace(itemType.Name, "Model$", "")];
-                if (items == null && model == null || IsSimple(itemType) || model != null && property.GetValue(model) != null) continue;
+                // A list the model's constructor made (PurchasingHistoryGlReport's GlCodeLineItems) is filled while it is empty.
+                if (items == null && model == null || IsSimple(itemType) || model != null && (property.GetValue(model) as ICollection)?.Count > 0) continue;
                 var list = (IList)Activator.CreateInstance((property.PropertyType.IsInterface ? typeof(List<>) : property.PropertyType.GetGenericTypeDefinition()).MakeGenericType(itemType));
                 var owner = entity + "Id";
                 foreach (var row in items == null ? new DataRow[0] : items.Rows.Cast<DataRow>().Where(r => items.Columns.Contains(owner) && rows.Length > 0 && table != null
