@@ -420,7 +420,8 @@ namespace VendSysServer
             // A table without a key of its own (GLAccountRegion, MachineCashMeterEntry) names a row by its ids: a save updates the row with the same ids.
             // (and keeps doing so once the key column below is added: the second save of a reading updates it too).
             var byIds = !table.Columns.Contains(key) || table.Columns[key].ExtendedProperties.Contains("ByIds");
-            var ids = !byIds ? new List<KeyValuePair<string, object>>() : values.Where(v => v.Key.EndsWith("Id") && v.Value != null && table.Columns.Contains(v.Key)).ToList();
+            // A text (SageSetup's ApplicationId) is a value of the record, not an id naming a row.
+            var ids = !byIds ? new List<KeyValuePair<string, object>>() : values.Where(v => v.Key.EndsWith("Id") && v.Value != null && !(v.Value is string) && table.Columns.Contains(v.Key)).ToList();
             if (!table.Columns.Contains(key)) table.Columns.Add(key, typeof(int)).ExtendedProperties["ByIds"] = true;
             var id = values.ContainsKey(key) && values[key] != null ? Convert.ToInt32(values[key]) : 0;
             var row = table.Rows.Cast<DataRow>().FirstOrDefault(r => id > 0 && !r.IsNull(key) && Equals(Convert.ToInt32(r[key]), id) ||
