@@ -52,7 +52,7 @@ namespace VendSysServer
         /// after the new batch (Id 0) to create.</summary>
         static DataTable GetExportBatches(object[] args)
         {
-            var batches = Table((ExportType)(int)args[1] + "Export");
+            var batches = Table(Named((ExportType)(int)args[1]) + "Export");
             var criteria = new[] { "RegionId", "PeriodId", "WarehouseId" };
             var answer = batches.Clone();
             if (!answer.Columns.Contains("Id")) answer.Columns.Add("Id", typeof(int));
@@ -61,7 +61,8 @@ namespace VendSysServer
             head["Id"] = 0;
             head["BatchNumber"] = "(New Batch)";
             answer.Rows.Add(head);
-            foreach (var row in batches.Rows.Cast<DataRow>().Where(r => criteria.Select((c, i) => (int)args[i + 2] <= 0 || Value<int>(r, c) == (int)args[i + 2]).All(m => m)))
+            // A batch made for a whole region (no warehouse) is listed under each of its warehouses.
+            foreach (var row in batches.Rows.Cast<DataRow>().Where(r => criteria.Select((c, i) => (int)args[i + 2] <= 0 || r.IsNull(c) || Value<int>(r, c) == (int)args[i + 2]).All(m => m)))
                 answer.ImportRow(row);
             return answer;
         }
@@ -103,10 +104,16 @@ namespace VendSysServer
             return set;
         }
 
+        /// <summary>The first name the enum declares for the value: Mono's ToString can give an alias (ExportType 1 as Journals).</summary>
+        static string Named(Enum value)
+        {
+            return value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).First(f => Equals(f.GetValue(null), value)).Name;
+        }
+
         /// <summary>An exported record's status and message, in the entries of its export type.</summary>
         static object UpdateExportStatus(object[] args)
         {
-            foreach (var row in Rows(args[2] + "Export_1").Where(r => Value<int>(r, "Id") == (int)args[3]))
+            foreach (var row in Rows(Named((ExportType)args[2]) + "Export_1").Where(r => Value<int>(r, "Id") == (int)args[3]))
             {
                 row["ExportStatusId"] = (int)(ExportStatus)args[4];
                 row["ErrorMessage"] = args[5] ?? DBNull.Value;
@@ -198,7 +205,7 @@ namespace VendSysServer
             foreach (var row in Rows("InvTransfer").Concat(Rows("OpenInvTransfer")).Where(r => Value<int>(r, "Id") == (int)args[1]))
             {
                 row["TransferStatusId"] = (int)status;
-                if (row.Table.Columns.Contains("Status")) row["Status"] = status.ToString();
+                if (row.Table.Columns.Contains("Status")) row["Status"] = Named(status);
             }
             return null;
         }
