@@ -387,6 +387,8 @@ namespace VendSysServer
             // fromDate/startDate ask for rows on or after the date, toDate/endDate on or before it (a date without a time: the whole day).
             if (value is DateTime date && table.Columns[column].DataType == typeof(DateTime) && Regex.IsMatch(parameterName, "^(from|start|to|end)"))
                 return row.IsNull(column) || (Regex.IsMatch(parameterName, "^(from|start)") ? (DateTime)row[column] >= date : date.TimeOfDay == TimeSpan.Zero ? (DateTime)row[column] < date.AddDays(1) : (DateTime)row[column] <= date);
+            // Another date naming a date column (GetDailyOperationsReport's serviceDate) asks for the rows of that day.
+            if (value is DateTime day && table.Columns[column].DataType == typeof(DateTime)) return !row.IsNull(column) && ((DateTime)row[column]).Date == day.Date;
             if (value is Enum) value = Convert.ToInt32(value);
             if (parameterName.EndsWith("Id") && Convert.ToInt64(value) <= 0) return true;
             return Equals(Convert.ToString(row[column]), Convert.ToString(value));

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using Cytatra.VendSys.Model.Reports;
 using Cytatra.VendSys.Model.Requests;
@@ -115,6 +116,22 @@ namespace VendSysServer
             var set = new DataSet("NewDataSet");
             set.Tables.Add(answer);
             return set;
+        }
+
+        /// <summary>A line an account of the region and warehouse's sales (CustomSalesReportSale), with its sales in each of three
+        /// periods: the date ranges given for period type 4, else the three periods of the type ending on the date (period 1 the
+        /// last); each period's label its first and last day.</summary>
+        static AccountSalesTrendModel GetAccountSalesTrendReport(object[] args)
+        {
+            var periods = Enumerable.Range(0, 3).Select(n => (int)args[4] == 4 ? (((DateTime)args[5 + 2 * n]).Date, ((DateTime)args[6 + 2 * n]).Date) : Period((int)args[4], (DateTime)args[3], n)).ToList();
+            var labels = periods.Select(p => p.Item1.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + " - " + p.Item2.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)).ToList();
+            return new AccountSalesTrendModel
+            {
+                Period1 = labels[0], Period2 = labels[1], Period3 = labels[2],
+                LineItems = Sales(("RegionId", (int)args[1]), ("WarehouseId", (int)args[2])).GroupBy(r => (Warehouse: Value<string>(r, "Warehouse"), Number: Value<string>(r, "AccountNumber"), Name: Value<string>(r, "Account")))
+                    .OrderBy(g => g.Key.Number).Select(g => new AccountSalesTrendModel.AccountSalesTrendLineItemModel { Warehouse = g.Key.Warehouse, AccountNumber = g.Key.Number, AccountName = g.Key.Name,
+                        Period1 = SalesIn(g, periods[0]), Period2 = SalesIn(g, periods[1]), Period3 = SalesIn(g, periods[2]) }).ToList()
+            };
         }
     }
 }

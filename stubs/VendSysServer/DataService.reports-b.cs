@@ -1,7 +1,9 @@
 // Stand-in for the VendSys back-end server: the operations of the report screens of group B (reports-b) that the
 // generic answer of DataService.cs can't give.
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Reports;
@@ -63,6 +65,102 @@ namespace VendSysServer
                         return order;
                     }).ToList()
             };
+        }
+
+        /// <summary>The period of the type (0 a day, 1 a week, 2 a month, 3 a quarter, as the warehouse variance screen names
+        /// 1 and 2) that ends on the date, the given number of periods back.</summary>
+        static (DateTime From, DateTime To) Period(int type, DateTime end, int back)
+        {
+            end = end.Date;
+            var from = type == 0 ? end : type == 1 ? end.AddDays(-6) : end.AddMonths(type == 2 ? -1 : -3).AddDays(1);
+            return back == 0 ? (from, end) : Period(type, from.AddDays(-1), back - 1);
+        }
+
+        /// <summary>The sales (CustomSalesReportSale rows) of the ids given by column (an id of 0 or less meaning all).</summary>
+        static List<DataRow> Sales(params (string Column, int Id)[] ids) =>
+            Rows("CustomSalesReportSale").Where(r => ids.All(i => i.Id <= 0 || Value<int>(r, i.Column) == i.Id)).ToList();
+
+        /// <summary>The total of the sales dated within the period.</summary>
+        static decimal SalesIn(IEnumerable<DataRow> sales, (DateTime From, DateTime To) period) =>
+            sales.Where(r => Value<DateTime>(r, "SalesDate").Date >= period.From && Value<DateTime>(r, "SalesDate").Date <= period.To).Sum(r => Value<decimal>(r, "Sales"));
+
+        /// <summary>
+        /// A line a route of the region, warehouse and route's sales: its sales in the week to the date and the week before,
+        /// from the year start to the date, and in the same days a year earlier, with the change between the two years.
+        /// </summary>
+        static RouteSalesTrendAnalysisModel GetRouteSalesTrendAnalysisReport(object[] args)
+        {
+            DateTime toDate = ((DateTime)args[4]).Date, yearStart = ((DateTime)args[5]).Date;
+            return new RouteSalesTrendAnalysisModel
+            {
+                LineItems = Sales(("RegionId", (int)args[1]), ("WarehouseId", (int)args[2]), ("RouteId", (int)args[3])).GroupBy(r => Value<string>(r, "Route")).OrderBy(g => g.Key).Select(g =>
+                {
+                    var line = new RouteSalesTrendAnalysisLineItem { Route = g.Key, WeekSales = SalesIn(g, Period(1, toDate, 0)), PriorWeekSales = SalesIn(g, Period(1, toDate, 1)),
+                        YearToDateSales = SalesIn(g, (yearStart, toDate)), PriorYearToDateSales = SalesIn(g, (yearStart.AddYears(-1), toDate.AddYears(-1))) };
+                    line.ChangePercent = line.PriorYearToDateSales == 0 ? 0 : Math.Round((line.YearToDateSales - line.PriorYearToDateSales) / line.PriorYearToDateSales * 100, 2);
+                    return line;
+                }).ToList()
+            };
+        }
+
+        /// <summary>
+        /// The sales of the region, warehouse, account and route in the ten periods of the type that end on the date (period 1 the
+        /// last), totalled by the parent and child groupings (TenPeriodRouteSalesGroup names the sale's column of each), with
+        /// each period's first and last day.
+        /// </summary>
+        static TenPeriodRouteSalesModel Get10PeriodRouteSalesReport(object[] args)
+        {
+            var periods = Enumerable.Range(0, 10).Select(n => Period((int)args[8], (DateTime)args[6], n)).ToList();
+            var groups = new[] { (int)args[9], (int)args[10] }.Select(id => Rows("TenPeriodRouteSalesGroup").Where(g => Value<int>(g, "Id") == id).Select(g => Value<string>(g, "SalesColumn")).First()).ToList();
+            var model = new TenPeriodRouteSalesModel();
+            for (var n = 0; n < 10; n++)
+            {
+                typeof(TenPeriodRouteSalesModel).GetProperty("Period" + (n + 1) + "Start").SetValue(model, periods[n].From.ToString("MM/dd", CultureInfo.InvariantCulture));
+                typeof(TenPeriodRouteSalesModel).GetProperty("Period" + (n + 1) + "End").SetValue(model, periods[n].To.ToString("MM/dd", CultureInfo.InvariantCulture));
+            }
+            model.LineItems = Sales(("RegionId", (int)args[1]), ("WarehouseId", (int)args[2]), ("AccountId", (int)args[3]), ("RouteId", (int)args[4]))
+                .GroupBy(r => (Parent: Value<string>(r, groups[0]), Child: Value<string>(r, groups[1]))).OrderBy(g => g.Key.Parent).ThenBy(g => g.Key.Child).Select(g =>
+                {
+                    var line = new TenPeriodRouteSalesModel.TenPeriodRouteSalesLineItemModel { Parent = g.Key.Parent, Child = g.Key.Child };
+                    for (var n = 0; n < 10; n++) typeof(TenPeriodRouteSalesModel.TenPeriodRouteSalesLineItemModel).GetProperty("Period" + (n + 1)).SetValue(line, SalesIn(g, periods[n]));
+                    return line;
+                }).ToList();
+            return model;
+        }
+
+        /// <summary>
+        /// The warehouse's stock value in the week or month to the date, from its dated movements (WarehouseVarianceMovement):
+        /// the value received less issued before the period opens it, the period's receipts and issues give the expected value,
+        /// the period's last count is the counted value, and the variance is counted less expected.
+        /// </summary>
+        static WarehouseVarianceModel GetWarehouseVarianceReport(object[] args)
+        {
+            var period = Period((int)args[3], (DateTime)args[2], 0);
+            var moves = Rows("WarehouseVarianceMovement").Where(r => Value<int>(r, "WarehouseId") == (int)args[1]).OrderBy(r => Value<DateTime>(r, "Date")).ToList();
+            var within = moves.Where(r => Value<DateTime>(r, "Date").Date >= period.From && Value<DateTime>(r, "Date").Date <= period.To).ToList();
+            var model = new WarehouseVarianceModel
+            {
+                Warehouse = Rows("Warehouse").Where(r => Value<int>(r, "Id") == (int)args[1]).Select(r => Value<string>(r, "Description")).FirstOrDefault(),
+                OpeningValue = moves.Where(r => Value<DateTime>(r, "Date").Date < period.From).Sum(r => Value<decimal>(r, "Received") - Value<decimal>(r, "Issued")),
+                Received = within.Sum(r => Value<decimal>(r, "Received")),
+                Issued = within.Sum(r => Value<decimal>(r, "Issued")),
+                CountedValue = within.Where(r => !r.IsNull("CountedValue")).Select(r => Value<decimal>(r, "CountedValue")).LastOrDefault(),
+            };
+            model.ExpectedValue = model.OpeningValue + model.Received - model.Issued;
+            model.Variance = model.CountedValue - model.ExpectedValue;
+            return model;
+        }
+
+        /// <summary>The invoices (SalesInvoiceHistoryReport) that the criteria select as the generic answer does, dated within the
+        /// dates asked: their TransferDate is the text (MM/dd/yyyy) that the screen's model reads as a string.</summary>
+        static DataSet GetSalesInvoiceHistoryReport(object[] args)
+        {
+            var table = Table("SalesInvoiceHistoryReport");
+            var criteria = Criteria("GetSalesInvoiceHistoryReport", args);
+            Func<DataRow, DataTable, bool> matches = (r, t) => criteria.All(c => Matches(r, c.Key, c.Value, t));
+            var rows = table.Rows.Cast<DataRow>().Where(r => matches(r, table) && DateTime.ParseExact(Value<string>(r, "TransferDate"), "MM/dd/yyyy", CultureInfo.InvariantCulture) is DateTime date
+                && date >= ((DateTime)args[4]).Date && date <= ((DateTime)args[5]).Date).ToArray();
+            return (DataSet)Answer(typeof(DataSet), table, rows, "SalesInvoiceHistoryReport", matches, new string[0]);
         }
     }
 }

@@ -153,6 +153,7 @@ namespace UserInterface.Tests
             FromMenu("toolDailyOperations", screen =>
             {
                 Set(screen, "cmbWarehouse", 1);
+                Find<Cytatra.VendSys.UserControls.CustomDateTimeEditor>(screen, "dtpServiceDate").Date = new DateTime(2026, 12, 1);
                 var restock = Run(screen).Cast<UltraGridRow>().First().ChildBands["Restock"].Rows.Single();
                 Opened(() => PrintButton(screen).PerformClick(), print => Assert.Equal("Route 101", string.Join(",", Shown(print).Single().Skip(1).Select(r => r[0]))));
                 Find<UltraGrid>(screen, "reportGrid").ActiveRow = restock;
