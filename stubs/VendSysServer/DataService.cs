@@ -387,6 +387,8 @@ namespace VendSysServer
             // fromDate/startDate ask for rows on or after the date, toDate/endDate on or before it (a date without a time: the whole day).
             if (value is DateTime date && table.Columns[column].DataType == typeof(DateTime) && Regex.IsMatch(parameterName, "^(from|start|to|end)"))
                 return row.IsNull(column) || (Regex.IsMatch(parameterName, "^(from|start)") ? (DateTime)row[column] >= date : date.TimeOfDay == TimeSpan.Zero ? (DateTime)row[column] < date.AddDays(1) : (DateTime)row[column] <= date);
+            // Another date naming a date column (GetDailyOperationsReport's serviceDate) asks for the rows of that day.
+            if (value is DateTime day && table.Columns[column].DataType == typeof(DateTime)) return !row.IsNull(column) && ((DateTime)row[column]).Date == day.Date;
             if (value is Enum) value = Convert.ToInt32(value);
             if (parameterName.EndsWith("Id") && Convert.ToInt64(value) <= 0) return true;
             return Equals(Convert.ToString(row[column]), Convert.ToString(value));
@@ -420,7 +422,8 @@ namespace VendSysServer
             // A table without a key of its own (GLAccountRegion, MachineCashMeterEntry) names a row by its ids: a save updates the row with the same ids.
             // (and keeps doing so once the key column below is added: the second save of a reading updates it too).
             var byIds = !table.Columns.Contains(key) || table.Columns[key].ExtendedProperties.Contains("ByIds");
-            var ids = !byIds ? new List<KeyValuePair<string, object>>() : values.Where(v => v.Key.EndsWith("Id") && v.Value != null && table.Columns.Contains(v.Key)).ToList();
+            // A text (SageSetup's ApplicationId) is a value of the record, not an id naming a row.
+            var ids = !byIds ? new List<KeyValuePair<string, object>>() : values.Where(v => v.Key.EndsWith("Id") && v.Value != null && !(v.Value is string) && table.Columns.Contains(v.Key)).ToList();
             if (!table.Columns.Contains(key)) table.Columns.Add(key, typeof(int)).ExtendedProperties["ByIds"] = true;
             var id = values.ContainsKey(key) && values[key] != null ? Convert.ToInt32(values[key]) : 0;
             var row = table.Rows.Cast<DataRow>().FirstOrDefault(r => id > 0 && !r.IsNull(key) && Equals(Convert.ToInt32(r[key]), id) ||
@@ -570,7 +573,8 @@ namespace VendSysServer
             {
                 var itemType = property.PropertyType.GetGenericArguments()[0];
                 var items = data.Tables[Regex.Replace(itemType.Name, "Model$", "")];
-                if (items == null && model == null || IsSimple(itemType) || model != null && property.GetValue(model) != null) continue;
+                // A list the model's constructor made (PurchasingHistoryGlReport's GlCodeLineItems) is filled while it is empty.
+                if (items == null && model == null || IsSimple(itemType) || model != null && (property.GetValue(model) as ICollection)?.Count > 0) continue;
                 var list = (IList)Activator.CreateInstance((property.PropertyType.IsInterface ? typeof(List<>) : property.PropertyType.GetGenericTypeDefinition()).MakeGenericType(itemType));
                 var owner = entity + "Id";
                 foreach (var row in items == null ? new DataRow[0] : items.Rows.Cast<DataRow>().Where(r => items.Columns.Contains(owner) && rows.Length > 0 && table != null
