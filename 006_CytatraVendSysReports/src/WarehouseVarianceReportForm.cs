@@ -67,22 +67,22 @@ namespace Cytatra.VendSys.Reports
             topPanel.Controls.Add(lblToDate);
             topPanel.Controls.Add(dtpToDate);
             topPanel.Controls.Add(optPeriodType);
-            topPanel.Height = 70;
+            topPanel.Height = 95;
             // 
             // criteria
             // 
             lblWarehouse.Text = "Warehouse:";
-            lblWarehouse.Location = new Point(12, 12);
+            lblWarehouse.Location = new Point(12, 37);
             lblWarehouse.Size = new Size(80, 20);
             cmbWarehouse.Name = "cmbWarehouse";
-            cmbWarehouse.Location = new Point(95, 10);
+            cmbWarehouse.Location = new Point(95, 35);
             cmbWarehouse.Size = new Size(200, 21);
             cmbWarehouse.ValueChanged += new EventHandler(cmbWarehouse_ValueChanged);
             lblToDate.Text = "To date:";
-            lblToDate.Location = new Point(12, 38);
+            lblToDate.Location = new Point(12, 63);
             lblToDate.Size = new Size(80, 20);
             dtpToDate.Name = "dtpToDate";
-            dtpToDate.Location = new Point(95, 36);
+            dtpToDate.Location = new Point(95, 61);
             dtpToDate.Size = new Size(110, 21);
             valueListItem1.DataValue = 1;
             valueListItem1.DisplayText = "Week";
@@ -91,12 +91,12 @@ namespace Cytatra.VendSys.Reports
             optPeriodType.Items.AddRange(new ValueListItem[] { valueListItem1, valueListItem2 });
             optPeriodType.CheckedIndex = 0;
             optPeriodType.Name = "optPeriodType";
-            optPeriodType.Location = new Point(320, 10);
+            optPeriodType.Location = new Point(320, 35);
             optPeriodType.Size = new Size(150, 45);
             // 
             // WarehouseVarianceReportForm
             // 
-            ClientSize = new Size(900, 600);
+            ClientSize = new Size(900, 560);
             Name = "WarehouseVarianceReportForm";
             Text = "Warehouse Variance Report";
             Load += new EventHandler(WarehouseVarianceReportForm_Load);
