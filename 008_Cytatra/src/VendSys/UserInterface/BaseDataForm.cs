@@ -118,6 +118,27 @@ namespace Cytatra.VendSys.UserInterface
             this.PerformLayout();
         }
 
+        /// <summary>
+        /// Screens size the window after adding their controls: Save, Cancel and the update line move to
+        /// its new bottom, and the screen's controls keep their places, anchored against the new size.
+        /// </summary>
+        protected override void SetClientSizeCore(int x, int y)
+        {
+            if (btnSave == null)
+            {
+                // BaseBlankForm sizes the window before these are made
+                base.SetClientSizeCore(x, y);
+                return;
+            }
+            SuspendLayout();
+            base.SetClientSizeCore(x, y);
+            btnSave.Location = new Point(x - 162, y - 31);
+            btnCancel.Location = new Point(x - 81, y - 31);
+            lblUserUpdate.Location = new Point(6, y - 31);
+            ResumeLayout(false);
+            PerformLayout();
+        }
+
         #endregion
 
         #region Properties
