@@ -130,11 +130,12 @@ namespace Cytatra.VendSys.UserInterface
                 base.SetClientSizeCore(x, y);
                 return;
             }
+            var old = ClientSize;
             SuspendLayout();
             base.SetClientSizeCore(x, y);
-            btnSave.Location = new Point(x - 162, y - 31);
-            btnCancel.Location = new Point(x - 81, y - 31);
-            lblUserUpdate.Location = new Point(6, y - 31);
+            foreach (Control c in new Control[] { btnSave, btnCancel, lblUserUpdate })
+                if (c.Bottom == old.Height - 8) // still where InitializeComponent put it, not placed by the screen's resources
+                    c.Location = new Point(c.Left + (c.Anchor.HasFlag(AnchorStyles.Right) ? x - old.Width : 0), c.Top + y - old.Height);
             ResumeLayout(false);
             PerformLayout();
         }
