@@ -118,6 +118,28 @@ namespace Cytatra.VendSys.UserInterface
             this.PerformLayout();
         }
 
+        /// <summary>
+        /// Screens size the window after adding their controls: Save, Cancel and the update line move to
+        /// its new bottom, and the screen's controls keep their places, anchored against the new size.
+        /// </summary>
+        protected override void SetClientSizeCore(int x, int y)
+        {
+            if (btnSave == null)
+            {
+                // BaseBlankForm sizes the window before these are made
+                base.SetClientSizeCore(x, y);
+                return;
+            }
+            var old = ClientSize;
+            SuspendLayout();
+            base.SetClientSizeCore(x, y);
+            foreach (Control c in new Control[] { btnSave, btnCancel, lblUserUpdate })
+                if (c.Bottom == old.Height - 8) // still where InitializeComponent put it, not placed by the screen's resources
+                    c.Location = new Point(c.Left + (c.Anchor.HasFlag(AnchorStyles.Right) ? x - old.Width : 0), c.Top + y - old.Height);
+            ResumeLayout(false);
+            PerformLayout();
+        }
+
         #endregion
 
         #region Properties
