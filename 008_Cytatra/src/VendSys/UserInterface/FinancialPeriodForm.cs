@@ -97,8 +97,8 @@ namespace Cytatra.VendSys.UserInterface
             gridPeriods.InitializeLayout += (s, e) => GridHelper.HideIDColumns(e.Layout);
             gridPeriods.AfterRowActivate += gridPeriods_AfterRowActivate;
             txtDescription.TextChanged += (s, e) => { if (!IsBinding && currentRow != null) EnterEditMode(); };
-            ClientSize = new Size(730, 456);
             Controls.AddRange(new Control[] { lblFromDate, dtFromDate, optPeriodType, gridPeriods, lblDescription, txtDescription });
+            ClientSize = new Size(730, 456);
             Text = "Financial Periods";
         }
     }
