@@ -259,9 +259,20 @@ namespace Infragistics.Win.UltraWinChart
                     case DataTable t: return t;
                     case DataView v: return v.ToTable();
                     case DataSet s: return string.IsNullOrEmpty(DataMember) ? (s.Tables.Count > 0 ? s.Tables[0] : null) : s.Tables[DataMember];
+                    case IList l: return ListTable(l);
                     default: return null;
                 }
             }
+        }
+
+        /// <summary>A list's items as rows, their properties (in the item type's order) as columns.</summary>
+        static DataTable ListTable(IList list)
+        {
+            var props = ListBindingHelper.GetListItemProperties(list).Cast<PropertyDescriptor>().ToList();
+            var t = new DataTable();
+            foreach (var p in props) t.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
+            foreach (var item in list) t.Rows.Add(props.Select(p => p.GetValue(item) ?? DBNull.Value).ToArray());
+            return t;
         }
 
         static bool IsNumeric(Type t) => t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(decimal) || t == typeof(double) || t == typeof(float) || t == typeof(byte);
