@@ -89,12 +89,15 @@ namespace Microsoft.Reporting.WinForms
                     var grid = new DataGridView
                     {
                         Name = table.Name, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false,
-                        Width = Math.Max(200, ClientSize.Width - 30), Height = Math.Min(400, 30 + 22 * table.Rows.Count), BackgroundColor = Color.White
+                        Width = Math.Max(200, ClientSize.Width - 30), BackgroundColor = Color.White
                     };
                     for (int c = 0; c < table.Columns.Length; c++)
                         grid.Columns.Add("c" + c, table.Columns[c]);
                     foreach (string[] r in table.Rows)
                         if (r.Length > 0) grid.Rows.Add(r);
+                    // The table as high as its rows (and the scroll bar its columns may need), so that every row reads on the page.
+                    grid.Height = grid.ColumnHeadersHeight + grid.Rows.GetRowsHeight(DataGridViewElementStates.Visible) + 4
+                        + (grid.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width) > grid.Width - 4 ? SystemInformation.HorizontalScrollBarHeight : 0);
                     page.Controls.Add(new Label { Text = table.Name, AutoSize = true });
                     page.Controls.Add(grid);
                 }
