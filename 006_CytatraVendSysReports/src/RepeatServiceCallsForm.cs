@@ -79,7 +79,7 @@ namespace Cytatra.VendSys.Reports
 
         private void txtNumberOfCalls_ValueChanged(object sender, EventArgs e)
         {
-            if (this.txtNumberOfCalls.Value != null)
+            if (this.txtNumberOfCalls.Value != DBNull.Value)
                 this.SetCriteriaValid(true);
             else
                 this.SetCriteriaValid(false);
