@@ -18,6 +18,7 @@ namespace Cytatra.VendSys.UserInterface
         public PrintMachineServiceReportForm(MachineServiceReport report)
         {
             InitializeComponent();
+            reportViewer.LocalReport.LoadReportDefinition(GetType().Assembly.GetManifestResourceStream("Cytatra.VendSys.UserInterface.Reports.MachineServiceReport.rdlc"));
             reportViewer.LocalReport.DataSources.Add(new ReportDataSource("MachineServiceReportLineItem", report.LineItems));
             reportViewer.LocalReport.SetParameters(new[]
             {
