@@ -7,6 +7,7 @@ namespace Cytatra.VendSys.Model
     /// <summary>
     /// The amount of one coin in a bill changer set.
     /// </summary>
+    [System.Serializable]
     [DataContract]
     public class BillChangerSetCoinModel
     {

@@ -7,6 +7,7 @@ namespace Cytatra.VendSys.Model
     /// <summary>
     /// A bill changer set: the coin amounts loaded into a bill changer.
     /// </summary>
+    [System.Serializable]
     [DataContract]
     public class BillChangerSetModel
     {

@@ -7,6 +7,7 @@ namespace Cytatra.VendSys.Model
     /// <summary>
     /// A coin the company loads into bill changers.
     /// </summary>
+    [System.Serializable]
     [DataContract]
     public class CoinModel
     {

@@ -7,6 +7,7 @@ namespace Cytatra.VendSys.Model
     /// <summary>
     /// A group of tax codes charged together.
     /// </summary>
+    [System.Serializable]
     [DataContract]
     public class TaxGroupModel
     {

@@ -7,6 +7,7 @@ namespace Cytatra.VendSys.Model.Dashboard
     /// <summary>
     /// A widget type (Id is its WidgetType number) with the name it is shown under.
     /// </summary>
+    [System.Serializable]
     [DataContract]
     public class WidgetTypeDisplayModel
     {
