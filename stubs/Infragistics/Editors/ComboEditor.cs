@@ -92,9 +92,12 @@ namespace Infragistics.Win.UltraWinEditors
         public void DataBind()
         {
             var old = Value;
+            var was = lastIndex;
             syncing = true;
             try
             {
+                // A reloaded list drops the old selection (its position is no item of the new list) and signals the change.
+                base.SelectedIndex = -1;
                 valueList.ValueListItems.Clear();
                 IList list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, DataMember) as IList;
                 if (list != null)
@@ -113,8 +116,13 @@ namespace Infragistics.Win.UltraWinEditors
             }
             finally { syncing = false; }
             SyncItems();
+            // The old value, still in the list, is selected again (as its new item: a change).
             if (old != null && valueList.FindByDataValue(old) != null) Value = old;
-            else if (freeValue != null && base.DropDownStyle != ComboBoxStyle.DropDownList) { syncing = true; Text = freeValue.ToString(); syncing = false; }
+            else
+            {
+                if (freeValue != null && base.DropDownStyle != ComboBoxStyle.DropDownList) { syncing = true; Text = freeValue.ToString(); syncing = false; }
+                if (was != -1) RaiseChanged();
+            }
         }
 
         static PropertyDescriptor Member(PropertyDescriptorCollection props, object row, string name)
@@ -145,11 +153,12 @@ namespace Infragistics.Win.UltraWinEditors
             set => SelectedIndex = value == null ? -1 : Items.IndexOf(value);
         }
 
-        /// <summary>An index past the items (a list not loaded yet) selects nothing, as -1 does.</summary>
+        /// <summary>An index past the items (a list not loaded yet) selects nothing, as -1 does. Text is emptied with null: an empty
+        /// text would select an item of empty text under Mono.</summary>
         public new int SelectedIndex
         {
             get => base.SelectedIndex;
-            set { if (value >= base.Items.Count) value = -1; if (value != base.SelectedIndex) freeValue = null; if (value < 0 && base.SelectedIndex >= 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) { base.SelectedIndex = -1; Text = string.Empty; } else base.SelectedIndex = value; }
+            set { if (value >= base.Items.Count) value = -1; if (value != base.SelectedIndex) freeValue = null; if (value < 0 && base.SelectedIndex >= 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) { base.SelectedIndex = -1; Text = null; } else base.SelectedIndex = value; }
         }
 
         /// <summary>DataValue of the selected item; a value given that no item holds, as given (until other text or an item
@@ -172,7 +181,7 @@ namespace Infragistics.Win.UltraWinEditors
                 {
                     freeValue = null;
                     base.SelectedIndex = -1;
-                    if (base.DropDownStyle != ComboBoxStyle.DropDownList) Text = value == null || value is DBNull ? string.Empty : value.ToString();
+                    if (base.DropDownStyle != ComboBoxStyle.DropDownList) Text = value == null || value is DBNull ? null : value.ToString();
                     freeValue = value is DBNull || value is string ? null : value;
                     if (lastIndex != -1) { lastIndex = -1; RaiseChanged(); }
                 }
@@ -222,7 +231,7 @@ namespace Infragistics.Win.UltraWinEditors
         public new int FindString(string s, int startIndex) => valueList.FindString(s, startIndex);
         public new int FindStringExact(string s) => valueList.FindStringExact(s);
         public new int FindStringExact(string s, int startIndex) => valueList.FindStringExact(s, startIndex);
-        public void Clear() { freeValue = null; base.SelectedIndex = -1; Text = string.Empty; }
+        public void Clear() { freeValue = null; base.SelectedIndex = -1; Text = null; }
         public void SelectAll() => base.SelectAll();
         public void PerformEditorButtonClick(EditorButton button) { button.PerformClick(); EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(button, this)); }
 
