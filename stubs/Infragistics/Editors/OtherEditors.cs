@@ -136,7 +136,7 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 var size = b.GetPreferredSize(Size.Empty);
                 if (y > itemOrigin.Y && y + size.Height > Height && Height > 0) { x += colWidth + Math.Max(8, itemSpacingHorizontal); y = itemOrigin.Y; colWidth = 0; }
-                b.Location = new Point(x, y);
+                b.Bounds = new Rectangle(new Point(x, y), size);
                 y += size.Height + itemSpacingVertical;
                 colWidth = Math.Max(colWidth, size.Width);
             }
