@@ -144,6 +144,8 @@ namespace Cytatra.VendSys.UserControls
         protected virtual void OnBindDataUIThread()
         {
             if (boundList != null) DataSource = boundList;
+            // A lookup's value is one of its items: a text naming none (a designer's control name) is not kept once the list is bound.
+            if (SelectedItem == null && Value is string) Text = string.Empty;
         }
 
         /// <summary>Binds list (a table or a list of models) on the UI thread.</summary>
