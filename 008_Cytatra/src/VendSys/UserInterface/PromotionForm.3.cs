@@ -16,16 +16,16 @@ namespace Cytatra.VendSys.UserInterface
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.ClientSize = new Size(1000, 570);
             this.SuspendLayout();
             this.Name = "PromotionForm";
             this.Text = "Promotions";
-            this.ClientSize = new Size(1000, 680);
             this.Load += PromotionForm_Load;
 
             // Promotion list
             this.chkIncludeInactive = new CheckBox { Name = "chkIncludeInactive", Text = "Include inactive", Location = new Point(8, 32), AutoSize = true };
             this.chkIncludeInactive.CheckedChanged += chkIncludeInactive_CheckedChanged;
-            this.gridPromotions = NewGrid("gridPromotions", new Point(8, 56), new Size(300, 574));
+            this.gridPromotions = NewGrid("gridPromotions", new Point(8, 56), new Size(300, 464));
             this.gridPromotions.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             this.gridPromotions.InitializeLayout += gridPromotions_InitializeLayout;
             this.gridPromotions.AfterRowActivate += gridPromotions_AfterRowActivate;
@@ -97,7 +97,7 @@ namespace Cytatra.VendSys.UserInterface
             this.Controls.Add(this.grpPromoType);
 
             // Products the promotion applies to, by category, product, group, brand or family
-            this.tabProducts = new UltraTabControl { Name = "tabProducts", Location = new Point(320, 286), Size = new Size(420, 344) };
+            this.tabProducts = new UltraTabControl { Name = "tabProducts", Location = new Point(320, 286), Size = new Size(420, 234) };
             this.tabProducts.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             this.ultraTabSharedControlsPage1 = new UltraTabSharedControlsPage { Name = "ultraTabSharedControlsPage1" };
             this.tabProducts.SharedControlsPage = this.ultraTabSharedControlsPage1;
@@ -131,7 +131,7 @@ namespace Cytatra.VendSys.UserInterface
             // Accounts the promotion applies to
             this.chkAllAccounts = new CheckBox { Name = "chkAllAccounts", Text = "All accounts", Location = new Point(750, 286), AutoSize = true };
             this.chkAllAccounts.CheckedChanged += chkAllAccounts_CheckedChanged;
-            this.tabAccount = new UltraTabControl { Name = "tabAccount", Location = new Point(750, 310), Size = new Size(240, 320) };
+            this.tabAccount = new UltraTabControl { Name = "tabAccount", Location = new Point(750, 310), Size = new Size(240, 210) };
             this.tabAccount.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.ultraTabSharedControlsPage2 = new UltraTabSharedControlsPage { Name = "ultraTabSharedControlsPage2" };
             this.tabAccount.SharedControlsPage = this.ultraTabSharedControlsPage2;
