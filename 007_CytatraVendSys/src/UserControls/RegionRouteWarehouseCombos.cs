@@ -171,8 +171,6 @@ namespace Cytatra.VendSys.UserControls
         {
             base.OnBindDataUIThread();
             if (SelectSingleWarehouse) SelectSingleRecord();
-            // The designer's text ("warehouseCombo1") is no warehouse: nothing selected shows nothing.
-            if (SelectedItem == null) Text = string.Empty;
         }
     }
 
