@@ -569,7 +569,7 @@ namespace VendSysServer
         {
             var productionDate = ((DateTime)args[2]).Date;
             var accountId = (int?)args[6] ?? 0;
-            return FoodOrdered(args[1], productionDate, productionDate, 0, 0).Where(r => accountId <= 0 || Equals(r["AccountId"], accountId)).GroupBy(r => (int)r["FoodProductionLineId"]).Select(line =>
+            var ordered = FoodOrdered(args[1], productionDate, productionDate, 0, 0).Where(r => accountId <= 0 || Equals(r["AccountId"], accountId)).GroupBy(r => (int)r["FoodProductionLineId"]).Select(line =>
                 new Cytatra.VendSys.Model.Commissary.FoodProductionModel
                 {
                     WarehouseId = (int)args[1], ProductionDate = productionDate, FoodOrderFromDate = (DateTime)args[3], FoodOrderToDate = (DateTime)args[4], FoodProductionLineId = line.Key,
@@ -586,6 +586,48 @@ namespace VendSysServer
                         };
                     }).ToList(),
                 }).ToList();
+            // A plan saved for the date (SaveFoodProductionPlanner) is read back as saved, a line its details' line; a product
+            // ordered since is added to its line not included.
+            var saved = Rows("FoodProductionDetail").Where(r => Equals(r["WarehouseId"], args[1]) && Equals(r["ProductionDate"], productionDate)).OrderBy(r => r["ProductionOrder"]).Select(r =>
+            {
+                var detail = (Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel)ToModel(typeof(Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel), r);
+                foreach (var time in PlannedTimes) typeof(Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel).GetProperty(time).SetValue(detail, r[time] is DBNull ? null : r[time]);
+                return detail;
+            }).ToList();
+            if (saved.Count == 0) return ordered;
+            var added = ordered.SelectMany(l => l.FoodProductionDetails).Where(d => !saved.Any(s => s.ProductId == d.ProductId && s.AccountId == d.AccountId)).ToList();
+            added.ForEach(d => { d.Include = false; d.ProductionOrder += saved.Count; });
+            return saved.Concat(added).GroupBy(d => d.FoodProductionLineId).Select(line => new Cytatra.VendSys.Model.Commissary.FoodProductionModel
+            {
+                Id = saved[0].FoodProductionId, WarehouseId = (int)args[1], ProductionDate = productionDate, FoodOrderFromDate = (DateTime)args[3], FoodOrderToDate = (DateTime)args[4],
+                FoodProductionLineId = line.Key, FoodProductionLineDescription = line.First().FoodProductionLineDescription, FoodProductionDetails = line.ToList(),
+            }).ToList();
+        }
+
+        static readonly string[] PlannedTimes = { "UseByDate", "ProductionStartTime", "ProductionEndTime", "BreakStartTime", "BreakEndTime" };
+
+        /// <summary>
+        /// Saves the plan of the warehouse's production date (the first line's model carries every line's details): the details
+        /// included or saved before (as the model's GetProductXml writes them) replace those saved for the date (FoodProductionDetail).
+        /// </summary>
+        static void SaveFoodProductionPlanner(object[] args)
+        {
+            var plan = (Cytatra.VendSys.Model.Commissary.FoodProductionModel)args[1];
+            var table = Table("FoodProductionDetail");
+            var before = Rows("FoodProductionDetail").Where(r => Equals(r["WarehouseId"], plan.WarehouseId) && Equals(r["ProductionDate"], plan.ProductionDate.Date)).ToList();
+            var id = before.Select(r => (int)r["FoodProductionId"]).FirstOrDefault();
+            if (id == 0) id = Rows("FoodProductionDetail").Select(r => (int)r["FoodProductionId"]).DefaultIfEmpty(0).Max() + 1;
+            before.ForEach(table.Rows.Remove);
+            foreach (var detail in plan.FoodProductionDetails.Where(d => d.Include || d.Id > 0))
+            {
+                var values = ModelValues(detail);
+                foreach (var time in PlannedTimes) values[time] = typeof(Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel).GetProperty(time).GetValue(detail);
+                values.Remove("IsSelected");
+                values["FoodProductionId"] = id;
+                values["WarehouseId"] = plan.WarehouseId;
+                values["ProductionDate"] = plan.ProductionDate.Date;
+                Store(table, values, detail, true);
+            }
         }
 
         /// <summary>

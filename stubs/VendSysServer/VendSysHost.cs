@@ -32,7 +32,12 @@ namespace VendSysServer
                 MaxBufferSize = int.MaxValue,
                 ReaderQuotas = XmlDictionaryReaderQuotas.Max
             };
-            host.AddServiceEndpoint(typeof(IVendSysService), binding, Address(port));
+            var endpoint = host.AddServiceEndpoint(typeof(IVendSysService), binding, Address(port));
+            foreach (var operation in endpoint.Contract.Operations)
+            {
+                operation.Behaviors.Remove<DataContractSerializerOperationBehavior>();
+                operation.Behaviors.Add(new KnownTypesBehavior(operation));
+            }
             var debug = host.Description.Behaviors.Find<ServiceDebugBehavior>();
             if (debug == null) host.Description.Behaviors.Add(debug = new ServiceDebugBehavior());
             debug.IncludeExceptionDetailInFaults = true;
@@ -40,6 +45,16 @@ namespace VendSysServer
             host.Description.Behaviors.Find<ServiceBehaviorAttribute>().UseSynchronizationContext = false;
             host.Open();
             return host;
+        }
+
+        /// <summary>Serializes with the contract's ServiceKnownType types (a plan's DBNull times), which Mono's WCF leaves out.</summary>
+        class KnownTypesBehavior : DataContractSerializerOperationBehavior
+        {
+            public KnownTypesBehavior(OperationDescription operation) : base(operation) { }
+
+            public override System.Runtime.Serialization.XmlObjectSerializer CreateSerializer(Type type, string name, string ns, System.Collections.Generic.IList<Type> knownTypes) =>
+                base.CreateSerializer(type, name, ns, System.Linq.Enumerable.ToList(System.Linq.Enumerable.Concat(knownTypes ?? new Type[0],
+                    Array.ConvertAll((ServiceKnownTypeAttribute[])typeof(IVendSysService).GetCustomAttributes(typeof(ServiceKnownTypeAttribute), false), a => a.Type))));
         }
 
         static Type ServiceType

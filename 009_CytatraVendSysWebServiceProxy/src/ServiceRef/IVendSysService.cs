@@ -6,6 +6,7 @@ namespace Cytatra.VendSys.WebServiceProxy.ServiceRef {
     /// channel (same signatures); the credential comes first on every operation.
     /// </summary>
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceRef.IVendSysService")]
+    [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.DBNull))]
     public interface IVendSysService {
         
         [System.ServiceModel.OperationContractAttribute()]

@@ -286,7 +286,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         // ---- activation -------------------------------------------------------------------------------------
 
-        /// <summary>The active row; changing it commits the row left (a new row joins its list) and raises the row events.</summary>
+        /// <summary>The active row; changing it commits the row left (a new row joins its list) and raises the row events (no row activates on null).</summary>
         public virtual UltraGridRow ActiveRow
         {
             get => activeRow;
@@ -305,7 +305,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (activeCell != null && activeCell.Row != value) { activeCell = null; IsInEditMode = false; }
                 SyncPositionFromRow(value);
                 OnActiveRowChanged();
-                AfterRowActivate?.Invoke(this, EventArgs.Empty);
+                if (value != null) AfterRowActivate?.Invoke(this, EventArgs.Empty);
             }
         }
 

@@ -1,0 +1,50 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Commissary;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.UserControls;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static UserInterface.Tests.Screens;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issue 37: the jobs that stopped in the grid stand-in or code added after the first commit, each from its MainForm handler.</summary>
+    [Collection("Server")]
+    public class GridJobsTests
+    {
+        public GridJobsTests(ServerFixture server)
+        {
+        }
+
+        /// <summary>The planner's lines of the Main Warehouse's production of 2026-12-14 (orders of Cola and chips), after Refresh.</summary>
+        static FoodProductionDetailModel[] Plan(Form screen)
+        {
+            Set(screen, "cmbWarehouse", 1);
+            Find<CustomDateTimeEditor>(screen, "dtpProductionDate").DateTime = new DateTime(2026, 12, 14);
+            Click(screen, "btnRefresh");
+            Settle();
+            var line = Find<Control>(screen, "foodOrderPanel").Controls.Cast<FoodProductionDetailColumn>().Single();
+            return Grid(line, "gridProducts").Rows.Select(r => (FoodProductionDetailModel)r.ListObject).ToArray();
+        }
+
+        /// <summary>Refresh plans the production, the chips' people and samples typed are saved, and the plan reopened reads them back.</summary>
+        [Fact]
+        public void ProductionPlanIsSavedAndReadBack()
+        {
+            Security.Permissions.Add(Permission.FoodProductionPlanner);
+            FromHandler("nmiFoodProductionPlanner", screen =>
+            {
+                var chips = Plan(screen).Single(d => d.ProductDescription == "Potato chips");
+                chips.NumberOfPeople = 3;
+                chips.Samples = 2;
+                Click(screen, "btnSave");
+                Assert.Empty(ServerFixture.Messages);
+            });
+            FromHandler("nmiFoodProductionPlanner", screen =>
+                Assert.Equal(new[] { "Cola 12oz 10 True  0", "Potato chips 8 True 3 2" }, Plan(screen).Select(d => $"{d.ProductDescription} {d.Qty} {d.Id > 0} {d.NumberOfPeople} {d.Samples ?? 0}")));
+        }
+    }
+}
