@@ -46,5 +46,27 @@ namespace UserInterface.Tests
             FromHandler("nmiFoodProductionPlanner", screen =>
                 Assert.Equal(new[] { "Cola 12oz 10 True  0", "Potato chips 8 True 3 2" }, Plan(screen).Select(d => $"{d.ProductDescription} {d.Qty} {d.Id > 0} {d.NumberOfPeople} {d.Samples ?? 0}")));
         }
+
+        /// <summary>The setup checklist's rows as shown: each phase with its steps under it, a step's Completed ticked or not.</summary>
+        static string[] Checklist(Form screen) => Find<UltraGrid>(screen, "setupGrid").Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>()
+            .Select(r => r.Cells["Description"].Value + " " + r.Cells["Completed"].Value).ToArray();
+
+        /// <summary>The setup checklist shows each phase's steps under it; the warehouses step ticked in the grid is kept on reopening.</summary>
+        [Fact]
+        public void SetupStepsShowUnderTheirPhaseAndATickIsKept()
+        {
+            FromHandler("mniVendSysSetup", screen =>
+            {
+                Settle();
+                Assert.Equal(new[] { "Company and regions ", "Enter the company information True", "Products and warehouses ", "Add the product categories False", "Add the warehouses False" },
+                    Checklist(screen).Where(r => !r.StartsWith("Add the regions")));
+                Find<UltraGrid>(screen, "setupGrid").Controls.OfType<DataGridView>().Single().Rows[5].Cells["Completed"].Value = true;
+            });
+            FromHandler("mniVendSysSetup", screen =>
+            {
+                Settle();
+                Assert.Equal("Add the warehouses True", Checklist(screen)[5]);
+            });
+        }
     }
 }

@@ -289,6 +289,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (value && Grid is UltraGrid grid && !grid.FireBeforeRowExpanded(this)) return;
                 expanded = value;
                 if (value && Grid is UltraGrid expandedIn) expandedIn.FireAfterRowExpanded(this);
+                Grid?.RefreshDisplay();
             }
         }
         public bool IsExpandable => ChildBands.Count > 0;

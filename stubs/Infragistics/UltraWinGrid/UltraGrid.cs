@@ -1,5 +1,6 @@
-// Stand-in for the Infragistics grid library (Infragistics.Win.UltraWinGrid): the grid control. Its root band's rows
-// are shown and edited in an inner DataGridView (virtual mode, reading and writing the grid's cells).
+// Stand-in for the Infragistics grid library (Infragistics.Win.UltraWinGrid): the grid control. Its rows (an expanded
+// row's child rows under it) are shown and edited in an inner DataGridView (virtual mode, reading and writing the grid's
+// cells); a view column shows the column of that key of each row's band.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -40,6 +41,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellValuePushed += View_CellValuePushed;
             view.CellClick += View_CellClick;
             view.CellDoubleClick += View_CellDoubleClick;
+            view.RowHeaderMouseClick += (s, e) => { var row = RowAt(e.RowIndex); if (row != null && Expandable(row)) row.Expanded = !row.Expanded; };
             view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
             view.ColumnHeaderMouseDoubleClick += (s, e) => { var c = ColumnAt(e.ColumnIndex); if (c != null) DoubleClickHeader?.Invoke(this, new DoubleClickHeaderEventArgs(c.Header)); };
             view.CellBeginEdit += View_CellBeginEdit;
@@ -155,7 +157,19 @@ namespace Infragistics.Win.UltraWinGrid
             RefreshNow();
         }
 
-        /// <summary>Rebuilds the inner view's columns (when they changed) and row count from the root band.</summary>
+        /// <summary>The shown rows: each row not hidden, followed by its child rows when it is expanded.</summary>
+        void AddShown(List<UltraGridRow> shown, IEnumerable<UltraGridRow> rows)
+        {
+            foreach (var row in rows.Where(r => !r.HiddenResolved))
+            {
+                shown.Add(row);
+                if (row.Expanded && DisplayLayout.ViewStyle != ViewStyle.SingleBand)
+                    foreach (var child in row.ChildBands.Where(cb => !cb.Band.Hidden)) AddShown(shown, child.Rows);
+            }
+        }
+
+        /// <summary>Rebuilds the inner view's columns (when they changed) and rows: the root band's columns, then those of other
+        /// keys of the child bands shown.</summary>
         internal void RefreshNow()
         {
             if (updating || IsUpdating) return;
@@ -163,8 +177,12 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
-                var cols = band == null ? new List<UltraGridColumn>() : band.OrderedColumns().Where(c => !c.Hidden).ToList();
-                string sig = string.Join("|", cols.Select(c => c.Key + ":" + c.Header.Caption + ":" + c.Width + ":" + (c.DataType == typeof(bool) || c.Style == ColumnStyle.CheckBox) + ":" + (c.Style == ColumnStyle.Button) + ":" + (ListTexts(c.ValueList) is string[] t ? string.Join(",", t) : "")));
+                var rowsShown = new List<UltraGridRow>();
+                if (band != null) AddShown(rowsShown, Rows);
+                var bands = new[] { band }.Concat(rowsShown.Select(r => r.Band)).Where(b => b != null).Distinct().OrderBy(b => b.Index).ToList();
+                var cols = new List<UltraGridColumn>();
+                foreach (var b in bands) cols.AddRange(b.OrderedColumns().Where(c => !c.Hidden && !cols.Any(k => string.Equals(k.Key, c.Key, StringComparison.OrdinalIgnoreCase))));
+                string sig = string.Join("|", cols.Select(c => c.Key + ":" + c.Header.Caption + ":" + bands.Max(b => BandColumn(b, c)?.Width ?? 0) + ":" + (c.DataType == typeof(bool) || c.Style == ColumnStyle.CheckBox) + ":" + (c.Style == ColumnStyle.Button) + ":" + (ListTexts(c.ValueList) is string[] t ? string.Join(",", t) : "")));
                 if (sig != columnSignature || !cols.SequenceEqual(shownColumns))
                 {
                     if (view.IsCurrentCellInEditMode) view.EndEdit();
@@ -186,8 +204,8 @@ namespace Infragistics.Win.UltraWinGrid
                         else if ((c.DataType == typeof(bool) || c.DataType == typeof(bool?) || c.Style == ColumnStyle.CheckBox) && c.ValueList == null) dc = new DataGridViewCheckBoxColumn { ThreeState = c.DataType == typeof(bool?) };
                         else dc = new DataGridViewTextBoxColumn();
                         dc.Name = c.Key;
-                        dc.HeaderText = c.Header.Caption;
-                        dc.Width = Math.Max(c.Width, 20);
+                        dc.HeaderText = bands.Where(b => b.ColHeadersVisible).Select(b => BandColumn(b, c)).FirstOrDefault(x => x != null)?.Header.Caption ?? "";
+                        dc.Width = Math.Max(bands.Max(b => BandColumn(b, c)?.Width ?? 0), 20);
                         dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                         view.Columns.Add(dc);
                     }
@@ -202,12 +220,13 @@ namespace Infragistics.Win.UltraWinGrid
                 var clickAction = band == null ? CellClickAction.Edit : band.CellClickActionResolved();
                 view.SelectionMode = clickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
                 view.EditMode = clickAction == CellClickAction.Edit || clickAction == CellClickAction.EditAndSelectText ? DataGridViewEditMode.EditOnEnter : DataGridViewEditMode.EditOnKeystrokeOrF2;
-                view.ColumnHeadersVisible = band == null || band.ColHeadersVisible;
-                var allowUpdate = band == null || band.AllowUpdateResolved();
-                view.ReadOnly = !allowUpdate;
+                view.ColumnHeadersVisible = band == null || bands.Any(b => b.ColHeadersVisible);
+                view.ReadOnly = band != null && !bands.Any(b => b.AllowUpdateResolved());
                 for (int i = 0; i < shownColumns.Count; i++)
-                    view.Columns[i].ReadOnly = !allowUpdate || shownColumns[i].CellActivation != Activation.AllowEdit;
-                shownRows = band == null ? new List<UltraGridRow>() : Rows.Where(r => !r.HiddenResolved).ToList();
+                    view.Columns[i].ReadOnly = !bands.Any(b => b.AllowUpdateResolved() && BandColumn(b, shownColumns[i])?.CellActivation == Activation.AllowEdit);
+                view.RowHeadersVisible = rowsShown.Any(Expandable);
+                if (view.RowHeadersVisible) view.RowHeadersWidth = 24 + 8 * (bands.Count - 1);
+                shownRows = rowsShown;
                 showTemplate = band != null && TemplateAllowed(band);
                 int rowCount = view.ColumnCount == 0 ? 0 : shownRows.Count + (showTemplate ? 1 : 0);
                 if (view.RowCount != rowCount) view.RowCount = rowCount;
@@ -242,8 +261,8 @@ namespace Infragistics.Win.UltraWinGrid
             var row = ActiveRow;
             int r = row == null ? -1 : shownRows.IndexOf(row);
             if (r < 0 || shownColumns.Count == 0) { if (view.CurrentCell != null && r < 0 && ActiveRow == null) try { view.CurrentCell = null; } catch (InvalidOperationException) { } return; }
-            int c = ActiveCell == null ? Math.Max(0, view.CurrentCell?.ColumnIndex ?? 0) : shownColumns.IndexOf(ActiveCell.Column);
-            if (c < 0 || c >= view.ColumnCount) c = 0;
+            int c = ActiveCell == null ? Math.Max(0, view.CurrentCell?.ColumnIndex ?? 0) : ViewColumn(ActiveCell.Column);
+            if (CellAt(r, c) == null) c = Enumerable.Range(0, shownColumns.Count).FirstOrDefault(i => CellAt(r, i) != null);
             try
             {
                 if (r < view.RowCount && (view.CurrentCell == null || view.CurrentCell.RowIndex != r || view.CurrentCell.ColumnIndex != c)) view.CurrentCell = view[c, r];
@@ -275,7 +294,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         UltraGridRow RowAt(int index) => index >= 0 && index < shownRows.Count ? shownRows[index] : null;
         UltraGridColumn ColumnAt(int index) => index >= 0 && index < shownColumns.Count ? shownColumns[index] : null;
-        UltraGridCell CellAt(int row, int col) { var r = RowAt(row); var c = ColumnAt(col); return r == null || c == null ? null : r.Cells[c]; }
+        UltraGridCell CellAt(int row, int col) { var r = RowAt(row); var c = ColumnAt(col); var own = r == null || c == null ? null : BandColumn(r.Band, c); return own == null ? null : r.Cells[own]; }
+        /// <summary>The band's shown column of the view column's key (null when it has none).</summary>
+        static UltraGridColumn BandColumn(UltraGridBand band, UltraGridColumn column) => column.Band == band ? column : band.Columns.Find(column.Key) is UltraGridColumn c && !c.Hidden ? c : null;
+        int ViewColumn(UltraGridColumn column) => shownColumns.FindIndex(c => BandColumn(column.Band, c) == column);
 
         void View_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
@@ -441,9 +463,33 @@ namespace Infragistics.Win.UltraWinGrid
             IsInEditMode = false;
         }
 
+        /// <summary>Whether the row shows an expansion indicator (it has child bands, and its band's indicator is not turned off).</summary>
+        bool Expandable(UltraGridRow row)
+        {
+            var indicator = row.Band.Override.ExpansionIndicator != ShowExpansionIndicator.Default ? row.Band.Override.ExpansionIndicator : DisplayLayout.Override.ExpansionIndicator;
+            return DisplayLayout.ViewStyle != ViewStyle.SingleBand && indicator != ShowExpansionIndicator.Never && row.ChildBands.Any(cb => !cb.Band.Hidden);
+        }
+
+        /// <summary>The row selector of an expandable row: + (collapsed) or - (expanded) in a box, indented by the row's depth.</summary>
+        void PaintExpansion(DataGridViewCellPaintingEventArgs e, UltraGridRow row)
+        {
+            e.PaintBackground(e.ClipBounds, false);
+            e.Handled = true;
+            if (!Expandable(row)) return;
+            int depth = 0;
+            for (var p = row.ParentRow; p != null; p = p.ParentRow) depth++;
+            var box = new Rectangle(e.CellBounds.Left + 4 + depth * 8, e.CellBounds.Top + (e.CellBounds.Height - 9) / 2, 8, 8);
+            e.Graphics.DrawRectangle(Pens.Gray, box);
+            e.Graphics.DrawLine(Pens.Black, box.Left + 2, box.Top + 4, box.Right - 2, box.Top + 4);
+            if (!row.Expanded) e.Graphics.DrawLine(Pens.Black, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
+        }
+
         void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (e.ColumnIndex < 0 && RowAt(e.RowIndex) is UltraGridRow parent) { PaintExpansion(e, parent); return; }
+            // A row's band without the column shows nothing there (no empty check box or button).
+            if (cell == null && RowAt(e.RowIndex) != null) { e.PaintBackground(e.ClipBounds, false); e.Handled = true; return; }
             if (cell == null) return;
             var app = cell.Appearance;
             if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = app.BackColor;
@@ -613,7 +659,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
         internal Rectangle CellBounds(UltraGridCell cell)
         {
-            int r = shownRows.IndexOf(cell.Row), c = shownColumns.IndexOf(cell.Column);
+            int r = shownRows.IndexOf(cell.Row), c = ViewColumn(cell.Column);
             if (r < 0 || c < 0 || !view.IsHandleCreated) return Rectangle.Empty;
             try { return view.GetCellDisplayRectangle(c, r, false); } catch (ArgumentOutOfRangeException) { return Rectangle.Empty; }
         }
