@@ -1,10 +1,13 @@
 using System;
+using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model.Commissary;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.UserControls;
+using Cytatra.VendSys.UserInterface;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 using static UserInterface.Tests.Screens;
@@ -66,6 +69,28 @@ namespace UserInterface.Tests
             {
                 Settle();
                 Assert.Equal("Add the warehouses True", Checklist(screen)[5]);
+            });
+        }
+
+        /// <summary>An old-style route count of Main Warehouse's Route 102: the quantities given to both lines (the first while the screen
+        /// holds that cell in edit mode) are kept and saved.</summary>
+        [Fact]
+        public void OldRouteCountKeepsTheFirstQuantity()
+        {
+            Security.Permissions.Add(Permission.StockCount_Edit);
+            FromHandler("mniOldRouteCount", screen =>
+            {
+                Set(screen, "cmbSource", 1);
+                Set(screen, "cmbDestination", 2);
+                var lines = Grid(screen, "gridDetail");
+                foreach (var (row, qty) in new[] { (0, 6), (1, 8) })
+                {
+                    lines.Rows[row].Cells["Qty"].Value = qty;
+                    ((CellEventHandler)typeof(UltraGrid).GetField("CellChange", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(lines)).Invoke(lines, new CellEventArgs(lines.Rows[row].Cells["Qty"]));
+                }
+                Click(screen, "btnSave");
+                var id = (int)typeof(StockCountFormOld).GetField("invTransferId", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                Assert.Equal(new object[] { 6, 8 }, Server.GetInvTransfer(id, (int)TransferType.RouteStockCount, 0).Tables["Product"].Rows.Cast<DataRow>().Select(r => r["Qty"]));
             });
         }
     }

@@ -458,6 +458,8 @@ namespace Infragistics.Win.UltraWinGrid
                 var be = new BeforeExitEditModeEventArgs(false, false);
                 BeforeExitEditMode?.Invoke(this, be);
                 if (be.Cancel) return;
+                // An edit in which nothing was typed writes no editor text over the value (one code gave the cell meanwhile).
+                if (EditText == null) view.CancelEdit();
                 view.EndEdit();
             }
             IsInEditMode = false;
