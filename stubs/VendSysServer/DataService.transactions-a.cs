@@ -586,15 +586,15 @@ namespace VendSysServer
                         };
                     }).ToList(),
                 }).ToList();
-            // A plan saved for the date (SaveFoodProductionPlanner) is read back as saved, a line its details' line; a product
-            // ordered since is added to its line not included.
+            // A plan saved for the date (SaveFoodProductionPlanner) is read back as saved (of all accounts), a line its details' line;
+            // a product ordered since is added to its line not included.
             var saved = Rows("FoodProductionDetail").Where(r => Equals(r["WarehouseId"], args[1]) && Equals(r["ProductionDate"], productionDate)).OrderBy(r => r["ProductionOrder"]).Select(r =>
             {
                 var detail = (Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel)ToModel(typeof(Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel), r);
                 foreach (var time in PlannedTimes) typeof(Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel).GetProperty(time).SetValue(detail, r[time] is DBNull ? null : r[time]);
                 return detail;
             }).ToList();
-            if (saved.Count == 0) return ordered;
+            if (saved.Count == 0 || accountId > 0) return ordered;
             var added = ordered.SelectMany(l => l.FoodProductionDetails).Where(d => !saved.Any(s => s.ProductId == d.ProductId && s.AccountId == d.AccountId)).ToList();
             added.ForEach(d => { d.Include = false; d.ProductionOrder += saved.Count; });
             return saved.Concat(added).GroupBy(d => d.FoodProductionLineId).Select(line => new Cytatra.VendSys.Model.Commissary.FoodProductionModel
