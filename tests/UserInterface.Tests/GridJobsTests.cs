@@ -93,5 +93,19 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { 6, 8 }, Server.GetInvTransfer(id, (int)TransferType.RouteStockCount, 0).Tables["Product"].Rows.Cast<DataRow>().Select(r => r["Qty"]));
             });
         }
+
+        /// <summary>The product centre's Chips group loads its one product, active, with its stock by warehouse shown under it.</summary>
+        [Fact]
+        public void ProductCentreShowsTheActiveProductsDetail()
+        {
+            FromHandler("toolProductCenter", screen =>
+            {
+                Settle();
+                Set(screen, "cmbProductGroup", 2);
+                Settle();
+                Assert.Equal("Potato chips", Grid(screen, "gridProducts").ActiveRow.Cells["Description"].Value);
+                Assert.Equal(new object[] { "Main Warehouse 180" }, Grid(screen, "gridDetail").Rows.Select(r => r.Cells["Warehouse"].Value + " " + r.Cells["OnHand"].Value));
+            });
+        }
     }
 }
