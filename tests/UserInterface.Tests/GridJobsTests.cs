@@ -107,5 +107,23 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { "Main Warehouse 180" }, Grid(screen, "gridDetail").Rows.Select(r => r.Cells["Warehouse"].Value + " " + r.Cells["OnHand"].Value));
             });
         }
+
+        /// <summary>Food spoilage of Main Warehouse for 2026-12-06..12: Load shows the report's routes in the screen's grid, each route's
+        /// machines under it and their products under those, with the waste the print shows.</summary>
+        [Fact]
+        public void FoodSpoilageShowsItsRowsInTheGrid()
+        {
+            FromHandler("mniFoodSpoilage", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                var dates = Find<Control>(screen, "dtpDateRange");
+                dates.GetType().GetProperty("FromDate").SetValue(dates, new DateTime(2026, 12, 6));
+                dates.GetType().GetProperty("ToDate").SetValue(dates, new DateTime(2026, 12, 12));
+                Run(screen);
+                var routes = Grid(screen, "reportGrid").Rows;
+                var products = routes.SelectMany(r => r.ChildBands[0].Rows).SelectMany(a => a.ChildBands[0].Rows);
+                Assert.Equal(new[] { "Turkey sandwich 10 2", "Garden salad 6 3", "Turkey sandwich 8 0" }, products.Select(p => $"{p.Cells["Product"].Value} {p.Cells["Fills"].Value} {p.Cells["Waste"].Value}"));
+            });
+        }
     }
 }

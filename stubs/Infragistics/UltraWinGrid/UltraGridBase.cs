@@ -93,7 +93,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (l is IListSource ls) l = ls.GetList();
             if (l is IList il) return il;
             if (l is IEnumerable e) return new ArrayList(e.Cast<object>().ToList());
-            return null;
+            // Any other object (a report model) shows the rows of its first list, their lists its child bands.
+            var first = l == null ? null : TypeDescriptor.GetProperties(l).Cast<PropertyDescriptor>().FirstOrDefault(IsChildList);
+            return first?.GetValue(l) as IList;
         }
 
         void Rebind()
