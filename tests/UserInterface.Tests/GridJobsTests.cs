@@ -125,5 +125,25 @@ namespace UserInterface.Tests
                 Assert.Equal(new[] { "Turkey sandwich 10 2", "Garden salad 6 3", "Turkey sandwich 8 0" }, products.Select(p => $"{p.Cells["Product"].Value} {p.Cells["Fills"].Value} {p.Cells["Waste"].Value}"));
             });
         }
+
+        /// <summary>The machine service detail of machine 1002 shows its service's lanes; run again for dates that hold no service, the
+        /// lanes of the earlier run go too.</summary>
+        [Fact]
+        public void MachineServiceDetailOfNoServiceShowsNoLanes()
+        {
+            FromHandler("mniMachineServiceDetail", screen =>
+            {
+                var machine = Find<Control>(screen, "assetSearch");
+                machine.GetType().GetMethod("LoadAsset", new[] { typeof(string) }).Invoke(machine, new object[] { "1002" });
+                var dates = Find<Control>(screen, "dateRange");
+                foreach (var (from, lanes) in new[] { (new DateTime(2026, 11, 1), 1), (new DateTime(2027, 1, 1), 0) })
+                {
+                    dates.GetType().GetProperty("FromDate").SetValue(dates, from);
+                    dates.GetType().GetProperty("ToDate").SetValue(dates, from.AddMonths(2));
+                    Run(screen);
+                    Assert.Equal(lanes, Grid(screen, "detailGrid").Rows.Count);
+                }
+            });
+        }
     }
 }

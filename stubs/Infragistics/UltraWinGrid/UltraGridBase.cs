@@ -22,6 +22,7 @@ namespace Infragistics.Win.UltraWinGrid
         Selected selected;
         int initCount;
         bool bindPending;
+        bool activeLost;
         bool inSelectChange;
 
         public UltraGridBase()
@@ -104,6 +105,7 @@ namespace Infragistics.Win.UltraWinGrid
             IList list = ResolveList();
             rows?.Detach();
             rows = null;
+            activeLost |= activeRow != null;
             activeRow = null; activeCell = null;
             selected?.ClearSilently();
             if (list != null) BuildBands(list);
@@ -126,6 +128,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (layout.LoadStyle != LoadStyle.LoadOnDemand && layout.ViewStyle != ViewStyle.SingleBand) PreloadChildren(rows, 0);
             HookCurrencyManager();
             ActivateCurrentItem();
+            // The active row went with the data, and the data given has no row: the grid tells its active row changed (to none).
+            if (activeLost && list != null && rows.Count == 0) { activeLost = false; AfterRowActivate?.Invoke(this, EventArgs.Empty); }
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
             OnDataBound();
             RefreshDisplay();
@@ -307,7 +311,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (activeCell != null && activeCell.Row != value) { activeCell = null; IsInEditMode = false; }
                 SyncPositionFromRow(value);
                 OnActiveRowChanged();
-                if (value != null) AfterRowActivate?.Invoke(this, EventArgs.Empty);
+                if (value != null) { activeLost = false; AfterRowActivate?.Invoke(this, EventArgs.Empty); }
             }
         }
 
