@@ -22,6 +22,7 @@ namespace Infragistics.Win.UltraWinGrid
         Selected selected;
         int initCount;
         bool bindPending;
+        bool activeLost;
         bool inSelectChange;
 
         public UltraGridBase()
@@ -93,7 +94,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (l is IListSource ls) l = ls.GetList();
             if (l is IList il) return il;
             if (l is IEnumerable e) return new ArrayList(e.Cast<object>().ToList());
-            return null;
+            // Any other object (a report model) shows the rows of its first list, their lists its child bands.
+            var first = l == null ? null : TypeDescriptor.GetProperties(l).Cast<PropertyDescriptor>().FirstOrDefault(IsChildList);
+            return first?.GetValue(l) as IList;
         }
 
         void Rebind()
@@ -102,6 +105,7 @@ namespace Infragistics.Win.UltraWinGrid
             IList list = ResolveList();
             rows?.Detach();
             rows = null;
+            activeLost |= activeRow != null;
             activeRow = null; activeCell = null;
             selected?.ClearSilently();
             if (list != null) BuildBands(list);
@@ -124,6 +128,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (layout.LoadStyle != LoadStyle.LoadOnDemand && layout.ViewStyle != ViewStyle.SingleBand) PreloadChildren(rows, 0);
             HookCurrencyManager();
             ActivateCurrentItem();
+            // The active row went with the data, and the data given has no row: the grid tells its active row changed (to none).
+            if (activeLost && list != null && rows.Count == 0) { activeLost = false; AfterRowActivate?.Invoke(this, EventArgs.Empty); }
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
             OnDataBound();
             RefreshDisplay();
@@ -286,7 +292,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         // ---- activation -------------------------------------------------------------------------------------
 
-        /// <summary>The active row; changing it commits the row left (a new row joins its list) and raises the row events.</summary>
+        /// <summary>The active row; changing it commits the row left (a new row joins its list) and raises the row events (no row activates on null).</summary>
         public virtual UltraGridRow ActiveRow
         {
             get => activeRow;
@@ -305,7 +311,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (activeCell != null && activeCell.Row != value) { activeCell = null; IsInEditMode = false; }
                 SyncPositionFromRow(value);
                 OnActiveRowChanged();
-                AfterRowActivate?.Invoke(this, EventArgs.Empty);
+                if (value != null) { activeLost = false; AfterRowActivate?.Invoke(this, EventArgs.Empty); }
             }
         }
 
