@@ -80,6 +80,16 @@ namespace Cytatra.VendSys.UserInterface
 
             this.toolStrip.Name = "toolStrip";
             this.toolStrip.Dock = DockStyle.Top;
+            // Under Mono a scaled image is left out of a button's width until the strip has placed the button,
+            // so a screen's button with an image was drawn over the next one (or, aligned right, past the edge):
+            // the images are already the strip's 16x16, so they are drawn as they are. And a button moved to the
+            // overflow while the window was still narrow came back where the overflow had put it, over New and
+            // Delete: buttons stay on the strip.
+            this.toolStrip.ItemAdded += (s, e) =>
+            {
+                e.Item.ImageScaling = ToolStripItemImageScaling.None;
+                e.Item.Overflow = ToolStripItemOverflow.Never;
+            };
             this.toolStrip.Items.AddRange(new ToolStripItem[] { this.btnNew, this.btnDelete, this.btnSearch, this.btnAudit });
             this.btnNew.Click += (s, e) => OnNew();
             this.btnDelete.Click += (s, e) => OnDelete();
