@@ -29,8 +29,8 @@ namespace UserInterface.Tests
         /// (its values joined by ",", the sources by "|").</summary>
         static string Run(Form screen, string criteria, string column)
         {
-            typeof(ReportsATests).GetMethod("SetCriteria", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { screen, criteria });
-            typeof(BaseReportForm).GetMethod("LoadReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+            ReportsATests.SetCriteria(screen, criteria);
+            Screens.Run(screen);
             Assert.True(ServerFixture.Messages.Count == 0, Messages);
             var grid = Find<UltraGrid>(screen, "reportGrid");
             if (Convert.ToInt32(typeof(BaseReportForm).GetField("reportType", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)) != 0)

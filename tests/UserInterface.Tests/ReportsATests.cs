@@ -29,7 +29,7 @@ namespace UserInterface.Tests
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).First();
 
         /// <summary>Sets criteria given as "control=value;...": a date range as "from..to", a date, a flag, or a combo's value.</summary>
-        static void SetCriteria(Control screen, string criteria)
+        internal static void SetCriteria(Control screen, string criteria)
         {
             foreach (var setting in criteria.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
