@@ -183,6 +183,9 @@ namespace Infragistics.Win.UltraWinGrid
             Band?.Layout?.Grid?.RefreshDisplay();
         }
 
+        /// <summary>The width the column is shown at: its width kept within its smallest and largest widths.</summary>
+        internal int ShownWidth { get { int w = Math.Max(Width, MinWidth); return MaxWidth > 0 ? Math.Min(w, MaxWidth) : w; } }
+
         /// <summary>The width that fits the column's texts (and caption when asked) over the rows the size type names.</summary>
         public int CalculateAutoResizeWidth(PerformAutoSizeType autoSizeType, bool includeHeader)
         {

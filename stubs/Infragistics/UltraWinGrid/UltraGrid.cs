@@ -182,7 +182,7 @@ namespace Infragistics.Win.UltraWinGrid
                 var bands = new[] { band }.Concat(rowsShown.Select(r => r.Band)).Where(b => b != null).Distinct().OrderBy(b => b.Index).ToList();
                 var cols = new List<UltraGridColumn>();
                 foreach (var b in bands) cols.AddRange(b.OrderedColumns().Where(c => !c.Hidden && !cols.Any(k => string.Equals(k.Key, c.Key, StringComparison.OrdinalIgnoreCase))));
-                string sig = string.Join("|", cols.Select(c => c.Key + ":" + c.Header.Caption + ":" + bands.Max(b => BandColumn(b, c)?.Width ?? 0) + ":" + (c.DataType == typeof(bool) || c.Style == ColumnStyle.CheckBox) + ":" + (c.Style == ColumnStyle.Button) + ":" + (ListTexts(c.ValueList) is string[] t ? string.Join(",", t) : "")));
+                string sig = string.Join("|", cols.Select(c => c.Key + ":" + c.Header.Caption + ":" + bands.Max(b => BandColumn(b, c)?.ShownWidth ?? 0) + ":" + (c.DataType == typeof(bool) || c.Style == ColumnStyle.CheckBox) + ":" + (c.Style == ColumnStyle.Button) + ":" + (ListTexts(c.ValueList) is string[] t ? string.Join(",", t) : "")));
                 if (sig != columnSignature || !cols.SequenceEqual(shownColumns))
                 {
                     if (view.IsCurrentCellInEditMode) view.EndEdit();
@@ -205,7 +205,7 @@ namespace Infragistics.Win.UltraWinGrid
                         else dc = new DataGridViewTextBoxColumn();
                         dc.Name = c.Key;
                         dc.HeaderText = bands.Where(b => b.ColHeadersVisible).Select(b => BandColumn(b, c)).FirstOrDefault(x => x != null)?.Header.Caption ?? "";
-                        dc.Width = Math.Max(bands.Max(b => BandColumn(b, c)?.Width ?? 0), 20);
+                        dc.Width = Math.Max(bands.Max(b => BandColumn(b, c)?.ShownWidth ?? 0), 20);
                         dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                         view.Columns.Add(dc);
                     }
@@ -214,8 +214,16 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var h = shownColumns[i].CellAppearance.TextHAlign;
                     view.Columns[i].DefaultCellStyle.Alignment = h == HAlign.Right ? DataGridViewContentAlignment.MiddleRight : h == HAlign.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
-                    view.Columns[i].AutoSizeMode = DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns || (DisplayLayout.AutoFitStyle == AutoFitStyle.ExtendLastColumn && i == shownColumns.Count - 1)
+                    // A column given a largest width keeps its width; the others share the room left.
+                    view.Columns[i].AutoSizeMode = shownColumns[i].MaxWidth <= 0 && (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns || (DisplayLayout.AutoFitStyle == AutoFitStyle.ExtendLastColumn && i == shownColumns.Count - 1))
                         ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet;
+                }
+                // A band's headers take the lines it asks for (captions with line breaks).
+                int headerLines = band == null ? 1 : bands.Max(b => b.ColHeaderLines);
+                if (headerLines > 1)
+                {
+                    view.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
+                    view.ColumnHeadersHeight = headerLines * (view.ColumnHeadersDefaultCellStyle.Font ?? view.Font).Height + 8;
                 }
                 var clickAction = band == null ? CellClickAction.Edit : band.CellClickActionResolved();
                 view.SelectionMode = clickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
