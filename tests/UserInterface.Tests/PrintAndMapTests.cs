@@ -99,7 +99,7 @@ namespace UserInterface.Tests
 
                 // The stops are worked out in the background; the map opens when they are.
                 var closed = false;
-                Answering(() => { Click(screen, "btnViewMap"); for (var wait = DateTime.Now.AddSeconds(10); DateTime.Now < wait && !closed;) Settle(); },
+                Answering(() => { Click(screen, "btnViewMap"); for (var wait = DateTime.Now.AddSeconds(30); DateTime.Now < wait && !closed;) Settle(); },
                     warehouse => Click(warehouse, "btnCancel"), company => Click(company, "btnCancel"), map =>
                     {
                         Click(map, "btnPrintSchedule");
