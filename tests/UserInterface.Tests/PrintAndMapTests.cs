@@ -97,15 +97,21 @@ namespace UserInterface.Tests
                 machines[1].Cells["Restock?"].Value = true;
                 machines[2].Cells["Restock?"].Value = true;
 
-                // The stops are worked out in the background; the map opens when they are.
+                // The stops are worked out in the background; the map opens when they are. The fixture's closer, free again
+                // while the map (the last dialog) is answered, leaves the map to its answer.
                 var closed = false;
-                Answering(() => { Click(screen, "btnViewMap"); for (var wait = DateTime.Now.AddSeconds(30); DateTime.Now < wait && !closed;) Settle(); },
-                    warehouse => Click(warehouse, "btnCancel"), company => Click(company, "btnCancel"), map =>
-                    {
-                        Click(map, "btnPrintSchedule");
-                        Click(map, "btnClose");
-                        closed = true;
-                    });
+                ServerFixture.LeftOpen.Add(typeof(RouteServiceMapForm));
+                try
+                {
+                    Answering(() => { Click(screen, "btnViewMap"); for (var wait = DateTime.Now.AddSeconds(30); DateTime.Now < wait && !closed;) Settle(); },
+                        warehouse => Click(warehouse, "btnCancel"), company => Click(company, "btnCancel"), map =>
+                        {
+                            Click(map, "btnPrintSchedule");
+                            Click(map, "btnClose");
+                            closed = true;
+                        });
+                }
+                finally { ServerFixture.LeftOpen.Remove(typeof(RouteServiceMapForm)); }
 
                 var tables = AssertShown(ServerFixture.Main().MdiChildren.OfType<RouteStopsPrintForm>().Single());
                 Assert.Equal(new[] { "Acme Offices", "Lakeside Hospital" }, Column(tables, "Description"));
