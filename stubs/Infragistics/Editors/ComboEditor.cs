@@ -120,7 +120,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (old != null && valueList.FindByDataValue(old) != null) Value = old;
             else
             {
-                if (freeValue != null && base.DropDownStyle != ComboBoxStyle.DropDownList) { syncing = true; Text = freeValue.ToString(); syncing = false; }
+                if (freeValue != null && base.DropDownStyle != ComboBoxStyle.DropDownList) { syncing = true; Text = null; syncing = false; }
                 if (was != -1) RaiseChanged();
             }
         }
@@ -161,8 +161,9 @@ namespace Infragistics.Win.UltraWinEditors
             set { if (value >= base.Items.Count) value = -1; if (value != base.SelectedIndex) freeValue = null; if (value < 0 && base.SelectedIndex >= 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) { base.SelectedIndex = -1; Text = null; } else base.SelectedIndex = value; }
         }
 
-        /// <summary>DataValue of the selected item; a value given that no item holds, as given (until other text or an item
-        /// is chosen); for a free-typed text, the text; setting it selects the matching item.</summary>
+        /// <summary>DataValue of the selected item; a value given that no item holds, as given (until a text is typed or an
+        /// item chosen), shown as nothing chosen (the control's text blank); for a free-typed text, the text; setting it
+        /// selects the matching item.</summary>
         [Bindable(true)]
         public object Value
         {
@@ -181,7 +182,7 @@ namespace Infragistics.Win.UltraWinEditors
                 {
                     freeValue = null;
                     base.SelectedIndex = -1;
-                    if (base.DropDownStyle != ComboBoxStyle.DropDownList) Text = value == null || value is DBNull ? null : value.ToString();
+                    if (base.DropDownStyle != ComboBoxStyle.DropDownList) Text = value as string;
                     freeValue = value is DBNull || value is string ? null : value;
                     if (lastIndex != -1) { lastIndex = -1; RaiseChanged(); }
                 }
@@ -206,7 +207,7 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (!syncing && freeValue != null && Text != freeValue.ToString()) freeValue = null;
+            if (!syncing && freeValue != null && !string.IsNullOrEmpty(Text)) freeValue = null;
             // Typing a text that is no item changes Value (to the text); texts set by code or resources do not raise.
             if (!syncing && Focused && base.SelectedIndex < 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) ValueChanged?.Invoke(this, EventArgs.Empty);
         }
