@@ -1,11 +1,13 @@
 // Stand-in for the Infragistics Windows Forms library (Infragistics.Win.UltraWinChart, Infragistics.UltraChart.*): a chart
-// control keeping its data source and settings, drawing a plain column or pie chart of the bound table's numbers.
+// control keeping its data source and settings, drawing a plain column or pie chart of the bound table's numbers, with the
+// value axis's labels and the legend where the chart turns them on.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.UltraChart.Resources.Appearance;
@@ -319,6 +321,7 @@ namespace Infragistics.Win.UltraWinChart
             }
             var cols = ValueColumns(t);
             bool pie = ChartType == ChartType.PieChart || ChartType == ChartType.PieChart3D || ChartType == ChartType.DoughnutChart || ChartType == ChartType.DoughnutChart3D;
+            if (Legend.Visible) area = DrawLegend(g, area, pie ? Enumerable.Range(0, t.Rows.Count).Select(r => RowLabel(t, r)).ToList() : cols.Select(c => t.Columns[c].ColumnName).ToList());
             area.Inflate(-10, -10);
             if (area.Width <= 0 || area.Height <= 0) return;
             if (pie)
@@ -342,6 +345,22 @@ namespace Infragistics.Win.UltraWinChart
             double max = 0;
             foreach (DataRow r in t.Rows) foreach (var c in cols) if (!(r[c] is DBNull)) max = Math.Max(max, Convert.ToDouble(r[c]));
             if (max <= 0) max = 1;
+            double step = NiceStep(max / 5);
+            max = Math.Ceiling(max / step) * step;
+            if (Axis.Y.Visible && Axis.Y.Labels.Visible)
+            {
+                // The value axis: a label (in the axis's format) and a grid line at each step, in the axis's width at the left.
+                int yw = Axis.Y.Extent > 0 ? Axis.Y.Extent : 30, baseY = area.Bottom - Font.Height - 4;
+                var labels = Axis.Y.Labels;
+                for (double v = 0; v <= max + step / 2; v += step)
+                {
+                    int y = baseY - (int)((baseY - area.Y) * v / max);
+                    if (Axis.Y.MajorGridLines.Visible) using (var pen = new Pen(Axis.Y.MajorGridLines.Color) { DashStyle = (DashStyle)Axis.Y.MajorGridLines.DrawStyle }) g.DrawLine(pen, area.X + yw, y, area.Right, y);
+                    TextRenderer.DrawText(g, AxisLabel(labels.ItemFormatString, v), labels.Font ?? Font, new Rectangle(area.X, y - Font.Height / 2, yw - 4, Font.Height), labels.FontColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+                }
+                area.X += yw;
+                area.Width -= yw;
+            }
             int groups = t.Rows.Count, perGroup = cols.Count;
             float gw = (float)area.Width / groups, bw = Math.Max(1, gw * 0.8f / perGroup);
             for (int row = 0; row < groups; row++)
@@ -359,6 +378,44 @@ namespace Infragistics.Win.UltraWinChart
                 }
                 if (Axis.X.Labels.Visible) TextRenderer.DrawText(g, RowLabel(t, row), Axis.X.Labels.Font ?? Font, new Rectangle((int)(area.X + row * gw), area.Bottom - Font.Height, (int)gw, Font.Height), Axis.X.Labels.FontColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.EndEllipsis);
             }
+        }
+
+        /// <summary>A round step (1, 2 or 5 times a power of ten) of at least raw.</summary>
+        static double NiceStep(double raw)
+        {
+            var p = Math.Pow(10, Math.Floor(Math.Log10(raw)));
+            var f = raw / p;
+            return (f <= 1 ? 1 : f <= 2 ? 2 : f <= 5 ? 5 : 10) * p;
+        }
+
+        /// <summary>An axis label: the format with its &lt;DATA_VALUE&gt; or &lt;DATA_VALUE:format&gt; given the value.</summary>
+        static string AxisLabel(string format, double value) => string.IsNullOrEmpty(format) ? value.ToString() :
+            System.Text.RegularExpressions.Regex.Replace(format, "<DATA_VALUE(?::([^>]*))?>", m => value.ToString(m.Groups[1].Success ? m.Groups[1].Value : null));
+
+        /// <summary>Draws the legend (each series' colour and name) in its share of the area at its location; gives the area left.</summary>
+        Rectangle DrawLegend(Graphics g, Rectangle area, List<string> names)
+        {
+            var font = Legend.Font ?? Font;
+            bool side = Legend.Location == LegendLocation.Left || Legend.Location == LegendLocation.Right;
+            int span = Math.Max((side ? area.Width : area.Height) * Legend.SpanPercentage / 100, font.Height + 8);
+            var box = Legend.Location == LegendLocation.Top ? new Rectangle(area.X, area.Y, area.Width, span)
+                : Legend.Location == LegendLocation.Bottom ? new Rectangle(area.X, area.Bottom - span, area.Width, span)
+                : Legend.Location == LegendLocation.Left ? new Rectangle(area.X, area.Y, span, area.Height)
+                : new Rectangle(area.Right - span, area.Y, span, area.Height);
+            int x = box.X + 4, y = box.Y + 4, h = font.Height;
+            for (int i = 0; i < names.Count; i++)
+            {
+                int w = h + 4 + TextRenderer.MeasureText(names[i], font).Width;
+                if (!side && x > box.X + 4 && x + w > box.Right) { x = box.X + 4; y += h + 2; }
+                using (var b = new SolidBrush(SeriesColor(i, names.Count))) g.FillRectangle(b, x, y, h, h);
+                TextRenderer.DrawText(g, names[i], font, new Rectangle(x + h + 4, y, box.Right - x - h - 4, h), Legend.FontColor, TextFormatFlags.EndEllipsis);
+                if (side) y += h + 2; else x += w + 12;
+            }
+            if (Legend.Location == LegendLocation.Top) { area.Y += span; area.Height -= span; }
+            else if (Legend.Location == LegendLocation.Bottom) area.Height -= span;
+            else if (Legend.Location == LegendLocation.Left) { area.X += span; area.Width -= span; }
+            else area.Width -= span;
+            return area;
         }
 
         protected override void OnMouseClick(MouseEventArgs e)
