@@ -41,6 +41,8 @@ namespace Microsoft.Reporting.WinForms
         /// <summary>Data set name -> (field name -> data field name).</summary>
         public readonly Dictionary<string, Dictionary<string, string>> DataSets = new Dictionary<string, Dictionary<string, string>>(StringComparer.Ordinal);
         public readonly List<string> Parameters = new List<string>();
+        /// <summary>The parameters the definition hides from the viewer's parameter area (used only in its body).</summary>
+        public readonly HashSet<string> HiddenParameters = new HashSet<string>(StringComparer.Ordinal);
         public readonly List<DefinitionTable> Tables = new List<DefinitionTable>();
         public readonly List<DefinitionSubreport> Subreports = new List<DefinitionSubreport>();
 
@@ -71,7 +73,10 @@ namespace Microsoft.Reporting.WinForms
                 definition.DataSets[(string)ds.Attribute("Name")] = fields;
             }
             foreach (XElement p in All(doc.Root, "ReportParameter"))
+            {
                 definition.Parameters.Add((string)p.Attribute("Name"));
+                if (string.Equals(Child(p, "Hidden"), "true", StringComparison.OrdinalIgnoreCase)) definition.HiddenParameters.Add((string)p.Attribute("Name"));
+            }
             foreach (XElement t in All(doc.Root, "Tablix"))
             {
                 List<string[]> rows = All(t, "TablixRow")

@@ -318,11 +318,11 @@ namespace Microsoft.Reporting.WinForms
             return text == null ? null : Definition.Parse(text);
         }
 
-        /// <summary>The parameters shown: with a definition, those it declares, in its order.</summary>
+        /// <summary>The parameters shown: with a definition, those it declares and does not hide, in its order.</summary>
         internal IEnumerable<ReportParameter> ShownParameters()
         {
             Definition d = Definition;
-            return d == null ? parameters.Values : d.Parameters.Where(parameters.ContainsKey).Select(p => parameters[p]);
+            return d == null ? parameters.Values : d.Parameters.Where(p => parameters.ContainsKey(p) && !d.HiddenParameters.Contains(p)).Select(p => parameters[p]);
         }
 
         /// <summary>The report as text lines: its name, its parameters, then each table's name, columns and rows.</summary>
