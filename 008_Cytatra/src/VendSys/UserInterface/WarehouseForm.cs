@@ -9,8 +9,14 @@ namespace Cytatra.VendSys.UserInterface
     /// </summary>
     public class WarehouseForm : DescriptionListForm<DataRow>
     {
+        /// <summary>The warehouse table holds more than this screen edits: the list shows the description and active flag only.</summary>
         public WarehouseForm() : base("Warehouses", "gridWarehouses", "Error loading warehouses")
         {
+            grid.InitializeLayout += (s, e) =>
+            {
+                foreach (var column in e.Layout.Bands[0].Columns)
+                    column.Hidden = column.Key != "Description" && column.Key != "Active";
+            };
         }
 
         protected override object LoadRecords(bool includeInactive) => ClientProxy.Instance.GetWarehouses(includeInactive, false, false);
