@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Reports;
 using Cytatra.VendSys.Model.Requests;
 using Cytatra.VendSys.WebServiceProxy.ServiceRef;
@@ -123,7 +124,9 @@ namespace VendSysServer
         /// last); each period's label its first and last day.</summary>
         static AccountSalesTrendModel GetAccountSalesTrendReport(object[] args)
         {
-            var periods = Enumerable.Range(0, 3).Select(n => (int)args[4] == 4 ? (((DateTime)args[5 + 2 * n]).Date, ((DateTime)args[6 + 2 * n]).Date) : Period((int)args[4], (DateTime)args[3], n)).ToList();
+            // The screen's period type is the model's PeriodType (1 Monthly, 2 Weekly): Period() takes a month as 2 and a week as 1.
+            var type = (int)args[4] == (int)PeriodType.Monthly ? 2 : (int)args[4] == (int)PeriodType.Weekly ? 1 : (int)args[4];
+            var periods = Enumerable.Range(0, 3).Select(n => type == 4 ? (((DateTime)args[5 + 2 * n]).Date, ((DateTime)args[6 + 2 * n]).Date) : Period(type, (DateTime)args[3], n)).ToList();
             var labels = periods.Select(p => p.Item1.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + " - " + p.Item2.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)).ToList();
             return new AccountSalesTrendModel
             {

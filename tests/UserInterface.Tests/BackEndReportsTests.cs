@@ -48,7 +48,7 @@ namespace UserInterface.Tests
         [InlineData("mniTenPeriodRouteSalesReport", "Period1", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dtpToDate=2026-12-14", "0,50", "dtpToDate=2026-12-05;optPeriodType=2", "32.5,0")]
         [InlineData("mniWarehouseVarianceReport", "ExpectedValue", "cmbWarehouse=1;dtpToDate=2026-12-14", "22.50", "dtpToDate=2026-11-30;optPeriodType=2", "25.00")]
         [InlineData("toolDailyOperations", "Stops", "cmbWarehouse=1;cmbRoute=1;dtpServiceDate=2026-12-01", "2", "dtpServiceDate=2026-12-14", "1")]
-        [InlineData("mniAccountSalesTrendReport", "Period1", "cmbRegion=1;cmbWarehouse=1;optPeriodType=1;dtpToDate=2026-12-14", "0,50|12/08/2026 - 12/14/2026", "optPeriodType=2", "12.5,50|11/15/2026 - 12/14/2026")]
+        [InlineData("mniAccountSalesTrendReport", "Period1", "cmbRegion=1;cmbWarehouse=1;optPeriodType=1;dtpToDate=2026-12-14", "12.5,50|11/15/2026 - 12/14/2026", "optPeriodType=2", "0,50|12/08/2026 - 12/14/2026")]
         public void ReportAnswersFromTheRowsOfItsDates(string handler, string column, string criteria1, string expected1, string criteria2, string expected2)
         {
             FromHandler(handler, screen =>
