@@ -213,8 +213,12 @@ namespace VendSysServer
             DateTime from = ((DateTime)args[5]).Date, to = ((DateTime)args[6]).Date;
             var rows = plans.Rows.Cast<DataRow>().Where(r => ids.All(f => Equals(r[f.column], f.id) || (f.column == "RouteId" || f.column == "TechnicianId") && r.IsNull(f.column)) &&
                 (Equals(args[7], true) || !r.IsNull("NextServiceDate") && (DateTime)r["NextServiceDate"] >= from && (DateTime)r["NextServiceDate"] < to.AddDays(1))).ToArray();
-            return (List<Cytatra.VendSys.Model.ServiceCall.PreventativeMaintenanceScheduleModel>)Answer(typeof(List<Cytatra.VendSys.Model.ServiceCall.PreventativeMaintenanceScheduleModel>),
+            var answer = (List<Cytatra.VendSys.Model.ServiceCall.PreventativeMaintenanceScheduleModel>)Answer(typeof(List<Cytatra.VendSys.Model.ServiceCall.PreventativeMaintenanceScheduleModel>),
                 plans, rows, "PreventativeMaintenanceSchedule", (r, t) => true, new string[0]);
+            // A plan without a schedule of its own carries its machine's (Asset), none scheduled (".......") for a machine without one.
+            foreach (var plan in answer.Where(p => p.Schedule == null))
+                plan.Schedule = Rows("Asset").Where(a => Equals(a["Id"], plan.AssetId)).Select(a => Value<string>(a, "Schedule")).FirstOrDefault() ?? ".......";
+            return answer;
         }
 
         /// <summary>
