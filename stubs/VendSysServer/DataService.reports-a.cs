@@ -32,8 +32,8 @@ namespace VendSysServer
         static List<T> ReportRows<T>(string tableName, List<KeyValuePair<string, object>> criteria, string dateColumn)
         {
             var table = Table(tableName);
-            var from = criteria.Where(c => c.Key == "fromDate" || c.Key == "from").Select(c => c.Value as DateTime?).FirstOrDefault();
-            var to = criteria.Where(c => c.Key == "toDate" || c.Key == "to").Select(c => c.Value as DateTime?).FirstOrDefault();
+            var from = criteria.Where(c => string.Equals(c.Key, "fromDate", StringComparison.OrdinalIgnoreCase) || c.Key == "from").Select(c => c.Value as DateTime?).FirstOrDefault();
+            var to = criteria.Where(c => string.Equals(c.Key, "toDate", StringComparison.OrdinalIgnoreCase) || c.Key == "to").Select(c => c.Value as DateTime?).FirstOrDefault();
             return table.Rows.Cast<DataRow>().Where(r => criteria.All(c => Matches(r, c.Key, c.Value, table)) &&
                 (dateColumn == null || r.IsNull(dateColumn) || (from == null || (DateTime)r[dateColumn] >= from.Value.Date) && (to == null || (DateTime)r[dateColumn] < to.Value.Date.AddDays(1))))
                 .Select(r => (T)ToModel(typeof(T), r)).ToList();
@@ -43,6 +43,28 @@ namespace VendSysServer
         static ConsolidatedCashReport GetConsolidatedCashReport(object[] args)
         {
             return new ConsolidatedCashReport { LineItems = ReportRows<ConsolidatedCashReportLineItem>("ConsolidatedCashReportLineItem", Criteria("GetConsolidatedCashReport", args), "TransactionDate") };
+        }
+
+        /// <summary>The routes of the warehouse (ConsolidatedRouteReport) serviced within the dates (the call names them FromDate, ToDate).</summary>
+        static List<ConsolidatedRouteReportLineItem> GetConsolidatedRouteReport(object[] args) =>
+            ReportRows<ConsolidatedRouteReportLineItem>("ConsolidatedRouteReport", Criteria("GetConsolidatedRouteReport", args), "ServiceDate");
+
+        /// <summary>The warehouse's (and route's) restocks (CashSummaryReport_1) whose date of the option asked (0 collected, 1 counted,
+        /// 2 deposited) lies within the dates, under their routes (CashSummaryReport) with the restocks' totals.</summary>
+        static DataSet GetCashSummaryReport(object[] args)
+        {
+            var criteria = Criteria("GetCashSummaryReport", args).Where(c => !(c.Value is DateTime)).ToList();
+            var dated = new[] { "DateCollected", "DateCounted", "DateDeposited" }[(byte)args[7]];
+            Func<DataRow, DataTable, bool> matches = (r, t) => criteria.All(c => Matches(r, c.Key, c.Value, t)) &&
+                (!t.Columns.Contains(dated) || !r.IsNull(dated) && (DateTime)r[dated] >= ((DateTime)args[2]).Date && (DateTime)r[dated] < ((DateTime)args[3]).Date.AddDays(1));
+            var restocks = Rows("CashSummaryReport_1").Where(r => matches(r, r.Table)).ToList();
+            var routes = Table("CashSummaryReport").Clone();
+            foreach (var route in Rows("CashSummaryReport").Where(r => matches(r, r.Table) && restocks.Any(s => Equals(s["RouteId"], r["RouteId"]))))
+            {
+                var row = routes.Rows.Add(route.ItemArray);
+                foreach (var column in new[] { "TotalCash", "CardSales", "TestVends" }) row[column] = restocks.Where(s => Equals(s["RouteId"], route["RouteId"])).Sum(s => Value<decimal>(s, column));
+            }
+            return (DataSet)Answer(typeof(DataSet), Table("CashSummaryReport"), routes.Rows.Cast<DataRow>().ToArray(), "CashSummaryReport", matches, new string[0]);
         }
 
         /// <summary>The machines' usage (AssetIngredientUsageVarianceReport) within the dates, each with its products' lines

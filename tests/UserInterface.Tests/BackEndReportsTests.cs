@@ -27,7 +27,7 @@ namespace UserInterface.Tests
         /// <summary>Sets the criteria as the report tests of group A do ("control=value;...", a date range as "from..to"), runs the
         /// report and gives the column's values: its grid's rows, else each data source handed to the viewer that has the column
         /// (its values joined by ",", the sources by "|").</summary>
-        static string Run(Form screen, string criteria, string column)
+        internal static string Run(Form screen, string criteria, string column)
         {
             ReportsATests.SetCriteria(screen, criteria);
             Screens.Run(screen);

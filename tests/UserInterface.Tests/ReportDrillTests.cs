@@ -62,7 +62,7 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>Grouped by route, each route holds its accounts, each account its machines, each machine its products; the print
+        /// <summary>Central's review grouped by route: each route holds its accounts, each account its machines, each machine its products; the print
         /// lists the accounts.</summary>
         [Fact]
         public void AccountReviewNestsAccountsMachinesAndProductsUnderTheirRoute()
@@ -71,6 +71,7 @@ namespace UserInterface.Tests
             FromMenu("mniAccountReview", screen =>
             {
                 Find<CheckBox>(screen, "chkGroupByRoute").Checked = true;
+                Set(screen, "cmbRegion", 1);
 
                 var route = Run(screen).Cast<UltraGridRow>().Single(r => Equals(r.Cells["Route"].Value, "Route 101"));
                 var account = route.ChildBands[0].Rows.Single();
