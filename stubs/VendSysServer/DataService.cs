@@ -419,8 +419,8 @@ namespace VendSysServer
                 foreach (var value in values) saved[value.Key] = value.Value == null ? DBNull.Value : value.Value is Enum ? Convert.ToInt32(value.Value) : value.Value;
                 return code;
             }
-            // A table without a key of its own (GLAccountRegion, MachineCashMeterEntry) names a row by its ids: a save updates the row with the same ids.
-            // (and keeps doing so once the key column below is added: the second save of a reading updates it too).
+            // A table without a key of its own (GLAccountRegion) names a row by its ids: a save updates the row with the same ids.
+            // (and keeps doing so once the key column below is added: the second save of a record updates it too).
             var byIds = !table.Columns.Contains(key) || table.Columns[key].ExtendedProperties.Contains("ByIds");
             // A text (SageSetup's ApplicationId) is a value of the record, not an id naming a row.
             var ids = !byIds ? new List<KeyValuePair<string, object>>() : values.Where(v => v.Key.EndsWith("Id") && v.Value != null && !(v.Value is string) && table.Columns.Contains(v.Key)).ToList();

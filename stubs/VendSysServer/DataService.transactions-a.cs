@@ -996,5 +996,35 @@ namespace VendSysServer
             list("InvTransferCategory", Rows("InvTransferCategory").Where(c => Value<bool>(c, purchase ? "IsPurchaseCategory" : "IsSalesCategory")).Select(r => (Value<int>(r, "Id"), Value<string>(r, "Description"))));
             return set;
         }
+
+        /// <summary>
+        /// The route's machines (the MachineCashMeterEntry rows without a MeterReadDate), each as its reading of the date (its row of
+        /// that MeterReadDate) when one was saved.
+        /// </summary>
+        static DataSet GetMachineCashMeterEntry(object[] args)
+        {
+            var readings = Table("MachineCashMeterEntry");
+            var date = ((DateTime)args[2]).Date;
+            var answer = readings.Clone();
+            foreach (var machine in readings.Rows.Cast<DataRow>().Where(r => r.IsNull("MeterReadDate") && Equals(r["RouteId"], args[1])))
+                answer.ImportRow(readings.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["AssetId"], machine["AssetId"]) && Equals(r["MeterReadDate"], date)) ?? machine);
+            answer.Columns.Remove("MeterReadDate");
+            var set = new DataSet("NewDataSet");
+            set.Tables.Add(answer);
+            return set;
+        }
+
+        /// <summary>A machine's reading of the date: its row of that MeterReadDate, the first time a copy of the machine's row. Answers the route's readings.</summary>
+        static DataSet SaveMachineCashMeterEntry(object[] args)
+        {
+            var readings = Table("MachineCashMeterEntry");
+            var date = ((DateTime)args[2]).Date;
+            var machine = readings.Rows.Cast<DataRow>().First(r => r.IsNull("MeterReadDate") && Equals(r["AssetId"], args[1]));
+            var reading = readings.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["AssetId"], args[1]) && Equals(r["MeterReadDate"], date)) ?? readings.Rows.Add(machine.ItemArray);
+            reading["MeterReadDate"] = date;
+            foreach (var (column, i) in new[] { ("CashMeter", 3), ("Sales", 4), ("Reset", 5), ("LastMeterReadDate", 6), ("NextMeterReadDate", 7) })
+                reading[column] = args[i] ?? DBNull.Value;
+            return GetMachineCashMeterEntry(new[] { args[0], machine["RouteId"], date });
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the VendSys back-end server: the operations of the route transactions, reconciliations, sales
-// prints, rental billing, tax codes, the account centre and the food reports whose answers the generic ones cannot
-// give (a keyed save of its arguments, a model built from several tables). Each works from the data set's tables.
+// prints, rental billing, tax codes, the account centre, the food reports and the markets' accounts whose answers
+// the generic ones cannot give (a keyed save of its arguments, a model built from several tables). Each works from
+// the data set's tables.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -160,17 +161,33 @@ namespace VendSysServer
             return id;
         }
 
+        /// <summary>A market stored as any record (with its assets), its Account the name of its account (MarketAccountId), which the market list shows.</summary>
+        static int SaveMarket(object[] args)
+        {
+            var market = (Cytatra.VendSys.Model.TheMarket.Market)args[1];
+            market.Account = Rows("Account").Where(a => Value<int>(a, "Id") == market.MarketAccountId).Select(a => Value<string>(a, "Description")).FirstOrDefault();
+            var id = (int)Store(Table("Market"), ModelValues(market), market);
+            StoreLists("Market", market, id);
+            return id;
+        }
+
         /// <summary>
         /// A route or stock-count transfer as the transfer screens read it: the saved one of the id (its InvTransfer row and
-        /// InvTransferDetail lines), else a new one of the kind for the route (or warehouse); its products are the warehouse's,
-        /// with their categories, packages, the sources and destinations of the kind, the kinds, statuses, sections and categories.
+        /// InvTransferDetail lines; for id 0, the stock count saved for the route or warehouse and date), else a new one of the kind
+        /// for the route (or warehouse); its products are the warehouse's, with their categories, packages, the sources and
+        /// destinations of the kind, the kinds, statuses, sections and categories.
         /// </summary>
         static DataSet GetInvTransfer(object[] args)
         {
             int id = (int)args[1];
-            var saved = Rows("InvTransfer").FirstOrDefault(r => Value<int>(r, "Id") == id && id > 0);
-            var kind = saved != null ? Value<int>(saved, "TransferType") : (int?)args[2] ?? 0;
             var routeId = (int?)args[3] ?? 0;
+            // Id 0 of a stock count asks for the count of the route (or, with none, the warehouse) and date: the one saved (not deleted), else a new one.
+            var count = id == 0 && ((int?)args[2] == (int)Cytatra.VendSys.Model.Enums.TransferType.RouteStockCount || (int?)args[2] == (int)Cytatra.VendSys.Model.Enums.TransferType.WarehouseStockCount);
+            var saved = Rows("InvTransfer").FirstOrDefault(r => Value<int>(r, "Id") == id && id > 0 || count && Value<int>(r, "TransferType") == (int)args[2] &&
+                Value<DateTime?>(r, "TransferDate")?.Date == ((DateTime?)args[8] ?? DateTime.Today).Date && Value<int>(r, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Deleted &&
+                Value<int>(r, "Source_RouteId") == routeId && (routeId > 0 || Value<int>(r, "Source_WarehouseId") == ((int?)args[4] ?? 0)));
+            if (saved != null) id = Value<int>(saved, "Id");
+            var kind = saved != null ? Value<int>(saved, "TransferType") : (int?)args[2] ?? 0;
             var route = Rows("Route").FirstOrDefault(r => Value<int>(r, "Id") == (saved != null ? Value<int?>(saved, "Source_RouteId") ?? Value<int>(saved, "Dest_RouteId") : routeId));
             var warehouseId = saved != null ? Value<int?>(saved, "Source_WarehouseId") ?? Value<int?>(saved, "Dest_WarehouseId") ?? Value<int>(route, "WarehouseId")
                 : route != null ? Value<int>(route, "WarehouseId") : (int?)args[4] ?? 0;
@@ -303,7 +320,7 @@ namespace VendSysServer
 
         /// <summary>
         /// A transfer screen's changes: its InvTransfer row is stored by its id (a new one gets the next), each changed Product
-        /// row as the transfer's InvTransferDetail line of that product (a new line, of a negative id, gets the next id).
+        /// row of a line id or a quantity as the transfer's InvTransferDetail line of that product (a new line, of a negative id, gets the next id).
         /// </summary>
         static Cytatra.VendSys.Model.Responses.SaveInvTransferResponse SaveInvTransfer(object[] args)
         {
@@ -322,7 +339,9 @@ namespace VendSysServer
             foreach (var (name, type) in new[] { ("InvTransferDetailId", typeof(int)), ("InvTransferId", typeof(int)), ("ProductId", typeof(int)), ("Qty", typeof(int)), ("EachQty", typeof(int)),
                 ("ProductPackageId", typeof(int)), ("ProductLot", typeof(string)), ("ProductTemp", typeof(decimal)) })
                 if (!lines.Columns.Contains(name)) lines.Columns.Add(name, type);
-            foreach (var product in changes.Tables["Product"]?.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted) ?? Enumerable.Empty<DataRow>())
+            // A row without a line id or a quantity (a product of a new count that was not counted) is no line.
+            foreach (var product in changes.Tables["Product"]?.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted &&
+                (Value<int>(r, "InvTransferDetailId") != 0 || Value<int?>(r, "Qty") != null || Value<int?>(r, "EachQty") != null)) ?? Enumerable.Empty<DataRow>())
             {
                 var oldId = Value<int>(product, "InvTransferDetailId");
                 var line = new Dictionary<string, object> { { "InvTransferId", id }, { "ProductId", product["Id"] }, { "InvTransferDetailId", oldId > 0 ? (object)oldId : null } };
