@@ -191,7 +191,7 @@ namespace VendSysServer
             var accounts = Table("Account").Rows.Cast<DataRow>();
             var assets = data.Tables["MarketAsset"]?.Rows.Cast<DataRow>() ?? new DataRow[0];
             return (data.Tables["Market"]?.Rows.Cast<DataRow>() ?? new DataRow[0])
-                .Where(r => (Equals(args[1], true) || !Equals(r["Active"], false)) && (regionId <= 0 || accounts.Any(a => Equals(a["Id"], r["AccountId"]) && Equals(a["RegionId"], regionId))))
+                .Where(r => (Equals(args[1], true) || !Equals(r["Active"], false)) && (regionId <= 0 || accounts.Any(a => Equals(a["Id"], r["MarketAccountId"]) && Equals(a["RegionId"], regionId))))
                 .Select(r =>
                 {
                     var market = (Cytatra.VendSys.Model.TheMarket.Market)ToModel(typeof(Cytatra.VendSys.Model.TheMarket.Market), r);

@@ -74,9 +74,9 @@ namespace UserInterface.Tests
             }
         }
 
-        /// <summary>Two markets, of accounts A200 and A100, each saved once, show their accounts in the list opened again.</summary>
+        /// <summary>Two markets, of accounts A200 and A100, each saved once, show their accounts in the list opened again for their region.</summary>
         [Fact]
-        public void MicromarketsListShowsEachMarketsAccount()
+        public void MicromarketsListShowsEachMarketsAccountInItsRegion()
         {
             FromHandler("mniMicromarkets", screen =>
             {
@@ -92,8 +92,12 @@ namespace UserInterface.Tests
                     Assert.True(ServerFixture.Messages.Count == 0, Messages);
                 }
             });
-            FromHandler("mniMicromarkets", screen => Assert.Equal(new object[] { "A200 Lakeside Hospital", "A100 Acme Offices" }, Grid(screen, "grdMicromarkets").Rows
-                .Where(r => Convert.ToString(r.Cells["MarketNumber"].Value).StartsWith("MM400")).Select(r => r.Cells["Account"].Value)));
+            FromHandler("mniMicromarkets", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Assert.Equal(new object[] { "A200 Lakeside Hospital", "A100 Acme Offices" }, Grid(screen, "grdMicromarkets").Rows
+                    .Where(r => Convert.ToString(r.Cells["MarketNumber"].Value).StartsWith("MM400")).Select(r => r.Cells["Account"].Value));
+            });
         }
     }
 }
