@@ -563,7 +563,8 @@ namespace VendSysServer
 
         /// <summary>
         /// The production planned for the warehouse's production date: a plan a production line (FoodProductionLine), each holding
-        /// a line a product ordered of it (of the account, null or 0: all) with the adjusted quantity, baskets, allergens and use-by date (FoodProduct).
+        /// a line a product ordered of it (of the account, null or 0: all) with the adjusted quantity, baskets, allergens and use-by date (FoodProduct)
+        /// and the food orders it is made for.
         /// </summary>
         static List<Cytatra.VendSys.Model.Commissary.FoodProductionModel> GetFoodProductionPlanner(object[] args)
         {
@@ -583,6 +584,8 @@ namespace VendSysServer
                             FoodProductionLineId = line.Key, FoodProductionLineDescription = line.First()["ProductionLine"] as string, ProductId = product.Key, ProductDescription = (string)product.First()["Product"],
                             ProductNumber = product.First()["Number"] as string, Qty = qty, Baskets = (qty + perBasket - 1) / perBasket, Allergens = FoodProductValue(product.Key, "Allergens") as string,
                             ProductionOrder = order + 1, Include = true, UseByDate = productionDate.AddDays(Convert.ToInt32(FoodProductValue(product.Key, "ShelfLifeDays") ?? 0)),
+                            FoodOrderDetails = product.Select(r => new Cytatra.VendSys.Model.Food.FoodOrderDetailModel { FoodOrderId = (int)r["FoodOrderId"], DeliveryDate = (DateTime)r["DeliveryDate"],
+                                RouteId = (int)r["RouteId"], ProductId = product.Key, Number = r["OrderFor"] as string, OrderQty = (int)r["OrderQty"], AdjustedQty = (int)r["AdjustedQty"] }).ToList(),
                         };
                     }).ToList(),
                 }).ToList();
@@ -592,6 +595,7 @@ namespace VendSysServer
             {
                 var detail = (Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel)ToModel(typeof(Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel), r);
                 foreach (var time in PlannedTimes) typeof(Cytatra.VendSys.Model.Commissary.FoodProductionDetailModel).GetProperty(time).SetValue(detail, r[time] is DBNull ? null : r[time]);
+                detail.FoodOrderDetails = ordered.SelectMany(l => l.FoodProductionDetails).FirstOrDefault(d => d.ProductId == detail.ProductId)?.FoodOrderDetails;
                 return detail;
             }).ToList();
             if (saved.Count == 0 || accountId > 0) return ordered;
