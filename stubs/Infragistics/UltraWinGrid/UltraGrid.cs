@@ -48,6 +48,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellEndEdit += View_CellEndEdit;
             view.EditingControlShowing += View_EditingControlShowing;
             view.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
+            view.CellContentClick += View_CellContentClick;
             view.CellPainting += View_CellPainting;
             view.CurrentCellChanged += View_CurrentCellChanged;
             view.CellToolTipTextNeeded += (s, e) => { var c = CellAt(e.RowIndex, e.ColumnIndex); if (c != null) e.ToolTipText = c.ToolTipText ?? c.Row.ToolTipText ?? e.ToolTipText; };
@@ -443,10 +444,24 @@ namespace Infragistics.Win.UltraWinGrid
             if (!view.IsCurrentCellDirty) return;
             // Text edits raise CellChange as the text changes; a check box changes (and commits) at once.
             if (!(view.CurrentCell is DataGridViewCheckBoxCell)) return;
+            RaiseCheckChange();
+            view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        /// <summary>Mono's check box cell takes a click's tick without telling the view it is dirty: the tick is committed on the
+        /// click all the same, by ending its edit (Mono commits an edit again as it ends).</summary>
+        void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (!(view.CurrentCell is DataGridViewCheckBoxCell c) || !view.IsCurrentCellInEditMode || c.RowIndex != e.RowIndex || c.ColumnIndex != e.ColumnIndex || Equals(c.EditedFormattedValue, c.FormattedValue)) return;
+            RaiseCheckChange();
+            view.EndEdit();
+        }
+
+        void RaiseCheckChange()
+        {
             var cell = CellAt(view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
             if (IsInEditMode) EditText = Convert.ToString(view.CurrentCell.EditedFormattedValue);
             if (cell != null) CellChange?.Invoke(this, new CellEventArgs(cell));
-            view.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         void View_CellEndEdit(object sender, DataGridViewCellEventArgs e)

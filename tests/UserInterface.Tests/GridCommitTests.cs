@@ -1,0 +1,48 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static UserInterface.Tests.Screens;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issue 41 item 5: a grid's check box ticked by a mouse click is committed at once.</summary>
+    [Collection("Server")]
+    public class GridCommitTests
+    {
+        public GridCommitTests(ServerFixture server)
+        {
+        }
+
+        /// <summary>Two steps of the setup checklist, each changed by a mouse click on its Completed box, are kept when the
+        /// screen is closed straight after (the steps are given their states back after).</summary>
+        [Fact]
+        public void SetupTicksClickedAreKeptOnClosing()
+        {
+            var steps = Server.GetSetupStatus().Phases.SelectMany(p => p.Steps).ToArray();
+            var before = steps.Select(s => s.Completed).ToArray();
+            try
+            {
+                FromHandler("mniVendSysSetup", screen =>
+                {
+                    Settle();
+                    var view = Find<UltraGrid>(screen, "setupGrid").Controls.OfType<DataGridView>().Single();
+                    foreach (var row in new[] { 2, 4 })
+                    {
+                        var cell = view.GetCellDisplayRectangle(view.Columns["Completed"].Index, row, false);
+                        var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+                        foreach (var on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                            typeof(DataGridView).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { click });
+                    }
+                    screen.Close();
+                });
+                Assert.Equal(new[] { before[0], !before[1], !before[2], before[3] }, Server.GetSetupStatus().Phases.SelectMany(p => p.Steps).Select(s => s.Completed));
+            }
+            finally
+            {
+                foreach (var step in steps) Server.SaveSetupStep(step);
+            }
+        }
+    }
+}
