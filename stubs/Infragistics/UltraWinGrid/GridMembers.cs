@@ -1,6 +1,7 @@
 // Stand-in for the Infragistics grid library (Infragistics.Win.UltraWinGrid): further members of the grid's parts
 // (scroll regions, update batching, grid state, band/column/cell/row extras).
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -192,9 +193,14 @@ namespace Infragistics.Win.UltraWinGrid
             var grid = Band?.Layout?.Grid;
             Font font = grid?.Font ?? Control.DefaultFont;
             int w = includeHeader ? TextRenderer.MeasureText(Header.Caption ?? Key ?? "", font).Width : 0;
-            if (grid != null && autoSizeType != PerformAutoSizeType.None && Band.ParentBand == null)
+            if (grid != null && autoSizeType != PerformAutoSizeType.None)
             {
-                var rows = grid.Rows.Where(r => !r.HiddenResolved);
+                // The band's own rows: the root rows, or (a child band's column) the child rows of its band under them.
+                var above = new List<UltraGridBand>();
+                for (var b = Band; b != null; b = b.ParentBand) above.Add(b);
+                IEnumerable<UltraGridRow> Own(IEnumerable<UltraGridRow> shown) => shown.Where(r => !r.HiddenResolved)
+                    .SelectMany(r => r.Band == Band ? new[] { r } : r.ChildBands.Where(cb => above.Contains(cb.Band)).SelectMany(cb => Own(cb.Rows)));
+                var rows = Own(grid.Rows);
                 if (autoSizeType == PerformAutoSizeType.VisibleRows) rows = rows.Take(50);
                 foreach (var r in rows) w = Math.Max(w, TextRenderer.MeasureText(r.Cells[this].Text ?? "", font).Width);
             }

@@ -207,6 +207,7 @@ namespace Infragistics.Win.UltraWinGrid
                         dc.Name = c.Key;
                         dc.HeaderText = bands.Where(b => b.ColHeadersVisible).Select(b => BandColumn(b, c)).FirstOrDefault(x => x != null)?.Header.Caption ?? "";
                         dc.Width = Math.Max(bands.Max(b => BandColumn(b, c)?.ShownWidth ?? 0), 20);
+                        dc.FillWeight = dc.Width;
                         dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                         view.Columns.Add(dc);
                     }
@@ -215,9 +216,11 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var h = shownColumns[i].CellAppearance.TextHAlign;
                     view.Columns[i].DefaultCellStyle.Alignment = h == HAlign.Right ? DataGridViewContentAlignment.MiddleRight : h == HAlign.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
-                    // A column given a largest width keeps its width; the others share the room left.
-                    view.Columns[i].AutoSizeMode = shownColumns[i].MaxWidth <= 0 && (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns || (DisplayLayout.AutoFitStyle == AutoFitStyle.ExtendLastColumn && i == shownColumns.Count - 1))
-                        ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet;
+                    // A column given a largest width keeps its width; the others share the room left in proportion to their widths,
+                    // none narrower than its own width.
+                    bool fill = shownColumns[i].MaxWidth <= 0 && (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns || (DisplayLayout.AutoFitStyle == AutoFitStyle.ExtendLastColumn && i == shownColumns.Count - 1));
+                    view.Columns[i].MinimumWidth = fill ? (int)view.Columns[i].FillWeight : 5;
+                    view.Columns[i].AutoSizeMode = fill ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet;
                 }
                 // A band's headers take the lines it asks for (captions with line breaks).
                 int headerLines = band == null ? 1 : bands.Max(b => b.ColHeaderLines);
