@@ -30,6 +30,8 @@ namespace Cytatra.VendSys.UserInterface
                 results.Add(value);
             if (result.Message != null)
                 results.Add(new ReturnValue(0, result.Succeeded, result.Message, null, null, null));
+            // The columns were sized before the grid had lines (by their captions): they are sized again to the lines' texts.
+            GridHelper.AutoSizeGrid(gridResults);
         }
 
         private void InitializeComponent()
@@ -41,7 +43,7 @@ namespace Cytatra.VendSys.UserInterface
                 GridHelper.AutoSizeGridLayout(e.Layout, Infragistics.Win.UltraWinGrid.PerformAutoSizeType.VisibleRows);
             };
             Controls.Add(gridResults);
-            ClientSize = new Size(600, 300);
+            ClientSize = new Size(860, 300);
             Text = "Integration Results";
         }
     }
