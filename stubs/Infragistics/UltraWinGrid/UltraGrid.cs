@@ -48,6 +48,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellEndEdit += View_CellEndEdit;
             view.EditingControlShowing += View_EditingControlShowing;
             view.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
+            view.CellContentClick += View_CellContentClick;
             view.CellPainting += View_CellPainting;
             view.CurrentCellChanged += View_CurrentCellChanged;
             view.CellToolTipTextNeeded += (s, e) => { var c = CellAt(e.RowIndex, e.ColumnIndex); if (c != null) e.ToolTipText = c.ToolTipText ?? c.Row.ToolTipText ?? e.ToolTipText; };
@@ -206,6 +207,7 @@ namespace Infragistics.Win.UltraWinGrid
                         dc.Name = c.Key;
                         dc.HeaderText = bands.Where(b => b.ColHeadersVisible).Select(b => BandColumn(b, c)).FirstOrDefault(x => x != null)?.Header.Caption ?? "";
                         dc.Width = Math.Max(bands.Max(b => BandColumn(b, c)?.ShownWidth ?? 0), 20);
+                        dc.FillWeight = dc.Width;
                         dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                         view.Columns.Add(dc);
                     }
@@ -214,9 +216,11 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var h = shownColumns[i].CellAppearance.TextHAlign;
                     view.Columns[i].DefaultCellStyle.Alignment = h == HAlign.Right ? DataGridViewContentAlignment.MiddleRight : h == HAlign.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
-                    // A column given a largest width keeps its width; the others share the room left.
-                    view.Columns[i].AutoSizeMode = shownColumns[i].MaxWidth <= 0 && (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns || (DisplayLayout.AutoFitStyle == AutoFitStyle.ExtendLastColumn && i == shownColumns.Count - 1))
-                        ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet;
+                    // A column given a largest width keeps its width; the others share the room left in proportion to their widths,
+                    // none narrower than its own width.
+                    bool fill = shownColumns[i].MaxWidth <= 0 && (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns || (DisplayLayout.AutoFitStyle == AutoFitStyle.ExtendLastColumn && i == shownColumns.Count - 1));
+                    view.Columns[i].MinimumWidth = fill ? (int)view.Columns[i].FillWeight : 5;
+                    view.Columns[i].AutoSizeMode = fill ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet;
                 }
                 // A band's headers take the lines it asks for (captions with line breaks).
                 int headerLines = band == null ? 1 : bands.Max(b => b.ColHeaderLines);
@@ -443,10 +447,24 @@ namespace Infragistics.Win.UltraWinGrid
             if (!view.IsCurrentCellDirty) return;
             // Text edits raise CellChange as the text changes; a check box changes (and commits) at once.
             if (!(view.CurrentCell is DataGridViewCheckBoxCell)) return;
+            RaiseCheckChange();
+            view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        /// <summary>Mono's check box cell takes a click's tick without telling the view it is dirty: the tick is committed on the
+        /// click all the same, by ending its edit (Mono commits an edit again as it ends).</summary>
+        void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (!(view.CurrentCell is DataGridViewCheckBoxCell c) || !view.IsCurrentCellInEditMode || c.RowIndex != e.RowIndex || c.ColumnIndex != e.ColumnIndex || Equals(c.EditedFormattedValue, c.FormattedValue)) return;
+            RaiseCheckChange();
+            view.EndEdit();
+        }
+
+        void RaiseCheckChange()
+        {
             var cell = CellAt(view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
             if (IsInEditMode) EditText = Convert.ToString(view.CurrentCell.EditedFormattedValue);
             if (cell != null) CellChange?.Invoke(this, new CellEventArgs(cell));
-            view.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         void View_CellEndEdit(object sender, DataGridViewCellEventArgs e)
