@@ -320,6 +320,8 @@ namespace VendSysServer
             { "UnitsOfMeasure", "UnitOfMeasure" },
             { "ServiceAdjustments", "Restock" },
             { "ServiceMachine", "Restock" },
+            // A model's selections are the selection rows the default planograms answer with (their Selection).
+            { "Selections", "DefaultPlanogram_1" },
         };
 
         static string EntityName(string name)
@@ -536,6 +538,10 @@ namespace VendSysServer
                     var part = more.Clone();
                     part.TableName = AnswerName(more);
                     foreach (var row in more.Rows.Cast<DataRow>().Where(r => matches(r, more))) part.ImportRow(row);
+                    // A record's rows that its callers find by a key of their own (a machine's lanes by LaneType and LaneIndex) carry that key
+                    // (AnswerKey); a list's rows of several records (every default planogram's lanes) have none.
+                    var key = (more.ExtendedProperties["AnswerKey"] as string)?.Split(' ').Select(c => part.Columns[c]).ToArray();
+                    if (key != null && part.Rows.Cast<DataRow>().GroupBy(r => string.Join(" ", key.Select(c => r[c]))).All(g => g.Count() == 1)) part.PrimaryKey = key;
                     set.Tables.Add(part);
                     sources[more] = part;
                 }

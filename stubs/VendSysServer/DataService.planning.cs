@@ -99,7 +99,9 @@ namespace VendSysServer
             }
             var lanes = data.Tables["DefaultPlanogram_2"];
             var columns = new System.Collections.Generic.Dictionary<string, string> { { "index", "LaneIndex" }, { "type", "LaneType" }, { "productId", "ProductId" }, { "price", "Price" },
-                { "min", "Minimum" }, { "par", "Par" }, { "max", "Maximum" }, { "cw", "CoilWidth" }, { "enabled", "Enabled" }, { "menuItem", "MenuItem" }, { "allowSellThrough", "AllowSellThrough" } };
+                { "min", "Minimum" }, { "par", "Par" }, { "max", "Maximum" }, { "cw", "CoilWidth" }, { "enabled", "Enabled" }, { "menuItem", "MenuItem" }, { "allowSellThrough", "AllowSellThrough" },
+                // A default has no machine to service: the new values sent (the planogram's edits) are its values.
+                { "newProductId", "ProductId" }, { "newPrice", "Price" }, { "newMin", "Minimum" }, { "newPar", "Par" }, { "newMax", "Maximum" }, { "newCw", "CoilWidth" }, { "newEnabled", "Enabled" } };
             var document = new System.Xml.XmlDocument();
             document.LoadXml((string)args[4]);
             foreach (System.Xml.XmlNode element in document.DocumentElement.ChildNodes)

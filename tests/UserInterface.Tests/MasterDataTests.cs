@@ -104,12 +104,15 @@ namespace UserInterface.Tests
         [Fact]
         public void Assets()
         {
+            Security.Permissions.Add(Permission.CanEditMachineLanes);
             FromMenu("mniAssets", screen => AddTwoEditOne(screen, "Asset number is required",
                 new object[] { "txtAssetNumber", "M3001", "txtSerialNumber", "S3001", "cmbModel", 1, "cmbAssetOwner", 1, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1 },
                 new object[] { "txtAssetNumber", "M3002", "txtSerialNumber", "S3002", "cmbModel", 2, "cmbAssetOwner", 2, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1 },
                 new object[] { "cmbAssetStatus", 2 },
-                // The install warehouse list loads when it drops down; the comms device takes effect after the last period close.
-                s => { Call(s, "cmbWarehouse_RefreshButtonClicked"); Enter(s, "cmbWarehouse", 1, "dtpCommsDeviceEffectiveDate", ((DateTime)Server.GetPreviousPeriod(1).Tables[0].Rows[0]["FromDate"]).AddDays(1)); }));
+                // The install warehouse list loads when it drops down; the comms device takes effect after the last period close; a
+                // product-groups planogram is not saved empty: a lane of a product from the list its refresh button loads is added.
+                s => { Call(s, "cmbWarehouse_RefreshButtonClicked"); Enter(s, "cmbWarehouse", 1, "dtpCommsDeviceEffectiveDate", ((DateTime)Server.GetPreviousPeriod(1).Tables[0].Rows[0]["FromDate"]).AddDays(1));
+                    Call(Find<Control>(s, "cmbProduct"), "OnRefreshButtonClicked"); Settle(0.5); Enter(s, "cmbProduct", 1); Find<Control>(Find<Control>(s, "pnlGridLanes"), "txtPar").Text = "5"; Click(s, "btnAddProduct"); }));
 
             var saved = Server.SearchAssets("M300", true).Tables[0].Rows.Cast<DataRow>().Where(r => ((string)r["AssetNumber"]).StartsWith("M300")).OrderBy(r => r["AssetNumber"]).ToList();
             Assert.Equal(new object[] { "S3001", "S3002" }, saved.Select(r => r["SerialNumber"]));

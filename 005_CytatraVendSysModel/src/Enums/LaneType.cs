@@ -14,9 +14,21 @@ namespace Cytatra.VendSys.Model.Enums
         Inventory = 3,
         Money = 4,
         FoodMenu = 5,
-        Cooler = 20,
-        Planogram = 21,
-        SelectionMatrix = 22,
-        Vending = 23,
+        /// <summary>
+        /// The planogram's lanes are the SKU lanes (the screens hand it LaneType 1 rows).
+        /// </summary>
+        SelectionMatrix = SKU,
+        /// <summary>
+        /// Vending and Cooler are compared with an asset's planogram type and with its lanes'
+        /// types, so they take the numbers of the two planogram types that have lanes:
+        /// PlanogramType.SKU (SKU lanes) and Group (Group lanes).
+        /// </summary>
+        Vending = SKU,
+        Cooler = Group,
+        /// <summary>
+        /// The lanes that are not the selection matrix's: the Group lanes an asset's product-group
+        /// planogram lists, which carry no capacity, so the planogram's lane checks pass them by.
+        /// </summary>
+        Planogram = Group,
     }
 }

@@ -90,8 +90,8 @@ namespace Cytatra.VendSys.UserInterface
         {
             bool sku = rdProductSKUs.Checked;
             // The SKU view shows the drawn planogram or the lane grid, as optPlanogramView says
-            // (0 the drawing).
-            bool drawn = optPlanogramView.Value == null || Convert.ToInt32(optPlanogramView.Value) == 0;
+            // (its first item, 1, the drawing; 2 the grid).
+            bool drawn = optPlanogramView.Value == null || Convert.ToInt32(optPlanogramView.Value) == 1;
             optPlanogramView.Visible = sku;
             planogram.Visible = sku && drawn;
             gridPlanogram.Visible = sku && !drawn;
@@ -609,6 +609,8 @@ namespace Cytatra.VendSys.UserInterface
                 return;
             int.TryParse(txtPar.Text, out var par);
             var lane = dtMachineLane.NewRow();
+            lane["Id"] = 0;
+            lane["IsNewLane"] = true;
             lane["LaneType"] = (int)LaneType.Group;
             lane["LaneIndex"] = dtMachineLane.Rows.Count + 1;
             lane["ProductId"] = cmbProduct.ProductId;

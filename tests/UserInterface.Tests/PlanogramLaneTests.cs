@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Model.Enums;
+using Cytatra.VendSys.UserControls;
+using Cytatra.VendSys.UserInterface;
+using Xunit;
+using static UserInterface.Tests.Screens;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issue 41 (item 1): the planograms draw their lanes (LaneType.SelectionMatrix is the lanes' type, 1).</summary>
+    [Collection("Server")]
+    public class PlanogramLaneTests
+    {
+        public PlanogramLaneTests(ServerFixture server)
+        {
+            Security.Permissions.Add(Permission.Default_Planogram_Edit);
+        }
+
+        /// <summary>The lanes the planogram drew, by lane index, where it drew them.</summary>
+        static Dictionary<int, RectangleF> Drawn(Planogram planogram)
+        {
+            planogram.Refresh();
+            Settle();
+            return (Dictionary<int, RectangleF>)typeof(Planogram).GetField("laneCoordinates", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(planogram);
+        }
+
+        /// <summary>The Snack 5-wide's two defaults draw their lanes; the cold drink default's lane, double-clicked, takes par 7 in its editor
+        /// and the default saved keeps it.</summary>
+        [Fact]
+        public void DefaultPlanogramsDrawTheirLanesAndSaveALanesPar() => FromHandler("mniDefaultPlanograms", screen =>
+        {
+            var planogram = Find<Planogram>(screen, "planogram");
+            var grid = Grid(screen, "grid");
+            Set(screen, "cmbModel", 1);
+            Settle();
+            Assert.Equal(new[] { "1 2", "1" }, grid.Rows.Select(row => { grid.ActiveRow = row; Settle(); return string.Join(" ", Drawn(planogram).Keys); }));
+
+            Set(screen, "cmbModel", 2);
+            Settle();
+            grid.ActiveRow = grid.Rows[0];
+            var lane = Drawn(planogram)[1];
+            Answering(() => typeof(Planogram).GetMethod("fillPanel_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(planogram,
+                new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, (int)(lane.X + lane.Width / 2), (int)(lane.Y + lane.Height / 2), 0) }),
+                editor => { Find<MachineLaneEditor>(editor, "laneEditor").Par = 7; Click(editor, "btnSave"); });
+            Click(screen, "btnSave");
+            Assert.Equal((short)7, Stored("DefaultPlanogram_2").Single(r => Equals(r["ModelId"], 2))["Par"]);
+        });
+
+        /// <summary>Machine 1001's planogram tab draws its two lanes.</summary>
+        [Fact]
+        public void AssetPlanogramDrawsTheMachinesLanes() => FromHandler("mniAssets", screen =>
+        {
+            ((BaseDataForm)screen).LoadRecord(1);
+            Settle(0.3);
+            Assert.Equal(new[] { 1, 2 }, Drawn(Find<Planogram>(screen, "planogram")).Keys.OrderBy(k => k));
+        });
+    }
+}
