@@ -13,7 +13,8 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 41 (item 1): the planograms draw their lanes (LaneType.SelectionMatrix is the lanes' type, 1).</summary>
+    /// <summary>Issue 41 (items 1 and 2): the planograms draw their lanes (LaneType.SelectionMatrix is the lanes' type, 1); the
+    /// maintenance schedule's Load stands in its place.</summary>
     [Collection("Server")]
     public class PlanogramLaneTests
     {
@@ -59,6 +60,21 @@ namespace UserInterface.Tests
             ((BaseDataForm)screen).LoadRecord(1);
             Settle(0.3);
             Assert.Equal(new[] { 1, 2 }, Drawn(Find<Planogram>(screen, "planogram")).Keys.OrderBy(k => k));
+        });
+
+        /// <summary>Load Schedules and the Load All and Show Uncompleted boxes stand inside the top panel; Load lists the two preventive
+        /// maintenance plans due from 12/14 to 12/23 at Main Warehouse.</summary>
+        [Fact]
+        public void MaintenanceScheduleLoadsFromItsButtonInPlace() => FromHandler("mniPreventativeMaintenanceSchedule", screen =>
+        {
+            foreach (var control in new[] { "btnLoadSchedules", "chkLoadAll", "chkShowUncompleted" }.Select(name => Find<Control>(screen, name)))
+                Assert.True(control.Parent.ClientRectangle.Contains(control.Bounds), control.Name + " at " + control.Bounds);
+            Set(screen, "cmbWarehouse", 1);
+            Set(screen, "cmbServiceTask", 1);
+            Find<CustomDateTimeEditor>(screen, "dtpFromDate").Date = new DateTime(2026, 12, 14);
+            Find<CustomDateTimeEditor>(screen, "dtpToDate").Date = new DateTime(2026, 12, 23);
+            Click(screen, "btnLoadSchedules");
+            Assert.Equal(new[] { "1001", "1002" }, Grid(screen, "gridSchedules").Rows.Select(r => Convert.ToString(r.Cells["AssetNumber"].Value)));
         });
     }
 }

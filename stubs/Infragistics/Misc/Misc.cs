@@ -71,6 +71,17 @@ namespace Infragistics.Win.Misc
         public void EndUpdate() { ResumeLayout(true); Invalidate(true); }
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>
+        /// The client area takes the panel's size at once, also while the panel's layout is suspended (as designers size it), so
+        /// that the controls anchored to its right or bottom stand where the designer put them, not as far off as the panel grew
+        /// from its first size (200 x 100) when its layout resumed.
+        /// </summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            if (ClientArea != null) ClientArea.Bounds = DisplayRectangle;
+            base.OnSizeChanged(e);
+        }
     }
 
     public partial class UltraPanelClientArea : Panel { }
