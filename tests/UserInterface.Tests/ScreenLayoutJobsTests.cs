@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Model.Enums;
@@ -30,8 +31,8 @@ namespace UserInterface.Tests
                 Assert.True(c.Parent.ClientRectangle.Contains(c.Bounds), c.Name + " " + c.Bounds + " outside " + c.Parent.Name + " " + c.Parent.ClientSize);
         }
 
-        /// <summary>Route 101 and 102 order cola and chips for June 16th: the planner of the 15th shows the line's two products, the chips'
-        /// editor and its two orders; the chips' overages typed in are saved.</summary>
+        /// <summary>Route 101 and 102 order cola and chips for June 16th: the planner of the 15th shows the line's two products; a click on
+        /// the chips' row shows their editor and their two orders; the chips' overages typed in are saved.</summary>
         [Fact]
         public void PlannerShowsTheLinesToEdit()
         {
@@ -51,8 +52,11 @@ namespace UserInterface.Tests
                 Click(screen, "btnRefresh");
                 var line = Find<Control>(screen, "foodOrderPanel").Controls.Cast<FoodProductionDetailColumn>().Single();
                 InView(line, 200, 300);
-                var products = Grid(line, "gridProducts");
-                products.ActiveRow = products.Rows[1]; // the chips, as a click on their row activates it
+                var products = Grid(line, "gridProducts").Controls.OfType<DataGridView>().Single();
+                var chips = products.GetCellDisplayRectangle(1, 1, true);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, chips.X + 10, chips.Y + chips.Height / 2, 0);
+                foreach (var on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    typeof(DataGridView).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(products, new object[] { click });
                 InView(Find<Control>(screen, "ucFoodProductionEditor"), 380, 310);
                 InView(Grid(screen, "gridFoodOrders"), 300, 70);
                 Assert.Equal(2, Grid(screen, "gridFoodOrders").Rows.Count);

@@ -362,7 +362,7 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
             ActiveCell = cell;
-            if (ActiveCell != cell) return;
+            if (ActiveRow != cell.Row) return;
             var band = cell.Band;
             if (band.SelectTypeRowResolved() != SelectType.None)
             {

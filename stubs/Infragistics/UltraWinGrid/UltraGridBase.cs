@@ -332,7 +332,8 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var e = new CancelableCellEventArgs(value);
                     BeforeCellActivate?.Invoke(this, e);
-                    if (e.Cancel) return;
+                    // A cancelled cell still activates its row: only the cell does not become active.
+                    if (e.Cancel) { ActiveRow = value.Row; return; }
                 }
                 if (activeCell != null)
                 {
