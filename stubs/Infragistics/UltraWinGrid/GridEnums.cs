@@ -26,7 +26,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum ColumnStyle
     {
         Default, Edit, EditButton, CheckBox, CheckBoxWithCaption, DropDown, DropDownList, DropDownValidate, Button, DropDownCalendar, Date, DateTime,
-        DateTimeWithSpin, DateWithSpin, Time, TimeWithSpin, Currency, CurrencyNonNegative, Integer, IntegerWithSpin, Double, FormattedText, Image,
+        DateTimeWithSpin, DateWithSpin, Time, TimeWithSpin, Currency, CurrencyNonNegative, Integer, IntegerWithSpin, Double, FormattedText = 39, Image,
         LinkButtonUnderline, TrackBar, URL
     }
     public enum UpdateMode { OnRowChange, OnCellChange, OnUpdate, OnRowChangeOrLostFocus, OnCellChangeOrLostFocus }

@@ -202,7 +202,7 @@ namespace Infragistics.Win.UltraWinGrid
                     .SelectMany(r => r.Band == Band ? new[] { r } : r.ChildBands.Where(cb => above.Contains(cb.Band)).SelectMany(cb => Own(cb.Rows)));
                 var rows = Own(grid.Rows);
                 if (autoSizeType == PerformAutoSizeType.VisibleRows) rows = rows.Take(50);
-                foreach (var r in rows) w = Math.Max(w, TextRenderer.MeasureText(r.Cells[this].Text ?? "", font).Width);
+                foreach (var r in rows) w = Math.Max(w, TextRenderer.MeasureText(r.Cells[this].ShownText ?? "", font).Width);
             }
             return w + 10;
         }

@@ -8,6 +8,7 @@ using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
@@ -536,6 +537,9 @@ namespace Infragistics.Win.UltraWinGrid
                 return FormatValue();
             }
         }
+        /// <summary>The text drawn in the cell: a formatted-text cell's markup shows as its plain text (a break or rule as a gap).</summary>
+        internal string ShownText => StyleResolved != ColumnStyle.FormattedText ? Text
+            : System.Net.WebUtility.HtmlDecode(Regex.Replace(Regex.Replace(Text, @"<(br|hr)\s*/?>", "  ", RegexOptions.IgnoreCase), "<[^>]*>", ""));
         internal string FormatValue()
         {
             object v = Value;

@@ -320,7 +320,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { var v = cell.Value; e.Value = v is DBNull ? null : v; }
                 // An image column shows its value where that is an image, else the cell's own image (a flag's tick).
                 else if (view.Columns[e.ColumnIndex] is DataGridViewImageColumn) { var v = cell.Value; e.Value = v is Image || v is byte[] ? v : cell.Appearance.Image as Image ?? cell.Appearance.ImageBackground; }
-                else e.Value = cell.Text;
+                else e.Value = cell.ShownText;
             }
             catch (Exception) { e.Value = null; }
         }
