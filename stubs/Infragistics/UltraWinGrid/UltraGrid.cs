@@ -41,7 +41,8 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellValuePushed += View_CellValuePushed;
             view.CellClick += View_CellClick;
             view.CellDoubleClick += View_CellDoubleClick;
-            view.RowHeaderMouseClick += (s, e) => { var row = RowAt(e.RowIndex); if (row != null && Expandable(row)) row.Expanded = !row.Expanded; };
+            // A click on a row's selector (its expansion indicator) expands or collapses it; Mono's view raises no RowHeaderMouseClick.
+            view.MouseClick += (s, e) => { var hit = view.HitTest(e.X, e.Y); var row = hit.Type == DataGridViewHitTestType.RowHeader ? RowAt(hit.RowIndex) : null; if (row != null && Expandable(row)) row.Expanded = !row.Expanded; };
             view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
             view.ColumnHeaderMouseDoubleClick += (s, e) => { var c = ColumnAt(e.ColumnIndex); if (c != null) DoubleClickHeader?.Invoke(this, new DoubleClickHeaderEventArgs(c.Header)); };
             view.CellBeginEdit += View_CellBeginEdit;
