@@ -32,7 +32,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Route 101 and 102 order cola and chips for June 16th: the planner of the 15th shows the line's two products; a click on
-        /// the chips' row shows their editor and their two orders; the chips' overages typed in are saved.</summary>
+        /// the chips' row, after the cola's, shows their editor and their two orders; the chips' overages typed in are saved to the chips alone.</summary>
         [Fact]
         public void PlannerShowsTheLinesToEdit()
         {
@@ -53,17 +53,22 @@ namespace UserInterface.Tests
                 var line = Find<Control>(screen, "foodOrderPanel").Controls.Cast<FoodProductionDetailColumn>().Single();
                 InView(line, 200, 300);
                 var products = Grid(line, "gridProducts").Controls.OfType<DataGridView>().Single();
-                var chips = products.GetCellDisplayRectangle(1, 1, true);
-                var click = new MouseEventArgs(MouseButtons.Left, 1, chips.X + 10, chips.Y + chips.Height / 2, 0);
-                foreach (var on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
-                    typeof(DataGridView).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(products, new object[] { click });
+                foreach (var row in new[] { 0, 1 }) // cola, then chips: the editor is bound again to the chips
+                {
+                    var cell = products.GetCellDisplayRectangle(1, row, true);
+                    var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 10, cell.Y + cell.Height / 2, 0);
+                    foreach (var on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                        typeof(DataGridView).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(products, new object[] { click });
+                }
                 InView(Find<Control>(screen, "ucFoodProductionEditor"), 380, 310);
                 InView(Grid(screen, "gridFoodOrders"), 300, 70);
                 Assert.Equal(2, Grid(screen, "gridFoodOrders").Rows.Count);
                 Enter(screen, "numOverages", 3);
                 Click(screen, "btnSave");
             });
-            Assert.Equal(3, Stored("FoodProductionDetail").Single(r => Equals(r["ProductionDate"], new DateTime(2027, 6, 15)) && Equals(r["ProductId"], 2))["Overages"]);
+            var saved = Stored("FoodProductionDetail").Where(r => Equals(r["ProductionDate"], new DateTime(2027, 6, 15))).ToArray();
+            Assert.Equal(3, saved.Single(r => Equals(r["ProductId"], 2))["Overages"]);
+            Assert.NotEqual(3, saved.Single(r => Equals(r["ProductId"], 1))["Overages"]);
         }
 
         /// <summary>Account 1 has two service calls in June: the number of calls is typed beside the other criteria, and the report lists it.</summary>

@@ -21,6 +21,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public UltraComboEditor()
         {
+            RemovedBindings.LetGo(this);
             base.DropDownStyle = ComboBoxStyle.DropDown;
             valueList.ValueListItems.Changed += (s, e) => SyncItems();
         }

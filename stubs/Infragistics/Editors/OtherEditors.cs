@@ -15,7 +15,7 @@ namespace Infragistics.Win.UltraWinEditors
     public partial class UltraCheckEditor : CheckBox, ISupportInitialize
     {
         Appearance appearance;
-        public UltraCheckEditor() { }
+        public UltraCheckEditor() { RemovedBindings.LetGo(this); }
 
         public event EventHandler CheckedValueChanged;
         public event ToggleEditorBase.BeforeCheckStateChangedHandler BeforeCheckStateChanged;
@@ -66,6 +66,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public UltraOptionSet()
         {
+            RemovedBindings.LetGo(this);
             valueList.ValueListItems.Changed += (s, e) => Rebuild();
         }
 
@@ -154,7 +155,7 @@ namespace Infragistics.Win.UltraWinEditors
         string maskInput, formatString;
         Appearance appearance;
 
-        public UltraDateTimeEditor() { Format = DateTimePickerFormat.Short; }
+        public UltraDateTimeEditor() { Format = DateTimePickerFormat.Short; RemovedBindings.LetGo(this); }
 
         public Appearance Appearance { get => appearance ?? (appearance = new Appearance()); set => appearance = value; }
         public DefaultableBoolean UseOsThemes { get; set; }
@@ -259,7 +260,7 @@ namespace Infragistics.Win.UltraWinEditors
         bool settingText;
         readonly System.Windows.Forms.ToolTip messageTip = new System.Windows.Forms.ToolTip();
 
-        public UltraTimeSpanEditor() { ShowValue(); }
+        public UltraTimeSpanEditor() { ShowValue(); RemovedBindings.LetGo(this); }
 
         public event EventHandler ValueChanged;
         public event TimeSpanEditorValidationErrorHandler ValidationError;

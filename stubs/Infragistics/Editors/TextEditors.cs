@@ -16,6 +16,7 @@ namespace Infragistics.Win.UltraWinEditors
         Appearance appearance;
         protected TextEditorControlBase()
         {
+            RemovedBindings.LetGo(this);
             ButtonsRight.Changed += (s, e) => ShowButtons();
         }
 

@@ -5,6 +5,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win;
 
@@ -16,6 +18,27 @@ namespace Infragistics.Win.UltraWinEditors
     public enum TickmarkLocation { Default, None, Leading, Trailing, Both, Middle }
     public enum TrackBarOrientation { Horizontal, Vertical }
     public enum ScrollbarsVisibility { Default }
+
+    /// <summary>Mono keeps a binding removed from a control's DataBindings hooked to the control's events, so it goes on
+    /// writing the control's value into its old data source: an editor bound again to another record (Binder clears its
+    /// bindings and binds anew) wrote its edits into every record it had shown. The editors let a removed binding go, as
+    /// .NET does.</summary>
+    static class RemovedBindings
+    {
+        static readonly FieldInfo manager = typeof(Binding).GetField("manager", BindingFlags.Instance | BindingFlags.NonPublic),
+            control = typeof(Binding).GetField("control", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        internal static void LetGo(Control editor)
+        {
+            var bound = new List<Binding>();
+            editor.DataBindings.CollectionChanged += (s, e) =>
+            {
+                var now = editor.DataBindings.Cast<Binding>().ToList();
+                foreach (var gone in bound.Except(now)) { manager?.SetValue(gone, null); control?.SetValue(gone, null); }
+                bound = now;
+            };
+        }
+    }
 
     public partial class EditorButtonEventArgs : EventArgs
     {
