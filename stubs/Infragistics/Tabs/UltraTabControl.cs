@@ -200,7 +200,9 @@ namespace Infragistics.Win.UltraWinTabControl
                 {
                     if (!t.Visible) continue;
                     if (t.TabPage == null) t.TabPage = new UltraTabPageControl();
-                    if (t.StripPage == null) t.StripPage = new TabPage { Tag = t, UseVisualStyleBackColor = true };
+                    // A tab's page has the tab control's page area from the start (not a new TabPage's 200 x 100), as the control sizes its
+                    // pages, so that the form's scaling measures its anchored controls' distances against that area.
+                    if (t.StripPage == null) t.StripPage = new TabPage { Tag = t, UseVisualStyleBackColor = true, Bounds = DisplayRectangle };
                     t.StripPage.Text = t.Text;
                     if (t.TabPage.Parent != t.StripPage) { t.TabPage.Dock = DockStyle.Fill; t.StripPage.Controls.Add(t.TabPage); }
                     TabPages.Add(t.StripPage);
