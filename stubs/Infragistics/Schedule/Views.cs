@@ -196,7 +196,8 @@ namespace Infragistics.Win.UltraWinSchedule
         public DefaultableBoolean DisplaySubject { get; set; }
     }
 
-    /// <summary>Owner rows by day columns; each appointment is an AppointmentUIElement passed through the creation filter.</summary>
+    /// <summary>Owner rows by day columns, scrolled over CalendarInfo's MinDate..MaxDate by a scroll bar at the bottom; each appointment
+    /// is an AppointmentUIElement passed through the creation filter.</summary>
     public partial class UltraTimelineView : UltraScheduleControlBase
     {
         const int HeaderHeight = 22, OwnerHeaderWidth = 120;
@@ -208,8 +209,14 @@ namespace Infragistics.Win.UltraWinSchedule
         Point pressPoint;
         bool dragging;
         readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
+        readonly HScrollBar dayScrollBar = new HScrollBar { Dock = DockStyle.Bottom, SmallChange = 1 };
 
-        public UltraTimelineView() { AllowDrop = false; }
+        public UltraTimelineView()
+        {
+            AllowDrop = false;
+            dayScrollBar.ValueChanged += (s, e) => { firstDate = CalendarInfo.MinDate.Date.AddDays(dayScrollBar.Value); Invalidate(); };
+            Controls.Add(dayScrollBar);
+        }
 
         public event AppointmentToolTipDisplayingHandler AppointmentToolTipDisplaying;
         public event AppointmentEnteringEditModeHandler AppointmentEnteringEditMode;
@@ -244,9 +251,23 @@ namespace Infragistics.Win.UltraWinSchedule
                 return l;
             }
         }
-        int RowHeight => Math.Max(Font.Height + 6, (ClientSize.Height - HeaderHeight) / maximumOwnersInView);
+        int RowHeight => Math.Max(Font.Height + 6, (ClientSize.Height - HeaderHeight - dayScrollBar.Height) / maximumOwnersInView);
 
-        public void EnsureDateTimeVisible(DateTime date) { firstDate = date.Date; Invalidate(); }
+        public void EnsureDateTimeVisible(DateTime date) => ScrollTo(date);
+
+        /// <summary>Makes the date the first column, as far as MinDate..MaxDate allow with the whole columns shown, and sets the scroll bar to it.</summary>
+        void ScrollTo(DateTime date)
+        {
+            var min = CalendarInfo.MinDate.Date;
+            dayScrollBar.Maximum = Math.Max(0, (int)(CalendarInfo.MaxDate.Date - min).TotalDays);
+            dayScrollBar.LargeChange = Math.Max(1, (ClientSize.Width - OwnerHeaderWidth) / columnWidth);
+            int day = Math.Max(0, Math.Min(dayScrollBar.Maximum - dayScrollBar.LargeChange + 1, (int)(date.Date - min).TotalDays));
+            firstDate = min.AddDays(day);
+            dayScrollBar.Value = day;
+            Invalidate();
+        }
+
+        protected override void OnResize(EventArgs e) { base.OnResize(e); ScrollTo(firstDate); }
 
         Rectangle DayRect(int rowIndex, DateTime date) => new Rectangle(OwnerHeaderWidth + (int)(date.Date - firstDate).TotalDays * columnWidth, HeaderHeight + rowIndex * RowHeight, columnWidth, RowHeight);
 
@@ -263,6 +284,7 @@ namespace Infragistics.Win.UltraWinSchedule
                 foreach (var a in list)
                 {
                     var day = a.StartDateTime.Date;
+                    if (day < firstDate) continue; // scrolled out of view, left of the first column
                     perDay.TryGetValue(day, out int n);
                     perDay[day] = n + 1;
                     var cell = DayRect(row - ownerOffset, day);
@@ -284,7 +306,7 @@ namespace Infragistics.Win.UltraWinSchedule
             var g = e.Graphics;
             BuildElements();
             var owners = VisibleOwners;
-            int columns = Math.Max(0, (ClientSize.Width - OwnerHeaderWidth) / columnWidth + 1);
+            int columns = Math.Max(0, Math.Min((ClientSize.Width - OwnerHeaderWidth) / columnWidth + 1, (int)(CalendarInfo.MaxDate.Date - firstDate).TotalDays + 1));
             for (int c = 0; c < columns; c++)
             {
                 var date = firstDate.AddDays(c);
@@ -413,7 +435,7 @@ namespace Infragistics.Win.UltraWinSchedule
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);
-            if ((ModifierKeys & Keys.Shift) != 0) firstDate = firstDate.AddDays(e.Delta > 0 ? -1 : 1);
+            if ((ModifierKeys & Keys.Shift) != 0) ScrollTo(firstDate.AddDays(e.Delta > 0 ? -1 : 1));
             else ownerOffset = Math.Max(0, Math.Min(Math.Max(0, VisibleOwners.Count - maximumOwnersInView), ownerOffset + (e.Delta > 0 ? -1 : 1)));
             Invalidate();
         }

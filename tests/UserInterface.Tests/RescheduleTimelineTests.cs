@@ -1,0 +1,51 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinSchedule;
+using Xunit;
+using static UserInterface.Tests.Screens;
+
+namespace UserInterface.Tests
+{
+    /// <summary>Issue 46 (4): the reschedule timeline reaches the days past its width with its scroll bar.</summary>
+    [Collection("Server")]
+    public class RescheduleTimelineTests
+    {
+        public RescheduleTimelineTests(ServerFixture server)
+        {
+        }
+
+        /// <summary>Acme's stop of December 25th lies past the timeline's width until its scroll bar is moved to the range's end; its menu
+        /// there moves it to the 29th, which is saved and shown in that column once scrolled to again.</summary>
+        [Fact]
+        public void ScrollBarReachesTheLaterDays()
+        {
+            FromHandler("mniRescheduleStops", screen =>
+            {
+                var dates = Find<Control>(screen, "dateRange");
+                dates.GetType().GetProperty("FromDate").SetValue(dates, new DateTime(2026, 12, 16));
+                dates.GetType().GetProperty("ToDate").SetValue(dates, new DateTime(2026, 12, 30));
+                Set(screen, "cmbWarehouse", 1);
+                var timeline = Find<UltraTimelineView>(screen, "timeline");
+                var bar = timeline.Controls.OfType<HScrollBar>().Single();
+                Func<DateTime, Point?> shown = day => { Application.DoEvents(); return Enumerable.Range(0, timeline.Width).Select(x => new Point(x, 30))
+                    .Where(p => timeline.AppointmentFromPoint(p)?.StartDateTime.Date == day).Cast<Point?>().FirstOrDefault(); }; // where the stop is drawn
+                Assert.Null(shown(new DateTime(2026, 12, 25)));
+
+                bar.Value = bar.Maximum - bar.LargeChange + 1;
+                var stop = shown(new DateTime(2026, 12, 25));
+                Assert.NotNull(stop);
+                timeline.ContextMenuStrip.Show(timeline, stop.Value);
+                var menu = (ToolStripMenuItem)timeline.ContextMenuStrip.Items["mniRescheduleDate"];
+                menu.DropDownItems.Cast<ToolStripItem>().Single(m => (DateTime)m.Tag == new DateTime(2026, 12, 29)).PerformClick();
+                timeline.ContextMenuStrip.Close();
+
+                Assert.Contains(Stored("RescheduleAccount"), m => Equals(m["AccountId"], 1) && Equals(m["ScheduleDate"], new DateTime(2026, 12, 25)) && Equals(m["NewDate"], new DateTime(2026, 12, 29)));
+                Assert.Null(shown(new DateTime(2026, 12, 29)));
+                bar.Value = bar.Maximum - bar.LargeChange + 1;
+                Assert.NotNull(shown(new DateTime(2026, 12, 29)));
+            });
+        }
+    }
+}
