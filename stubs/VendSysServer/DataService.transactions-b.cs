@@ -859,7 +859,7 @@ namespace VendSysServer
         /// <summary>
         /// The stops of the warehouse's routes (one route, or all for 0) in the dates: a stop an account location and route on each
         /// day its machines' schedules name (".S.S.S." from Sunday), moved where a reschedule (RescheduleAccount) moved it. Account
-        /// holds the timeline's owners (the accounts), ScheduleDay the stops, ClosedDay the days an account takes no stops.
+        /// holds the timeline's owners (an account on a route, keyed "accountId,routeId"), ScheduleDay the stops, ClosedDay the days an account takes no stops.
         /// </summary>
         static DataSet GetRescheduleAccounts(object[] args)
         {
@@ -895,11 +895,11 @@ namespace VendSysServer
                     var date = move != null ? Value<DateTime>(move, "NewDate").Date : day;
                     var route = move != null ? Value<int?>(move, "NewRouteId") ?? visit.Key.route : visit.Key.route;
                     if (routeId > 0 && route != routeId || date < from || date > to) continue;
-                    if (owners.Select("Key = '" + visit.Key.account + "'").Length == 0) owners.Rows.Add(Convert.ToString(visit.Key.account), name, true);
+                    var ownerKey = visit.Key.account + "," + route;
+                    if (owners.Select("Key = '" + ownerKey + "'").Length == 0) owners.Rows.Add(ownerKey, name + " - " + routes[route], true);
                     stops.Rows.Add(visit.Key.account, name, route, routes.TryGetValue(route, out var routeName) ? routeName : "", visit.Key.location, day, visit.Key.route, 1,
                         name + " - " + Value<string>(first, "Location"), "Service", move != null ? Value<bool>(move, "Service", true) : true, Value<string>(first, "Location"), date, date.AddHours(1),
-                        move != null ? (object)date : DBNull.Value, move != null ? (object)route : DBNull.Value, move != null ? (object)routes[route] : DBNull.Value,
-                        string.Join(", ", visit.Select(a => Value<string>(a, "AssetNumber"))), Convert.ToString(visit.Key.account));
+                        date, route, routes[route], string.Join(", ", visit.Select(a => Value<string>(a, "AssetNumber"))), ownerKey);
                 }
             }
             return set;

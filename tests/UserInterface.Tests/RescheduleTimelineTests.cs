@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinSchedule;
 using Xunit;
@@ -16,8 +17,8 @@ namespace UserInterface.Tests
         {
         }
 
-        /// <summary>Acme's stop of December 25th lies past the timeline's width until its scroll bar is moved to the range's end; its menu
-        /// there moves it to the 29th, which is saved and shown in that column once scrolled to again.</summary>
+        /// <summary>Acme's stop of December 25th lies past the timeline's width until its scroll bar is moved to the range's end; dragged
+        /// there two days on (the owner keys "accountId,routeId" the screen reads), it is saved on the 27th and shown there once scrolled to again.</summary>
         [Fact]
         public void ScrollBarReachesTheLaterDays()
         {
@@ -36,15 +37,17 @@ namespace UserInterface.Tests
                 bar.Value = bar.Maximum - bar.LargeChange + 1;
                 var stop = shown(new DateTime(2026, 12, 25));
                 Assert.NotNull(stop);
-                timeline.ContextMenuStrip.Show(timeline, stop.Value);
-                var menu = (ToolStripMenuItem)timeline.ContextMenuStrip.Items["mniRescheduleDate"];
-                menu.DropDownItems.Cast<ToolStripItem>().Single(m => (DateTime)m.Tag == new DateTime(2026, 12, 29)).PerformClick();
-                timeline.ContextMenuStrip.Close();
-
-                Assert.Contains(Stored("RescheduleAccount"), m => Equals(m["AccountId"], 1) && Equals(m["ScheduleDate"], new DateTime(2026, 12, 25)) && Equals(m["NewDate"], new DateTime(2026, 12, 29)));
-                Assert.Null(shown(new DateTime(2026, 12, 29)));
+                var mouse = typeof(Control).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic); // a drag by the mouse, two days on
+                Action<string, int> press = (name, x) => mouse.Single(m => m.Name == name && m.GetParameters()[0].ParameterType == typeof(MouseEventArgs))
+                    .Invoke(timeline, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, 30, 0) });
+                var to = stop.Value.X + 2 * (shown(new DateTime(2026, 12, 28)).Value.X - stop.Value.X) / 3 + 1;
+                press("OnMouseDown", stop.Value.X);
+                press("OnMouseMove", to);
+                press("OnMouseUp", to);
+                Assert.Contains(Stored("RescheduleAccount"), m => Equals(m["AccountId"], 1) && Equals(m["ScheduleDate"], new DateTime(2026, 12, 25)) && Equals(m["NewDate"], new DateTime(2026, 12, 27)));
+                Assert.Null(shown(new DateTime(2026, 12, 27)));
                 bar.Value = bar.Maximum - bar.LargeChange + 1;
-                Assert.NotNull(shown(new DateTime(2026, 12, 29)));
+                Assert.NotNull(shown(new DateTime(2026, 12, 27)));
             });
         }
     }
