@@ -7,7 +7,8 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 41 item 5: a grid's check box ticked by a mouse click is committed at once.</summary>
+    /// <summary>Issue 41 item 5: a grid's check box ticked by a mouse click is committed at once; issue 46 item 6: a column placed past
+    /// the shown ones goes last.</summary>
     [Collection("Server")]
     public class GridCommitTests
     {
@@ -44,5 +45,14 @@ namespace UserInterface.Tests
                 foreach (var step in steps) Server.SaveSetupStep(step);
             }
         }
+
+        /// <summary>The setup checklist's Completed, given a position past its band's shown columns, stands at the right end.</summary>
+        [Fact]
+        public void SetupCompletedStandsLast() => FromHandler("mniVendSysSetup", screen =>
+        {
+            Settle();
+            var view = Find<UltraGrid>(screen, "setupGrid").Controls.OfType<DataGridView>().Single();
+            Assert.Equal("Completed", view.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Last().Name);
+        });
     }
 }

@@ -14,8 +14,8 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 41 (3, 4, 6): screens whose layout hid the control a job needs; each control lies in its parents' client areas
-    /// at a usable size, and the job is done through it.</summary>
+    /// <summary>Issue 41 (3, 4, 6), 47 (3): screens whose layout hid the control a job needs; each control lies in its parents' client
+    /// areas at a usable size, and the job is done through it.</summary>
     [Collection("Server")]
     public class ScreenLayoutJobsTests
     {
@@ -122,5 +122,20 @@ namespace UserInterface.Tests
                 });
             });
         }
+
+        /// <summary>The setup checklist's grid shows all its columns, the help buttons too, without a sideways scroll, and widens with
+        /// the window.</summary>
+        [Fact]
+        public void SetupGridTakesTheWindowsRoom() => FromHandler("mniVendSysSetup", screen =>
+        {
+            Settle();
+            var grid = Grid(screen, "setupGrid");
+            var view = grid.Controls.OfType<DataGridView>().Single();
+            InView(grid, 600, 250);
+            Assert.Equal(view.ColumnCount, view.DisplayedColumnCount(false));
+            int width = grid.Width;
+            screen.Width += 100;
+            Assert.Equal(width + 100, grid.Width);
+        });
     }
 }

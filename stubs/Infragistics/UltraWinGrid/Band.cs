@@ -259,7 +259,8 @@ namespace Infragistics.Win.UltraWinGrid
     public partial class HeaderBase
     {
         public virtual string Caption { get; set; }
-        public int VisiblePosition { get; set; } = -1;
+        public virtual int VisiblePosition { get => position; set => position = value; }
+        internal int position = -1;
         public bool Fixed { get; set; }
         public bool Hidden { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
@@ -277,6 +278,14 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn Column { get; }
         public override UltraGridBand Band => Column.Band;
         public override string Caption { get => caption ?? Column.Key; set { caption = value; Column.Band?.Layout?.Grid?.RefreshDisplay(); } }
+        /// <summary>A position at or past the count of the band's shown columns puts the column after all the others (the grid
+        /// clamps it to the last place).</summary>
+        public override int VisiblePosition
+        {
+            get => position;
+            set => position = Column.Band == null || value < Column.Band.Columns.Count(c => !c.Hidden) ? value
+                : Math.Max(value, Column.Band.Columns.Where(c => c != Column).Select(c => c.Header.position + 1).DefaultIfEmpty(0).Max());
+        }
     }
 
     public partial class GroupHeader : HeaderBase

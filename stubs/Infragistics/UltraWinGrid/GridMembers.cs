@@ -166,8 +166,8 @@ namespace Infragistics.Win.UltraWinGrid
             var c = new UltraGridColumn(key);
             c.Header.Caption = key;
             c.Band = Band;
-            foreach (var other in this) if (other.Header.VisiblePosition >= index) other.Header.VisiblePosition++;
-            c.Header.VisiblePosition = index;
+            foreach (var other in this) if (other.Header.position >= index) other.Header.position++;
+            c.Header.position = index;
             InsertAt(Math.Max(0, Math.Min(index, Count)), c);
             Band.Layout?.Grid?.RefreshDisplay();
             return c;
