@@ -95,6 +95,7 @@ namespace Microsoft.Reporting.WinForms
                         grid.Columns.Add("c" + c, table.Columns[c]);
                     foreach (string[] r in table.Rows)
                         if (r.Length > 0) grid.Rows.Add(r);
+                    grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); // each column as wide as its header and values
                     // The table as high as its rows (and the scroll bar its columns may need), so that every row reads on the page.
                     grid.Height = grid.ColumnHeadersHeight + grid.Rows.GetRowsHeight(DataGridViewElementStates.Visible) + 4
                         + (grid.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width) > grid.Width - 4 ? SystemInformation.HorizontalScrollBarHeight : 0);
