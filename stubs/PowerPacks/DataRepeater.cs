@@ -126,13 +126,16 @@ namespace Microsoft.VisualBasic.PowerPacks
             CurrentItemIndex = count == 0 ? -1 : Math.Max(0, Math.Min(previous, count - 1));
         }
 
-        /// <summary>A new control of the template's type with its set properties and event handlers.</summary>
+        /// <summary>A new control of the template's type with its set properties (those a designer shows: not its window target,
+        /// which would take the copy's messages, paint among them, to the template; not the colours it takes from the template,
+        /// which the copy takes from its item, as the item is drawn current or not) and event handlers.</summary>
         private static Control Copy(Control template)
         {
             var copy = (Control)Activator.CreateInstance(template.GetType());
-            foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(template))
+            foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(template, new Attribute[] { BrowsableAttribute.Yes }))
             {
                 if (p.IsReadOnly || p.Name == "Parent" || p.Name == "DataBindings" || p.Name == "BindingContext" || !p.ShouldSerializeValue(template)) continue;
+                if (template.Parent != null && (p.Name.StartsWith("BackColor") && Equals(p.GetValue(template), template.Parent.BackColor) || p.Name == "ForeColor" && Equals(p.GetValue(template), template.Parent.ForeColor))) continue;
                 try { p.SetValue(copy, p.GetValue(template)); }
                 catch (Exception) { }
             }

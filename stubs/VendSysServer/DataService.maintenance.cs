@@ -82,6 +82,7 @@ namespace VendSysServer
             var values = OverBlank("Account", ColumnValues(table, account, "PricingGroupId", "AccountPricingGroupId"), account.Id);
             values["Description"] = account.AccountNumber + " " + account.AccountName;
             var id = (int)Store(table, values, account);
+            StoreAccountContacts(account, id);
             args[0] = Record("Account", id);
             return id;
         }

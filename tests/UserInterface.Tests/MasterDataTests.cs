@@ -444,5 +444,71 @@ namespace UserInterface.Tests
                 Assert.Equal(new[] { "Temperature high", "Compressor fault", "Door left open", "Temperature sensor lost" }, Grid(screen, "gridFaultCodes").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value)));
             });
         }
+    
+
+        /// <summary>Issue 46.1: two contacts added to an account from its General tab (their phones as typed) and one edited are saved
+        /// with the account, with their roles and locations, and shown again when it is reopened.</summary>
+        [Fact]
+        public void AccountContacts()
+        {
+            FromMenu("mniAccounts", screen =>
+            {
+                screen.LoadRecord(2);
+                ((TabControl)Find<Control>(screen, "tab")).SelectedIndex = 0;
+                foreach (var contact in new[] { new object[] { "Rita", "Rowe", "(217) 555-0303", 1 }, new object[] { "Sam", "Stone", "217 555 0404", 2 } })
+                    Answering(() => Click(screen, "btnAddContact"), dialog =>
+                    {
+                        Enter(dialog, "txtFirstName", contact[0], "txtLastName", contact[1], "txtOfficePhone", contact[2], "cmbRole", contact[3]);
+                        Find<CheckedListBox>(dialog, "lstLocations").SetItemChecked(0, true);
+                        Click(dialog, "btnOK");
+                    });
+                var contacts = Find<Control>(screen, "rptContacts");
+                contacts.GetType().GetProperty("CurrentItemIndex").SetValue(contacts, 2);
+                Answering(() => Click(screen, "btnEditContact"), dialog => { Enter(dialog, "txtEmailAddress", "sam@southmill.example"); Click(dialog, "btnOK"); });
+                Assert.Equal("", Save(screen));
+            });
+
+            var account = Server.GetAccount(2);
+            Assert.Equal(new[] { "Paul Price Accounts payable paul@example.com 2175550202", "Rita Rowe Office manager  2175550303", "Sam Stone Accounts payable sam@southmill.example 2175550404" },
+                account.Tables["AccountContact"].Rows.Cast<DataRow>().Select(r => $"{r["FirstName"]} {r["LastName"]} {r["Role"]} {r["EmailAddress"]} {r["OfficePhone"]}").OrderBy(c => c));
+            Assert.Equal(2, account.Tables["AccountContactLocation"].Rows.Cast<DataRow>().Count(r => Equals(r["LocationId"], 3)));
+            FromMenu("mniAccounts", screen =>
+            {
+                screen.LoadRecord(2);
+                Assert.Equal(new[] { "Paul Price", "Rita Rowe", "Sam Stone" }, Find<Control>(screen, "rptContacts").Controls.Cast<Control>().Select(i => Find<Control>(i, "lblContactName").Text));
+            });
+        }
+
+        /// <summary>Issue 46.2: the account's contact list draws each contact's name, role and e-mail, each whole and apart, and the
+        /// window, in MainForm filling a 1280x1024 screen, shows the list's Edit, Remove and Add buttons without scrolling.</summary>
+        [Fact]
+        public void AccountContactsReadable()
+        {
+            FromMenu("mniAccounts", screen =>
+            {
+                screen.LoadRecord(1);
+                ((TabControl)Find<Control>(screen, "tab")).SelectedIndex = 0;
+                Settle(0.3);
+                var item = Find<Control>(screen, "rptContacts").Controls[0];
+                var shown = new[] { "lblContactName", "lblContactRole", "lnkContactEmailAddress" }.Select(n => Find<Control>(item, n)).ToList();
+                Assert.Equal(new[] { "Olivia Owens", "Office manager", "olivia@example.com" }, shown.Select(c => c.Text));
+                foreach (var label in shown)
+                {
+                    Assert.True(label.Visible && item.ClientRectangle.Contains(label.Bounds) && TextRenderer.MeasureText(label.Text, label.Font).Width <= label.Width, label.Name);
+                    Assert.DoesNotContain(shown, other => other != label && other.Bounds.IntersectsWith(label.Bounds));
+                    // Drawn: its text's dark pixels are on the screen.
+                    using (var shot = new System.Drawing.Bitmap(label.Width, label.Height))
+                    {
+                        label.Refresh();
+                        using (var g = System.Drawing.Graphics.FromImage(shot)) g.CopyFromScreen(label.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, label.Size);
+                        Assert.True(Enumerable.Range(0, label.Width * label.Height).Any(p => shot.GetPixel(p % label.Width, p / label.Width).GetBrightness() < 0.3), label.Name + " drawn");
+                    }
+                }
+                var main = ServerFixture.Main();
+                Assert.True(screen.Height <= 1024 - (main.Height - main.Controls.OfType<MdiClient>().Single().ClientSize.Height), "window height " + screen.Height);
+                foreach (var button in new[] { "btnEditContact", "btnRemoveContact", "btnAddContact" }.Select(n => Find<Control>(screen, n)))
+                    Assert.True(button.Visible && screen.ClientRectangle.Contains(screen.RectangleToClient(button.Parent.RectangleToScreen(button.Bounds))), button.Name);
+            });
+        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -70,12 +71,16 @@ namespace Cytatra.VendSys.UserInterface
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (!Validator.ValidateUltraTextBoxNotEmpty(textEditors[0], "First name is required"))
+            if (!Validator.ValidateUltraTextBoxNotEmpty(textEditors[0], "First name is required")
+                || !Validator.ValidateComboEditorItemNotNull(cmbRole, "Role is required"))
                 return;
 
             for (int i = 0; i < TextColumns.Length; i++)
-                Set(TextColumns[i], string.IsNullOrWhiteSpace(textEditors[i].Text) ? null : textEditors[i].Text);
-            Set("Name", $"{textEditors[0].Text} {textEditors[1].Text}".Trim());
+            {
+                // The phone columns hold numbers: of "(217) 555-0303" the digits are kept.
+                string text = contactRow.Table.Columns[TextColumns[i]]?.DataType == typeof(long) ? Regex.Replace(textEditors[i].Text, @"\D", "") : textEditors[i].Text;
+                Set(TextColumns[i], string.IsNullOrWhiteSpace(text) ? null : text);
+            }
             Set("EmailDeliverySlip", chkEmailDeliverySlip.Checked);
             var role = cmbRole.Value == null ? null : cmbRole.SelectedRole;
             Set("AccountContactRoleId", role?.Id);
