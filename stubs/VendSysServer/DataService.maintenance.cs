@@ -86,8 +86,8 @@ namespace VendSysServer
             return id;
         }
 
-        /// <summary>An asset is stored under its columns, installed where it was put (no account, route or location: none; at an account, its route's warehouse)
-        /// and described by its number and model.</summary>
+        /// <summary>An asset is stored under its columns, installed where it was put (no account, route or location: none; at an account, its route's warehouse),
+        /// described by its number and model, named at its location, with the lanes sent.</summary>
         static SaveAssetResponse SaveAsset(object[] args)
         {
             var asset = (AssetModel)args[1];
@@ -99,7 +99,32 @@ namespace VendSysServer
             if (values.ContainsKey("WarehouseId") && values["WarehouseId"] == null && values.TryGetValue("RouteId", out var route) && route != null)
                 values["WarehouseId"] = Table("Route").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], route)).Select(r => r["WarehouseId"]).FirstOrDefault();
             values["Description"] = asset.AssetNumber + " " + Table("Model").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], asset.ModelId)).Select(r => r["Description"]).FirstOrDefault();
-            return new SaveAssetResponse { AssetId = (int)Store(table, values, asset), Success = true };
+            values["Location"] = Table("Location").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], asset.LocationId)).Select(r => r["Description"]).FirstOrDefault();
+            var id = (int)Store(table, values, asset);
+            StoreLanes(id, asset.MachineLanesXml);
+            return new SaveAssetResponse { AssetId = id, Success = true };
+        }
+
+        /// <summary>The lanes sent (&lt;root&gt;&lt;lane&gt;&lt;id&gt;..&lt;index&gt;..&lt;/lane&gt;..) are the asset's lanes as sent: a lane of its id (a new one of
+        /// id 0 added) takes the values sent, a value not sent left empty (a deleted one is kept, marked deleted); the lanes not sent stay as they were.</summary>
+        static void StoreLanes(int assetId, string xml)
+        {
+            var lanes = Table("Asset_1");
+            var columns = new Dictionary<string, string> { { "id", "Id" }, { "index", "LaneIndex" }, { "type", "LaneType" }, { "productId", "ProductId" }, { "price", "Price" },
+                { "min", "Minimum" }, { "par", "Par" }, { "max", "Maximum" }, { "cw", "CoilWidth" }, { "enabled", "Enabled" }, { "cqty", "CurrentQty" }, { "rqty", "RestockQty" },
+                { "newProductId", "NewProductId" }, { "newPrice", "NewPrice" }, { "newMin", "NewMinimum" }, { "newPar", "NewPar" }, { "newMax", "NewMaximum" }, { "newCw", "NewCoilWidth" },
+                { "newEnabled", "NewEnabled" }, { "isNew", "IsNewLane" }, { "isDeleted", "IsDeletedLane" }, { "allowSellThrough", "AllowSellThrough" }, { "menuItem", "MenuItem" }, { "sortA", "SortA" }, { "sortB", "SortB" } };
+            var document = new System.Xml.XmlDocument();
+            document.LoadXml(string.IsNullOrEmpty(xml) ? "<root/>" : xml);
+            foreach (System.Xml.XmlNode lane in document.DocumentElement.ChildNodes)
+            {
+                var values = columns.ToDictionary(c => c.Value, c => lane[c.Key] == null || lane[c.Key].InnerText == "" ? null
+                    : Convert.ChangeType(lane[c.Key].InnerText, lanes.Columns[c.Value].DataType, System.Globalization.CultureInfo.InvariantCulture));
+                values["AssetId"] = assetId;
+                values["Product"] = ProductName(values["ProductId"]);
+                values["NewProduct"] = ProductName(values["NewProductId"]);
+                Store(lanes, values, null, true);
+            }
         }
 
         /// <summary>

@@ -66,19 +66,69 @@ namespace VendSysServer
             }
             return null;
         }
-            /// <summary>The machine's lane keeps the par set (the par optimizer's lane row of the machine and lane).</summary>
+        /// <summary>The route's machines (Id the asset's), their products and their lanes (par and capacity the lane's), from the units sold at their
+        /// visits from the date to today (PlanogramOptimizationSale): a lane sells its product's units a day shared among the product's lanes and a
+        /// visit's units of them; its optimum par is a visit's sales times the safety cycles (up to its capacity), its sellout level a visit's sales,
+        /// its spoil level what sells in the product group's shelf life. A product's minimum is its service minimum (the machine's ServiceParams),
+        /// the suggested one a visit's sales; a machine's capacity, par and optimum par are the value of its lanes' at their prices.</summary>
+        static object GetMachineParOptimizer(object[] args)
+        {
+            DateTime from = ((DateTime)args[2]).Date, today = DateTime.Today;
+            var days = Math.Max((today - from).Days + 1, 1);
+            var set = (DataSet)Answer(typeof(DataSet), data.Tables["MachineParOptimizer"], new DataRow[0], "MachineParOptimizer", (r, t) => false, new string[0]);
+            DataTable machines = set.Tables[0], products = set.Tables[1], lanes = set.Tables[2];
+            foreach (var asset in Rows("Asset").Where(a => Equals(a["RouteId"], args[1]) && !Equals(a["Active"], false)).OrderBy(a => Convert.ToString(a["AssetNumber"])))
+            {
+                var sales = Rows("PlanogramOptimizationSale").Where(r => Equals(r["AssetId"], asset["Id"]) && ((DateTime)r["Date"]).Date >= from && ((DateTime)r["Date"]).Date <= today).ToList();
+                var visits = Math.Max(sales.Select(r => ((DateTime)r["Date"]).Date).Distinct().Count(), 1);
+                var assetLanes = Rows("Asset_1").Where(l => Equals(l["AssetId"], asset["Id"]) && !Equals(l["IsDeletedLane"], true) && !l.IsNull("ProductId")).OrderBy(l => Value<int>(l, "LaneIndex")).ToList();
+                var machine = machines.Rows.Add(asset["Id"], asset["RouteId"], Rows("Account").Where(a => Equals(a["Id"], asset["AccountId"])).Select(a => a["AccountNumber"]).FirstOrDefault(),
+                    asset["Account"], asset["Location"], asset["AssetNumber"], asset["Model"], asset["Category"], days, null, Math.Round((decimal)days / visits, 1), 0, 0, 0m, 0m, 0m);
+                decimal parUnits = 0, ads = 0;
+                foreach (var product in assetLanes.GroupBy(l => Value<int>(l, "ProductId")))
+                {
+                    var group = Rows("ProductGroup").FirstOrDefault(g => Rows("Product").Any(p => Value<int>(p, "Id") == product.Key && Equals(p["ProductGroupId"], g["Id"])));
+                    var units = (decimal)sales.Where(r => Equals(r["ProductId"], product.Key)).Sum(r => Value<int>(r, "UnitsSold"));
+                    var minimum = Rows("Asset_4").FirstOrDefault(p => Equals(p["AssetId"], asset["Id"]) && Equals(p["Product"], ProductName(product.Key)));
+                    products.Rows.Add(asset["Id"], asset["RouteId"], product.Key, ProductName(product.Key), Math.Round(units / days, 2), product.Sum(l => Value<int>(l, "Par")),
+                        group?["PackageSize"], minimum?["MinimumServiceQty"], (int)Math.Ceiling(units / visits));
+                    foreach (var lane in product)
+                    {
+                        decimal laneAds = units / days / product.Count(), perVisit = units / visits / product.Count(), buffered = perVisit * (decimal)args[3];
+                        var par = Value<int>(lane, "Par");
+                        var optimum = Math.Min((int)Math.Ceiling(buffered), Value(lane, "Maximum", int.MaxValue));
+                        var spoil = (int)Math.Floor(laneAds * (group == null ? 0 : Value(group, "ShelfLifeDays", 0)));
+                        lanes.Rows.Add(asset["Id"], asset["RouteId"], product.Key, lane["LaneCode"], lane["Product"], lane["Par"], lane["Maximum"], Math.Round(laneAds, 2), Math.Round(perVisit, 1),
+                            Math.Round(buffered, 1), (int)Math.Ceiling(perVisit), spoil, laneAds > 0 ? Math.Round(par / laneAds, 1) : (decimal?)null, group?["ShelfLifeDays"], optimum);
+                        var price = Value(lane, "Price", 0m);
+                        machine["Capacity"] = (decimal)machine["Capacity"] + Value(lane, "Maximum", 0) * price;
+                        machine["Par"] = (decimal)machine["Par"] + par * price;
+                        machine["OptimumPar"] = (decimal)machine["OptimumPar"] + optimum * price;
+                        machine["SelloutLanes"] = (int)machine["SelloutLanes"] + (par < Math.Ceiling(perVisit) ? 1 : 0);
+                        machine["ExpiredProduct"] = (int)machine["ExpiredProduct"] + (par > spoil ? 1 : 0);
+                        parUnits += par;
+                        ads += laneAds;
+                    }
+                }
+                if (ads > 0) machine["DaysToEmpty"] = Math.Round(parUnits / ads, 1);
+            }
+            return set;
+        }
+
+        /// <summary>The machine's lane (of the asset and lane code) keeps the par set.</summary>
         static object UpdateMachineLanePar(object[] args)
         {
-            foreach (var row in data.Tables["MachineParOptimizer_2"].Rows.Cast<DataRow>().Where(r => Equals(r["Id"], args[1]) && Equals(r["Lane"], args[2])))
+            foreach (var row in data.Tables["Asset_1"].Rows.Cast<DataRow>().Where(r => Equals(r["AssetId"], args[1]) && Equals(r["LaneCode"], args[2])))
                 row["Par"] = args[3];
             return null;
         }
 
-        /// <summary>The machine's product keeps the minimum set (the par optimizer's product row of the machine and product).</summary>
+        /// <summary>The machine's product keeps the minimum set as its service minimum (the machine's ServiceParams row of the product, added if none).</summary>
         static object UpdateMachineProductMinimum(object[] args)
         {
-            foreach (var row in data.Tables["MachineParOptimizer_1"].Rows.Cast<DataRow>().Where(r => Equals(r["Id"], args[1]) && Equals(r["ProductId"], args[2])))
-                row["CurrentMinimum"] = args[3];
+            var product = ProductName(args[2]);
+            var row = Rows("Asset_4").FirstOrDefault(p => Equals(p["AssetId"], args[1]) && Equals(p["Product"], product));
+            Store(Table("Asset_4"), new System.Collections.Generic.Dictionary<string, object> { { "Id", row?["Id"] }, { "AssetId", args[1] }, { "Product", product }, { "MinimumServiceQty", args[3] } }, null, true);
             return null;
         }
             /// <summary>The lanes sent (&lt;root&gt;&lt;lane&gt;&lt;id&gt;..&lt;/lane&gt;..) become the model's default planogram lanes for the warehouse and account
@@ -176,13 +226,14 @@ namespace VendSysServer
                 var productId = (int)lane["ProductId"];
                 var sold = sales.Where(r => Equals(r["AssetId"], asset["Id"]) && Equals(r["ProductId"], productId)).ToList();
                 var ads = sold.Count > 0 ? Ads(sold) : (decimal?)null;
-                var par = lanes.Where(l => Equals(l["ProductId"], productId)).Sum(l => (int)l["Par"]);
+                var par = lanes.Where(l => Equals(l["ProductId"], productId)).Sum(l => Convert.ToInt32(l["Par"]));
                 var row = machineLanes.Rows.Add(lane["LaneIndex"], lane["LaneCode"], false, productId, products[productId]["Description"], null, null, lane["Price"], lane["Maximum"], lane["Par"],
                     ads, ads > 0 ? Math.Round(par / ads.Value, 1) : (decimal?)null, null, products[productId]["ProductGroupId"],
                     ranks.TryGetValue(productId, out var rank) && rank < quarter, !ranks.ContainsKey(productId) || best.Rows.Count > 1 && rank >= best.Rows.Count - quarter);
             }
             var set = new DataSet("NewDataSet");
             set.Tables.AddRange(new[] { best, groups, machineLanes });
+            set.AcceptChanges();
             return set;
         }
 

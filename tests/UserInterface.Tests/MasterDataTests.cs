@@ -110,8 +110,9 @@ namespace UserInterface.Tests
                 new object[] { "txtAssetNumber", "M3002", "txtSerialNumber", "S3002", "cmbModel", 2, "cmbAssetOwner", 2, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1 },
                 new object[] { "cmbAssetStatus", 2 },
                 // The install warehouse list loads when it drops down; the comms device takes effect after the last period close; a
-                // product-groups planogram is not saved empty: a lane of a product from the list its refresh button loads is added.
+                // product-groups planogram is not saved empty: a new one is given a lane of a product from the list its refresh button loads (a saved one keeps its lane).
                 s => { Call(s, "cmbWarehouse_RefreshButtonClicked"); Enter(s, "cmbWarehouse", 1, "dtpCommsDeviceEffectiveDate", ((DateTime)Server.GetPreviousPeriod(1).Tables[0].Rows[0]["FromDate"]).AddDays(1));
+                    if (Find<DataGridView>(s, "gridLanes").Rows.Count > 0) return;
                     Call(Find<Control>(s, "cmbProduct"), "OnRefreshButtonClicked"); Settle(0.5); Enter(s, "cmbProduct", 1); Find<Control>(Find<Control>(s, "pnlGridLanes"), "txtPar").Text = "5"; Click(s, "btnAddProduct"); }));
 
             var saved = Server.SearchAssets("M300", true).Tables[0].Rows.Cast<DataRow>().Where(r => ((string)r["AssetNumber"]).StartsWith("M300")).OrderBy(r => r["AssetNumber"]).ToList();

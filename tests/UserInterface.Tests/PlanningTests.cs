@@ -134,23 +134,37 @@ namespace UserInterface.Tests
             }
         }
 
-        /// <summary>The par optimizer lists the route's machines; a lane's optimum par set from its button is the lane's par when read back.</summary>
+        /// <summary>The par optimizer lists the route's machines with their own lanes (par and capacity the lane's), the optimum par a visit's
+        /// sales since the date times the safety cycles (up to the capacity); a lane's optimum par set from its button is the machine's lane's par.</summary>
         [Fact]
         public void ParOptimizerSetsALanesOptimumPar()
         {
             using (var screen = FromMenu("mniMachineParOptimizer"))
             {
-                Run(screen, "cmbWarehouse=1;cmbRoute=2;dtpSalesFrom.Date=2026-11-01;LoadReport()");
+                var grid = (UltraGrid)Find<Control>(screen, "reportGrid");
+                string[] Lanes() => grid.Rows[0].ChildBands[0].Rows.SelectMany(p => p.ChildBands[0].Rows)
+                    .Select(l => string.Join(" ", new[] { "Lane", "Par", "Capacity", "OptimumPar" }.Select(c => l.Cells[c].Value))).ToArray();
+                Run(screen, "cmbWarehouse=1;cmbRoute=2;dtpSalesFrom.Date=2026-12-01;numSafetyCycles=1.0;LoadReport()");
                 Assert.Equal(new[] { "1002" }, Shown(screen, "reportGrid", "Asset #"));
-                Run(screen, "cmbRoute=1;LoadReport()");
-                Assert.Equal(new[] { "1001" }, Shown(screen, "reportGrid", "Asset #"));
-                UltraGridRow Lane() => ((UltraGrid)Find<Control>(screen, "reportGrid")).Rows[0].ChildBands[0].Rows[0].ChildBands[0].Rows[0];
-                Assert.Equal(new object[] { "A1", (short)20, 18 }, new[] { "Lane", "Par", "OptimumPar" }.Select(c => Lane().Cells[c].Value));
-                screen.GetType().GetMethod("reportGrid_ClickCellButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, new CellEventArgs(Lane().Cells["Action"]) });
-                Run(screen, "LoadReport()");
-
-                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
-                Assert.Equal((short)18, Lane().Cells["Par"].Value);
+                Assert.Equal(new[] { "1 30 36 36" }, Lanes());
+                Run(screen, "cmbRoute=1;numSafetyCycles=1.5;LoadReport()");
+                Assert.Equal(new[] { "1001", "8800", "8801" }, Shown(screen, "reportGrid", "Asset #"));
+                Assert.Equal(new[] { "A1 10 12 12", "A2 12 15 15" }, Lanes());
+                Run(screen, "numSafetyCycles=1.0;LoadReport()");
+                var lane = grid.Rows[0].ChildBands[0].Rows[1].ChildBands[0].Rows[0];
+                Assert.Equal("A2 12 15 10", string.Join(" ", new[] { "Lane", "Par", "Capacity", "OptimumPar" }.Select(c => lane.Cells[c].Value)));
+                try
+                {
+                    screen.GetType().GetMethod("reportGrid_ClickCellButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, new CellEventArgs(lane.Cells["Action"]) });
+                    Run(screen, "LoadReport()");
+                    Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                    Assert.Equal(new[] { "A1 10 12 12", "A2 10 15 10" }, Lanes());
+                    Assert.Equal(new object[] { (short)10, (short)10 }, ClientProxy.Instance.GetAsset(1).Tables["MachineLane"].Rows.Cast<DataRow>().OrderBy(r => r["LaneIndex"]).Select(r => r["Par"]));
+                }
+                finally
+                {
+                    ClientProxy.Instance.UpdateMachineLanePar(1, "A2", 12);
+                }
                 screen.Close();
             }
         }
@@ -225,6 +239,33 @@ namespace UserInterface.Tests
                     ClientProxy.Instance.SavePlanogramOptimizationChanges(1, "<root><lane><laneindex>2</laneindex><productid>3</productid></lane></root>", 1);
                     detail.Close();
                     detail.Dispose();
+                }
+                screen.Close();
+            }
+        }
+
+        /// <summary>Planogram optimisation: each route's machine's detail holds its data set as read, so that only the screen's own edits are
+        /// changes: the best sellers and group lanes unchanged, the lanes changed only by the sales figures the screen works out on loading.</summary>
+        [Fact]
+        public void PlanogramOptimizationDetailComesAsRead()
+        {
+            using (var screen = FromMenu("mniPlanogramOptimization"))
+            {
+                Run(screen, "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoad!");
+                var grid = (UltraGrid)Find<Control>(screen, "grid");
+                foreach (var route in new[] { 0, 1 })
+                {
+                    var open = ServerFixture.Main().MdiChildren;
+                    var machine = grid.Rows[route].ChildBands[0].Rows[0].ChildBands[0].Rows[0];
+                    screen.GetType().GetMethod("grid_DoubleClickRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { grid, new DoubleClickRowEventArgs(machine, RowArea.Cells) });
+                    Settle(0.3);
+                    using (var detail = ServerFixture.Main().MdiChildren.Except(open).Single())
+                    {
+                        var data = (DataSet)detail.GetType().GetField("ds", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(detail);
+                        Assert.Equal(new[] { "BestProducts Unchanged", "GroupLanes Unchanged", "MachineLane Modified" },
+                            data.Tables.Cast<DataTable>().Select(t => t.TableName + " " + string.Join(",", t.Rows.Cast<DataRow>().Select(r => r.RowState).Distinct())));
+                        detail.Close();
+                    }
                 }
                 screen.Close();
             }

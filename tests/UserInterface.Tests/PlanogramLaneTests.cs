@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -61,6 +62,39 @@ namespace UserInterface.Tests
             Settle(0.3);
             Assert.Equal(new[] { 1, 2 }, Drawn(Find<Planogram>(screen, "planogram")).Keys.OrderBy(k => k));
         });
+
+        /// <summary>Machine 1001's lane 1, double-clicked in its planogram tab, takes par 7 in its editor; the asset saved and opened again
+        /// reads the par back on its lane (lane 2 as it was).</summary>
+        [Fact]
+        public void AssetSavesALanesParAndReadsItBack()
+        {
+            Security.Permissions.Add(Permission.CanEditMachineLanes);
+            try
+            {
+                FromHandler("mniAssets", screen =>
+                {
+                    ((BaseDataForm)screen).LoadRecord(1);
+                    Settle(0.3);
+                    var planogram = Find<Planogram>(screen, "planogram");
+                    var lane = Drawn(planogram)[1];
+                    Answering(() => typeof(Planogram).GetMethod("fillPanel_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(planogram,
+                        new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, (int)(lane.X + lane.Width / 2), (int)(lane.Y + lane.Height / 2), 0) }),
+                        editor => { Find<MachineLaneEditor>(editor, "laneEditor").Par = 7; Click(editor, "btnSave"); });
+                    Click(screen, "btnSave");
+                    Assert.True(((BaseDataForm)screen).InViewMode, Messages);
+                });
+                FromHandler("mniAssets", screen =>
+                {
+                    ((BaseDataForm)screen).LoadRecord(1);
+                    Settle(0.3);
+                    Assert.Equal(new object[] { (short)7, DBNull.Value }, ((BaseDataForm)screen).Data.Tables["MachineLane"].Rows.Cast<DataRow>().OrderBy(r => r["LaneIndex"]).Select(r => r["NewPar"]));
+                });
+            }
+            finally
+            {
+                foreach (var lane in Stored("Asset_1").Where(r => Equals(r["AssetId"], 1))) lane["NewPar"] = DBNull.Value;
+            }
+        }
 
         /// <summary>Load Schedules and the Load All and Show Uncompleted boxes stand inside the top panel; Load lists the two preventive
         /// maintenance plans due from 12/14 to 12/23 at Main Warehouse.</summary>
