@@ -614,6 +614,7 @@ namespace Cytatra.VendSys.UserInterface
             lane["LaneType"] = (int)LaneType.Group;
             lane["LaneIndex"] = dtMachineLane.Rows.Count + 1;
             lane["ProductId"] = cmbProduct.ProductId;
+            lane["Product"] = cmbProduct.Text;
             lane["Par"] = par;
             lane["Price"] = numPrice.Value ?? 0m;
             lane["Enabled"] = true;
