@@ -1,6 +1,7 @@
 // Stand-in for the VendSys back-end server (continued): the account screen's service calendar and its commission history
-// (issue 45), worked out from the account's machines, closed days and commission contracts.
+// (issue 45) and its commission contract screen, worked out from the account's machines, closed days and commission contracts.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Cytatra.VendSys.Model.Commission;
@@ -57,7 +58,7 @@ namespace VendSysServer
         static CommissionRateHistoryModel GetCommissionRateHistory(object[] args)
         {
             int accountId = (int)args[1];
-            Func<string, object, string> name = (table, id) => Rows(table).Where(r => id != null && Equals(Convert.ToString(r["Id"]), Convert.ToString(id))).Select(r => Value<string>(r, "Description")).FirstOrDefault();
+            Func<string, object, string> name = Description;
             Func<DataRow, string> group = r => name("ProductGroup", Value<int?>(r, "ProductGroupId")) ?? Value<string>(r, "Description");
             var model = new CommissionRateHistoryModel();
             foreach (var row in Rows("Commission").Where(r => Value<int>(r, "AccountId") == accountId).OrderByDescending(r => Value<DateTime>(r, "FromDate")))
@@ -93,11 +94,66 @@ namespace VendSysServer
                 rate.ProductGroup = group(row);
                 model.LocationRates.Add(rate);
             }
-            foreach (var asset in Rows("Asset").Where(a => Value<int>(a, "AccountId") == accountId && Value(a, "Active", true)))
-                model.AssetLocations.Add(new CommissionModel.AssetLocation { AssetId = Value<int>(asset, "Id"), AssetNumber = Value<string>(asset, "AssetNumber"), LocationId = Value<int>(asset, "LocationId"),
-                    Location = name("Location", Value<int?>(asset, "LocationId")) ?? Value<string>(asset, "Location"),
-                    ModelCategoryId = Rows("Model").Where(m => Equals(m["Id"], asset["ModelId"])).Select(m => Value<int>(m, "ModelCategoryId")).FirstOrDefault(), ModelCategory = Value<string>(asset, "Category") });
+            model.AssetLocations = AssetLocations(accountId);
             return model;
+        }
+
+        /// <summary>The Description of the table's row of the id.</summary>
+        static string Description(string table, object id)
+        {
+            return Rows(table).Where(r => id != null && Equals(Convert.ToString(r["Id"]), Convert.ToString(id))).Select(r => Value<string>(r, "Description")).FirstOrDefault();
+        }
+
+        /// <summary>The account's active machines where they stand.</summary>
+        static List<CommissionModel.AssetLocation> AssetLocations(int accountId)
+        {
+            return Rows("Asset").Where(a => Value<int>(a, "AccountId") == accountId && Value(a, "Active", true)).Select(asset =>
+                new CommissionModel.AssetLocation { AssetId = Value<int>(asset, "Id"), AssetNumber = Value<string>(asset, "AssetNumber"), LocationId = Value<int>(asset, "LocationId"),
+                    Location = Description("Location", Value<int?>(asset, "LocationId")) ?? Value<string>(asset, "Location"),
+                    ModelCategoryId = Rows("Model").Where(m => Equals(m["Id"], asset["ModelId"])).Select(m => Value<int>(m, "ModelCategoryId")).FirstOrDefault(), ModelCategory = Value<string>(asset, "Category") }).ToList();
+        }
+
+        /// <summary>The account's newest commission contract (a blank one for an account without any), as GetCommissionById.</summary>
+        static CommissionModel GetCommissionByAccount(object[] args)
+        {
+            int accountId = (int)args[1];
+            return GetCommissionById(new[] { args[0], Rows("Commission").Where(r => Value<int>(r, "AccountId") == accountId).OrderByDescending(r => Value<DateTime>(r, "FromDate")).Select(r => Value<int>(r, "Id")).FirstOrDefault(), accountId });
+        }
+
+        /// <summary>
+        /// The commission contract of the id (a blank one of the account for id 0) as the commission screen edits it: its
+        /// Commission row with the rates, terms and deductions that name it by CommissionId, every deduction ("&lt;None&gt;", id 0,
+        /// first: picked, it removes a deduction) and commission group to pick, the model categories, report types, rounding
+        /// options and accounts as pick lists, and the account's machines where they stand (the location, model category and machine tabs).
+        /// </summary>
+        static CommissionModel GetCommissionById(object[] args)
+        {
+            var rows = Rows("Commission").Where(r => Equals(r["Id"], args[1])).ToArray();
+            if (rows.Length == 0 && (int)args[1] > 0) throw new System.ServiceModel.FaultException("There is no commission contract " + args[1] + ".");
+            var model = (CommissionModel)Answer(typeof(CommissionModel), Table("Commission"), rows, "Commission", (r, t) => !t.Columns.Contains("CommissionId"), new string[0]);
+            if (rows.Length == 0) model.AccountId = (int?)args[2] ?? 0;
+            model.CommissionDeductions.Insert(0, new CommissionDeductionModel { Description = "<None>", Active = true });
+            Func<string, List<LookupItem>> list = table => Rows(table).Select(r => new LookupItem { Id = Value<int>(r, "Id"), Description = Value<string>(r, "Description") }).ToList();
+            model.ModelCategories = list("ModelCategory");
+            model.ReportTypes = list("CommissionReportType");
+            model.RoundingOptions = list("CommissionRoundingOption");
+            model.SurchargeAccounts = list("Account");
+            model.AssetLocations = AssetLocations(model.AccountId);
+            return model;
+        }
+
+        /// <summary>The contract's values as its Commission row, its rates, terms and deductions as the rows that name it by
+        /// CommissionId; the pick lists and machines it carries are not the contract's.</summary>
+        static int SaveCommission(object[] args)
+        {
+            var model = (CommissionModel)args[1];
+            model.AssetLocations = null;
+            model.CommissionDeductions = null;
+            model.CommissionGroups = null;
+            model.ModelCategories = model.ReportTypes = model.RoundingOptions = model.SurchargeAccounts = null;
+            var id = (int)Store(Table("Commission"), ModelValues(model), model);
+            StoreLists("Commission", model, id);
+            return id;
         }
     }
 }

@@ -240,7 +240,9 @@ namespace Cytatra.VendSys.Model.Commission
         [DataMember]
         public int CommissionDeductionId { get; set; }
         [DataMember]
-        public decimal Amount { get; set; }
+        public DateTime CurrentChargeExpiryDate { get; set; }
+        [DataMember]
+        public decimal CurrentCharge { get; set; }
     }
 
     /// <summary>
