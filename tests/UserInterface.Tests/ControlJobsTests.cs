@@ -131,5 +131,33 @@ namespace UserInterface.Tests
                 Assert.Equal(new[] { "20", "16" }, Column(tables, "Par"));
             });
         }
+
+        /// <summary>Issue 46: the GL print's third paid option, Unpaid, stands within its box, and choosing it enables the "as at" date.</summary>
+        [Fact]
+        public void PurchasingGlPrintUnpaidEnablesItsAsAtDate() => FromHandler("MniPurchasingHistoryGLReport", screen =>
+        {
+            var paid = Find<UltraOptionSet>(screen, "optPaidOption");
+            var unpaid = paid.Controls.OfType<RadioButton>().Single(b => b.Text == "Unpaid");
+            Assert.True(paid.ClientRectangle.Contains(unpaid.Bounds), unpaid.Bounds + " outside " + paid.ClientRectangle);
+            unpaid.PerformClick();
+            Assert.Equal(2, paid.Value);
+            Assert.True(Find<Control>(screen, "dtpUnpaidCutoffDate").Enabled);
+        });
+
+        /// <summary>Issue 46: 1 typed after a click in the right part of the empty Number Of Calls box goes into its first place, and the
+        /// report lists the two accounts with a call in December.</summary>
+        [Fact]
+        public void RepeatServiceCallsTakesTheNumberTypedAfterAClick() => FromHandler("mniRepeatServiceCalls", screen =>
+        {
+            Find<DateRangeEditor>(screen, "dateRangeEditor").FromDate = new DateTime(2026, 12, 1);
+            Find<DateRangeEditor>(screen, "dateRangeEditor").ToDate = new DateTime(2026, 12, 31);
+            var box = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(screen, "txtNumberOfCalls");
+            box.Focus();
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.Width * 4 / 5, box.Height / 2, 0) });
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs('1') });
+            Assert.Equal(1, box.Value);
+            LoadButton(screen).PerformClick();
+            Assert.Equal(new[] { "A100", "A200" }, Grid(screen, "reportGrid").Rows.Cast<UltraGridRow>().Select(r => r.Cells["AccountNumber"].Value));
+        });
     }
 }

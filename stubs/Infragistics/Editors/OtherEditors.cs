@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Shared;
@@ -121,7 +122,7 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 int index = i;
                 var item = Items[i];
-                var b = new RadioButton { Text = item.DisplayText, AutoSize = true, Checked = i == checkedIndex, Enabled = item.Enabled, Tag = item };
+                var b = new RadioButton { Text = item.DisplayText, AutoSize = false, Checked = i == checkedIndex, Enabled = item.Enabled, Tag = item };
                 b.CheckedChanged += (s, e) => { if (((RadioButton)s).Checked && !ReadOnly) CheckedIndex = index; else if (ReadOnly && ((RadioButton)s).Checked && index != checkedIndex) ((RadioButton)s).Checked = false; };
                 buttons.Add(b);
                 Controls.Add(b);
@@ -129,20 +130,29 @@ namespace Infragistics.Win.UltraWinEditors
             Arrange();
         }
 
-        /// <summary>Lays the buttons out top to bottom, starting a new column when the panel's height is used up.</summary>
+        /// <summary>Lays the buttons out top to bottom within the panel: when their own height does not fit, they share the
+        /// panel's height (down to a line of text each); only then do they go into further columns, which share its width.</summary>
         void Arrange()
         {
-            int x = itemOrigin.X, y = itemOrigin.Y, colWidth = 0;
-            foreach (var b in buttons)
+            int n = buttons.Count, roomY = Height - itemOrigin.Y, roomX = Width - itemOrigin.X, sv = itemSpacingVertical;
+            if (n == 0) return;
+            int pref = buttons.Max(b => Preferred(b).Height);
+            int rows = roomY <= 0 ? n : Math.Max(1, Math.Min(n, (roomY + sv) / (Math.Min(pref, Font.Height + 2) + sv)));
+            int h = roomY <= 0 ? pref : Math.Min(pref, Math.Max(1, (roomY - (rows - 1) * sv) / rows)), cols = (n + rows - 1) / rows;
+            var widths = Enumerable.Range(0, cols).Select(c => buttons.Skip(c * rows).Take(rows).Max(b => Preferred(b).Width)).ToArray();
+            int gap = Math.Max(8, itemSpacingHorizontal), total = widths.Sum();
+            if (Width > 0 && total + (cols - 1) * gap > roomX) gap = itemSpacingHorizontal;
+            int x = itemOrigin.X;
+            for (int c = 0; c < cols; x += widths[c++] + gap)
             {
-                var size = b.GetPreferredSize(Size.Empty);
-                if (y > itemOrigin.Y && y + size.Height > Height && Height > 0) { x += colWidth + Math.Max(8, itemSpacingHorizontal); y = itemOrigin.Y; colWidth = 0; }
-                b.Bounds = new Rectangle(new Point(x, y), size);
-                y += size.Height + itemSpacingVertical;
-                colWidth = Math.Max(colWidth, size.Width);
+                if (Width > 0 && total + (cols - 1) * gap > roomX) widths[c] = Math.Max(1, widths[c] * (roomX - (cols - 1) * gap) / total);
+                for (int r = 0; r < rows && c * rows + r < n; r++) buttons[c * rows + r].Bounds = new Rectangle(x, itemOrigin.Y + r * (h + sv), widths[c], h);
             }
         }
-        protected override void OnResize(EventArgs e) { base.OnResize(e); Arrange(); }
+        // A button's size for its glyph and text, as an AutoSize radio button takes.
+        static Size Preferred(Control b) => TextRenderer.MeasureText(b.Text, b.Font) + new Size(19, 4);
+        // Laid out again after the form's scaling, which scales the buttons with the panel.
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); Arrange(); }
 
         public void BeginInit() { }
         public void EndInit() { Arrange(); }

@@ -109,6 +109,14 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             MaskChanged?.Invoke(this, new MaskChangedEventArgs());
         }
 
+        /// <summary>A click past what is typed puts the caret after it (at the first place of an empty box), where typing goes on.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            int next = string.IsNullOrEmpty(Mask) ? SelectionStart : MaskedTextProvider.LastAssignedPosition + 1;
+            if (SelectionLength == 0 && SelectionStart > next) SelectionStart = next;
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }
