@@ -1,5 +1,6 @@
 // Stand-in for the VendSys back-end server (continued): the account screen's service calendar and its commission history
-// (issue 45) and its commission contract screen, worked out from the account's machines, closed days and commission contracts.
+// (issue 45), its commission contract screen and commission management, worked out from the account's machines, closed days
+// and commission contracts.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -140,6 +141,40 @@ namespace VendSysServer
             model.SurchargeAccounts = list("Account");
             model.AssetLocations = AssetLocations(model.AccountId);
             return model;
+        }
+
+        /// <summary>
+        /// Commission management: the region's accounts with their sales (CommissionManagement; of the warehouse and the account
+        /// when given), under each its commission contracts of the payable type (and of the commission group when given) and under
+        /// each contract its product groups' rates: the contracts the commission screen keeps (Commission, CommissionRate).
+        /// </summary>
+        static DataSet GetCommissionManagement(object[] args)
+        {
+            int regionId = (int)args[1], accountId = (int)args[3], payableType = (int)args[5];
+            int? warehouseId = (int?)args[2], groupId = (int?)args[4];
+            var set = new DataSet("NewDataSet");
+            var accounts = Table("CommissionManagement").Clone();
+            set.Tables.Add(accounts);
+            foreach (var row in Rows("CommissionManagement").Where(r => Value<int>(r, "RegionId") == regionId && (!(warehouseId > 0) || Value<int>(r, "WarehouseId") == warehouseId) && (accountId <= 0 || Value<int>(r, "Id") == accountId)))
+                accounts.ImportRow(row);
+            var contracts = set.Tables.Add("Commission");
+            foreach (var (name, type) in new[] { ("Id", typeof(int)), ("AccountId", typeof(int)), ("FromDate", typeof(DateTime)), ("ToDate", typeof(DateTime)), ("CommissionGroup", typeof(string)),
+                ("WeeklyMachineHurdle", typeof(decimal)), ("MonthlyHurdle", typeof(decimal)), ("MonthlyGuarantee", typeof(decimal)), ("MachineGuarantee", typeof(decimal)), ("SurchargePercent", typeof(decimal)),
+                ("SurchargeAmount", typeof(decimal)), ("SurchargeAccount", typeof(string)), ("ExemptModelCategory", typeof(string)), ("SingleRate", typeof(bool)), ("CommissionableOnly", typeof(bool)) })
+                contracts.Columns.Add(name, type);
+            var listed = accounts.Rows.Cast<DataRow>().Select(r => Value<int>(r, "Id")).ToList();
+            foreach (var c in Rows("Commission").Where(r => listed.Contains(Value<int>(r, "AccountId")) && Value<int>(r, "PayableTypeId") == payableType && (!(groupId > 0) || Value<int>(r, "CommissionGroupId") == groupId)))
+                contracts.Rows.Add(c["Id"], c["AccountId"], c["FromDate"], c["ToDate"], Description("CommissionGroup", c["CommissionGroupId"]), c["WeeklyMachineHurdle"], c["MonthlyHurdle"], c["MonthlyGuarantee"],
+                    c["MachineGuarantee"], c["SurchargePercent"], c["SurchargeAmount"], Description("Account", c["Surcharge_AccountId"]), Description("ModelCategory", c["ExemptModelCategoryId"]), c["UseSingleRate"], c["ReportCommissionableOnly"]);
+            var rates = set.Tables.Add("CommissionRate");
+            foreach (var (name, type) in new[] { ("CommissionId", typeof(int)), ("ProductGroup", typeof(string)), ("PercentRate", typeof(decimal)), ("PervendRate", typeof(decimal)) })
+                rates.Columns.Add(name, type);
+            var ids = contracts.Rows.Cast<DataRow>().Select(r => Value<int>(r, "Id")).ToList();
+            foreach (var rate in Rows("CommissionRate").Where(r => ids.Contains(Value<int>(r, "CommissionId"))))
+                rates.Rows.Add(rate["CommissionId"], rate["Description"], rate["PercentRate"], rate["PervendRate"]);
+            set.Relations.Add("CommissionManagementAccount", accounts.Columns["Id"], contracts.Columns["AccountId"], false);
+            set.Relations.Add("CommissionManagementRate", contracts.Columns["Id"], rates.Columns["CommissionId"], false);
+            return set;
         }
 
         /// <summary>The contract's values as its Commission row, its rates, terms and deductions as the rows that name it by

@@ -13,6 +13,7 @@ namespace UserInterface.Tests
     {
         public CommissionContractTests(ServerFixture server)
         {
+            Cytatra.VendSys.Core.Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.CommissionView);
             Cytatra.VendSys.Core.Security.Permissions.Add(Cytatra.VendSys.Model.Enums.Permission.SaveCommission);
         }
 
@@ -45,6 +46,49 @@ namespace UserInterface.Tests
                     });
                 }
             });
+        }
+
+        /// <summary>Deduction types picked from the deductions grid's list as a user picks them (the list opened, an item chosen, the
+        /// list closed, the cell left): B100's contract is given two, the second list no longer offering the first; the first is
+        /// removed again by picking "&lt;None&gt;", and the saved contract keeps the other.</summary>
+        [Fact]
+        public void DeductionsPickedAndRemoved()
+        {
+            FromHandler("mniAccounts", screen =>
+            {
+                ((BaseDataForm)screen).LoadRecord(3);
+                var tab = Find<UltraTabControl>(screen, "tab");
+                tab.SelectedTab = tab.Tabs["General"];
+                Opened(() => Click(screen, "btnCommission"), commission =>
+                {
+                    var tabs = Find<UltraTabControl>(commission, "tabRates");
+                    tabs.SelectedTab = tabs.Tabs["Deductions"];
+                    Settle();
+                    var grid = Grid(commission, "gridCommissionDeductions");
+                    var view = grid.Controls.OfType<DataGridView>().Single();
+                    string[] Pick(int row, string item)
+                    {
+                        // A click on the empty last row adds a row (and may need a second to edit it).
+                        for (var i = 0; i < 2 && !(view.EditingControl is ComboBox); i++) { view.Focus(); view.CurrentCell = view[0, row]; view.BeginEdit(true); Settle(); }
+                        var list = (ComboBox)view.EditingControl;
+                        var offered = list.Items.Cast<string>().ToArray();
+                        list.DroppedDown = true;
+                        list.SelectedItem = item;
+                        list.DroppedDown = false;
+                        view.CurrentCell = view[2, 0];
+                        return offered;
+                    }
+                    Assert.Contains("Service stop fee", Pick(0, "Service stop fee"));
+                    var offered = Pick(1, "Machine rental");
+                    Assert.DoesNotContain("Service stop fee", offered);
+                    Assert.Contains("Machine rental", offered);
+                    Pick(0, "<None>");
+                    Assert.Equal(new[] { "Machine rental" }, grid.Rows.Select(r => r.Cells["CommissionDeductionId"].Text));
+                    Click(commission, "btnSave");
+                    Assert.True(((BaseDataForm)commission).InViewMode, Messages);
+                });
+            });
+            Assert.Equal(new object[] { 3 }, Stored("CommissionCommissionDeduction").Where(r => Equals(r["CommissionId"], 4)).Select(r => r["CommissionDeductionId"]));
         }
     }
 }

@@ -450,22 +450,30 @@ namespace UserInterface.Tests
 
         /// <summary>
         /// Commission management of region Central and payable type 1 lists the region's two accounts (not East's), each with its
-        /// commissions of that payable type and their rates in the bands below.
+        /// commission contracts of that payable type and their rates in the bands below; East lists B100. The first account's
+        /// contract, double-clicked, opens in the commission screen with its own rates.
         /// </summary>
         [Fact]
         public void CommissionsOfTheRegionAreListed()
         {
+            Security.Permissions.Add(Permission.CommissionView);
             FromHandler("mniCommissionManagement", screen =>
             {
-                Set(screen, "cmbRegion", 1);
-                Set(screen, "cmbAccount", 0);
-                ((ToolStripButton)screen.GetType().GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick();
-                var accounts = Grid(screen, "gridCommission").Rows.Cast<UltraGridRow>().ToList();
-                Assert.Empty(ServerFixture.Messages);
-                Assert.Equal(new object[] { "A100", "A200" }, accounts.Select(r => r.Cells["Acc #"].Value));
-                var commissions = accounts[0].ChildBands[0].Rows.Cast<UltraGridRow>().ToList();
-                Assert.Equal(new object[] { 4001 }, commissions.Select(r => r.Cells["Id"].Value));
-                Assert.Equal(new object[] { "Snacks", "Candy" }, commissions[0].ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["ProductGroup"].Value));
+                foreach (var (region, numbers, contract, rates) in new[] { (1, "A100 A200", 1, "Soda Chips Candy"), (2, "B100", 4, "Chips") })
+                {
+                    Set(screen, "cmbRegion", region);
+                    Set(screen, "cmbAccount", 0);
+                    ((ToolStripButton)screen.GetType().GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick();
+                    var grid = Grid(screen, "gridCommission");
+                    var accounts = grid.Rows.Cast<UltraGridRow>().ToList();
+                    Assert.Empty(ServerFixture.Messages);
+                    Assert.Equal(numbers, string.Join(" ", accounts.Select(r => r.Cells["Acc #"].Value)));
+                    var commission = accounts[0].ChildBands[0].Rows.Cast<UltraGridRow>().Single();
+                    Assert.Equal(contract, commission.Cells["Id"].Value);
+                    Assert.Equal(rates, string.Join(" ", commission.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["ProductGroup"].Value)));
+                    Opened(() => screen.GetType().GetMethod("gridCommission_DoubleClickRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { grid, new DoubleClickRowEventArgs(commission, RowArea.Cells) }),
+                        form => Assert.Equal(rates, string.Join(" ", Grid(form, "gridRates").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Description"].Value))));
+                }
             });
         }
 

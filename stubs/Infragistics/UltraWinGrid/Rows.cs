@@ -350,6 +350,8 @@ namespace Infragistics.Win.UltraWinGrid
                 converted = column.ConvertValue(value);
                 if (converted == null && ListObject is DataRowView) converted = DBNull.Value;
             }
+            // A cell given the value it holds does not change: no update events (as the grid raises none then).
+            if (Equals(converted, GetCellValue(column))) fireEvents = false;
             if (fireEvents && grid != null && grid.FireBeforeCellUpdate(Cells[column], converted)) return false;
             if (!originals.ContainsKey(column)) originals[column] = GetCellValue(column);
             parentCollection.writing = true;
@@ -548,6 +550,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (v == null || v is DBNull) return Column.NullText ?? string.Empty;
             if (!string.IsNullOrEmpty(Column.Format) && v is IFormattable f)
                 return f.ToString(Column.Format, Column.FormatInfo ?? CultureInfo.CurrentCulture);
+            if (v is DateTime date && string.IsNullOrEmpty(Column.MaskInput)) return date.ToString("d", CultureInfo.CurrentCulture); // a date column without a mask shows the date
             return Convert.ToString(v, CultureInfo.CurrentCulture);
         }
 

@@ -284,10 +284,10 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The display texts a column's value list offers (null when it has none).</summary>
-        static string[] ListTexts(IValueList list)
+        static string[] ListTexts(IValueList list, string shownText = null)
         {
             if (list is ValueList vl) return vl.ValueListItems.Select(i => i.DisplayText ?? string.Empty).Distinct().ToArray();
-            if (list is UltraDropDownBase dd && dd.DisplayColumn != null) return dd.Rows.Where(r => !r.HiddenResolved).Select(r => Convert.ToString(r.GetCellValue(dd.DisplayColumn))).Distinct().ToArray();
+            if (list is UltraDropDownBase dd && dd.DisplayColumn != null) return dd.Rows.Select(r => (r, text: Convert.ToString(r.GetCellValue(dd.DisplayColumn)))).Where(x => !x.r.HiddenResolved || x.text == shownText).Select(x => x.text).Distinct().ToArray();
             return null;
         }
 
@@ -405,7 +405,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (enteringByAction) return;
             if (showTemplate && e.RowIndex == shownRows.Count && ColumnAt(e.ColumnIndex) != null)
             {
-                // Typing into the empty last row adds an item to the list; the row then stands for it.
+                // Typing into the empty last row adds an item to the list; the row then stands for it. The view entering it by
+                // itself (shown with no rows, not focused) adds nothing.
+                if (!view.Focused) { e.Cancel = true; return; }
                 UltraGridRow added;
                 updating = true;
                 try { added = DisplayLayout.Bands[0].AddNew(); }
@@ -432,6 +434,38 @@ namespace Infragistics.Win.UltraWinGrid
             e.Control.TextChanged += EditingControl_TextChanged;
             e.Control.KeyDown -= EditingControl_KeyDown;
             e.Control.KeyDown += EditingControl_KeyDown;
+            var cell = CellAt(view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
+            if (!(e.Control is ComboBox box) || !(ListTexts(cell?.ValueListResolved, cell?.Text) is string[] texts)) return;
+            box.SelectedIndexChanged -= EditingList_SelectedIndexChanged;
+            box.SelectedIndexChanged += EditingList_SelectedIndexChanged;
+            box.DropDownClosed -= EditingList_DropDownClosed;
+            box.DropDownClosed += EditingList_DropDownClosed;
+            // The list offers the items its value list shows now (BeforeCellListDropDown may have hidden some), and the cell's own.
+            box.Items.Clear();
+            box.Items.AddRange(texts);
+            box.SelectedItem = cell.Text;
+        }
+
+        bool listPicked;
+
+        /// <summary>An item picked in a list cell's open list (by mouse or keys): the cell's edit takes its text.</summary>
+        void EditingList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!((ComboBox)sender).DroppedDown) return;
+            listPicked = true;
+            EditText = ((ComboBox)sender).Text;
+        }
+
+        /// <summary>The list closed on an item picked: the value list's item (a drop-down's SelectedRow) is that one, and
+        /// AfterCellListCloseUp is raised with the cell still in edit.</summary>
+        void EditingList_DropDownClosed(object sender, EventArgs e)
+        {
+            if (!listPicked || ActiveCell?.ValueListResolved == null) return;
+            listPicked = false;
+            var text = ((ComboBox)sender).Text;
+            if (ActiveCell.ValueListResolved is UltraDropDownBase dd) dd.SelectedRow = dd.Rows.FirstOrDefault(r => Convert.ToString(r.GetCellValue(dd.DisplayColumn)) == text);
+            else if (ActiveCell.ValueListResolved is ValueList vl) vl.SelectedIndex = vl.ValueListItems.ToList().FindIndex(i => i.DisplayText == text);
+            AfterCellListCloseUp?.Invoke(this, new CellEventArgs(ActiveCell));
         }
 
         void EditingControl_KeyDown(object sender, KeyEventArgs e) => OnKeyDown(e);
@@ -470,11 +504,9 @@ namespace Infragistics.Win.UltraWinGrid
 
         void View_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            var cell = CellAt(e.RowIndex, e.ColumnIndex);
             bool wasEditing = IsInEditMode;
             IsInEditMode = false;
             EditText = null;
-            if (cell != null && cell.ValueListResolved != null) AfterCellListCloseUp?.Invoke(this, new CellEventArgs(cell));
             if (wasEditing) AfterExitEditMode?.Invoke(this, EventArgs.Empty);
         }
 
