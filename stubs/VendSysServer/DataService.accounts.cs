@@ -41,8 +41,7 @@ namespace VendSysServer
                     {
                         var action = schedule[(int)day.DayOfWeek];
                         if (action == '.') continue;
-                        var move = moved.LastOrDefault(m => Value<int>(m, "AccountId") == accountId && Value<int>(m, "RouteId") == route && Value<DateTime>(m, "ScheduleDate").Date == day
-                            && (Value<int?>(m, "LocationId") ?? 0) == Value<int>(asset, "LocationId"));
+                        var move = MoveOf(moved, accountId, route, Value<int>(asset, "LocationId"), day);
                         var date = move != null ? Value<DateTime>(move, "NewDate").Date : day;
                         if (date < from || date >= to) continue;
                         stops.Rows.Add(asset["Id"], asset["AssetNumber"], Value<string>(asset, "AssetNumber") + " " + Value<string>(asset, "Location"), asset["Location"], asset["Category"], asset["Model"],
@@ -97,12 +96,6 @@ namespace VendSysServer
             }
             model.AssetLocations = AssetLocations(accountId);
             return model;
-        }
-
-        /// <summary>The Description of the table's row of the id.</summary>
-        static string Description(string table, object id)
-        {
-            return Rows(table).Where(r => id != null && Equals(Convert.ToString(r["Id"]), Convert.ToString(id))).Select(r => Value<string>(r, "Description")).FirstOrDefault();
         }
 
         /// <summary>The account's active machines where they stand.</summary>

@@ -44,7 +44,7 @@ namespace VendSysServer
                 row["FirstName"] = (object)text("first") ?? DBNull.Value;
                 row["LastName"] = (object)text("last") ?? DBNull.Value;
                 row["AccountContactRoleId"] = roleId;
-                row["Role"] = Table("AccountContactRole").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], roleId)).Select(r => r["Description"]).FirstOrDefault() ?? DBNull.Value;
+                row["Role"] = (object)Description("AccountContactRole", roleId) ?? DBNull.Value;
                 row["EmailAddress"] = (object)text("email") ?? DBNull.Value;
                 row["OfficePhone"] = number("office");
                 row["OfficePhoneExt"] = number("officeext");

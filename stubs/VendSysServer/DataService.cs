@@ -265,6 +265,12 @@ namespace VendSysServer
             return data.Tables[name] ?? data.Tables.Add(name);
         }
 
+        /// <summary>The Description of the table's row of the id.</summary>
+        static string Description(string table, object id)
+        {
+            return Rows(table).Where(r => id != null && Equals(Convert.ToString(r["Id"]), Convert.ToString(id))).Select(r => Value<string>(r, "Description")).FirstOrDefault();
+        }
+
         /// <summary>
         /// Table 0 the user (no password), 1 the user's permissions, 2 the settings, 3 the company.
         /// </summary>

@@ -100,7 +100,7 @@ namespace VendSysServer
             if (values.ContainsKey("WarehouseId") && values["WarehouseId"] == null && values.TryGetValue("RouteId", out var route) && route != null)
                 values["WarehouseId"] = Table("Route").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], route)).Select(r => r["WarehouseId"]).FirstOrDefault();
             values["Description"] = asset.AssetNumber + " " + Table("Model").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], asset.ModelId)).Select(r => r["Description"]).FirstOrDefault();
-            values["Location"] = Table("Location").Rows.Cast<DataRow>().Where(r => Equals(r["Id"], asset.LocationId)).Select(r => r["Description"]).FirstOrDefault();
+            values["Location"] = Description("Location", asset.LocationId);
             var id = (int)Store(table, values, asset);
             StoreLanes(id, asset.MachineLanesXml);
             return new SaveAssetResponse { AssetId = id, Success = true };

@@ -890,8 +890,7 @@ namespace VendSysServer
                 for (var day = from; day <= to; day = day.AddDays(1))
                 {
                     if (!visit.Any(a => Value<string>(a, "Schedule")[(int)day.DayOfWeek] != '.')) continue;
-                    var move = moved.LastOrDefault(m => Value<int>(m, "AccountId") == visit.Key.account && Value<int>(m, "RouteId") == visit.Key.route && Value<DateTime>(m, "ScheduleDate").Date == day
-                        && (Value<int?>(m, "LocationId") ?? 0) == visit.Key.location);
+                    var move = MoveOf(moved, visit.Key.account, visit.Key.route, visit.Key.location, day);
                     var date = move != null ? Value<DateTime>(move, "NewDate").Date : day;
                     var route = move != null ? Value<int?>(move, "NewRouteId") ?? visit.Key.route : visit.Key.route;
                     if (routeId > 0 && route != routeId || date < from || date > to) continue;
@@ -904,6 +903,11 @@ namespace VendSysServer
             }
             return set;
         }
+
+        /// <summary>The last reschedule (of those read from RescheduleAccount) of the account's stop of the route and location on the day, if any.</summary>
+        static DataRow MoveOf(IEnumerable<DataRow> moved, int accountId, int routeId, int locationId, DateTime day) =>
+            moved.LastOrDefault(m => Value<int>(m, "AccountId") == accountId && Value<int>(m, "RouteId") == routeId && Value<DateTime>(m, "ScheduleDate").Date == day
+                && (Value<int?>(m, "LocationId") ?? 0) == locationId);
 
         /// <summary>A stop moved: the account's stop of the route, location and scheduled date goes to the new date and route.</summary>
         static object SaveRescheduleAccount(object[] args)
