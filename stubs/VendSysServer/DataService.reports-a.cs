@@ -80,15 +80,23 @@ namespace VendSysServer
             return machines;
         }
 
+        /// <summary>The food orders' margins (FoodOrderMarginReport) of the warehouse and account delivered within the dates, of the
+        /// customers asked for by their OrderTypeId (1 external, 2 internal; 3 both).</summary>
+        static List<FoodOrderMarginReportModel> GetFoodOrderMarginReport(object[] args) => ReportRows<FoodOrderMarginReportModel>("FoodOrderMarginReport",
+            Criteria("GetFoodOrderMarginReport", args).Where(c => c.Key != "orderTypeId" || (int)c.Value != 3).ToList(), "DeliveryDate");
+
         /// <summary>The machines of the region, warehouse and route (MachineActivityReport), each with its days' values within the
-        /// dates (MachineActivityReportDate, by the machine's AssetId and the report type asked for).</summary>
+        /// dates (MachineActivityReportDate, by the machine's AssetId and the report type asked for) and their average.</summary>
         static List<MachineActivityReportModel> GetMachineActivityReport(object[] args)
         {
             var criteria = Criteria("GetMachineActivityReport", args);
             var machines = ReportRows<MachineActivityReportModel>("MachineActivityReport", criteria.Where(c => c.Key != "fromDate" && c.Key != "toDate").ToList(), null);
             foreach (var machine in machines)
+            {
                 machine.DateDetails = ReportRows<MachineActivityReportModel.DateDetail>("MachineActivityReportDate",
                     criteria.Where(c => c.Key == "type" || c.Key == "fromDate" || c.Key == "toDate").Concat(new[] { new KeyValuePair<string, object>("assetId", machine.AssetId) }).ToList(), "Date");
+                machine.Average = machine.DateDetails.Select(d => d.Value).DefaultIfEmpty().Average();
+            }
             return machines;
         }
 
