@@ -49,6 +49,26 @@ namespace VendSysServer
         static List<ConsolidatedRouteReportLineItem> GetConsolidatedRouteReport(object[] args) =>
             ReportRows<ConsolidatedRouteReportLineItem>("ConsolidatedRouteReport", Criteria("GetConsolidatedRouteReport", args), "ServiceDate");
 
+        /// <summary>The purchases (PurchasingHistoryGlReport's lines) of the dates, region, warehouse and supplier, of the paid option
+        /// asked: 0 all, 1 those paid (their PaidDate), 2 those not paid by the as-at date (none given: not paid).</summary>
+        static PurchasingHistoryGlReport GetPurchasingHistoryGlReport(object[] args)
+        {
+            var criteria = Criteria("GetPurchasingHistoryGlReport", args);
+            var asAt = (int)args[6] == 2 && args[7] is DateTime date ? date.Date.AddDays(1) : DateTime.MaxValue;
+            return (PurchasingHistoryGlReport)Answer(typeof(PurchasingHistoryGlReport), null, new DataRow[0], "PurchasingHistoryGlReport", (r, t) => criteria.All(c => Matches(r, c.Key, c.Value, t)) &&
+                ((int)args[6] == 0 || (!r.IsNull("PaidDate") && (DateTime)r["PaidDate"] < asAt) == ((int)args[6] == 1)), new string[0]);
+        }
+
+        /// <summary>Each line of the warehouse's (section's, route's) inventory (InventoryValueReport) as last valued (its Date) by the
+        /// end of the period sent (its ToDate), or by the end date sent for period 0.</summary>
+        static List<Cytatra.VendSys.Model.Inventory.InventoryValueReportModel> GetInventoryValueReport(object[] args)
+        {
+            var end = Rows("Period").Where(p => Equals(p["Id"], args[3])).Select(p => (DateTime?)p["ToDate"]).FirstOrDefault() ?? (DateTime)args[4];
+            var criteria = Criteria("GetInventoryValueReport", args).Where(c => c.Key != "toDate").ToList();
+            return Rows("InventoryValueReport").Where(r => criteria.All(c => Matches(r, c.Key, c.Value, r.Table)) && (DateTime)r["Date"] < end.Date.AddDays(1)).GroupBy(r => r["Id"])
+                .Select(g => (Cytatra.VendSys.Model.Inventory.InventoryValueReportModel)ToModel(typeof(Cytatra.VendSys.Model.Inventory.InventoryValueReportModel), g.OrderBy(r => r["Date"]).Last())).ToList();
+        }
+
         /// <summary>The warehouse's (and route's) restocks (CashSummaryReport_1) whose date of the option asked (0 collected, 1 counted,
         /// 2 deposited) lies within the dates, under their routes (CashSummaryReport) with the restocks' totals.</summary>
         static DataSet GetCashSummaryReport(object[] args)
