@@ -50,5 +50,29 @@ namespace UserInterface.Tests
                 Assert.NotNull(shown(new DateTime(2026, 12, 27)));
             });
         }
+
+        /// <summary>A drop of Acme's stop of December 18th on its own day is refused; a drag of its stop of the 21st a day on then
+        /// saves the stop of the 21st on the 22nd, not the refused one.</summary>
+        [Fact]
+        public void RefusedDropLeavesNoStaleStop()
+        {
+            FromHandler("mniRescheduleStops", screen =>
+            {
+                var dates = Find<Control>(screen, "dateRange");
+                dates.GetType().GetProperty("FromDate").SetValue(dates, new DateTime(2026, 12, 16));
+                dates.GetType().GetProperty("ToDate").SetValue(dates, new DateTime(2026, 12, 30));
+                Set(screen, "cmbWarehouse", 1);
+                var timeline = Find<UltraTimelineView>(screen, "timeline");
+                Func<int, int> x = day => { Application.DoEvents(); return Enumerable.Range(0, timeline.Width).First(i => timeline.AppointmentFromPoint(i, 30)?.StartDateTime.Day == day); };
+                var mouse = typeof(Control).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic);
+                Action<int, int> drag = (from, to) => { foreach (var (name, at) in new[] { ("OnMouseDown", from), ("OnMouseMove", to), ("OnMouseUp", to) })
+                    mouse.Single(m => m.Name == name && m.GetParameters()[0].ParameterType == typeof(MouseEventArgs)).Invoke(timeline, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at, 30, 0) }); };
+                drag(x(18), x(18) + 6);
+                Assert.Contains("You didn't change neither Route nor Date!", Messages);
+                drag(x(21), x(21) + (x(21) - x(18)) / 3);
+                Assert.Contains(Stored("RescheduleAccount"), m => Equals(m["AccountId"], 1) && Equals(m["ScheduleDate"], new DateTime(2026, 12, 21)) && Equals(m["NewDate"], new DateTime(2026, 12, 22)));
+                Assert.DoesNotContain(Stored("RescheduleAccount"), m => Equals(m["ScheduleDate"], new DateTime(2026, 12, 18)));
+            });
+        }
     }
 }

@@ -780,9 +780,10 @@ namespace Cytatra.VendSys.UserInterface
  
             var appointments = this.timeline.CalendarInfo.SelectedAppointments;
             // The timeline can select visits during a drag before the click handler has seen them,
-            // so the two lists are brought back in line here.
-            if (this.selectedAppointments.Count != appointments.Count)
+            // so the form's list is rebuilt from the timeline's when a drag starts or they differ.
+            if (e.Phase == AppointmentDragPhase.BeforeDrag || this.selectedAppointments.Count != appointments.Count)
             {
+                this.ClearUpSelected();
                 foreach (Appointment appt in appointments)
                 {
                     var appointment = new CalendarAppointment((appt.BindingListObject as DataRowView).Row);
