@@ -895,7 +895,7 @@ namespace VendSysServer
                     var route = move != null ? Value<int?>(move, "NewRouteId") ?? visit.Key.route : visit.Key.route;
                     if (routeId > 0 && route != routeId || date < from || date > to) continue;
                     var ownerKey = visit.Key.account + "," + route;
-                    if (owners.Select("Key = '" + ownerKey + "'").Length == 0) owners.Rows.Add(ownerKey, name + " - " + routes[route], true);
+                    if (owners.Select("Key = '" + ownerKey + "'").Length == 0) owners.Rows.Add(ownerKey, routes[route] + " - " + name, true);
                     stops.Rows.Add(visit.Key.account, name, route, routes.TryGetValue(route, out var routeName) ? routeName : "", visit.Key.location, day, visit.Key.route, 1,
                         name + " - " + Value<string>(first, "Location"), "Service", move != null ? Value<bool>(move, "Service", true) : true, Value<string>(first, "Location"), date, date.AddHours(1),
                         date, route, routes[route], string.Join(", ", visit.Select(a => Value<string>(a, "AssetNumber"))), ownerKey);
