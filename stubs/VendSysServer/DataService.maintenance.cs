@@ -32,11 +32,15 @@ namespace VendSysServer
             return set;
         }
 
-        /// <summary>A new asset is serviced by calendar, the first of the schedule types.</summary>
+        /// <summary>A new asset is serviced by calendar, the first of the schedule types. The asset's Warehouse and Account name where it is
+        /// installed: its account, else its warehouse.</summary>
         static DataSet GetAsset(object[] args)
         {
             var set = Record("Asset", (int)args[1]);
-            if ((int)args[1] <= 0) set.Tables["Asset"].Rows[0]["ScheduleTypeId"] = (int)Cytatra.VendSys.Model.Enums.ScheduleType.Calendar;
+            var asset = set.Tables["Asset"].Rows[0];
+            if ((int)args[1] <= 0) asset["ScheduleTypeId"] = (int)Cytatra.VendSys.Model.Enums.ScheduleType.Calendar;
+            foreach (var (name, id) in new[] { ("Warehouse", asset.IsNull("AccountId") ? asset["WarehouseId"] : null), ("Account", asset["AccountId"]) })
+                if (Description(name, id) is string description) set.Tables[name].Rows.Add(asset["Id"], id, description);
             set.AcceptChanges();
             return set;
         }

@@ -126,6 +126,50 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>Issue 50 (item 1): a product-groups asset with two group lanes saved at Main Warehouse, reopened, shows its warehouse and
+        /// saves again as it is; installed at Acme Offices, reopened, it shows its account.</summary>
+        [Fact]
+        public void AssetReopenedShowsWhereItIsInstalled()
+        {
+            Security.Permissions.Add(Permission.CanEditMachineLanes);
+            try
+            {
+                FromMenu("mniAssets", screen =>
+                {
+                    Enter(screen, "New", null, "txtAssetNumber", "M3101", "txtSerialNumber", "S3101", "cmbModel", 2, "cmbAssetOwner", 1, "cmbCashVarianceType", 1, "cmbAssetStatus", 1, "cmbPlanogramType", 2, "cmbRegion", 1,
+                        "dtpCommsDeviceEffectiveDate", ((DateTime)Server.GetPreviousPeriod(1).Tables[0].Rows[0]["FromDate"]).AddDays(1));
+                    Call(screen, "cmbWarehouse_RefreshButtonClicked");
+                    Enter(screen, "cmbWarehouse", 1);
+                    Call(Find<Control>(screen, "cmbProduct"), "OnRefreshButtonClicked");
+                    Settle(0.5);
+                    foreach (var (product, par) in new[] { (1, "6"), (2, "4") })
+                    {
+                        Enter(screen, "cmbProduct", product);
+                        Find<Control>(Find<Control>(screen, "pnlGridLanes"), "txtPar").Text = par;
+                        Click(screen, "btnAddProduct");
+                    }
+                    Assert.Equal("", Save(screen));
+                    var id = Server.SearchAssets("M3101", true).Tables[0].Rows.Cast<DataRow>().Single(r => Equals(r["AssetNumber"], "M3101"))["Id"];
+                    screen.LoadRecord(id);
+                    Assert.Equal("Main Warehouse", Find<Control>(screen, "cmbWarehouse").Text);
+                    Enter(screen, "cmbAssetStatus", 2);
+                    Assert.Equal("", Save(screen));
+                    Call(screen, "cmbAccount_RefreshButtonClicked");
+                    Enter(screen, "cmbWarehouse", null, "cmbAccount", 1);
+                    Call(screen, "cmbRoute_RefreshButtonClicked");
+                    Enter(screen, "cmbRoute", 1, "cmbLocation", 1);
+                    Assert.Equal("", Save(screen));
+                    screen.LoadRecord(id);
+                    Assert.Equal("A100 Acme Offices", Find<Control>(screen, "cmbAccount").Text);
+                });
+            }
+            finally
+            {
+                // Back at its warehouse: the routes' and accounts' machines other tests list stay as they were.
+                foreach (var asset in Stored("Asset").Where(r => Equals(r["AssetNumber"], "M3101"))) asset["AccountId"] = asset["RouteId"] = asset["LocationId"] = DBNull.Value;
+            }
+        }
+
         [Fact]
         public void Accounts()
         {

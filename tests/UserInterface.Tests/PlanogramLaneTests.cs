@@ -64,7 +64,7 @@ namespace UserInterface.Tests
         });
 
         /// <summary>Machine 1001's lane 1, double-clicked in its planogram tab, takes par 7 in its editor; the asset saved and opened again
-        /// reads the par back on its lane (lane 2 as it was).</summary>
+        /// reads the par back on its lane (lane 2 as it was), both lanes keeping their minimums (issue 50).</summary>
         [Fact]
         public void AssetSavesALanesParAndReadsItBack()
         {
@@ -87,7 +87,9 @@ namespace UserInterface.Tests
                 {
                     ((BaseDataForm)screen).LoadRecord(1);
                     Settle(0.3);
-                    Assert.Equal(new object[] { (short)7, DBNull.Value }, ((BaseDataForm)screen).Data.Tables["MachineLane"].Rows.Cast<DataRow>().OrderBy(r => r["LaneIndex"]).Select(r => r["NewPar"]));
+                    var lanes = ((BaseDataForm)screen).Data.Tables["MachineLane"].Rows.Cast<DataRow>().OrderBy(r => r["LaneIndex"]).ToList();
+                    Assert.Equal(new object[] { (short)7, DBNull.Value }, lanes.Select(r => r["NewPar"]));
+                    Assert.Equal(new object[] { 2, 3 }, lanes.Select(r => r["Minimum"]));
                 });
             }
             finally

@@ -2586,7 +2586,7 @@ namespace Cytatra.VendSys.UserControls
 							xml.AppendFormat("<price>{0}</price>", International.FormatUSDecimal(dr.Field<decimal>("Price")));
 
 						if (!dr.IsNull("Minimum"))
-							xml.Append("<min>0</min>");
+							xml.AppendFormat("<min>{0}</min>", dr["Minimum"]);
 
 						if (!dr.IsNull("Par"))
 							xml.AppendFormat("<par>{0}</par>", dr["Par"]);
