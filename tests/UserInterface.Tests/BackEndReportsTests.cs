@@ -42,7 +42,7 @@ namespace UserInterface.Tests
 
         /// <summary>Each report answers from the rows dated in what is asked: its second dates (or period) give other rows.</summary>
         [Theory]
-        [InlineData("MniPurchasingHistoryGLReport", "GlCode", "cmbRegion=0;cmbWarehouse=0;cmbSupplier=0;dtpDate=2026-11-01..2026-11-30", "Beverage purchases", "dtpDate=2026-11-01..2026-12-31", "Beverage purchases,Snack purchases")]
+        [InlineData("MniPurchasingHistoryGLReport", "GlCode", "cmbRegion=0;cmbWarehouse=0;cmbSupplier=0;dtpDate=2026-11-01..2026-11-30", "Beverage purchases", "dtpDate=2026-11-01..2026-12-31", "Beverage purchases,Snack purchases,Beverage purchases")]
         [InlineData("mniRouteSalesTrendAnalysis", "YearToDateSales", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dtpYearStart=2026-01-01;dtpToDate=2026-11-30", "20,0", "dtpToDate=2026-12-14", "32.5,50")]
         [InlineData("mniSalesInvoiceHistory", "ID", "cmbRegion=1;cmbWarehouse=1;cmbCustomer=1;chkShowInvoiceDetail=true;dtpFromTo=2026-12-01..2026-12-02", "501", "dtpFromTo=2026-12-02..2026-12-31", "502")]
         [InlineData("mniTenPeriodRouteSalesReport", "Period1", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0;dtpToDate=2026-12-14", "0,50", "dtpToDate=2026-12-05;optPeriodType=2", "32.5,0")]

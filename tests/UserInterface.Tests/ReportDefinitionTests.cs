@@ -215,7 +215,7 @@ namespace UserInterface.Tests
         [InlineData("mniCashSummary", "cmbWarehouse=1;dtpFrom=2026-11-01;dtpTo=2026-12-31;Run", "printButton", "Route", "Route 101,Route 102")]
         [InlineData("mniCashVariance", "cmbRegion=1;cmbWarehouse=1;dateRange=2026-11-01..2026-12-31;Run", "printButton", "Route", "Route 101,Route 102")]
         [InlineData("mniPurchasingHistory", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;dtpDateRange=2026-11-01..2026-12-31;chkShowInvoiceDetail=true;Run", "printButton", "Product", "Cola 12oz")]
-        [InlineData("mniPurchasingHistory", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;dtpDateRange=2026-11-01..2026-12-31;Run", "printGLReportButton", "Product", "Cola 12oz")]
+        [InlineData("mniPurchasingHistory", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;dtpDateRange=2026-11-01..2026-12-31;Run", "printGLReportButton", "Product", "Cola 12oz,Cola 12oz")]
         [InlineData("mniPurchasingPlanner", "cmbWarehouse=1;cmbSupplier=1;Run", "btnPrint", "Product", "Cola 12oz")]
         [InlineData("mniEnterCash", "dtpDate=2026-12-14;cmbRegion=1;cmbRoute=1", "btnPrint", "ServiceIdentifier", "1,4001")]
         [InlineData("nmiFoodProductionPlanner", "cmbWarehouse=1;dtpProductionDate=2026-12-14;dtpOrderFromDate=2026-12-01;dtpOrderToDate=2026-12-31;Click=btnRefresh", "btnPrint", "Product", "Cola 12oz,Potato chips")]

@@ -19,7 +19,7 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum TimelineViewAppointmentDragMode { Default, Free, SnapToInterval, None }
     public enum TimelineViewAppointmentVisibility { Default, All, None, TimedAppointmentsOnly, AllDayEventsOnly }
     public enum TimelineViewHolidayVisibility { Default, Visible, Hidden }
-    public enum AppointmentDragPhase { BeforeDrag, Dragging, BeforeDrop, Cancelled }
+    public enum AppointmentDragPhase { BeforeDrag, Dragging, BeforeDrop }
     [Flags] public enum LookObjects { None = 0, DayAppearance = 1, SelectedDayAppearance = 2, ActiveDayAppearance = 4, AllAppearances = 0xffff }
     public enum DateTimeIntervalUnits { Days, Hours, Minutes, Weeks, Months, Years }
 

@@ -418,7 +418,6 @@ namespace Infragistics.Win.UltraWinSchedule
                     }
                     AppointmentsDragDrop?.Invoke(this, new AppointmentsDragDropEventArgs(moved, initialOwner, newOwner));
                 }
-                else AppointmentsDragging?.Invoke(this, new AppointmentsDraggingEventArgs(AppointmentDragPhase.Cancelled, initialOwner, newOwner, pressed.Appointment.StartDateTime, newStart));
                 Invalidate();
             }
             dragging = false;
