@@ -17,6 +17,24 @@ namespace UserInterface.Tests
         {
         }
 
+        /// <summary>The screen's timeline for December 16th-30th at Main Warehouse.</summary>
+        static UltraTimelineView Timeline(Form screen)
+        {
+            var dates = Find<Control>(screen, "dateRange");
+            dates.GetType().GetProperty("FromDate").SetValue(dates, new DateTime(2026, 12, 16));
+            dates.GetType().GetProperty("ToDate").SetValue(dates, new DateTime(2026, 12, 30));
+            Set(screen, "cmbWarehouse", 1);
+            return Find<UltraTimelineView>(screen, "timeline");
+        }
+
+        /// <summary>A drag by the mouse along the timeline's first row.</summary>
+        static void Drag(UltraTimelineView timeline, int from, int to)
+        {
+            foreach (var (name, at) in new[] { ("OnMouseDown", from), ("OnMouseMove", to), ("OnMouseUp", to) })
+                typeof(Control).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic).Single(m => m.Name == name && m.GetParameters()[0].ParameterType == typeof(MouseEventArgs))
+                    .Invoke(timeline, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at, 30, 0) });
+        }
+
         /// <summary>Acme's stop of December 25th lies past the timeline's width until its scroll bar is moved to the range's end; dragged
         /// there two days on (the owner keys "accountId,routeId" the screen reads), it is saved on the 27th and shown there once scrolled to again.</summary>
         [Fact]
@@ -24,11 +42,7 @@ namespace UserInterface.Tests
         {
             FromHandler("mniRescheduleStops", screen =>
             {
-                var dates = Find<Control>(screen, "dateRange");
-                dates.GetType().GetProperty("FromDate").SetValue(dates, new DateTime(2026, 12, 16));
-                dates.GetType().GetProperty("ToDate").SetValue(dates, new DateTime(2026, 12, 30));
-                Set(screen, "cmbWarehouse", 1);
-                var timeline = Find<UltraTimelineView>(screen, "timeline");
+                var timeline = Timeline(screen);
                 var bar = timeline.Controls.OfType<HScrollBar>().Single();
                 Func<DateTime, Point?> shown = day => { Application.DoEvents(); return Enumerable.Range(0, timeline.Width).Select(x => new Point(x, 30))
                     .Where(p => timeline.AppointmentFromPoint(p)?.StartDateTime.Date == day).Cast<Point?>().FirstOrDefault(); }; // where the stop is drawn
@@ -37,13 +51,7 @@ namespace UserInterface.Tests
                 bar.Value = bar.Maximum - bar.LargeChange + 1;
                 var stop = shown(new DateTime(2026, 12, 25));
                 Assert.NotNull(stop);
-                var mouse = typeof(Control).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic); // a drag by the mouse, two days on
-                Action<string, int> press = (name, x) => mouse.Single(m => m.Name == name && m.GetParameters()[0].ParameterType == typeof(MouseEventArgs))
-                    .Invoke(timeline, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, 30, 0) });
-                var to = stop.Value.X + 2 * (shown(new DateTime(2026, 12, 28)).Value.X - stop.Value.X) / 3 + 1;
-                press("OnMouseDown", stop.Value.X);
-                press("OnMouseMove", to);
-                press("OnMouseUp", to);
+                Drag(timeline, stop.Value.X, stop.Value.X + 2 * (shown(new DateTime(2026, 12, 28)).Value.X - stop.Value.X) / 3 + 1); // two days on
                 Assert.Contains(Stored("RescheduleAccount"), m => Equals(m["AccountId"], 1) && Equals(m["ScheduleDate"], new DateTime(2026, 12, 25)) && Equals(m["NewDate"], new DateTime(2026, 12, 27)));
                 Assert.Null(shown(new DateTime(2026, 12, 27)));
                 bar.Value = bar.Maximum - bar.LargeChange + 1;
@@ -58,18 +66,11 @@ namespace UserInterface.Tests
         {
             FromHandler("mniRescheduleStops", screen =>
             {
-                var dates = Find<Control>(screen, "dateRange");
-                dates.GetType().GetProperty("FromDate").SetValue(dates, new DateTime(2026, 12, 16));
-                dates.GetType().GetProperty("ToDate").SetValue(dates, new DateTime(2026, 12, 30));
-                Set(screen, "cmbWarehouse", 1);
-                var timeline = Find<UltraTimelineView>(screen, "timeline");
+                var timeline = Timeline(screen);
                 Func<int, int> x = day => { Application.DoEvents(); return Enumerable.Range(0, timeline.Width).First(i => timeline.AppointmentFromPoint(i, 30)?.StartDateTime.Day == day); };
-                var mouse = typeof(Control).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic);
-                Action<int, int> drag = (from, to) => { foreach (var (name, at) in new[] { ("OnMouseDown", from), ("OnMouseMove", to), ("OnMouseUp", to) })
-                    mouse.Single(m => m.Name == name && m.GetParameters()[0].ParameterType == typeof(MouseEventArgs)).Invoke(timeline, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at, 30, 0) }); };
-                drag(x(18), x(18) + 6);
+                Drag(timeline, x(18), x(18) + 6);
                 Assert.Contains("You didn't change neither Route nor Date!", Messages);
-                drag(x(21), x(21) + (x(21) - x(18)) / 3);
+                Drag(timeline, x(21), x(21) + (x(21) - x(18)) / 3);
                 Assert.Contains(Stored("RescheduleAccount"), m => Equals(m["AccountId"], 1) && Equals(m["ScheduleDate"], new DateTime(2026, 12, 21)) && Equals(m["NewDate"], new DateTime(2026, 12, 22)));
                 Assert.DoesNotContain(Stored("RescheduleAccount"), m => Equals(m["ScheduleDate"], new DateTime(2026, 12, 18)));
             });
