@@ -54,9 +54,10 @@ namespace VendSysServer
         static PurchasingHistoryGlReport GetPurchasingHistoryGlReport(object[] args)
         {
             var criteria = Criteria("GetPurchasingHistoryGlReport", args);
-            var asAt = (int)args[6] == 2 && args[7] is DateTime date ? date.Date.AddDays(1) : DateTime.MaxValue;
+            var paid = (int)args[6];
+            var asAt = paid == 2 && args[7] is DateTime date ? date.Date.AddDays(1) : DateTime.MaxValue;
             return (PurchasingHistoryGlReport)Answer(typeof(PurchasingHistoryGlReport), null, new DataRow[0], "PurchasingHistoryGlReport", (r, t) => criteria.All(c => Matches(r, c.Key, c.Value, t)) &&
-                ((int)args[6] == 0 || (!r.IsNull("PaidDate") && (DateTime)r["PaidDate"] < asAt) == ((int)args[6] == 1)), new string[0]);
+                (paid == 0 || (!r.IsNull("PaidDate") && (DateTime)r["PaidDate"] < asAt) == (paid == 1)), new string[0]);
         }
 
         /// <summary>Each line of the warehouse's (section's, route's) inventory (InventoryValueReport) as last valued (its Date) by the
