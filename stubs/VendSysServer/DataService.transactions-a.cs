@@ -31,6 +31,26 @@ namespace VendSysServer
             return set;
         }
 
+        static DataTable GetPeriods(object[] args) => Periods((bool)args[1], 0);
+
+        static DataTable GetPeriodsByType(object[] args) => Periods((bool)args[1], (int)args[2]);
+
+        /// <summary>The periods of the type (0: all), newest first, after the open period when asked for (id 0, without dates).</summary>
+        static DataTable Periods(bool includeOpenPeriod, int periodType)
+        {
+            var answer = Table("Period").Clone();
+            if (includeOpenPeriod)
+            {
+                var open = answer.Rows.Add();
+                open["Id"] = 0;
+                open["Description"] = "Open Period";
+                open["PeriodType"] = periodType;
+            }
+            foreach (var period in Rows("Period").Where(p => periodType == 0 || Value<int>(p, "PeriodType") == periodType).OrderByDescending(p => Value<DateTime>(p, "ToDate")))
+                answer.ImportRow(period);
+            return answer;
+        }
+
         static DataRow LastPeriod(int periodType)
         {
             var periods = Table("Period");

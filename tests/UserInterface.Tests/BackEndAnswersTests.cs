@@ -113,6 +113,25 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>The open period (id 0) reconciles up to the end date given: to November's last day as November, to December's as December.</summary>
+        [Theory]
+        [InlineData("mniWarehouseRec", "cmbRegion=1;cmbWarehouse=1")]
+        [InlineData("mniRouteRec", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1")]
+        [InlineData("mniMachineRec", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0")]
+        public void OpenPeriodReconcilesUpToTheEndDate(string handler, string criteria) => FromHandler(handler, screen =>
+        {
+            Func<string, string> figures = period =>
+            {
+                ReportsATests.SetCriteria(screen, criteria + ";" + period);
+                Run(screen);
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                return string.Join("/", Grid(screen, "reportGrid").Rows.Cast<UltraGridRow>().Select(r => string.Join(" ", r.Cells.Cast<UltraGridCell>().Select(c => c.Value))));
+            };
+            Assert.Equal(figures("cmbPeriod=1"), figures("cmbPeriod=0;dtpEnd=2026-11-30"));
+            Assert.True(Find<Control>(screen, "dtpEnd").Visible, "The end date is not shown");
+            Assert.Equal(figures("cmbPeriod=2"), figures("cmbPeriod=0;dtpEnd=2026-12-31"));
+        });
+
         /// <summary>Main Warehouse's cold drink planogram: the cola lane's par lowered to 18 is saved with the Save button (its checks run) and
         /// shown on reopening.</summary>
         [Fact]

@@ -108,6 +108,7 @@ namespace UserInterface.Tests
         [InlineData("mniCashlessSalesReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
         [InlineData("mniInventoryValueReport", "cmbWarehouse=1;cmbPeriod=2", "Product", "Cola 12oz,Potato chips", "cmbWarehouse=2", "Candy bar")]
         [InlineData("mniInventoryValueReport", "cmbWarehouse=1;cmbPeriod=1", "WarehouseQty", "200,280", "cmbPeriod=2", "240,320")]
+        [InlineData("mniInventoryValueReport", "cmbWarehouse=1;cmbPeriod=0;dtpEnd=2026-11-30", "WarehouseQty", "200,280", "dtpEnd=2026-12-31", "240,320")]
         [InlineData("mniBillingCostSummaryReport", "cmbAccount=1;dateRange=2026-11-01..2026-12-31", "Product", "Turkey sandwich,Ham sandwich", "cmbAccount=3", "Egg salad")]
         [InlineData("mniDepositSummaryReport", "cmbRegion=1;dtpDateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniCashSummary", "cmbWarehouse=1;dtpFrom=2026-11-01;dtpTo=2026-12-31", "Route", "Route 101,Route 102", "cmbWarehouse=2", "Route 201")]
@@ -144,6 +145,37 @@ namespace UserInterface.Tests
                 Settle(0.2);
             }
         }
+
+        /// <summary>Machine activity run again shows that run's day columns alone, in date order (East's 12/09 does not stay before
+        /// Central's 11/10, nor December's 12/09 in a November run).</summary>
+        [Fact]
+        public void MachineActivityShowsTheDaysOfItsLastRunOnly() => Screens.FromMenuQuietly("mniMachineActivityReport", screen =>
+        {
+            Func<string, string> days = criteria =>
+            {
+                SetCriteria(screen, criteria);
+                Run(screen, "Average");
+                return string.Join(",", Find<UltraGrid>(screen, "reportGrid").DisplayLayout.Bands[0].Columns.Cast<UltraGridColumn>()
+                    .Where(c => System.Text.RegularExpressions.Regex.IsMatch(c.Header.Caption, @"^\d+/\d+$")).OrderBy(c => c.Header.VisiblePosition).Select(c => c.Header.Caption));
+            };
+            days("cmbRegion=2;dateRange=2026-11-01..2026-12-31");
+            Assert.Equal("11/10,12/09", days("cmbRegion=1"));
+            Assert.Equal("11/10", days("dateRange=2026-11-01..2026-11-30"));
+        });
+
+        /// <summary>A dated report's Next button steps to the newer period, its Last button to the older (the period list runs newest first).</summary>
+        [Fact]
+        public void PeriodButtonsStepToTheNewerAndTheOlderPeriod() => Screens.FromMenuQuietly("mniMachineActivityReport", screen =>
+        {
+            var range = Find<DateRangeEditor>(screen, "dateRange");
+            SetCriteria(range, "cmbPeriod=2");
+            Find<Button>(range, "btnLastPeriod").PerformClick();
+            Assert.Equal("Week 50", Find<PeriodComboEditor>(range, "cmbPeriod").Text);
+            Find<Button>(range, "btnLastPeriod").PerformClick();
+            Find<Button>(range, "btnNextPeriod").PerformClick();
+            Find<Button>(range, "btnNextPeriod").PerformClick();
+            Assert.Equal(new DateTime(2026, 12, 1), range.FromDate);
+        });
 
         /// <summary>A double-clicked row of the screen's grid (a cash summary's restock, a machine's activity) opens its record.</summary>
         [Theory]

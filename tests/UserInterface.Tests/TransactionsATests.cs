@@ -562,6 +562,7 @@ namespace UserInterface.Tests
                 Set(screen, "cmbRegion", 1);
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 0);
+                Set(screen, "cmbPeriod", null);
                 Assert.False(load.Enabled);
                 Set(screen, "optPeriodType", 2);
                 Set(screen, "cmbPeriod", 4001);

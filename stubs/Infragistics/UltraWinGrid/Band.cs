@@ -111,7 +111,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn Add(string key, string caption)
         {
             if (Exists(key)) throw new ArgumentException("Key already exists: " + key, nameof(key));
-            var c = new UltraGridColumn(key) { };
+            var c = new UltraGridColumn(key) { AddedByCode = true };
             c.Header.Caption = caption;
             Attach(c);
             Band.Layout?.Grid?.RefreshDisplay();
@@ -152,6 +152,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal PropertyDescriptor Descriptor { get; set; }
         /// <summary>Whether a data source made or matched this column (columns added by code or the designer have not).</summary>
         internal bool WasBound { get; set; }
+        /// <summary>Whether code added the column (Columns.Add), not the designer (Columns.AddRange) or a data source.</summary>
+        internal bool AddedByCode { get; set; }
 
         public string Key { get; set; }
         public UltraGridBand Band { get; internal set; }

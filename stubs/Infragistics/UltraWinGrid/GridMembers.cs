@@ -25,7 +25,14 @@ namespace Infragistics.Win.UltraWinGrid
         public int Count => items.Count;
         public UltraGridLayout this[int index] => items[index];
         public int Add(UltraGridLayout layout) { items.Add(layout); return items.Count - 1; }
-        public void Clear() => items.Clear();
+        /// <summary>Drops the kept layouts; with no data source, also the columns code added, so that the next bind starts from the
+        /// data's columns and the designer's.</summary>
+        public void Clear()
+        {
+            items.Clear();
+            if (Grid.DataSource == null)
+                foreach (var band in Grid.DisplayLayout.Bands.All) foreach (var column in band.Columns.All.Where(c => c.AddedByCode)) band.Columns.Remove(column);
+        }
         public System.Collections.Generic.IEnumerator<UltraGridLayout> GetEnumerator() => items.GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
