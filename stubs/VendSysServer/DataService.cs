@@ -323,6 +323,8 @@ namespace VendSysServer
         static readonly Dictionary<string, string> Aliases = new Dictionary<string, string>
         {
             { "PreviousPeriod", "Period" },
+            // The financial periods screen lists and renames the periods the period lists read.
+            { "FinancialPeriods", "Period" },
             { "UnitsOfMeasure", "UnitOfMeasure" },
             { "ServiceAdjustments", "Restock" },
             { "ServiceMachine", "Restock" },

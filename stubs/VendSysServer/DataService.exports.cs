@@ -79,14 +79,14 @@ namespace VendSysServer
             var entries = Table("GeneralLedgerExport_1");
             if (batchId == 0)
             {
-                var period = Rows("FinancialPeriod").First(r => Value<int>(r, "Id") == periodId);
+                var period = Rows("Period").First(r => Value<int>(r, "Id") == periodId);
                 batchId = (int)Store(batches, new Dictionary<string, object>
                 {
                     { "Date", DateTime.Today }, { "RegionId", regionId }, { "PeriodId", periodId }, { "Source", "QuameZo" }, { "Description", "Ledger " + period["Description"] },
                 }, null);
                 batches.Rows.Cast<DataRow>().Single(r => Value<int>(r, "Id") == batchId)["BatchNumber"] = (bool)args[2] || string.IsNullOrEmpty((string)args[3]) ? "GL-" + batchId : (string)args[3];
                 foreach (var entry in entries.Rows.Cast<DataRow>().Where(r => r.IsNull("ExportBatchId") && (regionId <= 0 || Value<int>(r, "RegionId") == regionId)
-                    && Value<DateTime>(r, "Date") >= (DateTime)period["FromDate"] && Value<DateTime>(r, "Date") <= (DateTime)period["ToDate"]))
+                    && Value<DateTime>(r, "Date") >= (DateTime)period["FromDate"] && Value<DateTime>(r, "Date") < (DateTime)period["ToDate"]))
                     entry["ExportBatchId"] = batchId;
             }
             var set = new DataSet("NewDataSet");

@@ -61,10 +61,10 @@ namespace VendSysServer
         }
 
         /// <summary>Each line of the warehouse's (section's, route's) inventory (InventoryValueReport) as last valued (its Date) by the
-        /// end of the period sent (its ToDate), or by the end date sent for period 0.</summary>
+        /// end of the period sent (the day before its ToDate), or by the end date sent for period 0.</summary>
         static List<Cytatra.VendSys.Model.Inventory.InventoryValueReportModel> GetInventoryValueReport(object[] args)
         {
-            var end = Rows("Period").Where(p => Equals(p["Id"], args[3])).Select(p => (DateTime?)p["ToDate"]).FirstOrDefault() ?? (DateTime)args[4];
+            var end = Rows("Period").Where(p => Equals(p["Id"], args[3])).Select(p => (DateTime?)((DateTime)p["ToDate"]).AddDays(-1)).FirstOrDefault() ?? (DateTime)args[4];
             var criteria = Criteria("GetInventoryValueReport", args).Where(c => c.Key != "toDate").ToList();
             return Rows("InventoryValueReport").Where(r => criteria.All(c => Matches(r, c.Key, c.Value, r.Table)) && (DateTime)r["Date"] < end.Date.AddDays(1)).GroupBy(r => r["Id"])
                 .Select(g => (Cytatra.VendSys.Model.Inventory.InventoryValueReportModel)ToModel(typeof(Cytatra.VendSys.Model.Inventory.InventoryValueReportModel), g.OrderBy(r => r["Date"]).Last())).ToList();

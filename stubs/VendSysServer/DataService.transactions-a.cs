@@ -12,8 +12,8 @@ namespace VendSysServer
     public static partial class DataService
     {
         /// <summary>
-        /// The previous period of the type: the latest closed one (closed by CloseFinancialPeriod, or over before today), its
-        /// dates, description and id (PrevPeriodId).
+        /// The previous period of the type: the latest closed one (closed by CloseFinancialPeriod, or over by today), its
+        /// dates (ToDate the day after its last), description and id (PrevPeriodId).
         /// </summary>
         static DataSet GetPreviousPeriod(object[] args)
         {
@@ -55,13 +55,14 @@ namespace VendSysServer
         {
             var periods = Table("Period");
             return periods.Rows.Cast<DataRow>().Where(r => Equals(r["PeriodType"], periodType) &&
-                (periods.Columns.Contains("Closed") && Equals(r["Closed"], true) || (DateTime)r["ToDate"] < DateTime.Today)).OrderBy(r => (DateTime)r["ToDate"]).LastOrDefault();
+                (periods.Columns.Contains("Closed") && Equals(r["Closed"], true) || (DateTime)r["ToDate"] <= DateTime.Today)).OrderBy(r => (DateTime)r["ToDate"]).LastOrDefault();
         }
 
         /// <summary>
-        /// Closes the period that follows the previous one of its type (GetPreviousPeriod, whose From Date the screen sends) up to
-        /// toDate, in steps: the first call (no step yet) adds it, closed, to Period (which the period lists read) and FinancialPeriod
-        /// under the same id; step 1 records who closed it and when. A later call finds its period by its type and dates.
+        /// Closes the period that follows the previous one of its type (GetPreviousPeriod, whose From Date the screen sends), from
+        /// that one's ToDate up to toDate (the day after its last, as the screen shows the previous one's), in steps: the first call
+        /// (no step yet) adds it, closed, to Period (which every period answer reads); step 1 records who closed it and when. A later
+        /// call finds its period by its type and dates.
         /// </summary>
         static CloseFinancialPeriodResultModel CloseFinancialPeriod(object[] args)
         {
@@ -78,27 +79,23 @@ namespace VendSysServer
                 var last = LastPeriod(periodType);
                 if (last == null || !Equals(last["FromDate"], previousFrom))
                     throw new System.ServiceModel.FaultException("The previous period has changed: load it again before closing.");
-                var from = ((DateTime)last["ToDate"]).AddDays(1);
-                if (toDate < from) throw new System.ServiceModel.FaultException(string.Format("The period must end on or after {0:d}.", from));
+                var from = (DateTime)last["ToDate"];
+                if (toDate <= from) throw new System.ServiceModel.FaultException(string.Format("The period must end after {0:d}.", from));
                 var values = new Dictionary<string, object> { { "Description", description }, { "FromDate", from }, { "ToDate", toDate }, { "PeriodType", periodType }, { "Closed", true } };
                 var id = (int)Store(periods, values, null);
-                values["Id"] = id;
-                Store(Table("FinancialPeriod"), values, null);
                 return new CloseFinancialPeriodResultModel { PeriodId = id, TotalSteps = totalSteps, NextStep = 1, Description = "Period " + description + " added" };
             }
             var period = periods.Rows.Cast<DataRow>().Last(r => Equals(r["PeriodType"], periodType) && Equals(r["ToDate"], toDate) && Equals(r["Closed"], true));
-            foreach (var table in new[] { periods, Table("FinancialPeriod") })
-                Store(table, new Dictionary<string, object> { { "Id", period["Id"] }, { "ClosedBy", client.Username }, { "DateClosed", DateTime.Now } }, null);
+            Store(periods, new Dictionary<string, object> { { "Id", period["Id"] }, { "ClosedBy", client.Username }, { "DateClosed", DateTime.Now } }, null);
             return new CloseFinancialPeriodResultModel { PeriodId = (int)period["Id"], TotalSteps = totalSteps, NextStep = nextStep + 1, Description = "Period " + description + " closed" };
         }
 
-        /// <summary>Removes the period (the latest of its type) from Period and FinancialPeriod.</summary>
+        /// <summary>Removes the period (the latest of its type) from Period.</summary>
         static object DeleteLastPeriod(object[] args)
         {
             var period = Table("Period").Rows.Cast<DataRow>().Single(r => Equals(r["Id"], args[1]));
             if (LastPeriod((int)period["PeriodType"]) != period) throw new System.ServiceModel.FaultException("Only the last period can be deleted.");
-            foreach (var table in new[] { Table("Period"), Table("FinancialPeriod") })
-                table.Rows.Cast<DataRow>().Where(r => Equals(r["Id"], args[1])).ToList().ForEach(table.Rows.Remove);
+            Table("Period").Rows.Remove(period);
             return null;
         }
     
@@ -681,7 +678,7 @@ namespace VendSysServer
         {
             var period = Rows("Period").FirstOrDefault(p => Value<int>(p, "Id") == (int)args[1] && Value<int>(p, "PeriodType") == (int)args[6]);
             var toDate = ((DateTime)args[5]).Date;
-            DateTime from = period != null ? Value<DateTime>(period, "FromDate") : new DateTime(toDate.Year, toDate.Month, 1), to = period != null ? Value<DateTime>(period, "ToDate") : toDate;
+            DateTime from = period != null ? Value<DateTime>(period, "FromDate") : new DateTime(toDate.Year, toDate.Month, 1), to = period != null ? Value<DateTime>(period, "ToDate").AddDays(-1) : toDate;
             int regionId = (int)args[2], warehouseId = (int)args[3], routeId = (int)args[4];
             var routes = Rows("Route").Where(r => (regionId <= 0 || Value<int>(r, "RegionId") == regionId) && (warehouseId <= 0 || Value<int>(r, "WarehouseId") == warehouseId) &&
                 (routeId <= 0 || Value<int>(r, "Id") == routeId)).ToDictionary(r => Value<int>(r, "Id"), r => Value<string>(r, "Description"));

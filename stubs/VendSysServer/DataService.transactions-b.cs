@@ -390,11 +390,11 @@ namespace VendSysServer
         /// <summary>The counts (InvTransfer rows of the kind) of the warehouse (its own or its routes'), and route unless 0, dated in the period.</summary>
         static IEnumerable<DataRow> Counts(int periodId, int kind, int warehouseId, int routeId)
         {
-            var period = Rows("FinancialPeriod").FirstOrDefault(p => Value<int>(p, "Id") == periodId);
+            var period = Rows("Period").FirstOrDefault(p => Value<int>(p, "Id") == periodId);
             return Rows("InvTransfer").Where(t => Value<int>(t, "TransferType") == kind && Value<int>(t, "TransferStatus") != (int)Cytatra.VendSys.Model.Enums.TransferStatus.Inactive
                 && (routeId > 0 ? Value<int>(t, "Source_RouteId") == routeId && Rows("Route").Any(r => Value<int>(r, "Id") == routeId && Value<int>(r, "WarehouseId") == warehouseId)
                     : Value<int>(t, "Source_WarehouseId") == warehouseId || Rows("Route").Any(r => Value<int>(r, "Id") == Value<int>(t, "Source_RouteId") && Value<int>(r, "WarehouseId") == warehouseId))
-                && (period == null || Value<DateTime>(t, "TransferDate").Date >= Value<DateTime>(period, "FromDate") && Value<DateTime>(t, "TransferDate").Date <= Value<DateTime>(period, "ToDate")));
+                && (period == null || Value<DateTime>(t, "TransferDate").Date >= Value<DateTime>(period, "FromDate") && Value<DateTime>(t, "TransferDate").Date < Value<DateTime>(period, "ToDate")));
         }
 
         /// <summary>The dates of the period's counts, as the screens show them (en-US short dates).</summary>
@@ -664,11 +664,11 @@ namespace VendSysServer
         /// <summary>How a column's movements count to what the route holds: what it held at the start, requisitions and transfers on, the rest off.</summary>
         static int OnRoute(string column) => column == "Start" || column == "Reqs" || column == "Transfers" ? 1 : -1;
 
-        /// <summary>The dates of a reconciliation: the period's, or (period 0) the month up to the date given.</summary>
+        /// <summary>The dates of a reconciliation: the period's (its ToDate the day after its last), or (period 0) the month up to the date given.</summary>
         static (DateTime from, DateTime to) ReconciliationDates(int periodId, DateTime toDate)
         {
-            var period = Rows("FinancialPeriod").FirstOrDefault(p => Value<int>(p, "Id") == periodId);
-            return period != null ? (Value<DateTime>(period, "FromDate"), Value<DateTime>(period, "ToDate")) : (new DateTime(toDate.Year, toDate.Month, 1), toDate.Date);
+            var period = Rows("Period").FirstOrDefault(p => Value<int>(p, "Id") == periodId);
+            return period != null ? (Value<DateTime>(period, "FromDate"), Value<DateTime>(period, "ToDate").AddDays(-1)) : (new DateTime(toDate.Year, toDate.Month, 1), toDate.Date);
         }
 
         static DataTable ReconciliationTable(DataSet set, string name, params (string, Type)[] columns)
@@ -845,13 +845,14 @@ namespace VendSysServer
             return set;
         }
 
-        /// <summary>A product's movements in the warehouse in the dates, each at the unit cost given.</summary>
+        /// <summary>A product's movements in the warehouse in the dates (a period's own dates: up to the day before its ToDate), each at the unit cost given.</summary>
         static DataSet GetWarehouseReconciliationDetails(object[] args)
         {
+            var to = Rows("Period").Any(p => Equals(p["FromDate"], args[3]) && Equals(p["ToDate"], args[4])) ? ((DateTime)args[4]).AddDays(-1) : (DateTime)args[4];
             var set = new DataSet("NewDataSet");
             var transactions = ReconciliationTable(set, "Transaction", ("Id", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)), ("TransferDate", typeof(DateTime)));
             transactions.Columns.Add("Cost", typeof(decimal));
-            foreach (var m in WarehouseMovements(new[] { (int)args[2] }, (int)args[5], (DateTime)args[4]).Where(m => m.product == (int)args[6] && m.date >= ((DateTime)args[3]).Date))
+            foreach (var m in WarehouseMovements(new[] { (int)args[2] }, (int)args[5], to).Where(m => m.product == (int)args[6] && m.date >= ((DateTime)args[3]).Date))
                 transactions.Rows.Add(m.id, m.product, m.kind, WarehouseKinds[m.kind].name, m.date, m.qty, m.qty * (decimal)args[7]);
             return set;
         }

@@ -113,6 +113,22 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>Week 50 (12/07 - 12/13, from the weekly period list) reconciles its own week: it starts with what the warehouse held at the
+        /// end of 12/06 and ends with what it held at the end of 12/13, as the open period up to those dates.</summary>
+        [Fact]
+        public void WeeklyPeriodReconcilesItsOwnWeek() => FromHandler("mniWarehouseRec", screen =>
+        {
+            Func<string, string, string> figures = (period, column) =>
+            {
+                ReportsATests.SetCriteria(screen, "cmbRegion=1;cmbWarehouse=1;" + period);
+                Run(screen);
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                return string.Join(",", ((DataSet)screen.GetType().GetField("reportData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).Tables["Product"].Rows.Cast<DataRow>().Select(r => r["Product"] + " " + r[column]));
+            };
+            Assert.Equal(figures("optPeriodType=1;cmbPeriod=0;dtpEnd=2026-12-06", "End"), figures("optPeriodType=2;cmbPeriod=4001", "Start"));
+            Assert.Equal(figures("optPeriodType=1;cmbPeriod=0;dtpEnd=2026-12-13", "End"), figures("optPeriodType=2;cmbPeriod=4001", "End"));
+        });
+
         /// <summary>The open period (id 0) reconciles up to the end date given: to November's last day as November, to December's as December.</summary>
         [Theory]
         [InlineData("mniWarehouseRec", "cmbRegion=1;cmbWarehouse=1")]

@@ -101,19 +101,27 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>Financial periods are not added, only renamed: a listed period is chosen and its description saved.</summary>
+        /// <summary>Financial periods are not added, only renamed: a listed period is chosen and its description saved, and shown
+        /// under its new name in a report's period list.</summary>
         [Fact]
         public void RenamedFinancialPeriodIsSavedToTheServer()
         {
+            object id = null;
             FromMenu("mniFinancialPeriods", screen =>
             {
                 Find<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, "gridPeriods").Rows[0].Activate();
+                id = Find<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, "gridPeriods").Rows[0].Cells["Id"].Value;
                 Enter(screen, "txtDescription", "Year-end period");
                 Assert.True(screen.InEditMode, string.Join("; ", ServerFixture.Messages));
                 Click(screen, "btnSave");
 
                 Assert.True(screen.InViewMode, string.Join("; ", ServerFixture.Messages));
                 Assert.Contains("Year-end period", Values(Server.GetFinancialPeriods(DateTime.Today.AddYears(-1), Cytatra.VendSys.Model.Enums.PeriodType.Monthly), "Description"));
+            });
+            FromMenuQuietly("mniMachineProfitReport", report =>
+            {
+                ReportsATests.SetCriteria(report, "cmbPeriod=" + id);
+                Assert.Equal("Year-end period", Find<Control>(report, "cmbPeriod").Text);
             });
         }
     }

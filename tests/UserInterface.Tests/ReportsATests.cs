@@ -163,6 +163,16 @@ namespace UserInterface.Tests
             Assert.Equal("11/10", days("dateRange=2026-11-01..2026-11-30"));
         });
 
+        /// <summary>November chosen in a dated report's period list runs the whole month (its To Date the day after its last) and gives
+        /// Route 101's machine as the dates typed by hand do.</summary>
+        [Fact]
+        public void PeriodChosenFromTheListRunsTheWholePeriod() => Screens.FromMenuQuietly("mniMachineProfitReport", screen =>
+        {
+            SetCriteria(screen, "cmbRegion=1;cmbRoute=1;cmbPeriod=1");
+            Assert.Equal(new DateTime(2026, 11, 30), Find<DateRangeEditor>(screen, "dateRange").ToDate);
+            Assert.Equal("1001", Run(screen, "AssetNumber"));
+        });
+
         /// <summary>A dated report's Next button steps to the newer period, its Last button to the older (the period list runs newest first).</summary>
         [Fact]
         public void PeriodButtonsStepToTheNewerAndTheOlderPeriod() => Screens.FromMenuQuietly("mniMachineActivityReport", screen =>
