@@ -103,6 +103,27 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>December's warehouse reconciliation opens from a category to its group, the group to its product, and the product,
+        /// expanded, to its transactions (loaded then: its December sales invoice 501), in the band the screen formats.</summary>
+        [Fact]
+        public void WarehouseReconciliationOpensACategoryToAProductsTransactions()
+        {
+            FromMenu("mniWarehouseRec", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbPeriod", 2);
+
+                var group = Run(screen)[0].ChildBands[0].Rows.Single();
+                var product = group.ChildBands[0].Rows.Single();
+                Assert.Equal(new object[] { "Soda", "Cola 12oz" }, new[] { group.Cells["GroupDescription"].Value, product.Cells["Product"].Value });
+                Assert.Empty(product.ChildBands[0].Rows);
+                product.Expanded = true;
+                Assert.Contains(501, Column(product.ChildBands[0].Rows, "Id"));
+                Assert.Equal("Trans#", product.ChildBands[0].Band.Columns["Id"].Header.Caption);
+            });
+        }
+
         /// <summary>The swap lists what stocks the product; the ticked rows are counted in the question before the swap.</summary>
         [Fact]
         public void BulkProductSwapCountsTheTickedMachinesAccountsAndPricingGroups()

@@ -123,6 +123,23 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>A report that relates its tables after binding them opens its first row to the related rows, in the band its layout
+        /// formats (the relation's key column hidden).</summary>
+        [Theory]
+        [InlineData("mniTransactionListing", "cmbRegion=1;cmbWarehouse=1;cmbTransferType=0;dateRangeEditor.FromDate=2026-11-01;dateRangeEditor.ToDate=2026-11-30", "Product", "Potato chips", "InvTransferId")]
+        [InlineData("mniPriceAnalysis", "cmbRegion=1;cmbWarehouse=1;cmbProductCategory=2", "Asset#", "1001", "ProductId")]
+        [InlineData("mniRouteResultsReview", "cmbRegion=1;cmbWarehouse=1;dateRange.ToDate=2026-11-22", "Stops", "5,6", "RouteId")]
+        public void ReportOpensItsRowsToTheRelatedRows(string menuItem, string criteria, string column, string expected, string hidden)
+        {
+            FromMenu(menuItem, screen =>
+            {
+                Run(screen, criteria);
+                var related = ((UltraGrid)Find<Control>(screen, "reportGrid")).Rows[0].ChildBands[0].Rows;
+                Assert.Equal(expected.Split(','), related.Select(r => Convert.ToString(r.Cells[column].Value, CultureInfo.InvariantCulture)).ToArray());
+                Assert.True(related.Band.Columns[hidden].Hidden);
+            });
+        }
+
         /// <summary>The cash variance report's service history of a machine's row opens the machine service detail report for that machine.</summary>
         [Fact]
         public void CashVarianceServiceHistoryOpensTheMachinesServiceDetail()

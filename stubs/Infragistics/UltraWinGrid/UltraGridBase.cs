@@ -24,6 +24,8 @@ namespace Infragistics.Win.UltraWinGrid
         bool bindPending;
         bool activeLost;
         bool inSelectChange;
+        bool rebinding;
+        DataTable relationsRoot;
 
         public UltraGridBase()
         {
@@ -102,7 +104,14 @@ namespace Infragistics.Win.UltraWinGrid
         void Rebind()
         {
             if (initCount > 0) { bindPending = true; return; }
+            rebinding = true;
+            try { RebindNow(); } finally { rebinding = false; }
+        }
+
+        void RebindNow()
+        {
             IList list = ResolveList();
+            HookRelations((list as DataView)?.Table);
             rows?.Detach();
             rows = null;
             activeLost |= activeRow != null;
@@ -134,6 +143,25 @@ namespace Infragistics.Win.UltraWinGrid
             OnDataBound();
             RefreshDisplay();
         }
+
+        /// <summary>Listens to the relations of the bound table's data set: the root view tells only its own table's relations, not
+        /// those deeper down (a group's products).</summary>
+        void HookRelations(DataTable root)
+        {
+            if (relationsRoot?.DataSet != null) relationsRoot.DataSet.Relations.CollectionChanged -= Relations_CollectionChanged;
+            relationsRoot = root;
+            if (root?.DataSet != null) root.DataSet.Relations.CollectionChanged += Relations_CollectionChanged;
+        }
+
+        /// <summary>A relation added to (removed from) the bound tables after binding makes (drops) a band: the bands are built again
+        /// from the data and InitializeLayout raised again, as the grid does.</summary>
+        void Relations_CollectionChanged(object sender, CollectionChangeEventArgs e)
+        {
+            if (!rebinding && (!(e.Element is DataRelation r) || Reaches(relationsRoot, r.ParentTable, new HashSet<DataTable>()))) Rebind();
+        }
+
+        static bool Reaches(DataTable table, DataTable target, HashSet<DataTable> seen) =>
+            table == target || seen.Add(table) && table.ChildRelations.Cast<DataRelation>().Any(r => Reaches(r.ChildTable, target, seen));
 
         /// <summary>Loads the child rows under every row (raising InitializeRow for them), as rows are preloaded by default.</summary>
         void PreloadChildren(RowsCollection parentRows, int depth)
@@ -497,7 +525,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { rows?.Detach(); if (hookedManager != null) hookedManager.PositionChanged -= Manager_PositionChanged; }
+            if (disposing) { rows?.Detach(); HookRelations(null); if (hookedManager != null) hookedManager.PositionChanged -= Manager_PositionChanged; }
             base.Dispose(disposing);
         }
     }
