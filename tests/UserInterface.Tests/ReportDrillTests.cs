@@ -104,7 +104,8 @@ namespace UserInterface.Tests
         }
 
         /// <summary>December's warehouse reconciliation opens from a category to its group, the group to its product, and the product,
-        /// expanded, to its transactions (loaded then: its December sales invoice 501), in the band the screen formats.</summary>
+        /// expanded, to its transactions (loaded then: its December sales invoice 501), in the band the screen formats; the
+        /// transaction double-clicked opens.</summary>
         [Fact]
         public void WarehouseReconciliationOpensACategoryToAProductsTransactions()
         {
@@ -121,6 +122,10 @@ namespace UserInterface.Tests
                 product.Expanded = true;
                 Assert.Contains(501, Column(product.ChildBands[0].Rows, "Id"));
                 Assert.Equal("Trans#", product.ChildBands[0].Band.Columns["Id"].Header.Caption);
+                var opened = ServerFixture.Main().MdiChildren;
+                var sale = product.ChildBands[0].Rows.First(r => Equals(r.Cells["Id"].Value, 501));
+                screen.GetType().GetMethod("reportGrid_DoubleClickRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, new DoubleClickRowEventArgs(sale, RowArea.Cells) });
+                using (var record = ServerFixture.Main().MdiChildren.Except(opened).Single()) Assert.Equal("Sales Invoice", record.Text);
             });
         }
 

@@ -63,7 +63,7 @@ namespace Infragistics.Win.UltraWinGrid
                 UltraGridRow parent = grid.ActiveRow;
                 while (parent != null && parent.Band != ParentBand) parent = parent.ParentRow;
                 if (parent == null) return null;
-                rows = parent.ChildBands[Key].Rows;
+                rows = parent.Children[Key].Rows;
             }
             return rows.AddNewRow();
         }

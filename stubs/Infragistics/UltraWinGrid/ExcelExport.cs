@@ -74,7 +74,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
                     worksheet.Rows[r].Cells[column + c].Value = v is DBNull ? null : (cols[c].ValueList != null ? row.Cells[cols[c]].Text : v);
                 }
                 r++;
-                foreach (var child in row.ChildBands)
+                foreach (var child in row.Children)
                 {
                     if (child.Band.Hidden || child.Rows.Count == 0) continue;
                     r = ExportRows(child.Band, child.Rows, worksheet, r, column + 1);

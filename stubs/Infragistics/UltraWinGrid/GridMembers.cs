@@ -206,7 +206,7 @@ namespace Infragistics.Win.UltraWinGrid
                 var above = new List<UltraGridBand>();
                 for (var b = Band; b != null; b = b.ParentBand) above.Add(b);
                 IEnumerable<UltraGridRow> Own(IEnumerable<UltraGridRow> shown) => shown.Where(r => !r.HiddenResolved)
-                    .SelectMany(r => r.Band == Band ? new[] { r } : r.ChildBands.Where(cb => above.Contains(cb.Band)).SelectMany(cb => Own(cb.Rows)));
+                    .SelectMany(r => r.Band == Band ? new[] { r } : r.Children.Where(cb => above.Contains(cb.Band)).SelectMany(cb => Own(cb.Rows)));
                 var rows = Own(grid.Rows);
                 if (autoSizeType == PerformAutoSizeType.VisibleRows) rows = rows.Take(50);
                 foreach (var r in rows) w = Math.Max(w, TextRenderer.MeasureText(r.Cells[this].ShownText ?? "", font).Width);

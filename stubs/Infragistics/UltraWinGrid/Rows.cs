@@ -272,7 +272,9 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index => parentCollection.IndexOf(this);
         public int ListIndex { get { var l = parentCollection.List; return l == null ? -1 : l.IndexOf(ListObject); } }
         public CellsCollection Cells => cells ?? (cells = new CellsCollection(this));
-        public ChildBandsCollection ChildBands => childBands ?? (childBands = new ChildBandsCollection(this));
+        internal ChildBandsCollection Children => childBands ?? (childBands = new ChildBandsCollection(this));
+        /// <summary>The row's child bands; none (null) for a row of a band without child bands.</summary>
+        public ChildBandsCollection ChildBands => Children.Count > 0 ? Children : null;
         public bool IsDataRow => true;
         public bool IsFilterRow => false;
         public bool IsAddRow { get; internal set; }
@@ -293,7 +295,7 @@ namespace Infragistics.Win.UltraWinGrid
                 Grid?.RefreshDisplay();
             }
         }
-        public bool IsExpandable => ChildBands.Count > 0;
+        public bool IsExpandable => Children.Count > 0;
         public bool Hidden { get => hidden; set { if (hidden == value) return; hidden = value; Grid?.RefreshDisplay(); } }
         public bool IsFilteredOut => Band != null && (!Band.ColumnFilters.Passes(this) || !parentCollection.PassesOwnFilters(this));
         internal bool HiddenResolved => hidden || IsFilteredOut;
@@ -430,15 +432,15 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (var cb in childBands) if (cb.HasRows) cb.Rows.Refresh(action, true);
         }
 
-        public void ExpandAll() { Expanded = true; foreach (var cb in ChildBands) foreach (var r in cb.Rows) r.ExpandAll(); }
+        public void ExpandAll() { Expanded = true; foreach (var cb in Children) foreach (var r in cb.Rows) r.ExpandAll(); }
         public void CollapseAll() { Expanded = false; }
         public bool HasChild() => HasChild(null);
-        public bool HasChild(UltraGridBand band) => ChildBands.Any(cb => (band == null || cb.Band == band) && cb.Rows.Count > 0);
-        public bool HasChild(bool excludeHidden) => ChildBands.Any(cb => cb.Rows.Any(r => !excludeHidden || !r.HiddenResolved));
+        public bool HasChild(UltraGridBand band) => Children.Any(cb => (band == null || cb.Band == band) && cb.Rows.Count > 0);
+        public bool HasChild(bool excludeHidden) => Children.Any(cb => cb.Rows.Any(r => !excludeHidden || !r.HiddenResolved));
         public UltraGridRow GetChild(ChildRow child) => GetChild(child, null);
         public UltraGridRow GetChild(ChildRow child, UltraGridBand band)
         {
-            var cb = ChildBands.FirstOrDefault(c => band == null || c.Band == band);
+            var cb = Children.FirstOrDefault(c => band == null || c.Band == band);
             if (cb == null || cb.Rows.Count == 0) return null;
             return child == ChildRow.First ? cb.Rows[0] : cb.Rows[cb.Rows.Count - 1];
         }

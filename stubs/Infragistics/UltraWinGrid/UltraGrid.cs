@@ -166,7 +166,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 shown.Add(row);
                 if (row.Expanded && DisplayLayout.ViewStyle != ViewStyle.SingleBand)
-                    foreach (var child in row.ChildBands.Where(cb => !cb.Band.Hidden)) AddShown(shown, child.Rows);
+                    foreach (var child in row.Children.Where(cb => !cb.Band.Hidden)) AddShown(shown, child.Rows);
             }
         }
 
@@ -528,7 +528,7 @@ namespace Infragistics.Win.UltraWinGrid
         bool Expandable(UltraGridRow row)
         {
             var indicator = row.Band.Override.ExpansionIndicator != ShowExpansionIndicator.Default ? row.Band.Override.ExpansionIndicator : DisplayLayout.Override.ExpansionIndicator;
-            return DisplayLayout.ViewStyle != ViewStyle.SingleBand && indicator != ShowExpansionIndicator.Never && row.ChildBands.Any(cb => !cb.Band.Hidden);
+            return DisplayLayout.ViewStyle != ViewStyle.SingleBand && indicator != ShowExpansionIndicator.Never && row.Children.Any(cb => !cb.Band.Hidden);
         }
 
         /// <summary>The row selector of an expandable row: + (collapsed) or - (expanded) in a box, indented by the row's depth.</summary>

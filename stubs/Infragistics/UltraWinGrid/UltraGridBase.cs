@@ -168,7 +168,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (depth > 8) return;
             foreach (var row in parentRows)
-                foreach (var cb in row.ChildBands)
+                foreach (var cb in row.Children)
                     PreloadChildren(cb.Rows, depth + 1);
         }
 
