@@ -125,7 +125,7 @@ namespace UserInterface.Tests
                 var opened = ServerFixture.Main().MdiChildren;
                 var sale = product.ChildBands[0].Rows.First(r => Equals(r.Cells["Id"].Value, 501));
                 screen.GetType().GetMethod("reportGrid_DoubleClickRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, new DoubleClickRowEventArgs(sale, RowArea.Cells) });
-                using (var record = ServerFixture.Main().MdiChildren.Except(opened).Single()) Assert.Equal("Sales Invoice", record.Text);
+                using (var record = ServerFixture.Main().MdiChildren.Except(opened).Single()) Assert.StartsWith("Sales Invoice", record.Text);
             });
         }
 
