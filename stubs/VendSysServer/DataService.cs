@@ -358,7 +358,7 @@ namespace VendSysServer
         /// </summary>
         static bool IsKey(DataTable table, string parameterName)
         {
-            // periodId names a row of FinancialPeriod (the table's last word), when no column of that name is there.
+            // periodId names a row of a table whose last word is Period, when no column of that name is there.
             return table.Columns.Contains(Key(table)) &&
                 (parameterName == "id" || string.Equals(parameterName, table.TableName + "Id", StringComparison.OrdinalIgnoreCase) ||
                  parameterName.EndsWith("Id") && parameterName.Length > 2 && !table.Columns.Contains(Column(parameterName)) &&
