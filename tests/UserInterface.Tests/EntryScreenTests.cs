@@ -99,31 +99,19 @@ namespace UserInterface.Tests
             typeof(Cytatra.QuameZo.Core.Email).GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             var mail = Task.Run(() => Receive(listener));
 
-            // The dialog is modal: it is filled in and sent at the first message of its loop.
-            var fill = new Filter();
-            fill.Message = () =>
+            // The dialog is modal: it is filled in and sent once it is open.
+            var menuItem = MenuItem("mniMakeASuggestion");
+            ServerFixture.Messages.Clear();
+            Answering(() => menuItem.PerformClick(), dialog =>
             {
-                var dialog = Application.OpenForms.OfType<FeedbackDialog>().SingleOrDefault();
-                if (dialog == null) return;
-                Application.RemoveMessageFilter(fill);
                 Find<Control>(dialog, "txtDetails").Text = "Please add a <route> filter";
                 Click(dialog, "btnSend");
-            };
-            ServerFixture.Messages.Clear();
-            Application.AddMessageFilter(fill);
-            MenuItem("mniMakeASuggestion").PerformClick();
-            Application.RemoveMessageFilter(fill);
+            });
             listener.Stop();
 
             Assert.Empty(ServerFixture.Messages);
             Assert.Contains("RCPT TO:<support@mail.example>", mail.Result);
             Assert.Contains("Please add a &lt;route&gt; filter", mail.Result);
-        }
-
-        class Filter : IMessageFilter
-        {
-            public Action Message;
-            public bool PreFilterMessage(ref Message m) { Message(); return false; }
         }
 
         /// <summary>One SMTP conversation: what the client sent.</summary>
