@@ -676,9 +676,7 @@ namespace VendSysServer
         /// </summary>
         static List<(int route, string routeName, int asset, string assetNumber, int product, int service, DateTime date, int start, int fills, int waste, int sales, decimal cost)> MachineMovements(object[] args)
         {
-            var period = Rows("Period").FirstOrDefault(p => Value<int>(p, "Id") == (int)args[1] && Value<int>(p, "PeriodType") == (int)args[6]);
-            var toDate = ((DateTime)args[5]).Date;
-            DateTime from = period != null ? Value<DateTime>(period, "FromDate") : new DateTime(toDate.Year, toDate.Month, 1), to = period != null ? Value<DateTime>(period, "ToDate").AddDays(-1) : toDate;
+            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5]);
             int regionId = (int)args[2], warehouseId = (int)args[3], routeId = (int)args[4];
             var routes = Rows("Route").Where(r => (regionId <= 0 || Value<int>(r, "RegionId") == regionId) && (warehouseId <= 0 || Value<int>(r, "WarehouseId") == warehouseId) &&
                 (routeId <= 0 || Value<int>(r, "Id") == routeId)).ToDictionary(r => Value<int>(r, "Id"), r => Value<string>(r, "Description"));
