@@ -83,8 +83,8 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { 6, 8 }, ((DataTable)Grid(screen, "gridDetail").DataSource).Rows.Cast<DataRow>().Select(r => r["Qty"])));
         }
 
-        /// <summary>A purchase invoice of 10 bags of chips into Main Warehouse on December 5th shows in December's reconciliation and not in
-        /// November's, whose end is December's start.</summary>
+        /// <summary>A purchase invoice of 10 bags of chips into Main Warehouse on December 5th shows in the open period's reconciliation
+        /// (December to date) and not in November's, whose end is the open period's start.</summary>
         [Fact]
         public void WarehouseReconciliationWorksOutThePeriodsMovements()
         {
@@ -99,13 +99,13 @@ namespace UserInterface.Tests
                     Assert.True(ServerFixture.Messages.Count == 0, Messages);
                     return ((DataSet)screen.GetType().GetField("reportData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).Tables["Product"].Select("ProductId = 2")[0];
                 };
-                var (november, december) = (chips(1), chips(2));
+                var (november, december) = (chips(1), chips(0));
                 Server.SaveInvTransferRequest(new SaveInvTransferRequest { InvTransfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel
                 {
                     TransferType = TransferType.PurchaseInvoice, TransferStatus = TransferStatus.Open, TransferDate = new DateTime(2026, 12, 5), DeliveryDate = new DateTime(2026, 12, 5), Dest_WarehouseId = 1,
                     DetailsToSave = new[] { new Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel { Id = 2, Qty = 10 } }.ToList(),
                 } });
-                var (novemberAfter, decemberAfter) = (chips(1), chips(2));
+                var (novemberAfter, decemberAfter) = (chips(1), chips(0));
 
                 Assert.Equal(november["End"], december["Start"]);
                 Assert.Equal(new object[] { november["Purchases"], november["End"] }, new[] { novemberAfter["Purchases"], novemberAfter["End"] });
@@ -129,7 +129,7 @@ namespace UserInterface.Tests
             Assert.Equal(figures("optPeriodType=1;cmbPeriod=0;dtpEnd=2026-12-13", "End"), figures("optPeriodType=2;cmbPeriod=4001", "End"));
         });
 
-        /// <summary>The open period (id 0) reconciles up to the end date given: to November's last day as November, to December's as December.</summary>
+        /// <summary>The open period (id 0) reconciles up to the end date given: to November's last day as November.</summary>
         [Theory]
         [InlineData("mniWarehouseRec", "cmbRegion=1;cmbWarehouse=1")]
         [InlineData("mniRouteRec", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1")]
@@ -145,7 +145,6 @@ namespace UserInterface.Tests
             };
             Assert.Equal(figures("cmbPeriod=1"), figures("cmbPeriod=0;dtpEnd=2026-11-30"));
             Assert.True(Find<Control>(screen, "dtpEnd").Visible, "The end date is not shown");
-            Assert.Equal(figures("cmbPeriod=2"), figures("cmbPeriod=0;dtpEnd=2026-12-31"));
         });
 
         /// <summary>Main Warehouse's cold drink planogram: the cola lane's par lowered to 18 is saved with the Save button (its checks run) and

@@ -117,7 +117,7 @@ namespace UserInterface.Tests
             Server.SaveSageSetup(shipped);
         }
 
-        /// <summary>A ledger batch made of East's December entries is exported (to Excel); an entry's export status that an
+        /// <summary>A ledger batch made of East's Week 50 entries is exported (to Excel); an entry's export status that an
         /// integrator reports is kept, and the batch is listed again for its region, period and warehouse.</summary>
         [Fact]
         public void DataExportListsTheSavedBatchAndKeepsItsStatus()
@@ -126,7 +126,7 @@ namespace UserInterface.Tests
             {
                 Choose(screen, "cmbIntegrator", i => i.DisplayText == "Microsoft Excel");
                 Choose(screen, "cmbExportType", i => i.DisplayText == "General Ledger");
-                Choose(screen, "cmbPeriod", i => i.DisplayText == "December 2026");
+                Choose(screen, "cmbPeriod", i => i.DisplayText == "Week 50");
                 Choose(screen, "cmbRegion", i => Equals(i.DataValue, 2));
             };
             string batch = null;

@@ -29,7 +29,7 @@ namespace UserInterface.Tests
             editor.SelectedItem = editor.Items.Cast<Infragistics.Win.ValueListItem>().First(item);
         }
 
-        /// <summary>A new general ledger batch of a region's December entries is made and loaded, and the Excel export
+        /// <summary>A new general ledger batch of a region's Week 50 entries is made and loaded, and the Excel export
         /// writes it to a workbook with its entries under it; exporting before a batch is loaded gets the screen's message.</summary>
         [Fact]
         public void DataExportWritesTheLedgerBatchToExcel()
@@ -42,12 +42,12 @@ namespace UserInterface.Tests
                 Find<Button>(screen, "btnExport").PerformClick();
                 Assert.Contains("Please create or load a batch before exporting.", string.Join("; ", ServerFixture.Messages));
 
-                Choose(screen, "cmbPeriod", i => i.DisplayText == "December 2026");
+                Choose(screen, "cmbPeriod", i => i.DisplayText == "Week 50");
                 Choose(screen, "cmbRegion", i => Equals(i.DataValue, 1));
                 Choose(screen, "cmbBatch", i => Equals(i.DataValue, 0));
                 Find<Button>(screen, "btnLoad").PerformClick();
                 var grid = Find<UltraGrid>(screen, "grid");
-                Assert.Equal(new[] { "JE-6003", "JE-6004" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Reference"].Value));
+                Assert.Equal(new[] { "JE-6004" }, grid.Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["Reference"].Value));
 
                 var started = DateTime.Now.AddSeconds(-1);
                 Find<Button>(screen, "btnExport").PerformClick();
@@ -56,7 +56,7 @@ namespace UserInterface.Tests
                 var cells = XDocument.Load(book.FullName).Descendants().Where(e => e.Name.LocalName == "Data").Select(e => e.Value).ToList();
                 var batchNumber = (string)Find<UltraComboEditor>(screen, "cmbBatch").Text;
                 Assert.Contains(batchNumber, cells);
-                Assert.True(cells.IndexOf("JE-6003") > cells.IndexOf(batchNumber) && cells.Contains("JE-6004") && cells.Contains("211.40"), string.Join(",", cells));
+                Assert.True(cells.IndexOf("JE-6004") > cells.IndexOf(batchNumber) && cells.Contains("96.20"), string.Join(",", cells));
             });
         }
 

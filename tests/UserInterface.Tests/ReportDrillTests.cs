@@ -95,7 +95,7 @@ namespace UserInterface.Tests
             {
                 Set(screen, "cmbRegion", 1);
                 Set(screen, "cmbWarehouse", 1);
-                Set(screen, "cmbPeriod", 2);
+                Set(screen, "cmbPeriod", 0);
 
                 Assert.Equal(new object[] { "Beverage", "Snack" }, Column(Run(screen), category));
 
@@ -103,7 +103,7 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>December's warehouse reconciliation opens from a category to its group, the group to its product, and the product,
+        /// <summary>The open period's warehouse reconciliation (December to date) opens from a category to its group, the group to its product, and the product,
         /// expanded, to its transactions (loaded then: its December sales invoice 501), in the band the screen formats; the
         /// transaction double-clicked opens.</summary>
         [Fact]
@@ -113,7 +113,7 @@ namespace UserInterface.Tests
             {
                 Set(screen, "cmbRegion", 1);
                 Set(screen, "cmbWarehouse", 1);
-                Set(screen, "cmbPeriod", 2);
+                Set(screen, "cmbPeriod", 0);
 
                 var group = Run(screen)[0].ChildBands[0].Rows.Single();
                 var product = group.ChildBands[0].Rows.Single();

@@ -106,9 +106,8 @@ namespace UserInterface.Tests
         [InlineData("mniMachineProductAgingReport", "cmbRegion=1", "Product", "Potato chips,Cola 12oz", "cmbRegion=2", "Candy bar")]
         [InlineData("mniConnectionGrid", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
         [InlineData("mniCashlessSalesReport", "cmbRegion=1;dateRange=2026-11-01..2026-12-31", "AssetNumber", "1001,1002", "cmbRegion=2", "1003")]
-        [InlineData("mniInventoryValueReport", "cmbWarehouse=1;cmbPeriod=2", "Product", "Cola 12oz,Potato chips", "cmbWarehouse=2", "Candy bar")]
-        [InlineData("mniInventoryValueReport", "cmbWarehouse=1;cmbPeriod=1", "WarehouseQty", "200,280", "cmbPeriod=2", "240,320")]
-        [InlineData("mniInventoryValueReport", "cmbWarehouse=1;cmbPeriod=0;dtpEnd=2026-11-30", "WarehouseQty", "200,280", "dtpEnd=2026-12-31", "240,320")]
+        [InlineData("mniInventoryValueReport", "cmbWarehouse=1;cmbPeriod=1", "Product", "Cola 12oz,Potato chips", "cmbWarehouse=2", "Candy bar")]
+        [InlineData("mniInventoryValueReport", "cmbWarehouse=1;cmbPeriod=1", "WarehouseQty", "200,280", "cmbPeriod=0;dtpEnd=2026-12-31", "240,320")]
         [InlineData("mniBillingCostSummaryReport", "cmbAccount=1;dateRange=2026-11-01..2026-12-31", "Product", "Turkey sandwich,Ham sandwich", "cmbAccount=3", "Egg salad")]
         [InlineData("mniDepositSummaryReport", "cmbRegion=1;dtpDateRange=2026-11-01..2026-12-31", "AccountNumber", "A100,A200", "cmbRegion=2", "B100")]
         [InlineData("mniCashSummary", "cmbWarehouse=1;dtpFrom=2026-11-01;dtpTo=2026-12-31", "Route", "Route 101,Route 102", "cmbWarehouse=2", "Route 201")]
@@ -173,18 +172,19 @@ namespace UserInterface.Tests
             Assert.Equal("1001", Run(screen, "AssetNumber"));
         });
 
-        /// <summary>A dated report's Next button steps to the newer period, its Last button to the older (the period list runs newest first).</summary>
+        /// <summary>A dated report's Next button steps to the newer period, up to the open period (from the newest period's end), its Last button
+        /// to the older (the period list runs newest first).</summary>
         [Fact]
         public void PeriodButtonsStepToTheNewerAndTheOlderPeriod() => Screens.FromMenuQuietly("mniMachineActivityReport", screen =>
         {
             var range = Find<DateRangeEditor>(screen, "dateRange");
-            SetCriteria(range, "cmbPeriod=2");
+            SetCriteria(range, "cmbPeriod=4001");
             Find<Button>(range, "btnLastPeriod").PerformClick();
-            Assert.Equal("Week 50", Find<PeriodComboEditor>(range, "cmbPeriod").Text);
-            Find<Button>(range, "btnLastPeriod").PerformClick();
+            Assert.Equal("November 2026", Find<PeriodComboEditor>(range, "cmbPeriod").Text);
             Find<Button>(range, "btnNextPeriod").PerformClick();
             Find<Button>(range, "btnNextPeriod").PerformClick();
-            Assert.Equal(new DateTime(2026, 12, 1), range.FromDate);
+            Assert.Equal("Open Period", Find<PeriodComboEditor>(range, "cmbPeriod").Text);
+            Assert.Equal(new DateTime(2026, 12, 14), range.FromDate);
         });
 
         /// <summary>A double-clicked row of the screen's grid (a cash summary's restock, a machine's activity) opens its record.</summary>

@@ -54,7 +54,7 @@ namespace UserInterface.Tests
 
         /// <summary>
         /// The monthly and weekly closes: the screen shows the previous period of its type; given a To Date and a description
-        /// the period after it (from the previous one's To Date, the day after its last) is closed, and shown as the previous one; deleting it brings the earlier one back. An empty
+        /// the period after it (from the previous one's To Date, the day after its last) is closed, listed once, and shown as the previous one; deleting it brings the earlier one back. An empty
         /// description is refused with its message.
         /// </summary>
         [Theory]
@@ -77,8 +77,8 @@ namespace UserInterface.Tests
                 Click(screen, "btnSave");
 
                 Assert.Contains(ServerFixture.Messages, m => m.Contains("successfully closed"));
-                var period = Server.GetPeriodsByType(true, periodType).Rows.Cast<DataRow>().Single(r => (string)r["Description"] == "Closed by test " + periodType);
-                Assert.Equal(new object[] { previousTo, previousTo.AddDays(periodType == 1 ? 31 : 7) }, new[] { period["FromDate"], period["ToDate"] });
+                var period = Server.GetPeriodsByType(true, periodType).Rows.Cast<DataRow>().Single(r => Equals(r["FromDate"], previousTo));
+                Assert.Equal(new object[] { "Closed by test " + periodType, previousTo.AddDays(periodType == 1 ? 31 : 7) }, new[] { period["Description"], period["ToDate"] });
                 Assert.Equal(previousTo, from.DateTime);
 
                 Yes(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Delete").PerformClick());
