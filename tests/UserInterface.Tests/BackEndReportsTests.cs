@@ -126,7 +126,7 @@ namespace UserInterface.Tests
             {
                 Choose(screen, "cmbIntegrator", i => i.DisplayText == "Microsoft Excel");
                 Choose(screen, "cmbExportType", i => i.DisplayText == "General Ledger");
-                Choose(screen, "cmbPeriod", i => i.DisplayText == "Week 50");
+                Choose(screen, "cmbPeriod", i => Equals(i.DataValue, 4001));
                 Choose(screen, "cmbRegion", i => Equals(i.DataValue, 2));
             };
             string batch = null;

@@ -42,7 +42,7 @@ namespace UserInterface.Tests
                 Find<Button>(screen, "btnExport").PerformClick();
                 Assert.Contains("Please create or load a batch before exporting.", string.Join("; ", ServerFixture.Messages));
 
-                Choose(screen, "cmbPeriod", i => i.DisplayText == "Week 50");
+                Choose(screen, "cmbPeriod", i => Equals(i.DataValue, 4001));
                 Choose(screen, "cmbRegion", i => Equals(i.DataValue, 1));
                 Choose(screen, "cmbBatch", i => Equals(i.DataValue, 0));
                 Find<Button>(screen, "btnLoad").PerformClick();

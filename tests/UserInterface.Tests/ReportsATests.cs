@@ -180,7 +180,7 @@ namespace UserInterface.Tests
             var range = Find<DateRangeEditor>(screen, "dateRange");
             SetCriteria(range, "cmbPeriod=4001");
             Find<Button>(range, "btnLastPeriod").PerformClick();
-            Assert.Equal("November 2026", Find<PeriodComboEditor>(range, "cmbPeriod").Text);
+            Assert.Equal(new DateTime(2026, 11, 1), range.FromDate);
             Find<Button>(range, "btnNextPeriod").PerformClick();
             Find<Button>(range, "btnNextPeriod").PerformClick();
             Assert.Equal("Open Period", Find<PeriodComboEditor>(range, "cmbPeriod").Text);
