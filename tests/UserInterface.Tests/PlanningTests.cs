@@ -297,13 +297,15 @@ namespace UserInterface.Tests
             }
         }
 
-        /// <summary>The route tracker shows a column a route of the warehouse's service date, and counts their stops, orders and invoiced value.</summary>
+        /// <summary>The route tracker shows a column a route of the warehouse's service date, and counts their stops, orders and invoiced value.
+        /// Its timer is off (the test refreshes it): a close while the timer thread's refresh waits for the screen blocks 5 s, then that
+        /// thread shows "Cannot call Invoke or BeginInvoke" (RouteTrackerForm.cs:97, :339, :161) in the next test.</summary>
         [Fact]
         public void RouteTrackerShowsTheWarehousesRoutesOfTheDay()
         {
             using (var screen = FromMenu("toolRouteTracker"))
             {
-                foreach (var (criteria, expected) in new[] { ("cmbWarehouse=1;dtpServiceDate.Date=2026-12-14;btnRefresh!", "2 Routes 1/2 Stops 1/2 Orders"),
+                foreach (var (criteria, expected) in new[] { ("trkInterval=8;cmbWarehouse=1;dtpServiceDate.Date=2026-12-14;btnRefresh!", "2 Routes 1/2 Stops 1/2 Orders"),
                     ("cmbWarehouse=2;dtpServiceDate.Date=2026-12-14;btnRefresh!", "1 Routes 1/1 Stops 1/1 Orders"), ("cmbWarehouse=2;dtpServiceDate.Date=2026-12-10;btnRefresh!", "0 Routes 0/0 Stops 0/0 Orders") })
                 {
                     Run(screen, criteria);
