@@ -156,6 +156,26 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>A load that finds nothing after one that found rows empties the grid, with no error box, and
+        /// leaves Unconfirm and Undelete off.</summary>
+        [Fact]
+        public void LoadFindingNothingEmptiesTheGrid()
+        {
+            foreach (var id in new[] { 6001, 6002 }) Server.UpdateInvTransferStatus(id, Cytatra.VendSys.Model.Enums.TransferStatus.Open);
+            FromMenuQuietly("mniConfirmInventoryTransactions", screen =>
+            {
+                LoadSalesInvoices(screen);
+                var grid = Find<UltraGrid>(screen, "grid");
+                Assert.NotEmpty(grid.Rows);
+                grid.ActiveRow = grid.Rows[0];
+                Find<Cytatra.VendSys.UserControls.DateRangeEditor>(screen, "dateRange").ToDate = new DateTime(2026, 12, 1);
+                Find<Button>(screen, "btnLoad").PerformClick();
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                Assert.Empty(grid.Rows);
+                Assert.False(Find<Button>(screen, "btnUnconfirm").Enabled || Find<Button>(screen, "btnUndelete").Enabled);
+            });
+        }
+
         public static TheoryData<Type, Action, Func<string[]>> Integrators => new TheoryData<Type, Action, Func<string[]>>
         {
             { typeof(Cytatra.VendSys.Integration.QuickbooksIntegrator), () => { QBFC8Lib.QuickBooksHost.Reset(); QBFC8Lib.QuickBooksHost.Customers.AddRange(new[] { "A100", "A200" }.Select(n => new QBFC8Lib.QuickBooksHost.Customer { Name = n })); },

@@ -856,9 +856,9 @@ namespace Cytatra.VendSys.UserInterface
 
         private void grid_AfterRowActivate(object sender, EventArgs e)
         {
-            TransferStatus status = (TransferStatus)Convert.ToInt32(((System.Data.DataRowView)grid.ActiveRow.ListObject)["TransferStatusId"]);
             if (grid.ActiveRow != null)
             {
+                TransferStatus status = (TransferStatus)Convert.ToInt32(((System.Data.DataRowView)grid.ActiveRow.ListObject)["TransferStatusId"]);
                 // Reopening confirmed rows needs the confirm permission; undeleting has no
                 // permission check here.
                 btnUnconfirm.Enabled = status == TransferStatus.Confirmed && Security.HasPermission(Permission.ConfirmTransactions);
