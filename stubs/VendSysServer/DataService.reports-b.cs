@@ -151,6 +151,15 @@ namespace VendSysServer
             return model;
         }
 
+        /// <summary>The price trend's lines and headers that the criteria select as the generic answer does, of the period asked alone:
+        /// period 0 is the open period (its own lines and headers), not every period.</summary>
+        static PurchasingPriceTrendReport GetPurchasingPriceTrendReport(object[] args)
+        {
+            var criteria = Criteria("GetPurchasingPriceTrendReport", args);
+            return (PurchasingPriceTrendReport)Answer(typeof(PurchasingPriceTrendReport), null, new DataRow[0], "PurchasingPriceTrendReport",
+                (r, t) => criteria.All(c => Matches(r, c.Key, c.Value, t)) && Value<int>(r, "PeriodId") == (int)args[4], new string[0]);
+        }
+
         /// <summary>The invoices (SalesInvoiceHistoryReport) that the criteria select as the generic answer does, dated within the
         /// dates asked: their TransferDate is the text (MM/dd/yyyy) that the screen's model reads as a string.</summary>
         static DataSet GetSalesInvoiceHistoryReport(object[] args)

@@ -99,6 +99,7 @@ namespace UserInterface.Tests
         [InlineData("mniPurchasingTracker", "SupplierName", "cmbWarehouse=1;cmbPurchasingManager=1", "Metro Beverage", "cmbWarehouse=2", "Snack Wholesale")]
         [InlineData("mniPurchasingTrackerOCS", "SupplierName", "cmbWarehouse=2", "Snack Wholesale", "cmbWarehouse=1", "Metro Beverage")]
         [InlineData("mniPurchasingPriceTrendReport", "Product", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;cmbPeriod=1", "Cola 12oz", "cmbRegion=2;cmbWarehouse=2;cmbSupplier=2;cmbPeriod=4001", "Candy bar")]
+        [InlineData("mniPurchasingPriceTrendReport", "Product", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;cmbPeriod=0", "", "cmbRegion=1;cmbWarehouse=1;cmbSupplier=1;cmbPeriod=1", "Cola 12oz")]
         [InlineData("mniProductOverstockReport", "Product", "cmbWarehouse=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Potato chips,Cola 12oz", "cmbWarehouse=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "Candy bar")]
         [InlineData("mniProductRecipe", "Ingredient", "cmbWarehouse=1;cmbProductGroup=2;cmbProduct=2", "Potatoes", "cmbWarehouse=2;cmbProductGroup=3;cmbProduct=3", "Cocoa")]
         [InlineData("mniProductSalesByAccountReport", "AccountName", "cmbProductCategory=2;cmbProductGroup=2;cmbProduct=2;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31", "Acme Offices", "cmbProductCategory=1;cmbProductGroup=1;cmbProduct=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-11-30", "")]
