@@ -669,14 +669,14 @@ namespace VendSysServer
                 })).ToList();
         }
         /// <summary>
-        /// What each machine's lanes did over the period (period 0: the month up to toDate) as its services (Restock, Restock_1)
+        /// What each machine's lanes did over the period (period 0: the open period of its type up to toDate) as its services (Restock, Restock_1)
         /// counted it, a line a machine, product and service of the region, warehouse and route (0: all): the product's count when
         /// the period began (the first service's StartQty), fills, waste and sales (the lane's StartQty less what was left before
         /// the fill, EndQty less the fills, and the waste), costed at the product group's cost. Vending machines only.
         /// </summary>
         static List<(int route, string routeName, int asset, string assetNumber, int product, int service, DateTime date, int start, int fills, int waste, int sales, decimal cost)> MachineMovements(object[] args)
         {
-            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5]);
+            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5], (int)args[6]);
             int regionId = (int)args[2], warehouseId = (int)args[3], routeId = (int)args[4];
             var routes = Rows("Route").Where(r => (regionId <= 0 || Value<int>(r, "RegionId") == regionId) && (warehouseId <= 0 || Value<int>(r, "WarehouseId") == warehouseId) &&
                 (routeId <= 0 || Value<int>(r, "Id") == routeId)).ToDictionary(r => Value<int>(r, "Id"), r => Value<string>(r, "Description"));

@@ -664,11 +664,13 @@ namespace VendSysServer
         /// <summary>How a column's movements count to what the route holds: what it held at the start, requisitions and transfers on, the rest off.</summary>
         static int OnRoute(string column) => column == "Start" || column == "Reqs" || column == "Transfers" ? 1 : -1;
 
-        /// <summary>The dates of a reconciliation: the period's (its ToDate the day after its last), or (period 0) the month up to the date given.</summary>
-        static (DateTime from, DateTime to) ReconciliationDates(int periodId, DateTime toDate)
+        /// <summary>The dates of a reconciliation: the period's (its ToDate the day after its last), or (period 0) from the end of the newest
+        /// listed period of the type (today if none, as the screen's period list starts it) up to the date given.</summary>
+        static (DateTime from, DateTime to) ReconciliationDates(int periodId, DateTime toDate, int periodType)
         {
             var period = Rows("Period").FirstOrDefault(p => Value<int>(p, "Id") == periodId);
-            return period != null ? (Value<DateTime>(period, "FromDate"), Value<DateTime>(period, "ToDate").AddDays(-1)) : (new DateTime(toDate.Year, toDate.Month, 1), toDate.Date);
+            return period != null ? (Value<DateTime>(period, "FromDate"), Value<DateTime>(period, "ToDate").AddDays(-1))
+                : (Rows("Period").Where(p => Value<int>(p, "PeriodType") == periodType).Select(p => Value<DateTime>(p, "ToDate")).DefaultIfEmpty(DateTime.Today).Max(), toDate.Date);
         }
 
         static DataTable ReconciliationTable(DataSet set, string name, params (string, Type)[] columns)
@@ -694,7 +696,7 @@ namespace VendSysServer
         /// </summary>
         static DataSet GetRouteReconciliation(object[] args)
         {
-            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5]);
+            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5], (int)args[6]);
             bool byRoute = (bool)args[7];
             var moves = Movements((int)args[2], (int)args[3], (int)args[4], from, to);
             moves.AddRange(Movements((int)args[2], (int)args[3], (int)args[4], DateTime.MinValue, from.AddDays(-1)).GroupBy(m => (m.route, m.product))
@@ -732,7 +734,7 @@ namespace VendSysServer
         /// <summary>A product's movements on the route (all routes for 0) in the period, under that route's product row.</summary>
         static DataSet GetRouteReconciliationDetail(object[] args)
         {
-            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5]);
+            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[5], (int)args[6]);
             int routeId = (int)args[4], productId = (int)args[7];
             var set = new DataSet("NewDataSet");
             var transactions = ReconciliationTable(set, "Transaction", ("Id", typeof(int)), ("RouteId", typeof(int)), ("ProductId", typeof(int)), ("TransferTypeId", typeof(int)), ("TransType", typeof(string)), ("TransferDate", typeof(DateTime)));
@@ -783,7 +785,7 @@ namespace VendSysServer
         /// </summary>
         static DataSet GetWarehouseReconciliation(object[] args)
         {
-            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[4]);
+            var (from, to) = ReconciliationDates((int)args[1], (DateTime)args[4], (int)args[5]);
             int regionId = (int)args[2], warehouseId = (int)args[3], categoryId = (int)args[7];
             var warehouses = Rows("Warehouse").Where(w => warehouseId > 0 ? Value<int>(w, "Id") == warehouseId : regionId <= 0 || Value<int>(w, "RegionId") == regionId).ToList();
             Func<int, DataRow> product = id => Rows("Product").FirstOrDefault(p => Value<int>(p, "Id") == id);

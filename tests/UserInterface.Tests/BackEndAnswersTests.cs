@@ -114,7 +114,8 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Week 50 (12/07 - 12/13, from the weekly period list) reconciles its own week: it starts with what the warehouse held at the
-        /// end of 12/06 and ends with what it held at the end of 12/13, as the open period up to those dates.</summary>
+        /// end of 12/06 and ends with what it held at the end of 12/13, as the open period up to those dates. The weekly open period (up
+        /// to 12/16) starts at Week 50's end: the cola's transactions the screen lists from there add up to its row.</summary>
         [Fact]
         public void WeeklyPeriodReconcilesItsOwnWeek() => FromHandler("mniWarehouseRec", screen =>
         {
@@ -127,15 +128,23 @@ namespace UserInterface.Tests
             };
             Assert.Equal(figures("optPeriodType=1;cmbPeriod=0;dtpEnd=2026-12-06", "End"), figures("optPeriodType=2;cmbPeriod=4001", "Start"));
             Assert.Equal(figures("optPeriodType=1;cmbPeriod=0;dtpEnd=2026-12-13", "End"), figures("optPeriodType=2;cmbPeriod=4001", "End"));
+            figures("optPeriodType=2;cmbPeriod=0;dtpEnd=2026-12-16", "End");
+            var cola = Grid(screen, "reportGrid").Rows[0].ChildBands[0].Rows[0].ChildBands[0].Rows[0];
+            cola.Expanded = true;
+            Assert.Equal((int)cola.Cells["End"].Value - (int)cola.Cells["Start"].Value, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Sum(r => (int)r.Cells["Qty"].Value));
         });
 
-        /// <summary>The open period (id 0) reconciles up to the end date given: to November's last day as November.</summary>
+        /// <summary>The weekly open period (id 0) runs from Week 50's end (12/14) up to the end date given: to 12/20 as Week 51 once that
+        /// week is closed (to 12/21), without Week 50's sales, services and route 201's requisition of 12/10. The week deleted after, the
+        /// period lists are read again (deleting a period leaves the program's cached lists as they were).</summary>
         [Theory]
         [InlineData("mniWarehouseRec", "cmbRegion=1;cmbWarehouse=1")]
-        [InlineData("mniRouteRec", "cmbRegion=1;cmbWarehouse=1;cmbRoute=1")]
+        [InlineData("mniRouteRec", "cmbRegion=2;cmbWarehouse=2;cmbRoute=3")]
         [InlineData("mniMachineRec", "cmbRegion=1;cmbWarehouse=1;cmbRoute=0")]
         public void OpenPeriodReconcilesUpToTheEndDate(string handler, string criteria) => FromHandler(handler, screen =>
         {
+            Server.SaveInvTransferRequest(new SaveInvTransferRequest { InvTransfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel { TransferType = TransferType.RouteRequisition, TransferStatus = TransferStatus.Open,
+                TransferDate = new DateTime(2026, 12, 10), Source_WarehouseId = 2, Dest_RouteId = 3, DetailsToSave = new[] { new Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel { Id = 3, Qty = 2 } }.ToList() } });
             Func<string, string> figures = period =>
             {
                 ReportsATests.SetCriteria(screen, criteria + ";" + period);
@@ -143,8 +152,11 @@ namespace UserInterface.Tests
                 Assert.True(ServerFixture.Messages.Count == 0, Messages);
                 return string.Join("/", Grid(screen, "reportGrid").Rows.Cast<UltraGridRow>().Select(r => string.Join(" ", r.Cells.Cast<UltraGridCell>().Select(c => c.Value))));
             };
-            Assert.Equal(figures("cmbPeriod=1"), figures("cmbPeriod=0;dtpEnd=2026-11-30"));
+            var open = figures("optPeriodType=2;cmbPeriod=0;dtpEnd=2026-12-20");
             Assert.True(Find<Control>(screen, "dtpEnd").Visible, "The end date is not shown");
+            var week = Server.CloseFinancialPeriod(new DateTime(2026, 12, 21), "Week 51", new DateTime(2026, 12, 7), 2, null).PeriodId;
+            try { Assert.Equal(open, figures("optPeriodType=1;optPeriodType=2;cmbPeriod=" + week)); }
+            finally { Server.DeleteLastPeriod(week); QueryCache.Invalidate("Period"); }
         });
 
         /// <summary>Main Warehouse's cold drink planogram: the cola lane's par lowered to 18 is saved with the Save button (its checks run) and
