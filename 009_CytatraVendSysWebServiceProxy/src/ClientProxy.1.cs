@@ -20,6 +20,7 @@ namespace Cytatra.VendSys.WebServiceProxy
         {
             using (var client = GetVendSysServiceClient())
             {
+                QueryCache.Invalidate("Period");
                 client.Proxy.DeleteLastPeriod(Credential, periodId);
             }
         }

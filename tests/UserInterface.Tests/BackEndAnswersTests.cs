@@ -135,8 +135,7 @@ namespace UserInterface.Tests
         });
 
         /// <summary>The weekly open period (id 0) runs from Week 50's end (12/14) up to the end date given: to 12/20 as Week 51 once that
-        /// week is closed (to 12/21), without Week 50's sales, services and route 201's requisition of 12/10. The week deleted after, the
-        /// period lists are read again (deleting a period leaves the program's cached lists as they were).</summary>
+        /// week is closed (to 12/21), without Week 50's sales, services and route 201's requisition of 12/10. The week is deleted after.</summary>
         [Theory]
         [InlineData("mniWarehouseRec", "cmbRegion=1;cmbWarehouse=1")]
         [InlineData("mniRouteRec", "cmbRegion=2;cmbWarehouse=2;cmbRoute=3")]
@@ -156,7 +155,7 @@ namespace UserInterface.Tests
             Assert.True(Find<Control>(screen, "dtpEnd").Visible, "The end date is not shown");
             var week = Server.CloseFinancialPeriod(new DateTime(2026, 12, 21), "Week 51", new DateTime(2026, 12, 7), 2, null).PeriodId;
             try { Assert.Equal(open, figures("optPeriodType=1;optPeriodType=2;cmbPeriod=" + week)); }
-            finally { Server.DeleteLastPeriod(week); QueryCache.Invalidate("Period"); }
+            finally { Server.DeleteLastPeriod(week); }
         });
 
         /// <summary>Main Warehouse's cold drink planogram: the cola lane's par lowered to 18 is saved with the Save button (its checks run) and

@@ -84,6 +84,7 @@ namespace UserInterface.Tests
                 Yes(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Delete").PerformClick());
                 Assert.Equal(previousFrom, from.DateTime);
                 Assert.DoesNotContain(Stored("Period"), r => (string)r["Description"] == "Closed by test " + periodType);
+                Assert.DoesNotContain(Server.GetPeriodsByType(true, periodType).Rows.Cast<DataRow>(), r => Equals(r["FromDate"], previousTo));
             });
         }
 
