@@ -330,6 +330,27 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>A call made today for Acme Offices is listed each time the service call screen opens after the cache is cleared, with
+        /// no error box (the list's refresh thread may bind it while the screen still loads its lists, and a failure there shows in a box).</summary>
+        [Fact]
+        public void ServiceCallScreenOpensWithTodaysCallListed()
+        {
+            var call = Server.CreateServiceCall(1, 1, 1, 1, DateTime.Today, "Pat", "555-0101", null, "Coin jam", null, null, null, null, false, false, null);
+            for (var n = 0; n < 5; n++)
+            {
+                MenuItem("mniClearCache").PerformClick();
+                FromHandler("mniServiceCalls", screen =>
+                {
+                    var grid = Find<UltraGrid>(screen, "gridCalls");
+                    for (var wait = DateTime.Now.AddSeconds(10); !grid.Rows.Cast<UltraGridRow>().Any(r => Equals(r.Cells["Id"].Value, call)) && DateTime.Now < wait;) Application.DoEvents();
+                    Settle(0.3);
+                    screen.Close();
+                    Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                    Assert.Contains(grid.Rows.Cast<UltraGridRow>(), r => Equals(r.Cells["Id"].Value, call));
+                });
+            }
+        }
+
         /// <summary>Route 201 is given 5 bags of chips in October, 12 colas in November and returns 2: November's reconciliation shows the
         /// beverages' requisitions, returns and the 10 that should be left, and the chips it started with; the cola opened lists both
         /// transfers. Printed, a line a category shows the start, the requisitions net of returns, what should be left and its cost;
