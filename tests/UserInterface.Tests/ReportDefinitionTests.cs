@@ -130,6 +130,7 @@ namespace UserInterface.Tests
                 ServerFixture.Messages.Clear();
 
                 Opened(() => Click(screen, print), form => Assert.Equal(values.Split(','), Column(AssertShown(form), column)));
+                screen.Close();
             });
         }
     

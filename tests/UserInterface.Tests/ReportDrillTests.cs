@@ -148,7 +148,8 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>The service call list fills from the server; a double-clicked call opens in its own window.</summary>
+        /// <summary>The service call list fills from the server; a double-clicked call opens in its own window. The list is closed (its
+        /// closing stops its refresh thread).</summary>
         [Fact]
         public void ServiceCallListOpensTheDoubleClickedCall()
         {
@@ -168,6 +169,7 @@ namespace UserInterface.Tests
                     Assert.Equal("Acme Offices", Find<Control>(window, "lblAccount").Text);
                 }
                 Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                screen.Close();
             });
         }
 
