@@ -688,7 +688,7 @@ namespace VendSysServer
         }
 
         /// <summary>
-        /// The routes' movements in the period by product category and product (by route first when asked): what the route held
+        /// The routes' movements in the period by product category and product (by route first when asked, else under the route asked): what the route held
         /// from its movements before the period (Start), requisitions, returns, waste, transfers and fills, and what should be left
         /// (End: the start, requisitions and transfers on, the rest off), each with its cost (the quantity at the product's unit
         /// cost); inter-route fills, sales, count adjustments and value adjustments are none here. An empty Transaction table the
@@ -713,7 +713,7 @@ namespace VendSysServer
                 return c == "End" ? new object[] { 0m }.Concat(sums) : sums;
             }).ToArray();
             Func<int, int> categoryOf = product => Rows("Product").Where(p => Value<int>(p, "Id") == product).Select(p => Value<int>(p, "ProductCategoryId")).FirstOrDefault();
-            foreach (var route in moves.GroupBy(m => byRoute ? m.route : 0))
+            foreach (var route in moves.GroupBy(m => byRoute ? m.route : (int)args[4]))
             {
                 if (byRoute) routes.Rows.Add(new object[] { route.Key, route.First().routeName }.Concat(totals(route)).ToArray());
                 foreach (var category in route.GroupBy(m => categoryOf(m.product)))

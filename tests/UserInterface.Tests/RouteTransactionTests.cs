@@ -396,6 +396,19 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>Route 101 hands 2 colas to Route 102 in Week 50: Route 101 alone (the screen unticks Group By Route), its cola opened lists
+        /// only its own side of the transfer, adding up to its row (issue 65, part 5).</summary>
+        [Fact]
+        public void RouteReconciliationOfOneRouteListsItsOwnSideOfATransfer() => FromHandler("mniRouteRec", screen =>
+        {
+            SaveTransfer(TransferType.RouteTransfer, new DateTime(2026, 12, 11), 1, 2, (1, 2));
+            ReportsATests.SetCriteria(screen, "cmbRegion=1;cmbWarehouse=1;cmbRoute=1;optPeriodType=2;cmbPeriod=4001");
+            Run(screen);
+            var cola = Grid(screen, "reportGrid").Rows[0].ChildBands[0].Rows[0];
+            cola.Expanded = true;
+            Assert.Equal((int)cola.Cells["End"].Value - (int)cola.Cells["Start"].Value, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Sum(r => (int)r.Cells["Qty"].Value));
+        });
+
         /// <summary>Route 101's stops of two December weeks are on the timeline under their accounts; the first, moved to another day from
         /// the stop's menu, is saved and shown there when the timeline reloads.</summary>
         [Fact]
