@@ -171,5 +171,27 @@ namespace VendSysServer
                 && date >= ((DateTime)args[4]).Date && date <= ((DateTime)args[5]).Date).ToArray();
             return (DataSet)Answer(typeof(DataSet), table, rows, "SalesInvoiceHistoryReport", matches, new string[0]);
         }
+
+        /// <summary>The transactions (Transaction) and their lines (Details) that the criteria select as the generic answer does, and
+        /// a third table, the screen's Export: a row a line of the listed transactions, with its transaction's columns (the line's own
+        /// Total and ProductId).</summary>
+        static DataSet GetTransactionListingReport(object[] args)
+        {
+            var table = Table("TransactionListingReport");
+            var criteria = Criteria("GetTransactionListingReport", args);
+            Func<DataRow, DataTable, bool> matches = (r, t) => criteria.All(c => Matches(r, c.Key, c.Value, t));
+            var set = (DataSet)Answer(typeof(DataSet), table, table.Rows.Cast<DataRow>().Where(r => matches(r, table)).ToArray(), "TransactionListingReport", matches, new string[0]);
+            DataTable transactions = set.Tables["Transaction"], details = set.Tables["Details"], lines = transactions.Clone();
+            lines.TableName = "Lines";
+            foreach (DataColumn column in details.Columns) if (!lines.Columns.Contains(column.ColumnName)) lines.Columns.Add(column.ColumnName, column.DataType);
+            set.Tables.Add(lines);
+            foreach (var detail in details.Rows.Cast<DataRow>())
+                foreach (var transaction in transactions.Rows.Cast<DataRow>().Where(t => Equals(t["InvTransferId"], detail["InvTransferId"])))
+                {
+                    var line = lines.Rows.Add(transaction.ItemArray);
+                    foreach (DataColumn column in details.Columns) line[column.ColumnName] = detail[column];
+                }
+            return set;
+        }
     }
 }
