@@ -1,6 +1,6 @@
 // Stand-in for the VendSys back-end server: the operations of the main window's search, the bulk
 // product swap, the query writer, bill changer sets, the cashless import and machine servicing
-// (the machines to service on a date, a machine's service card, a service's deletion, the driving routes saved between stops), which the generic answer of
+// (the machines to service on a date, a machine's service card, a service's deletion, a service's photos, the driving routes saved between stops), which the generic answer of
 // DataService.cs cannot give.
 using System;
 using System.Collections.Generic;
@@ -400,6 +400,8 @@ namespace VendSysServer
             foreach (var service in services) service.Table.Rows.Remove(service);
             return services.Count;
         }
+        /// <summary>A photo's image (AssetPhoto's Image): the photo window passes the photo's Id and ConnectDate (as assetId, connectDate).</summary>
+        static byte[] GetAssetPhoto(object[] args) => Rows("AssetPhoto").Where(r => Equals(r["Id"], args[1]) && Equals(r["ConnectDate"], args[2])).Select(r => (byte[])r["Image"]).FirstOrDefault();
         /// <summary>
         /// The driving routes saved before (SaveRouteTripGpsList keeps them in RouteTripGpsList) between two of the stops, by
         /// their full addresses, keyed by "start to end"; none when none was saved.

@@ -185,6 +185,7 @@ namespace UserInterface.Tests
         [InlineData("mniTransactionListing", "cmbRegion=1;cmbWarehouse=1;cmbTransferType=0;dateRangeEditor.FromDate=2026-11-01;dateRangeEditor.ToDate=2026-11-30", null, "RouteInvTransferForm", "gridDetail", "Qty", "8")]
         [InlineData("mniOrderDeliveryStatusReport", "cmbWarehouse=2;cmbRoute=0;dateRange.FromDate=2026-12-01;dateRange.ToDate=2026-12-31", null, "SalesForm", "gridItems", "OrderQty", "36")]
         [InlineData("toolDailyOperations", "cmbWarehouse=1;dtpServiceDate.Date=2026-12-01", "Restock", "EnterServiceCardsForm", "gridServiceDetail", "StartQty", "4,5")]
+        [InlineData("toolDailyOperations", "cmbWarehouse=1;dtpServiceDate.Date=2026-12-14", null, "ViewPhotosForm", "photoGrid", "RestockId", "1,1")]
         [InlineData("mniSalesInvoiceHistory", "cmbRegion=1;cmbWarehouse=1;cmbCustomer=1;chkShowInvoiceDetail.Checked=True", null, "SalesForm", "gridItems", "Qty", "48")]
         public void DrillDownOpensTheRowsRecordWithItsLines(string menuItem, string criteria, string childBand, string form, string grid, string column, string expected)
         {

@@ -70,6 +70,28 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>A service with photos (restock 1) enables View Photos, whose window lists them and shows the one chosen.</summary>
+        [Fact]
+        public void ServiceCardOfARestockWithPhotosShowsThem()
+        {
+            Security.Permissions.Add(Permission.Permission_ModifyPeriod);
+            Opened<EnterServiceCardsForm>(EventType.OpenRestock, 1, screen =>
+            {
+                var viewPhotos = (ToolStripItem)typeof(EnterServiceCardsForm).GetField("viewPhotosButton", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen);
+                Assert.True(viewPhotos.Enabled);
+                var open = ServerFixture.Main().MdiChildren;
+                viewPhotos.PerformClick();
+                using (var photos = ServerFixture.Main().MdiChildren.Except(open).Single())
+                {
+                    var grid = Find<UltraGrid>(photos, "photoGrid");
+                    Assert.Equal(2, grid.Rows.Count);
+                    Find<PictureBox>(photos, "pictureBox").Image = null;
+                    grid.ActiveRow = grid.Rows[1];
+                    Assert.NotNull(Find<PictureBox>(photos, "pictureBox").Image);
+                }
+            });
+        }
+
         [Fact]
         public void AssetOfAnIdSavesAnEditedField()
         {
