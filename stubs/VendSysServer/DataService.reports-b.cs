@@ -171,5 +171,26 @@ namespace VendSysServer
                 && date >= ((DateTime)args[4]).Date && date <= ((DateTime)args[5]).Date).ToArray();
             return (DataSet)Answer(typeof(DataSet), table, rows, "SalesInvoiceHistoryReport", matches, new string[0]);
         }
+
+        /// <summary>The day's routes with their restocks and OCS deliveries as the generic answer gives them, the DEX validations of
+        /// those restocks, and under each route the stored service calls (ServiceCall) of its machines dated that day, named by their
+        /// account, machine and the status, complaint, cause, correction and user their ids name now.</summary>
+        static DataSet GetDailyOperationsReport(object[] args)
+        {
+            var answer = (DataSet)AnswerFrom("GetDailyOperationsReport", "DailyOperationsReport", args);
+            var restocks = answer.Tables["Restock"].Rows.Cast<DataRow>().Select(r => r["RestockId"]).ToList();
+            answer.Tables["DexValidation"].Select().Where(r => !restocks.Contains(r["RestockId"])).ToList().ForEach(answer.Tables["DexValidation"].Rows.Remove);
+            foreach (var call in Rows("ServiceCall").Where(c => Value<DateTime>(c, "IncidentDate").Date == ((DateTime)args[2]).Date))
+            {
+                var asset = Rows("Asset").FirstOrDefault(a => Equals(a["Id"], call["AssetId"]));
+                var account = Rows("Account").FirstOrDefault(a => Equals(a["Id"], call["AccountId"]));
+                foreach (var route in answer.Tables[0].Select().Where(r => asset != null && Equals(asset["RouteId"], r["RouteId"])))
+                    answer.Tables["ServiceCall"].Rows.Add(route["RouteId"], call["Id"], call["IncidentDate"], Description("ServiceCallStatus", call["ServiceCallStatusId"]),
+                        account?["AccountNumber"], account?["AccountName"], asset["Asset #"], Description("ServiceCallComplaint", call["ServiceCallComplaintId"]),
+                        Description("ServiceCallCause", call["ServiceCallCauseId"]), Description("ServiceCallCorrection", call["ServiceCallCorrectionId"]),
+                        Rows("User").Where(u => Equals(u["Id"], call["UserId_AssignedTo"])).Select(u => u["FullName"]).FirstOrDefault(), call["CallReason"], asset["Location"], asset["Placement"]);
+            }
+            return answer;
+        }
     }
 }

@@ -111,7 +111,7 @@ namespace UserInterface.Tests
         /// <summary>The print forms of screens MainForm opens: the screen run for the main warehouse, its print button
         /// opens the print form, whose viewer shows the screen's rows in the definition's table.</summary>
         [Theory]
-        [InlineData("mniServiceCalls", 0, "btnPrint", "Id", "1,2")]
+        [InlineData("mniServiceCalls", 0, "btnPrint", "Id", "1,2,3")]
         [InlineData("mniFoodSpoilage", 1, "btnPrint", "Product", "Turkey sandwich,Garden salad")]
         public void PrintFormShowsTheRowsOfTheScreenThatOpensIt(string menuItem, int warehouse, string print, string column, string values)
         {

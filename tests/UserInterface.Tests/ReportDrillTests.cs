@@ -197,5 +197,32 @@ namespace UserInterface.Tests
                 }
             });
         }
+
+        /// <summary>Route 101's 12/14 shows its restock's DEX validation, its machine's service call and its OCS delivery. The call
+        /// double-clicked opens in its wizard, closed there and saved it shows closed on the next load; the delivery opens its sales invoice.</summary>
+        [Fact]
+        public void DailyOperationsOpensTheRoutesServiceCallAndOcsDelivery()
+        {
+            foreach (var permission in new[] { Permission.Permission_ViewCall, Permission.Permission_ViewInventoryTransaction, Permission.CanUseNewPurchaseForm }) Security.Permissions.Add(permission);
+            FromMenu("toolDailyOperations", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpServiceDate").Date = new DateTime(2026, 12, 14);
+                var route = Run(screen)[0];
+                Assert.Equal(46m, route.ChildBands["Restock"].Rows.Single().ChildBands["DexValidation"].Rows.Single().Cells["DexValue"].Value);
+                Action<UltraGridRow> doubleClick = row => typeof(BaseReportForm).GetMethod("ReportGridDoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(screen, new object[] { null, new DoubleClickCellEventArgs(row.Cells[0]) });
+                Answering(() => doubleClick(route.ChildBands["ServiceCall"].Rows.Single()), wizard =>
+                {
+                    Assert.Equal("Service call 3", wizard.Text);
+                    Set(wizard, "cmbStatus", 2);
+                    Click(wizard, "btnSave");
+                });
+                route = Run(screen)[0];
+                Assert.Equal("Closed", route.ChildBands["ServiceCall"].Rows.Single().Cells["Status"].Value);
+                Opened(() => doubleClick(route.ChildBands["OcsDetail"].Rows.Single()), sale => Assert.Equal("Sales Invoice 2014", sale.Text));
+            });
+        }
     }
 }

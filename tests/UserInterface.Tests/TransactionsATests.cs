@@ -668,7 +668,7 @@ namespace UserInterface.Tests
         }
         /// <summary>
         /// Route 101's stop of the 14th has no sales order: ticked and printed, the screen asks before making one of the account's
-        /// standard quantities, and unanswered none is made.
+        /// standard quantities, and unanswered none is made (the day's OCS invoice 2014 stays listed beside the stop).
         /// </summary>
         [Fact]
         public void StopWithoutOrderIsAskedBeforeItsOrderIsMade()
@@ -686,7 +686,7 @@ namespace UserInterface.Tests
 
                 Assert.Contains(ServerFixture.Messages, m => m.Contains("1 sales orders will be generated with the account standard order quantities"));
                 Click(screen, "btnLoad");
-                Assert.Equal(new object[] { "Create order" }, ((DataSet)Grid(screen, "gridPicks").DataSource).Tables[0].Rows.Cast<DataRow>().Where(r => Equals(r["AccountNumber"], "A100")).Select(r => r["Action"]));
+                Assert.Equal(new object[] { "Invoice", "Create order" }, ((DataSet)Grid(screen, "gridPicks").DataSource).Tables[0].Rows.Cast<DataRow>().Where(r => Equals(r["AccountNumber"], "A100")).Select(r => r["Action"]));
             });
         }
 
