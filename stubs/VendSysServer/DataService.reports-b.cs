@@ -177,10 +177,7 @@ namespace VendSysServer
         /// Total and ProductId).</summary>
         static DataSet GetTransactionListingReport(object[] args)
         {
-            var table = Table("TransactionListingReport");
-            var criteria = Criteria("GetTransactionListingReport", args);
-            Func<DataRow, DataTable, bool> matches = (r, t) => criteria.All(c => Matches(r, c.Key, c.Value, t));
-            var set = (DataSet)Answer(typeof(DataSet), table, table.Rows.Cast<DataRow>().Where(r => matches(r, table)).ToArray(), "TransactionListingReport", matches, new string[0]);
+            var set = (DataSet)AnswerFrom("GetTransactionListingReport", "TransactionListingReport", args);
             DataTable transactions = set.Tables["Transaction"], details = set.Tables["Details"], lines = transactions.Clone();
             lines.TableName = "Lines";
             foreach (DataColumn column in details.Columns) if (!lines.Columns.Contains(column.ColumnName)) lines.Columns.Add(column.ColumnName, column.DataType);
