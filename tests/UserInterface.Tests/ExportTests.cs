@@ -29,6 +29,13 @@ namespace UserInterface.Tests
             editor.SelectedItem = editor.Items.Cast<Infragistics.Win.ValueListItem>().First(item);
         }
 
+        /// <summary>The cells of the newest workbook of that name written to the temp folder since the time given.</summary>
+        internal static List<string> WorkbookCells(string name, DateTime started)
+        {
+            var book = new DirectoryInfo(Path.GetTempPath()).GetFiles(name + " *.xml").Where(f => f.LastWriteTime >= started).OrderBy(f => f.LastWriteTime).Last();
+            return XDocument.Load(book.FullName).Descendants().Where(e => e.Name.LocalName == "Data").Select(e => e.Value).ToList();
+        }
+
         /// <summary>A new general ledger batch of a region's Week 50 entries is made and loaded, and the Excel export
         /// writes it to a workbook with its entries under it; exporting before a batch is loaded gets the screen's message.</summary>
         [Fact]
@@ -52,8 +59,7 @@ namespace UserInterface.Tests
                 var started = DateTime.Now.AddSeconds(-1);
                 Find<Button>(screen, "btnExport").PerformClick();
                 Assert.Equal("Export completed successfully.", Find<Control>(screen, "lblStatus").Text);
-                var book = new DirectoryInfo(Path.GetTempPath()).GetFiles("NewDataSet *.xml").Where(f => f.LastWriteTime >= started).OrderBy(f => f.LastWriteTime).Last();
-                var cells = XDocument.Load(book.FullName).Descendants().Where(e => e.Name.LocalName == "Data").Select(e => e.Value).ToList();
+                var cells = WorkbookCells("NewDataSet", started);
                 var batchNumber = (string)Find<UltraComboEditor>(screen, "cmbBatch").Text;
                 Assert.Contains(batchNumber, cells);
                 Assert.True(cells.IndexOf("JE-6004") > cells.IndexOf(batchNumber) && cells.Contains("96.20"), string.Join(",", cells));

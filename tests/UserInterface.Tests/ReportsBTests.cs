@@ -172,8 +172,7 @@ namespace UserInterface.Tests
                 Run(screen, "cmbRegion=0;cmbWarehouse=0;cmbTransferType=0;dateRangeEditor.FromDate=2026-11-01;dateRangeEditor.ToDate=2026-11-30");
                 var started = DateTime.Now.AddSeconds(-1);
                 ((ToolStripItem)typeof(BaseReportForm).GetField("btnExport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick();
-                var book = new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("Transaction Listing Report *.xml").Where(f => f.LastWriteTime >= started).OrderBy(f => f.LastWriteTime).Last();
-                var cells = System.Xml.Linq.XDocument.Load(book.FullName).Descendants().Where(e => e.Name.LocalName == "Data").Select(e => e.Value).ToList();
+                var cells = ExportTests.WorkbookCells("Transaction Listing Report", started);
                 Assert.True(new[] { "2001", "Potato chips", "2002", "Candy bar" }.All(cells.Contains), string.Join(",", cells));
             });
         }
