@@ -198,6 +198,26 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>Route 101 is counted with 5 colas on December 13th and 15th: the OCS invoice of the 14th (2014) left Main Warehouse on the
+        /// route and is not also taken off the route, so the route variance print of the 15th shows 5 colas and no variance (issue 68, part 3).</summary>
+        [Fact]
+        public void RouteVarianceDoesNotTakeOffTheRouteWhatLeftTheWarehouse()
+        {
+            foreach (var day in new[] { 13, 15 }) SaveTransfer(TransferType.RouteStockCount, new DateTime(2026, 12, day), 1, null, (1, 5));
+            using (var screen = FromMenu("mniRouteVariance"))
+            {
+                Set(screen, "cmbPeriod", 0);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(screen, "cmbDates").Value = "12/15/2026";
+                ReportButton(screen, "btnLoadReport").PerformClick();
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var printed = ((BindingSource)typeof(Cytatra.VendSys.Reports.StockCountVariancePrintForm).GetField("BindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).List
+                    .Cast<Cytatra.VendSys.Reports.StockCountVarianceReportLineItem>();
+                Assert.Equal(new[] { ("Cola 12oz", 5, 0) }, printed.Select(l => (l.Product, l.ActualQty, l.Variance)));
+            }
+        }
+
         /// <summary>A count of route 102 of December 3rd on the new count screen (opened from the OCS menu with the new screen remembered), saved:
         /// the screen shows the count's id, and the count reopened by that id shows both lines.</summary>
         [Fact]
