@@ -111,9 +111,8 @@ namespace VendSysServer
                         foreach (var row in part.t.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Modified || r.RowState == DataRowState.Added))
                             Store(part.to, RowValues(row, part.to), null);
                     // A list sent as XML (<root><wp><Id>..</Id>..</wp>..</root>) writes a row an element, its children matching the
-                    // table's columns by name; the other arguments (warehouseId) fill their columns. An update of one row by its key
-                    // (UpdateServiceCall's serviceCallId) writes that row: the list it sends along (the call's products) is not rows of its table.
-                    var xml = verb == "Update" && inputs.Any(a => IsKey(table, a.p.Name)) ? null : inputs.FirstOrDefault(a => a.v is string text && text.StartsWith("<root>"));
+                    // table's columns by name; the other arguments (warehouseId) fill their columns.
+                    var xml = inputs.FirstOrDefault(a => a.v is string text && text.StartsWith("<root>"));
                     if (xml != null)
                     {
                         var document = new XmlDocument();

@@ -1,6 +1,7 @@
 // Stand-in for the VendSys back-end server: the operations of the main window's search, the bulk
 // product swap, the query writer, bill changer sets, the cashless import and machine servicing
-// (the machines to service on a date, a machine's service card, a service's deletion, a service's photos, the driving routes saved between stops), which the generic answer of
+// (the machines to service on a date, a machine's service card, a service's deletion, a service's photos, the driving routes saved between stops) and a
+// service call's save in its wizard, which the generic answer of
 // DataService.cs cannot give.
 using System;
 using System.Collections.Generic;
@@ -13,6 +14,7 @@ using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Imports;
 using Cytatra.VendSys.Model.Reports;
 using Cytatra.VendSys.Model.Trips;
+using Cytatra.VendSys.WebServiceProxy.ServiceRef;
 
 namespace VendSysServer
 {
@@ -399,6 +401,40 @@ namespace VendSysServer
             foreach (var line in Rows("Restock_1").Where(l => Equals(l["RestockId"], args[1]))) line.Table.Rows.Remove(line);
             foreach (var service in services) service.Table.Rows.Remove(service);
             return services.Count;
+        }
+        /// <summary>
+        /// A call saved in its wizard (EditServiceCallForm): the call takes the values sent for its columns, the names its ids give (status,
+        /// assignee: the user, else the route, cause, correction, machine and its location) and the time; a history row
+        /// (ServiceCallItemHistory) keeps the save with its note, and the products sent (&lt;root&gt;&lt;Product&gt;&lt;Id&gt;..) replace the call's
+        /// products (ServiceCallItemHistory_1), which GetServiceCallItemHistory answers with.
+        /// </summary>
+        static int UpdateServiceCall(object[] args)
+        {
+            var call = Rows("ServiceCall").Single(r => Equals(r["Id"], args[1]));
+            foreach (var parameter in typeof(IVendSysService).GetMethod("UpdateServiceCall").GetParameters().Where(p => call.Table.Columns.Contains(Column(p.Name))))
+                call[Column(parameter.Name)] = args[parameter.Position] ?? DBNull.Value;
+            Func<string, string, string, object> name = (table, id, column) =>
+                Rows(table).Where(r => Equals(Convert.ToString(r["Id"]), Convert.ToString(call[id]))).Select(r => r[column]).FirstOrDefault() ?? DBNull.Value;
+            call["Status"] = name("ServiceCallStatus", "ServiceCallStatusId", "Description");
+            call["UserAssignedTo"] = call.IsNull("UserId_AssignedTo") ? name("Route", "RouteId_AssignedTo", "Description") : name("User", "UserId_AssignedTo", "FullName");
+            call["Cause"] = name("ServiceCallCause", "ServiceCallCauseId", "Description");
+            call["Correction"] = name("ServiceCallCorrection", "ServiceCallCorrectionId", "Description");
+            call["Asset"] = name("Asset", "AssetId", "AssetNumber");
+            call["Location"] = name("Asset", "AssetId", "Location");
+            call["DateUpdated"] = DateTime.Now;
+            if (Equals(args[9], true) && call.IsNull("FollowUpCompletedDateTime")) call["FollowUpCompletedDateTime"] = DateTime.Now;
+            Table("ServiceCallItemHistory").Rows.Add(args[1], DateTime.Now, call["Status"], call["UserAssignedTo"], call["Cause"], call["Correction"], args[3]);
+            var products = Table("ServiceCallItemHistory_1");
+            products.Select().Where(r => Equals(r["ServiceCallId"], args[1])).ToList().ForEach(products.Rows.Remove);
+            var document = new XmlDocument();
+            document.LoadXml((string)args[12]);
+            foreach (XmlNode product in document.DocumentElement.ChildNodes)
+            {
+                Func<string, object> text = field => product[field]?.InnerText is string value && value != "" ? value : null;
+                var named = Rows("Product").FirstOrDefault(r => Equals(Convert.ToString(r["Id"]), text("Id")));
+                products.Rows.Add(text("Id"), named?["Number"], named?["Description"], text("PlannedQty"), text("UsedQty"), text("Cost"), text("Enabled"), args[1]);
+            }
+            return (int)args[1];
         }
         /// <summary>A photo's image (AssetPhoto's Image): the photo window passes the photo's Id and ConnectDate (as assetId, connectDate).</summary>
         static byte[] GetAssetPhoto(object[] args) => Rows("AssetPhoto").Where(r => Equals(r["Id"], args[1]) && Equals(r["ConnectDate"], args[2])).Select(r => (byte[])r["Image"]).FirstOrDefault();

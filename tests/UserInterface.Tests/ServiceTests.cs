@@ -251,5 +251,45 @@ namespace UserInterface.Tests
                     Server.DeleteCashlessImport(import);
             }
         }
+
+        /// <summary>Call 3, opened from the service call list in its wizard, closed with a note and a candy bar added: the list shows it
+        /// closed, and reopened its history holds the save with its note, its products the candy bar.</summary>
+        [Fact]
+        public void ServiceCallSavedInItsWizardShowsClosedWithItsNoteAndProduct()
+        {
+            FromHandler("mniServiceCalls", screen =>
+            {
+                var grid = Grid(screen, "gridCalls");
+                Func<UltraGridRow> call = () => grid.Rows.Cast<UltraGridRow>().SingleOrDefault(r => Equals(r.Cells["Id"].Value, 3));
+                Func<Form> open = () =>
+                {
+                    var before = ServerFixture.Main().MdiChildren;
+                    Call(screen, "gridCalls_DoubleClickCell", grid, new DoubleClickCellEventArgs(call().Cells["Account"]));
+                    return ServerFixture.Main().MdiChildren.Except(before).Single();
+                };
+                Until(() => call() != null);
+                using (var wizard = open())
+                {
+                    Set(wizard, "cmbStatus", 2);
+                    Find<Control>(wizard, "txtNotes").Text = "Coin mech replaced";
+                    Answering(() => Click(wizard, "btnAddProduct"), search =>
+                    {
+                        All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = "Candy";
+                        All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
+                        var found = All(search).OfType<UltraGrid>().Single();
+                        found.ActiveRow = found.Rows[0];
+                        All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                    });
+                    Click(wizard, "btnSave");
+                }
+                Until(() => Equals(call()?.Cells["Status"].Value, "Closed"));
+                using (var wizard = open())
+                {
+                    Assert.Contains(Grid(wizard, "gridHistory").Rows.Cast<UltraGridRow>(), r => string.Join("|", new[] { "Status", "Assigned", "Notes" }.Select(c => r.Cells[c].Value)) == "Closed|Dan Driver|Coin mech replaced");
+                    Assert.Equal(new object[] { "Candy bar" }, Grid(wizard, "gridProducts").Rows.Cast<UltraGridRow>().Where(r => !r.Hidden).Select(r => r.Cells["Description"].Value));
+                }
+                screen.Close();
+            });
+        }
     }
 }
