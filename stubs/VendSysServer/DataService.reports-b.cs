@@ -6,6 +6,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using Cytatra.VendSys.Model;
+using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Reports;
 
 namespace VendSysServer
@@ -191,12 +192,16 @@ namespace VendSysServer
             return set;
         }
 
-        /// <summary>The day's routes with their restocks and OCS deliveries as the generic answer gives them, the DEX validations of
+        /// <summary>The day's routes with their restocks and OCS deliveries as the generic answer gives them (those its Include boxes ask for), the DEX validations of
         /// those restocks, and under each route the stored service calls (ServiceCall) of its machines dated that day, named by their
         /// account, machine and the status, complaint, cause, correction and user their ids name now.</summary>
         static DataSet GetDailyOperationsReport(object[] args)
         {
             var answer = (DataSet)AnswerFrom("GetDailyOperationsReport", "DailyOperationsReport", args);
+            // The boxes: OCS deliveries with Include OCS, micro markets' restocks with Include Markets, other machines' with Include Vending.
+            if (!(bool)args[7]) answer.Tables["OcsDetail"].Clear();
+            answer.Tables["Restock"].Select().Where(r => !(bool)args[Rows("Asset").Any(a => Equals(a["Id"], r["AssetId"]) && Equals(a["PlanogramType"], (int)PlanogramType.MicroMarket)) ? 6 : 5])
+                .ToList().ForEach(answer.Tables["Restock"].Rows.Remove);
             var restocks = answer.Tables["Restock"].Rows.Cast<DataRow>().Select(r => r["RestockId"]).ToList();
             answer.Tables["DexValidation"].Select().Where(r => !restocks.Contains(r["RestockId"])).ToList().ForEach(answer.Tables["DexValidation"].Rows.Remove);
             foreach (var call in Rows("ServiceCall").Where(c => Value<DateTime>(c, "IncidentDate").Date == ((DateTime)args[2]).Date))

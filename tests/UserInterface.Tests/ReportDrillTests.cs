@@ -183,7 +183,7 @@ namespace UserInterface.Tests
             {
                 Set(screen, "cmbWarehouse", 1);
                 Find<Cytatra.VendSys.UserControls.CustomDateTimeEditor>(screen, "dtpServiceDate").Date = new DateTime(2026, 12, 1);
-                var restock = Run(screen).Cast<UltraGridRow>().First().ChildBands["Restock"].Rows.Single();
+                var restock = Run(screen).Cast<UltraGridRow>().First().ChildBands["Restock"].Rows.First();
                 Opened(() => PrintButton(screen).PerformClick(), print => Assert.Equal("Route 101", string.Join(",", Shown(print).Single().Skip(1).Select(r => r[0]))));
                 Find<UltraGrid>(screen, "reportGrid").ActiveRow = restock;
 
@@ -209,6 +209,7 @@ namespace UserInterface.Tests
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 1);
                 Find<CustomDateTimeEditor>(screen, "dtpServiceDate").Date = new DateTime(2026, 12, 14);
+                Find<CheckBox>(screen, "chkIncludeOCS").Checked = true;
                 var route = Run(screen)[0];
                 Assert.Equal(46m, route.ChildBands["Restock"].Rows.Single().ChildBands["DexValidation"].Rows.Single().Cells["DexValue"].Value);
                 Action<UltraGridRow> doubleClick = row => typeof(BaseReportForm).GetMethod("ReportGridDoubleClickCell", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -222,6 +223,28 @@ namespace UserInterface.Tests
                 route = Run(screen)[0];
                 Assert.Equal("Closed", route.ChildBands["ServiceCall"].Rows.Single().Cells["Status"].Value);
                 Opened(() => doubleClick(route.ChildBands["OcsDetail"].Rows.Single()), sale => Assert.Equal("Sales Invoice 2014", sale.Text));
+            });
+        }
+
+        /// <summary>Daily operations lists what its Include boxes ask for: Route 101's 12/01 vending machine with Include Vending, its
+        /// micro market with Include Markets; 12/14's OCS delivery (4.20, its invoice line's value) with Include OCS, off on opening.</summary>
+        [Fact]
+        public void DailyOperationsListsWhatItsIncludeBoxesAskFor()
+        {
+            FromMenu("toolDailyOperations", screen =>
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Func<int, string> shown = day =>
+                {
+                    Find<CustomDateTimeEditor>(screen, "dtpServiceDate").Date = new DateTime(2026, 12, day);
+                    var route = Run(screen).Cast<UltraGridRow>().Single();
+                    return string.Join(",", Column(route.ChildBands["Restock"].Rows, "Asset #")) + "|" + string.Join(",", Column(route.ChildBands["OcsDetail"].Rows, "InvoiceValue"));
+                };
+                Assert.Equal(new[] { "1001,7002|", "1001|" }, new[] { shown(1), shown(14) });
+                Find<CheckBox>(screen, "chkIncludeVending").Checked = false;
+                Find<CheckBox>(screen, "chkIncludeOCS").Checked = true;
+                Assert.Equal(new[] { "7002|", "|4.20" }, new[] { shown(1), shown(14) });
             });
         }
     }
