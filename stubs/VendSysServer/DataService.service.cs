@@ -1,4 +1,4 @@
-// Stand-in for the VendSys back-end server: the operations of the main window's search, the bulk
+// Stand-in for the VendSys back-end server: the operations of the main window's search, the product search, the bulk
 // product swap, the query writer, bill changer sets, the cashless import and machine servicing
 // (the machines to service on a date, a machine's service card, a service's deletion, a service's photos, the driving routes saved between stops) and a
 // service call's save in its wizard, which the generic answer of
@@ -20,6 +20,15 @@ namespace VendSysServer
 {
     public static partial class DataService
     {
+        /// <summary>The products the search dialog (ProductSearchForm) lists, with the picture and nutrition group colour cells it reads.</summary>
+        static object SearchProducts(object[] args)
+        {
+            var found = (DataSet)AnswerFrom("SearchProducts", "Product", args);
+            found.Tables[0].Columns.Add("ProductImage", typeof(byte[]));
+            found.Tables[0].Columns.Add("NutritionalGroupColor", typeof(int));
+            return found;
+        }
+
         /// <summary>
         /// The accounts, machines, products and routes whose description, name or number holds the text, as the
         /// record types the main window opens (MainForm.HandleGlobalSearchResult).

@@ -280,6 +280,7 @@ namespace UserInterface.Tests
                         found.ActiveRow = found.Rows[0];
                         All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
                     });
+                    Assert.Empty(ServerFixture.Messages);
                     Click(wizard, "btnSave");
                 }
                 Until(() => Equals(call()?.Cells["Status"].Value, "Closed"));
