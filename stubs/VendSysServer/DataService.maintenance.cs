@@ -421,5 +421,51 @@ namespace VendSysServer
             }
             return (int)Store(Table("User"), values, null);
         }
+
+        /// <summary>A user (id 0: a blank one) with its accounts (User_1), and every role and region, ticked where its row in User_2, User_3 says so.</summary>
+        static DataSet GetUser(object[] args)
+        {
+            var users = Table("User");
+            var set = (DataSet)Answer(typeof(DataSet), users, users.Select("Id = " + args[1]), "User", (r, t) => Equals(r["UserId"], args[1]), (int)args[1] > 0 ? new string[0] : new[] { "new" });
+            foreach (var list in new[] { "AppRole", "Region" })
+                foreach (var item in Table(list).Rows.Cast<DataRow>().Where(i => set.Tables[list].Select("Id = " + i["Id"]).Length == 0))
+                    set.Tables[list].Rows.Add(args[1], item["Id"], item["Description"], false);
+            return set;
+        }
+
+        /// <summary>The accounts found, with the search dialog's record's Account # and Name (what the users screen adds) beside their own columns.</summary>
+        static DataSet SearchAccounts(object[] args)
+        {
+            var set = (DataSet)AnswerFrom("SearchAccounts", "Account", args);
+            foreach (var (name, column) in new[] { ("Account #", "AccountNumber"), ("Name", "AccountName") })
+            {
+                set.Tables[0].Columns.Add(name);
+                foreach (DataRow row in set.Tables[0].Rows) row[name] = row[column];
+            }
+            return set;
+        }
+
+        static int SaveUserAppRole(object[] args) => SaveUserRow("User_2", "AppRole", "IsInRole", args);
+
+        static int SaveUserRegion(object[] args) => SaveUserRow("User_3", "Region", "IsInRegion", args);
+
+        static int SaveUserAccount(object[] args) => SaveUserRow("User_1", "Account", "IsDeleted", args);
+
+        /// <summary>The user's row of the role, region or account (args: user id, its id, the flag) in the table GetUser reads takes the flag;
+        /// a user without one gets it, from the role's, region's or account's own row.</summary>
+        static int SaveUserRow(string tableName, string of, string flag, object[] args)
+        {
+            var table = Table(tableName);
+            var row = table.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["UserId"], args[1]) && Equals(r["Id"], args[2]));
+            if (row == null)
+            {
+                var item = Table(of).Rows.Cast<DataRow>().Single(r => Equals(r["Id"], args[2]));
+                row = table.Rows.Add();
+                foreach (var column in table.Columns.Cast<DataColumn>().Where(c => item.Table.Columns.Contains(c.ColumnName))) row[column] = item[column.ColumnName];
+                row["UserId"] = args[1];
+            }
+            row[flag] = args[3];
+            return (int)args[2];
+        }
     }
 }

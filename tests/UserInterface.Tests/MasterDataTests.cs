@@ -199,6 +199,27 @@ namespace UserInterface.Tests
             Assert.Contains("u3001", Values(Server.GetUsers(true), "Username"));
             FromMenu("mniUsers", screen => Assert.Contains("u3002", Grid(screen, "usersGrid").Rows.Select(r => Convert.ToString(r.Cells["Username"].Value))));
         }
+
+        /// <summary>Issue 68 (part 1): driver, and a user added on the screen, saved in Office and East only, show it when reopened.</summary>
+        [Fact]
+        public void UserRolesAndRegionsAreSaved()
+        {
+            FromMenu("mniUsers", screen =>
+            {
+                foreach (var user in new[] { "driver", "u3101" })
+                {
+                    Action<BaseDataForm> open = s => Grid(s, "usersGrid").Rows.Single(r => Equals(r.Cells["Username"].Value, user)).Activate();
+                    Enter(screen, user == "driver" ? new object[] { "usersGrid", open } : new object[] { "New", null, "txtUsername", user, "txtFirstName", "Rae", "txtLastName", "Roles" });
+                    Enter(screen, "txtPassword", "secret311", "txtConfirmPassword", "secret311");
+                    foreach (var (grid, flag, ticked) in new[] { ("appRolesGrid", "IsInRole", "Office"), ("regionsGrid", "IsInRegion", "East") })
+                        foreach (var row in Grid(screen, grid).Rows) row.Cells[flag].Value = Equals(row.Cells["Description"].Value, ticked);
+                    Assert.Equal("", Save(screen));
+                    open(screen);
+                    Assert.Equal(new[] { "Office", "East" }, new[] { ("appRolesGrid", "IsInRole"), ("regionsGrid", "IsInRegion") }
+                        .SelectMany(g => Grid(screen, g.Item1).Rows.Where(r => Equals(r.Cells[g.Item2].Value, true)).Select(r => r.Cells["Description"].Value)));
+                }
+            });
+        }
     
         /// <summary>The company's one record: a default tax group left empty gets the screen's message; an edit is read back.</summary>
         [Fact]
