@@ -20,12 +20,12 @@ namespace VendSysServer
 {
     public static partial class DataService
     {
-        /// <summary>The products the search dialog (ProductSearchForm) lists, with the picture and nutrition group colour cells it reads.</summary>
+        /// <summary>The products the search dialog (ProductSearchForm) lists, with the picture and nutrition group colour cells it reads (a saved product may have the first).</summary>
         static object SearchProducts(object[] args)
         {
             var found = (DataSet)AnswerFrom("SearchProducts", "Product", args);
-            found.Tables[0].Columns.Add("ProductImage", typeof(byte[]));
-            found.Tables[0].Columns.Add("NutritionalGroupColor", typeof(int));
+            foreach (var (name, type) in new[] { ("ProductImage", typeof(byte[])), ("NutritionalGroupColor", typeof(int)) })
+                if (!found.Tables[0].Columns.Contains(name)) found.Tables[0].Columns.Add(name, type);
             return found;
         }
 
