@@ -265,10 +265,12 @@ namespace VendSysServer
             return data.Tables[name] ?? data.Tables.Add(name);
         }
 
-        /// <summary>The Description of the table's row of the id.</summary>
-        static string Description(string table, object id)
+        /// <summary>The Description (or the column named) of the table's row of the id.</summary>
+        static string Description(string table, object id) => Description(table, id, "Description");
+
+        static string Description(string table, object id, string column)
         {
-            return Rows(table).Where(r => id != null && Equals(Convert.ToString(r["Id"]), Convert.ToString(id))).Select(r => Value<string>(r, "Description")).FirstOrDefault();
+            return Rows(table).Where(r => id != null && Equals(Convert.ToString(r["Id"]), Convert.ToString(id))).Select(r => Value<string>(r, column)).FirstOrDefault();
         }
 
         /// <summary>

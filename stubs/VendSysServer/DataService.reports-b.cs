@@ -212,7 +212,7 @@ namespace VendSysServer
                     answer.Tables["ServiceCall"].Rows.Add(route["RouteId"], call["Id"], call["IncidentDate"], Description("ServiceCallStatus", call["ServiceCallStatusId"]),
                         account?["AccountNumber"], account?["AccountName"], asset["Asset #"], Description("ServiceCallComplaint", call["ServiceCallComplaintId"]),
                         Description("ServiceCallCause", call["ServiceCallCauseId"]), Description("ServiceCallCorrection", call["ServiceCallCorrectionId"]),
-                        Rows("User").Where(u => Equals(u["Id"], call["UserId_AssignedTo"])).Select(u => u["FullName"]).FirstOrDefault(), call["CallReason"], asset["Location"], asset["Placement"]);
+                        Description("User", call["UserId_AssignedTo"], "FullName"), call["CallReason"], asset["Location"], asset["Placement"]);
             }
             return answer;
         }

@@ -422,8 +422,7 @@ namespace VendSysServer
             var call = Rows("ServiceCall").Single(r => Equals(r["Id"], args[1]));
             foreach (var parameter in typeof(IVendSysService).GetMethod("UpdateServiceCall").GetParameters().Where(p => call.Table.Columns.Contains(Column(p.Name))))
                 call[Column(parameter.Name)] = args[parameter.Position] ?? DBNull.Value;
-            Func<string, string, string, object> name = (table, id, column) =>
-                Rows(table).Where(r => Equals(Convert.ToString(r["Id"]), Convert.ToString(call[id]))).Select(r => r[column]).FirstOrDefault() ?? DBNull.Value;
+            Func<string, string, string, object> name = (table, id, column) => (object)Description(table, call[id], column) ?? DBNull.Value;
             call["Status"] = name("ServiceCallStatus", "ServiceCallStatusId", "Description");
             call["UserAssignedTo"] = call.IsNull("UserId_AssignedTo") ? name("Route", "RouteId_AssignedTo", "Description") : name("User", "UserId_AssignedTo", "FullName");
             call["Cause"] = name("ServiceCallCause", "ServiceCallCauseId", "Description");
