@@ -461,7 +461,7 @@ namespace VendSysServer
             {
                 var item = Table(of).Rows.Cast<DataRow>().Single(r => Equals(r["Id"], args[2]));
                 row = table.Rows.Add();
-                foreach (var column in table.Columns.Cast<DataColumn>().Where(c => item.Table.Columns.Contains(c.ColumnName))) row[column] = item[column.ColumnName];
+                foreach (var value in RowValues(item, table)) row[value.Key] = value.Value ?? DBNull.Value;
                 row["UserId"] = args[1];
             }
             row[flag] = args[3];
