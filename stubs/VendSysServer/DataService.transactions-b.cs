@@ -425,11 +425,11 @@ namespace VendSysServer
             foreach (var moved in Rows("InvTransfer").Where(t => Value<DateTime>(t, "TransferDate").Date <= date && (previous == null || Value<DateTime>(t, "TransferDate") > Value<DateTime>(previous, "TransferDate"))))
             {
                 // A route's count (route given) moves with what went onto and off the route, a warehouse's with what came into and left the warehouse;
-                // what left a warehouse (an OCS invoice naming the route that carries it) is taken off the warehouse only.
+                // what left a warehouse (an OCS invoice naming the route that carries it) is taken off the warehouse only, what came into one (a sales credit naming the route) added to it only.
                 var (into, from) = routeId > 0 ? ("Dest_RouteId", "Source_RouteId") : ("Dest_WarehouseId", "Source_WarehouseId");
                 var place = routeId > 0 ? routeId : warehouseId;
                 var counted = Value<int>(moved, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.RouteStockCount || Value<int>(moved, "TransferType") == (int)Cytatra.VendSys.Model.Enums.TransferType.WarehouseStockCount;
-                var sign = counted ? 0 : Value<int>(moved, into) == place ? 1 : Value<int>(moved, from) == place && (routeId == 0 || Value<int>(moved, "Source_WarehouseId") == 0) ? -1 : 0;
+                var sign = counted ? 0 : Value<int>(moved, into) == place && (routeId == 0 || Value<int>(moved, "Dest_WarehouseId") == 0) ? 1 : Value<int>(moved, from) == place && (routeId == 0 || Value<int>(moved, "Source_WarehouseId") == 0) ? -1 : 0;
                 foreach (var line in totals(moved).Where(l => sign != 0)) expected[line.Key] = (expected.TryGetValue(line.Key, out var qty) ? qty : 0) + sign * line.Value;
             }
             var report = new DataSet("NewDataSet");

@@ -218,6 +218,39 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>Route 101 is counted with 5 colas on December 15th and 16th: a sales credit of 7 colas of the 16th, entered on the sales credit screen
+        /// naming the route, came into Main Warehouse and is not also added to the route, so the route variance print of the 16th shows 5 colas and
+        /// no variance (issue 68, part 5).</summary>
+        [Fact]
+        public void RouteVarianceDoesNotAddToTheRouteWhatCameIntoTheWarehouse()
+        {
+            foreach (var day in new[] { 15, 16 }) SaveTransfer(TransferType.RouteStockCount, new DateTime(2026, 12, day), 1, null, (1, 5));
+            Security.Permissions.Add(Permission.EnterSale);
+            Security.Permissions.Add(Permission.CanUseNewPurchaseForm);
+            FromHandler("mniSalesCredit", screen =>
+            {
+                foreach (var (name, value) in new[] { ("cmbWarehouse", 1), ("cmbSection", 1), ("cmbAccount", 1), ("cmbLocation", 1), ("cmbRoute", 1) }) Enter(screen, name, value);
+                Set(screen, "dtOrderDate", new DateTime(2026, 12, 16));
+                var line = Grid(screen, "gridItems").DisplayLayout.Bands[0].AddNew();
+                line.Cells["Number"].Value = "1";
+                line.Cells["Qty"].Value = 7;
+                Click(screen, "btnSave");
+                Assert.True(((BaseDataForm)screen).InViewMode, Messages);
+            });
+            using (var screen = FromMenu("mniRouteVariance"))
+            {
+                Set(screen, "cmbPeriod", 0);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(screen, "cmbDates").Value = "12/16/2026";
+                ReportButton(screen, "btnLoadReport").PerformClick();
+                Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                var printed = ((BindingSource)typeof(Cytatra.VendSys.Reports.StockCountVariancePrintForm).GetField("BindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).List
+                    .Cast<Cytatra.VendSys.Reports.StockCountVarianceReportLineItem>();
+                Assert.Equal(new[] { ("Cola 12oz", 5, 0) }, printed.Select(l => (l.Product, l.ActualQty, l.Variance)));
+            }
+        }
+
         /// <summary>A count of route 102 of December 3rd on the new count screen (opened from the OCS menu with the new screen remembered), saved:
         /// the screen shows the count's id, and the count reopened by that id shows both lines.</summary>
         [Fact]
