@@ -422,13 +422,7 @@ namespace VendSysServer
             var call = Rows("ServiceCall").Single(r => Equals(r["Id"], args[1]));
             foreach (var parameter in typeof(IVendSysService).GetMethod("UpdateServiceCall").GetParameters().Where(p => call.Table.Columns.Contains(Column(p.Name))))
                 call[Column(parameter.Name)] = args[parameter.Position] ?? DBNull.Value;
-            Func<string, string, string, object> name = (table, id, column) => (object)Description(table, call[id], column) ?? DBNull.Value;
-            call["Status"] = name("ServiceCallStatus", "ServiceCallStatusId", "Description");
-            call["UserAssignedTo"] = call.IsNull("UserId_AssignedTo") ? name("Route", "RouteId_AssignedTo", "Description") : name("User", "UserId_AssignedTo", "FullName");
-            call["Cause"] = name("ServiceCallCause", "ServiceCallCauseId", "Description");
-            call["Correction"] = name("ServiceCallCorrection", "ServiceCallCorrectionId", "Description");
-            call["Asset"] = name("Asset", "AssetId", "AssetNumber");
-            call["Location"] = name("Asset", "AssetId", "Location");
+            NameServiceCall(call);
             call["DateUpdated"] = DateTime.Now;
             if (Equals(args[9], true) && call.IsNull("FollowUpCompletedDateTime")) call["FollowUpCompletedDateTime"] = DateTime.Now;
             Table("ServiceCallItemHistory").Rows.Add(args[1], DateTime.Now, call["Status"], call["UserAssignedTo"], call["Cause"], call["Correction"], args[3]);
@@ -443,6 +437,30 @@ namespace VendSysServer
                 products.Rows.Add(text("Id"), named?["Number"], named?["Description"], text("PlannedQty"), text("UsedQty"), text("Cost"), text("Enabled"), args[1]);
             }
             return (int)args[1];
+        }
+        /// <summary>
+        /// A call created on the service call screen (NewServiceCallEditor) stores the values sent for its columns and the names its ids give,
+        /// as a saved one does (NameServiceCall), so that the list shows them.
+        /// </summary>
+        static int CreateServiceCall(object[] args)
+        {
+            var id = (int)Store(Table("ServiceCall"), typeof(IVendSysService).GetMethod("CreateServiceCall").GetParameters().Skip(1).ToDictionary(p => Column(p.Name), p => args[p.Position]), null);
+            NameServiceCall(Rows("ServiceCall").Single(r => Equals(r["Id"], id)));
+            return id;
+        }
+        /// <summary>The names a call's ids give, that the service call list shows: status, assignee (the user, else the route), cause, correction,
+        /// account, machine and its location, complaint.</summary>
+        static void NameServiceCall(DataRow call)
+        {
+            Func<string, string, string, object> name = (table, id, column) => (object)Description(table, call[id], column) ?? DBNull.Value;
+            call["Status"] = name("ServiceCallStatus", "ServiceCallStatusId", "Description");
+            call["UserAssignedTo"] = call.IsNull("UserId_AssignedTo") ? name("Route", "RouteId_AssignedTo", "Description") : name("User", "UserId_AssignedTo", "FullName");
+            call["Cause"] = name("ServiceCallCause", "ServiceCallCauseId", "Description");
+            call["Correction"] = name("ServiceCallCorrection", "ServiceCallCorrectionId", "Description");
+            call["Account"] = name("Account", "AccountId", "AccountName");
+            call["Asset"] = name("Asset", "AssetId", "AssetNumber");
+            call["Location"] = name("Asset", "AssetId", "Location");
+            call["Complaint"] = name("ServiceCallComplaint", "ServiceCallComplaintId", "Description");
         }
         /// <summary>A photo's image (AssetPhoto's Image): the photo window passes the photo's Id and ConnectDate (as assetId, connectDate).</summary>
         static byte[] GetAssetPhoto(object[] args) => Rows("AssetPhoto").Where(r => Equals(r["Id"], args[1]) && Equals(r["ConnectDate"], args[2])).Select(r => (byte[])r["Image"]).FirstOrDefault();

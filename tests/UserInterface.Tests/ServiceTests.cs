@@ -292,5 +292,30 @@ namespace UserInterface.Tests
                 screen.Close();
             });
         }
+
+        /// <summary>Two calls created on the service call screen, of Acme Offices' machine 1001 and Lakeside Hospital's 1002: the list shows each
+        /// with its status, account, machine, location and complaint (issue 68, part 6).</summary>
+        [Fact]
+        public void ServiceCallsCreatedOnTheScreenAreListedWithTheirNames()
+        {
+            FromHandler("mniServiceCalls", screen =>
+            {
+                var created = new[] { (1, "Lights out"), (2, "Cooler warm") }.Select(call =>
+                {
+                    foreach (var name in new[] { "cmbAccount", "cmbAsset", "cmbComplaint" }) Set(screen, name, call.Item1);
+                    Set(screen, "cmbStatus", 1);
+                    Find<Control>(screen, "txtCallReason").Text = call.Item2;
+                    screen.ValidateChildren();
+                    ServerFixture.Messages.Clear();
+                    Click(screen, "btnCreateServiceCall");
+                    return System.Text.RegularExpressions.Regex.Match(Messages, @"Service call (\d+) created").Groups[1].Value;
+                }).ToList();
+                Func<string[]> listed = () => Grid(screen, "gridCalls").Rows.Cast<UltraGridRow>().Where(r => created.Contains(Convert.ToString(r.Cells["Id"].Value)))
+                    .Select(r => string.Join("|", new[] { "Status", "Account", "Asset", "Location", "Complaint" }.Select(c => r.Cells[c].Value))).ToArray();
+                Until(() => listed().Length == 2);
+                Assert.Equal(new[] { "Open|Acme Offices|1001|Lobby|Not vending", "Open|Lakeside Hospital|1002|Cafeteria|Bill not accepted" }, listed());
+                screen.Close();
+            });
+        }
     }
 }
