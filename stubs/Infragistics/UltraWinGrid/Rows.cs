@@ -47,6 +47,8 @@ namespace Infragistics.Win.UltraWinGrid
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType != ListChangedType.ItemChanged) dirty = true;
+            // The active row's item removed from the list (to be added again, maybe) ends that row's edit at once.
+            if (e.ListChangedType == ListChangedType.ItemDeleted && Grid?.ActiveRow is UltraGridRow active && rows.Contains(active) && !list.Contains(active.ListObject)) Grid.OnRowRemoved(active);
             if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex >= 0 && e.NewIndex < rows.Count && !syncing && !writing)
             {
                 var r = rows[e.NewIndex];

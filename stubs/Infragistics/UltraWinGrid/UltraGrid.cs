@@ -524,6 +524,19 @@ namespace Infragistics.Win.UltraWinGrid
             IsInEditMode = false;
         }
 
+        /// <summary>A row that left its list (its item removed) drops the edit of its cell unwritten, as the row itself is gone: the view's editor
+        /// would write it into whichever row it shows there next.</summary>
+        internal override void OnRowRemoved(UltraGridRow row)
+        {
+            if (ActiveRow == row && view.IsCurrentCellInEditMode)
+            {
+                EditText = null;
+                view.CancelEdit();
+                view.EndEdit();
+            }
+            base.OnRowRemoved(row);
+        }
+
         /// <summary>Whether the row shows an expansion indicator (it has child bands, and its band's indicator is not turned off).</summary>
         bool Expandable(UltraGridRow row)
         {
