@@ -72,7 +72,8 @@ namespace VendSysServer
         /// <summary>
         /// The order of the id (null when there is none), else the one stored for the route, menu, machine, account, location and
         /// delivery date, else a new one of them (FoodOrderId 0, open). Its details are its menu's products, with what the order
-        /// holds of each (a product it does not hold has no quantities).
+        /// holds of each (a product it does not hold has no quantities), and the Product list's "Other..." entry (no product: the
+        /// screen keeps it out of its grid), which opens the product search.
         /// </summary>
         static FoodOrderModel GetFoodOrder(object[] args)
         {
@@ -91,6 +92,7 @@ namespace VendSysServer
             };
             Describe(model);
             AddMenuProducts(model);
+            model.Details.Add(new FoodOrderDetailModel { Product = "Other...", Number = "Other..." });
             return model;
         }
 
@@ -106,7 +108,7 @@ namespace VendSysServer
         }
 
         /// <summary>
-        /// Keeps the order (a new one, FoodOrderId 0, gets its id) and each detail that has a quantity as its line; a deleted
+        /// Keeps the order (a new one, FoodOrderId 0, gets its id) and each detail that has a quantity as its line, at its price; a deleted
         /// order is canceled and its lines are dropped, so that nothing is made of it. Answers the order's id.
         /// </summary>
         static int SaveFoodOrder(object[] args)
@@ -118,7 +120,7 @@ namespace VendSysServer
                 OrderLines(id).ForEach(Table("FoodOrderLine").Rows.Remove);
             else
                 foreach (var detail in (order.Details ?? new BindingList<FoodOrderDetailModel>()).Where(d => d.ProductId > 0 && (d.OrderQty.HasValue || d.AdjustedQty.HasValue)))
-                    StoreFoodOrderLine(id, detail.ProductId, detail.OrderQty ?? detail.AdjustedQty.Value, detail.AdjustedQty ?? detail.OrderQty.Value);
+                    StoreFoodOrderLine(id, detail.ProductId, detail.OrderQty ?? detail.AdjustedQty.Value, detail.AdjustedQty ?? detail.OrderQty.Value, detail.Price);
             return id;
         }
 
@@ -133,10 +135,10 @@ namespace VendSysServer
 
         /// <summary>
         /// The order's line of the product (FoodOrderLine), with what the production screens read of it: the route's warehouse, made
-        /// the day before delivery on the production line of its menu product (FoodProductionLine by name, else the first), and
-        /// who it is for.
+        /// the day before delivery on the production line of its menu product (FoodProductionLine by name, else the first), its
+        /// group (its menu product's, else its product group by name), who it is for and its price.
         /// </summary>
-        static void StoreFoodOrderLine(int orderId, int productId, int orderQty, int adjustedQty)
+        static void StoreFoodOrderLine(int orderId, int productId, int orderQty, int adjustedQty, decimal? price = null)
         {
             var order = RowOf("FoodOrder", orderId);
             var product = RowOf("Product", productId);
@@ -149,9 +151,9 @@ namespace VendSysServer
                 { "Id", line?["Id"] }, { "FoodOrderId", orderId }, { "WarehouseId", RowOf("Route", order["RouteId"])["WarehouseId"] }, { "FoodProductionLineId", productionLine["Id"] },
                 { "ProductionDate", ((DateTime)order["DeliveryDate"]).AddDays(-1) }, { "DeliveryDate", order["DeliveryDate"] }, { "RouteId", order["RouteId"] }, { "AccountId", forAccount ? order["AccountId"] : null },
                 { "OrderFor", forAccount ? RowOf("Account", order["AccountId"])["AccountName"] : RowOf("Asset", order["AssetId"])?["Description"] ?? RowOf("Route", order["RouteId"])["Description"] },
-                { "ProductId", productId }, { "Number", product["Number"] }, { "Product", product["Description"] }, { "Group", menuProduct?["Group"] }, { "ProductionLine", productionLine["Description"] },
+                { "ProductId", productId }, { "Number", product["Number"] }, { "Product", product["Description"] }, { "Group", menuProduct?["Group"] ?? Description("ProductGroup", product["ProductGroupId"]) }, { "ProductionLine", productionLine["Description"] },
                 { "OrderQty", orderQty }, { "AdjustedQty", adjustedQty }, { "ManufacturedQty", line?["ManufacturedQty"] ?? 0 },
-                { "IsTransfer", false }, { "CanTransfer", false }, { "IsRequisition", !forAccount }, { "CanRequisition", !forAccount }, { "IsInvoice", forAccount }, { "CanInvoice", forAccount },
+                { "IsTransfer", false }, { "CanTransfer", false }, { "IsRequisition", !forAccount }, { "CanRequisition", !forAccount }, { "IsInvoice", forAccount }, { "CanInvoice", forAccount }, { "Price", price },
             }, null);
         }
 

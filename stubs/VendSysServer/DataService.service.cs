@@ -20,13 +20,30 @@ namespace VendSysServer
 {
     public static partial class DataService
     {
-        /// <summary>The products the search dialog (ProductSearchForm) lists, with the picture and nutrition group colour cells it reads (a saved product may have the first).</summary>
+        /// <summary>
+        /// The products the search dialog (ProductSearchForm) lists, in the columns it and its callers read (a food order's line, a
+        /// planogram's lane), whatever columns a product's save added to the table: its group and its group's category by name, its
+        /// default price (its own, else its group's), also the price a food order line takes, its picture (a saved product may have
+        /// one), nutrition group colour, its group's product class and its commissary unit.
+        /// </summary>
         static object SearchProducts(object[] args)
         {
-            var found = (DataSet)AnswerFrom("SearchProducts", "Product", args);
-            foreach (var (name, type) in new[] { ("ProductImage", typeof(byte[])), ("NutritionalGroupColor", typeof(int)) })
-                if (!found.Tables[0].Columns.Contains(name)) found.Tables[0].Columns.Add(name, type);
-            return found;
+            var found = new DataTable("Product");
+            foreach (var (name, type) in new[] { ("Id", typeof(int)), ("Number", typeof(string)), ("Description", typeof(string)), ("Active", typeof(bool)), ("Group", typeof(string)),
+                ("Category", typeof(string)), ("Default Price", typeof(decimal)), ("ProductImage", typeof(byte[])), ("IsFitPickSelect", typeof(bool)), ("IsUsdaCompliant", typeof(bool)),
+                ("NutritionalGroupColor", typeof(int)), ("Price", typeof(decimal)), ("ProductClassId", typeof(string)), ("CommissaryUnitId", typeof(int)) })
+                found.Columns.Add(name, type);
+            foreach (DataRow product in ((DataSet)AnswerFrom("SearchProducts", "Product", args)).Tables[0].Rows)
+            {
+                var group = Rows("ProductGroup").FirstOrDefault(g => Equals(g["Id"], product["ProductGroupId"]));
+                var price = Value<decimal?>(product, "DefaultVendPrice") ?? (group == null ? null : Value<decimal?>(group, "DefaultVendPrice"));
+                found.Rows.Add(product["Id"], product["Number"], product["Description"], product["Active"], group?["Description"], Description("ProductCategory", group?["ProductCategoryId"]), price,
+                    Value<byte[]>(product, "ProductImage"), Value<bool>(product, "IsFitPickSelect"), Value<bool>(product, "IsUsdaCompliant"), Value<int?>(product, "NutritionalGroupColor"), price,
+                    group?["ProductClassId"], Value<int?>(product, "CommissaryUnitId"));
+            }
+            var answer = new DataSet("NewDataSet");
+            answer.Tables.Add(found);
+            return answer;
         }
 
         /// <summary>

@@ -60,7 +60,8 @@ namespace UserInterface.Tests
         static IEnumerable<string> Ingredients(string[][][] tables) =>
             Column(tables, "Ingredient").Zip(Column(tables, "Qty"), (i, q) => i + " " + q).Zip(Column(tables, "Supplier"), (i, s) => i + " " + s);
 
-        /// <summary>Route 101's order of the 6th, opened by its id on the food order screen: its print shows the order's lines.</summary>
+        /// <summary>Route 101's order of the 6th, opened by its id on the food order screen: its print shows the order's lines (and the
+        /// Product list's "Other..." entry, of no quantity).</summary>
         [Fact]
         public void OrderPrintShowsTheOrdersLines()
         {
@@ -73,9 +74,9 @@ namespace UserInterface.Tests
                 Opened(() => PrintButton(screen).PerformClick(), print =>
                 {
                     var tables = AssertShown(print);
-                    Assert.Equal(new[] { id.ToString(), id.ToString() }, Column(tables, "FoodOrderId"));
-                    Assert.Equal(new[] { "Cola 12oz", "Potato chips" }, Column(tables, "Product"));
-                    Assert.Equal(new[] { "2", "7" }, Column(tables, "OrderQty"));
+                    Assert.Equal(new[] { id.ToString(), id.ToString(), id.ToString() }, Column(tables, "FoodOrderId"));
+                    Assert.Equal(new[] { "Cola 12oz", "Potato chips", "Other..." }, Column(tables, "Product"));
+                    Assert.Equal(new[] { "2", "7", "" }, Column(tables, "OrderQty"));
                 });
             });
         }
@@ -227,6 +228,54 @@ namespace UserInterface.Tests
             var lines = Stored("FoodOrderLine").Where(r => Equals(r["FoodOrderId"], id)).OrderBy(r => r["ProductId"]);
             Assert.Equal(new[] { "1 3 Acme Offices 2027-03-08", "2 5 Acme Offices 2027-03-08" },
                 lines.Select(r => r["ProductId"] + " " + r["AdjustedQty"] + " " + r["OrderFor"] + " " + ((DateTime)r["ProductionDate"]).ToString("yyyy-MM-dd")));
+        }
+
+        /// <summary>
+        /// A new order of Route 101's Summer menu (no products of its own) takes Candy bar, then Cola, from the product search that its
+        /// Product list's "Other..." opens, each line with its group and price; a search cancelled leaves the order as it was. Saved,
+        /// the order reopens with them.
+        /// </summary>
+        [Fact]
+        public void FoodOrderTakesOtherProductsFromTheSearch()
+        {
+            string Lines(Form screen) => string.Join("; ", Rows(screen, "gridOrderDetails").Select(r => r.Cells["Product"].Value + " " + r.Cells["Group"].Value + " " + r.Cells["Price"].Value + " " + r.Cells["OrderQty"].Value));
+            var id = "";
+            FromHandler("mniEnterFoodOrder", screen =>
+            {
+                Answering(() => ((FoodOrderForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "New").PerformClick(), dialog => dialog.DialogResult = DialogResult.OK);
+                Set(screen, "cmbRoute", 1);
+                Find<CustomDateTimeEditor>(screen, "dtpDeliveryDate").DateTime = new DateTime(2027, 5, 4);
+                Set(screen, "cmbMenu", 3001);
+                var grid = Grid(screen, "gridOrderDetails");
+                var view = grid.Controls.OfType<DataGridView>().Single();
+                foreach (var product in new[] { "Candy bar", "Cola 12oz", null })
+                {
+                    // "Other..." picked in the Product list of the empty last row, as the user picks it.
+                    for (var i = 0; i < 2 && !(view.EditingControl is ComboBox); i++) { view.Focus(); view.CurrentCell = view["Product", view.RowCount - 1]; view.BeginEdit(true); Settle(); }
+                    var list = (ComboBox)view.EditingControl;
+                    list.DroppedDown = true;
+                    list.SelectedItem = "Other...";
+                    Answering(() => list.DroppedDown = false, search =>
+                    {
+                        All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
+                        var found = All(search).OfType<UltraGrid>().Single();
+                        found.ActiveRow = found.Rows.FirstOrDefault(r => Equals(r.Cells["Description"].Value, product));
+                        All(search).OfType<Button>().Single(b => b.Text == (product == null ? "Cancel" : "OK")).PerformClick();
+                    });
+                }
+                Assert.Equal("Candy bar Candy 1.25 ; Cola 12oz Soda 1.25 ", Lines(screen));
+                grid.Rows[0].Cells["OrderQty"].Value = 4;
+                grid.Rows[1].Cells["OrderQty"].Value = 6;
+                Click(screen, "btnSave");
+                id = Find<TextBox>(screen, "txtOrderId").Text;
+            });
+            FromHandler("mniEnterFoodOrder", screen =>
+            {
+                var orderId = Find<TextBox>(screen, "txtOrderId");
+                orderId.Text = id;
+                typeof(FoodOrderForm).GetMethod("txtOrderId_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { orderId, new KeyEventArgs(Keys.Return) });
+                Assert.Equal("Cola 12oz Soda 1.25 6; Candy bar Candy 1.25 4", Lines(screen));
+            });
         }
 
         /// <summary>

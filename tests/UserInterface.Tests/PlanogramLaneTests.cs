@@ -54,6 +54,47 @@ namespace UserInterface.Tests
             Assert.Equal((short)7, Stored("DefaultPlanogram_2").Single(r => Equals(r["ModelId"], 2))["Par"]);
         });
 
+        /// <summary>The cold drink default's Cola lane, double-clicked, takes Potato chips from its editor's product search at the chips'
+        /// default price (1.00); the default saved keeps them.</summary>
+        [Fact]
+        public void DefaultPlanogramLaneTakesAProductFromTheSearch()
+        {
+            var saved = Stored("DefaultPlanogram_2").Single(r => Equals(r["ModelId"], 2));
+            var before = saved.ItemArray;
+            // The lane editor stays open while its search is answered.
+            ServerFixture.LeftOpen.Add(typeof(MachineLaneEditForm));
+            try
+            {
+                FromHandler("mniDefaultPlanograms", screen =>
+                {
+                    var planogram = Find<Planogram>(screen, "planogram");
+                    Set(screen, "cmbModel", 2);
+                    Settle();
+                    Grid(screen, "grid").ActiveRow = Grid(screen, "grid").Rows[0];
+                    var lane = Drawn(planogram)[1];
+                    Answering(() => typeof(Planogram).GetMethod("fillPanel_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(planogram,
+                        new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, (int)(lane.X + lane.Width / 2), (int)(lane.Y + lane.Height / 2), 0) }), editor =>
+                    {
+                        Answering(() => Click(editor, "btnSearch"), search =>
+                        {
+                            All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = "chips";
+                            All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
+                            All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                        });
+                        Click(editor, "btnSetDefaultPrice");
+                        Click(editor, "btnSave");
+                    });
+                    Click(screen, "btnSave");
+                    Assert.Equal("2 Potato chips 1.0", saved["ProductId"] + " " + saved["Product"] + " " + saved["Price"]);
+                });
+            }
+            finally
+            {
+                ServerFixture.LeftOpen.Remove(typeof(MachineLaneEditForm));
+                saved.ItemArray = before;
+            }
+        }
+
         /// <summary>Machine 1001's planogram tab draws its two lanes.</summary>
         [Fact]
         public void AssetPlanogramDrawsTheMachinesLanes() => FromHandler("mniAssets", screen =>
