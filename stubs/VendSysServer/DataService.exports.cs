@@ -1,10 +1,12 @@
 // Stand-in for the VendSys back-end server: the operations of the accounting exports and their setups whose answers
 // the generic ones cannot give (the one setup record a save replaces, the program setup's phases with their steps, the
-// export batches made from the general ledger entries of a region and period). Each works from the data set's tables.
+// export batches made from the general ledger entries, commissions, royalties or rentals of a region and period). Each
+// works from the data set's tables.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.Model.Imports;
@@ -69,38 +71,61 @@ namespace VendSysServer
 
         /// <summary>
         /// A general ledger batch: table 0 the batch (GeneralLedgerExport), 1 its entries (GeneralLedgerExport_1, the batch's
-        /// child rows), 2 the export statuses (GeneralLedgerExport_2). Batch 0 makes a new batch (its number given or the
-        /// next one) of the region's entries in the period's dates that no batch holds yet.
+        /// child rows), 2 the export statuses (GeneralLedgerExport_2).
         /// </summary>
-        static DataSet GetGeneralLedgerExport(object[] args)
+        static DataSet GetGeneralLedgerExport(object[] args) => ExportBatch(ExportType.GeneralLedger, args, 0, "Date", "Ledger");
+
+        /// <summary>A commission batch of the warehouse's (none: the region's) bills: 2 their lines (CommissionExport_2), 3 the statuses.</summary>
+        static DataSet GetCommissionExport(object[] args) =>
+            ExportBatch(ExportType.Commission, args, (int?)args[6] ?? 0, "Date", "Commissions", "Accounts Payable", "Commission_CommissionDetail", "ExportBillId");
+
+        /// <summary>A route royalty batch of invoices: 2 their lines (RouteRoyaltyExport_2), 3 the statuses.</summary>
+        static DataSet GetRouteRoyaltyExport(object[] args) =>
+            ExportBatch(ExportType.RouteRoyalty, args, 0, "InvoiceDate", "Royalties", "Accounts Payable", "Rental_RentalDetail", "ExportInvoiceId");
+
+        /// <summary>A route asset rental batch of invoices: 2 their lines (RouteAssetRentalExport_2), 3 the statuses.</summary>
+        static DataSet GetRouteAssetRentalExport(object[] args) =>
+            ExportBatch(ExportType.RouteAssetRental, args, 0, "InvoiceDate", "Rentals", "Accounts Receivable", "Rental_RentalDetail", "ExportInvoiceId");
+
+        /// <summary>
+        /// A batch of the export type: table 0 the batch (&lt;type&gt;Export), 1 its records (&lt;type&gt;Export_1, the batch's child
+        /// rows), then the data file's further &lt;type&gt;Export_n tables: the records' lines (naming their record by the line
+        /// column, under the relation given) and the export statuses. Batch 0 makes a new batch (its number given or the type's
+        /// initials and its id, to the destination given) of the region's (and warehouse's) records dated in the period that no
+        /// batch holds yet.
+        /// </summary>
+        static DataSet ExportBatch(ExportType type, object[] args, int warehouseId, string dateColumn, string description, string destination = null, string relation = null, string lineColumn = null)
         {
             int batchId = (int)args[1], regionId = (int)args[4], periodId = (int)args[5];
-            var batches = Table("GeneralLedgerExport");
-            var entries = Table("GeneralLedgerExport_1");
+            var name = Named(type) + "Export";
+            var batches = Table(name);
+            var entries = Table(name + "_1");
             if (batchId == 0)
             {
                 var period = Rows("Period").First(r => Value<int>(r, "Id") == periodId);
-                batchId = (int)Store(batches, new Dictionary<string, object>
+                var values = new Dictionary<string, object>
                 {
-                    { "Date", DateTime.Today }, { "RegionId", regionId }, { "PeriodId", periodId }, { "Source", "QuameZo" }, { "Description", "Ledger " + period["Description"] },
-                }, null);
-                batches.Rows.Cast<DataRow>().Single(r => Value<int>(r, "Id") == batchId)["BatchNumber"] = (bool)args[2] || string.IsNullOrEmpty((string)args[3]) ? "GL-" + batchId : (string)args[3];
+                    { "Date", DateTime.Today }, { "RegionId", regionId }, { "PeriodId", periodId }, { "WarehouseId", warehouseId > 0 ? (object)warehouseId : null },
+                    { "Source", "QuameZo" }, { "Description", description + " " + period["Description"] },
+                };
+                if (destination != null)
+                {
+                    values["Destination"] = destination;
+                    values["TransferType"] = Regex.Replace(Named(type), "(?<=.)(?=[A-Z])", " ");
+                }
+                batchId = (int)Store(batches, values, null);
+                batches.Rows.Cast<DataRow>().Single(r => Value<int>(r, "Id") == batchId)["BatchNumber"] = (bool)args[2] || string.IsNullOrEmpty((string)args[3]) ? Regex.Replace(Named(type), "[^A-Z]", "") + "-" + batchId : (string)args[3];
                 foreach (var entry in entries.Rows.Cast<DataRow>().Where(r => r.IsNull("ExportBatchId") && (regionId <= 0 || Value<int>(r, "RegionId") == regionId)
-                    && Value<DateTime>(r, "Date") >= (DateTime)period["FromDate"] && Value<DateTime>(r, "Date") < (DateTime)period["ToDate"]))
+                    && (warehouseId <= 0 || Value<int>(r, "WarehouseId") == warehouseId)
+                    && Value<DateTime>(r, dateColumn) >= (DateTime)period["FromDate"] && Value<DateTime>(r, dateColumn) < (DateTime)period["ToDate"]))
                     entry["ExportBatchId"] = batchId;
             }
-            var set = new DataSet("NewDataSet");
-            var batch = batches.Clone();
-            set.Tables.Add(batch);
-            batch.ImportRow(batches.Rows.Cast<DataRow>().Single(r => Value<int>(r, "Id") == batchId));
-            var lines = entries.Clone();
-            set.Tables.Add(lines);
-            foreach (var entry in entries.Rows.Cast<DataRow>().Where(r => Value<int>(r, "ExportBatchId") == batchId)) lines.ImportRow(entry);
-            var statuses = Table("GeneralLedgerExport_2");
-            var states = statuses.Clone();
-            set.Tables.Add(states);
-            foreach (var status in statuses.Rows.Cast<DataRow>().Where(r => Value(r, "ExportBatchId", batchId) == batchId)) states.ImportRow(status);
-            set.Relations.Add("ExportBatch_Entries", batch.Columns["Id"], lines.Columns["ExportBatchId"], false);
+            var records = entries.Rows.Cast<DataRow>().Where(r => Value<int>(r, "ExportBatchId") == batchId).Select(r => Value<int>(r, "Id")).ToList();
+            var set = (DataSet)Answer(typeof(DataSet), batches, batches.Rows.Cast<DataRow>().Where(r => Value<int>(r, "Id") == batchId).ToArray(), name,
+                (r, t) => t == entries ? Value<int>(r, "ExportBatchId") == batchId : Value(r, "ExportBatchId", batchId) == batchId
+                    && (relation == null || !t.Columns.Contains(lineColumn) || records.Contains(Value<int>(r, lineColumn))), new string[0]);
+            set.Relations.Add("ExportBatch_Entries", set.Tables[0].Columns["Id"], set.Tables[1].Columns["ExportBatchId"], false);
+            if (relation != null) set.Relations.Add(relation, set.Tables[1].Columns["Id"], set.Tables[2].Columns[lineColumn], false);
             return set;
         }
 

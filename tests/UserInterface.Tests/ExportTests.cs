@@ -66,6 +66,72 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>Loads a new batch of the type of Central's Week 50 records, for the integrator; gives the refs listed.</summary>
+        static string[] LoadNewBatch(Form screen, string type, string integrator)
+        {
+            Choose(screen, "cmbIntegrator", i => i.DisplayText == integrator);
+            Choose(screen, "cmbExportType", i => i.DisplayText == type);
+            Choose(screen, "cmbPeriod", i => Equals(i.DataValue, 4001));
+            Choose(screen, "cmbRegion", i => Equals(i.DataValue, 1));
+            Choose(screen, "cmbBatch", i => Equals(i.DataValue, 0));
+            Find<Button>(screen, "btnLoad").PerformClick();
+            return Find<UltraGrid>(screen, "grid").Rows.Cast<UltraGridRow>().Select(r => (string)r.Cells["RefNumber"].Value).ToArray();
+        }
+
+        /// <summary>A commission batch's two bills reach QuickBooks with their COMM lines; reloaded, the batch shows them exported.</summary>
+        [Fact]
+        public void DataExportSendsTheCommissionBillsToQuickBooks()
+        {
+            QBFC8Lib.QuickBooksHost.Reset();
+            string batch = null;
+            FromHandler("mniDataExport", screen =>
+            {
+                Assert.Equal(new[] { "COM-6101", "COM-6102" }, LoadNewBatch(screen, "Commission", "Intuit Quickbooks (Desktop)"));
+                batch = Find<UltraComboEditor>(screen, "cmbBatch").Text;
+                Find<Button>(screen, "btnExport").PerformClick();
+                Assert.Equal("Export completed successfully.", Find<Control>(screen, "lblStatus").Text);
+            });
+            var bills = QBFC8Lib.QuickBooksHost.Sent.OfType<QBFC8Lib.IBillAdd>().ToList();
+            Assert.Equal(new[] { "COM-6101 A100", "COM-6102 A200" }, bills.Select(b => b.RefNumber.GetValue() + " " + b.VendorRef.FullName.GetValue()));
+            Assert.Equal(new[] { "COMM 12.4", "COMM 6.85" }, bills[0].ORItemLineAddList.Cast<QBFC8Lib.IORItemLineAdd>().Select(l => l.ItemLineAdd.ItemRef.FullName.GetValue() + " " + l.ItemLineAdd.Cost.GetValue()));
+            FromHandler("mniDataExport", screen =>
+            {
+                Choose(screen, "cmbExportType", i => i.DisplayText == "Commission");
+                Choose(screen, "cmbPeriod", i => Equals(i.DataValue, 4001));
+                Choose(screen, "cmbBatch", i => i.DisplayText == batch);
+                Find<Button>(screen, "btnLoad").PerformClick();
+                Assert.Equal(new object[] { 3, 3 }, Find<UltraGrid>(screen, "grid").Rows.Cast<UltraGridRow>().Select(r => r.Cells["ExportStatusId"].Value));
+            });
+        }
+
+        /// <summary>A route royalty batch's two invoices are written to Excel with their lines.</summary>
+        [Fact]
+        public void DataExportWritesTheRouteRoyaltyBatchToExcel()
+        {
+            FromHandler("mniDataExport", screen =>
+            {
+                Assert.Equal(new[] { "ROY-6201", "ROY-6202" }, LoadNewBatch(screen, "Route Royalty", "Microsoft Excel"));
+                var started = DateTime.Now.AddSeconds(-1);
+                Find<Button>(screen, "btnExport").PerformClick();
+                var cells = WorkbookCells("NewDataSet", started);
+                Assert.True(cells.IndexOf("ROY-6201") < cells.IndexOf("Route 101 royalty 5% of 182.50") && cells.Contains("ROY-6202"), string.Join(",", cells));
+            });
+        }
+
+        /// <summary>A route asset rental batch's two invoices reach QuickBooks, each with its lines.</summary>
+        [Fact]
+        public void DataExportSendsTheAssetRentalInvoicesToQuickBooks()
+        {
+            QBFC8Lib.QuickBooksHost.Reset();
+            FromHandler("mniDataExport", screen =>
+            {
+                Assert.Equal(new[] { "RENT-6301", "RENT-6302" }, LoadNewBatch(screen, "Route Asset Rental", "Intuit Quickbooks (Desktop)"));
+                Find<Button>(screen, "btnExport").PerformClick();
+            });
+            Assert.Equal(new[] { "RENT-6301 A100 RENT SERVICE", "RENT-6302 A200 RENT" }, QBFC8Lib.QuickBooksHost.Sent.OfType<QBFC8Lib.IInvoiceAdd>().Select(i => i.RefNumber.GetValue() + " " + i.CustomerRef.FullName.GetValue() + " "
+                + string.Join(" ", i.ORInvoiceLineAddList.Cast<QBFC8Lib.IORInvoiceLineAdd>().Select(l => l.InvoiceLineAdd.ItemRef.FullName.GetValue()))));
+        }
+
         /// <summary>The QuickBooks setup opens on the saved setup; a company file and application name typed and saved
         /// come back from the server.</summary>
         [Fact]
