@@ -95,6 +95,46 @@ namespace UserInterface.Tests
             }
         }
 
+
+        /// <summary>Machine 1001's lane 1 takes Candy bar from its editor's product search (the one the default planogram opens) at the
+        /// bar's default price; the asset saved keeps it as the lane's new product.</summary>
+        [Fact]
+        public void AssetLaneTakesAProductFromTheSearch()
+        {
+            Security.Permissions.Add(Permission.CanEditMachineLanes);
+            ServerFixture.LeftOpen.Add(typeof(MachineLaneEditForm));
+            try
+            {
+                FromHandler("mniAssets", screen =>
+                {
+                    ((BaseDataForm)screen).LoadRecord(1);
+                    Settle(0.3);
+                    var planogram = Find<Planogram>(screen, "planogram");
+                    var lane = Drawn(planogram)[1];
+                    Answering(() => typeof(Planogram).GetMethod("fillPanel_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(planogram,
+                        new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, (int)(lane.X + lane.Width / 2), (int)(lane.Y + lane.Height / 2), 0) }), editor =>
+                    {
+                        Answering(() => Click(editor, "btnSearch"), search =>
+                        {
+                            All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = "candy";
+                            All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
+                            All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                        });
+                        Click(editor, "btnSetDefaultPrice");
+                        Click(editor, "btnSave");
+                    });
+                    Click(screen, "btnSave");
+                    var saved = Stored("Asset_1").Single(r => Equals(r["Id"], 1));
+                    Assert.Equal("3 Candy bar 1.25", saved["NewProductId"] + " " + saved["NewProduct"] + " " + saved["NewPrice"]);
+                });
+            }
+            finally
+            {
+                ServerFixture.LeftOpen.Remove(typeof(MachineLaneEditForm));
+                foreach (var column in new[] { "NewProductId", "NewProduct", "NewPrice" }) Stored("Asset_1").Single(r => Equals(r["Id"], 1))[column] = DBNull.Value;
+            }
+        }
+
         /// <summary>Machine 1001's planogram tab draws its two lanes.</summary>
         [Fact]
         public void AssetPlanogramDrawsTheMachinesLanes() => FromHandler("mniAssets", screen =>

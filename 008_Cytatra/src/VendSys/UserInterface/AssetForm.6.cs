@@ -253,13 +253,13 @@ namespace Cytatra.VendSys.UserInterface
         }
 
         /// <summary>
-        /// Finds the product whose number or description matches what was typed in the lane editor.
+        /// Opens the product search on what was typed in the lane editor, as the default planogram's does; the product chosen,
+        /// null when the search is cancelled.
         /// </summary>
         private DataRow planogram_OnProductSearch(MachineLaneEditForm sender, string searchCriteria)
         {
-            return dtProducts.AsEnumerable().FirstOrDefault(p =>
-                string.Equals(p["Number"].ToString(), searchCriteria, StringComparison.OrdinalIgnoreCase) ||
-                p["Description"].ToString().IndexOf(searchCriteria, StringComparison.OrdinalIgnoreCase) >= 0);
+            ProductSearchForm form = new ProductSearchForm(searchCriteria, false, false);
+            return form.ShowDialog(this) == DialogResult.OK ? form.SelectedRecord.Row : null;
         }
 
         private void optPlanogramView_ValueChanged(object sender, EventArgs e) => ShowPlanogramPanel();
