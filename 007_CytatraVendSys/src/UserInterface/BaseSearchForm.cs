@@ -27,10 +27,12 @@ namespace Cytatra.VendSys.UserInterface
 
         public BaseSearchForm()
         {
+            // The window takes its size before its controls, so the anchored ones keep their places inside it.
+            ClientSize = new Size(784, 462);
             txtSearchCriteria = new UltraTextEditor { Location = new Point(12, 12), Size = new Size(400, 20), TabIndex = 0 };
-            btnSearch = new Button { Text = "Search", Location = new Point(420, 10), Size = new Size(75, 23), TabIndex = 1 };
-            btnRefresh = new Button { Text = "Refresh", Location = new Point(501, 10), Size = new Size(75, 23), TabIndex = 4 };
-            chkIncludeInactive = new UltraCheckEditor { Text = "Include inactive", Location = new Point(590, 12), AutoSize = true, TabIndex = 5 };
+            btnSearch = new Button { Text = "Search", Location = new Point(697, 10), Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right, TabIndex = 1 };
+            btnRefresh = new Button { Text = "Refresh", Location = new Point(697, 37), Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right, TabIndex = 4 };
+            chkIncludeInactive = new UltraCheckEditor { Text = "Include inactive", Location = new Point(585, 40), AutoSize = true, Anchor = AnchorStyles.Top | AnchorStyles.Right, TabIndex = 5 };
             searchGrid = new CustomListGrid
             {
                 Location = new Point(12, 64),
@@ -45,7 +47,6 @@ namespace Cytatra.VendSys.UserInterface
             Controls.AddRange(new Control[] { txtSearchCriteria, btnSearch, btnRefresh, chkIncludeInactive, searchGrid, btnOK, btnCancel });
             AcceptButton = btnSearch;
             CancelButton = btnCancel;
-            ClientSize = new Size(784, 462);
             StartPosition = FormStartPosition.CenterParent;
 
             btnSearch.Click += (s, e) => RunSearch();
