@@ -221,6 +221,22 @@ namespace UserInterface.Tests
             });
         }
     
+        /// <summary>Issue 71 (part 4): driver's account A200 removed and saved is gone when driver is reopened.</summary>
+        [Fact]
+        public void UserAccountRemovedStaysRemoved()
+        {
+            FromMenu("mniUsers", screen =>
+            {
+                Action<BaseDataForm> open = s => Grid(s, "usersGrid").Rows.Single(r => Equals(r.Cells["Username"].Value, "driver")).Activate();
+                Enter(screen, "usersGrid", open, "txtPassword", "secret371", "txtConfirmPassword", "secret371");
+                Grid(screen, "accountsGrid").Rows.Single(r => Equals(r.Cells["AccountNumber"].Value, "A200")).Activate();
+                Click(screen, "btnRemoveUserAccount");
+                Assert.Equal("", Save(screen));
+                open(screen);
+                Assert.Equal(new object[] { "A100" }, Grid(screen, "accountsGrid").Rows.Select(r => r.Cells["AccountNumber"].Value));
+            });
+        }
+
         /// <summary>The company's one record: a default tax group left empty gets the screen's message; an edit is read back.</summary>
         [Fact]
         public void CompanyInfo()

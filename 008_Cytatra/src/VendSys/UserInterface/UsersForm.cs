@@ -374,7 +374,7 @@ namespace Cytatra.VendSys.UserInterface
                     //otherwise its been added
                     else
                     {
-                        ClientProxy.Instance.SaveUserAccount(this.userId, (int)row["Id"], false);
+                        ClientProxy.Instance.SaveUserAccount(this.userId, (int)row["Id"], row.Field<bool?>("IsDeleted") == true);
                     }
                 }
             }
