@@ -422,11 +422,12 @@ namespace VendSysServer
             return (int)Store(Table("User"), values, null);
         }
 
-        /// <summary>A user (id 0: a blank one) with its accounts (User_1), and every role and region, ticked where its row in User_2, User_3 says so.</summary>
+        /// <summary>A user (id 0: a blank one) with its accounts (User_1) but those removed, and every role and region, ticked where its row in User_2, User_3 says so.</summary>
         static DataSet GetUser(object[] args)
         {
             var users = Table("User");
-            var set = (DataSet)Answer(typeof(DataSet), users, users.Select("Id = " + args[1]), "User", (r, t) => Equals(r["UserId"], args[1]), (int)args[1] > 0 ? new string[0] : new[] { "new" });
+            var set = (DataSet)Answer(typeof(DataSet), users, users.Select("Id = " + args[1]), "User", (r, t) => Equals(r["UserId"], args[1]) && !(t.TableName == "User_1" && Equals(r["IsDeleted"], true)),
+                (int)args[1] > 0 ? new string[0] : new[] { "new" });
             foreach (var list in new[] { "AppRole", "Region" })
                 foreach (var item in Table(list).Rows.Cast<DataRow>().Where(i => set.Tables[list].Select("Id = " + i["Id"]).Length == 0))
                     set.Tables[list].Rows.Add(args[1], item["Id"], item["Description"], false);

@@ -221,7 +221,7 @@ namespace UserInterface.Tests
             });
         }
     
-        /// <summary>Issue 71 (part 4): driver's account A200 removed and saved is gone when driver is reopened.</summary>
+        /// <summary>Issue 71 (part 4): driver's account A200 removed and saved is gone when driver is reopened; added again, it is back.</summary>
         [Fact]
         public void UserAccountRemovedStaysRemoved()
         {
@@ -234,6 +234,15 @@ namespace UserInterface.Tests
                 Assert.Equal("", Save(screen));
                 open(screen);
                 Assert.Equal(new object[] { "A100" }, Grid(screen, "accountsGrid").Rows.Select(r => r.Cells["AccountNumber"].Value));
+                Answering(() => Click(screen, "btnAddUserAccount"), search =>
+                {
+                    All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = "A200";
+                    All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
+                    All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                });
+                Assert.Equal("", Save(screen));
+                open(screen);
+                Assert.Equal(new object[] { "A100", "A200" }, Grid(screen, "accountsGrid").Rows.Select(r => r.Cells["AccountNumber"].Value));
             });
         }
 

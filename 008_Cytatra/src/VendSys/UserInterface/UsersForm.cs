@@ -371,7 +371,7 @@ namespace Cytatra.VendSys.UserInterface
                             (int)row["Id", DataRowVersion.Original],
                             true);
                     }
-                    //otherwise its been added
+                    //otherwise its been added, or flagged by Remove
                     else
                     {
                         ClientProxy.Instance.SaveUserAccount(this.userId, (int)row["Id"], row.Field<bool?>("IsDeleted") == true);
