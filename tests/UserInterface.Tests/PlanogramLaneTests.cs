@@ -71,19 +71,7 @@ namespace UserInterface.Tests
                     Set(screen, "cmbModel", 2);
                     Settle();
                     Grid(screen, "grid").ActiveRow = Grid(screen, "grid").Rows[0];
-                    var lane = Drawn(planogram)[1];
-                    Answering(() => typeof(Planogram).GetMethod("fillPanel_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(planogram,
-                        new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, (int)(lane.X + lane.Width / 2), (int)(lane.Y + lane.Height / 2), 0) }), editor =>
-                    {
-                        Answering(() => Click(editor, "btnSearch"), search =>
-                        {
-                            All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = "chips";
-                            All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
-                            All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
-                        });
-                        Click(editor, "btnSetDefaultPrice");
-                        Click(editor, "btnSave");
-                    });
+                    LaneOneTakesFromTheSearch(planogram, "chips");
                     Click(screen, "btnSave");
                     Assert.Equal("2 Potato chips 1.0", saved["ProductId"] + " " + saved["Product"] + " " + saved["Price"]);
                 });
@@ -94,7 +82,6 @@ namespace UserInterface.Tests
                 saved.ItemArray = before;
             }
         }
-
 
         /// <summary>Machine 1001's lane 1 takes Candy bar from its editor's product search (the one the default planogram opens) at the
         /// bar's default price; the asset saved keeps it as the lane's new product.</summary>
@@ -110,19 +97,7 @@ namespace UserInterface.Tests
                     ((BaseDataForm)screen).LoadRecord(1);
                     Settle(0.3);
                     var planogram = Find<Planogram>(screen, "planogram");
-                    var lane = Drawn(planogram)[1];
-                    Answering(() => typeof(Planogram).GetMethod("fillPanel_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(planogram,
-                        new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, (int)(lane.X + lane.Width / 2), (int)(lane.Y + lane.Height / 2), 0) }), editor =>
-                    {
-                        Answering(() => Click(editor, "btnSearch"), search =>
-                        {
-                            All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = "candy";
-                            All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
-                            All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
-                        });
-                        Click(editor, "btnSetDefaultPrice");
-                        Click(editor, "btnSave");
-                    });
+                    LaneOneTakesFromTheSearch(planogram, "candy");
                     Click(screen, "btnSave");
                     var saved = Stored("Asset_1").Single(r => Equals(r["Id"], 1));
                     Assert.Equal("3 Candy bar 1.25", saved["NewProductId"] + " " + saved["NewProduct"] + " " + saved["NewPrice"]);
@@ -133,6 +108,24 @@ namespace UserInterface.Tests
                 ServerFixture.LeftOpen.Remove(typeof(MachineLaneEditForm));
                 foreach (var column in new[] { "NewProductId", "NewProduct", "NewPrice" }) Stored("Asset_1").Single(r => Equals(r["Id"], 1))[column] = DBNull.Value;
             }
+        }
+
+        /// <summary>Lane 1 of the planogram, double-clicked, takes the product its editor's search finds for the terms, at its default price.</summary>
+        static void LaneOneTakesFromTheSearch(Planogram planogram, string terms)
+        {
+            var lane = Drawn(planogram)[1];
+            Answering(() => typeof(Planogram).GetMethod("fillPanel_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(planogram,
+                new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, (int)(lane.X + lane.Width / 2), (int)(lane.Y + lane.Height / 2), 0) }), editor =>
+            {
+                Answering(() => Click(editor, "btnSearch"), search =>
+                {
+                    All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = terms;
+                    All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
+                    All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                });
+                Click(editor, "btnSetDefaultPrice");
+                Click(editor, "btnSave");
+            });
         }
 
         /// <summary>Machine 1001's planogram tab draws its two lanes.</summary>

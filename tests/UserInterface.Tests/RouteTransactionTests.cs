@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -204,23 +205,12 @@ namespace UserInterface.Tests
         public void RouteVarianceDoesNotTakeOffTheRouteWhatLeftTheWarehouse()
         {
             foreach (var day in new[] { 13, 15 }) SaveTransfer(TransferType.RouteStockCount, new DateTime(2026, 12, day), 1, null, (1, 5));
-            using (var screen = FromMenu("mniRouteVariance"))
-            {
-                Set(screen, "cmbPeriod", 0);
-                Set(screen, "cmbWarehouse", 1);
-                Set(screen, "cmbRoute", 1);
-                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(screen, "cmbDates").Value = "12/15/2026";
-                ReportButton(screen, "btnLoadReport").PerformClick();
-                Assert.True(ServerFixture.Messages.Count == 0, Messages);
-                var printed = ((BindingSource)typeof(Cytatra.VendSys.Reports.StockCountVariancePrintForm).GetField("BindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).List
-                    .Cast<Cytatra.VendSys.Reports.StockCountVarianceReportLineItem>();
-                Assert.Equal(new[] { ("Cola 12oz", 5, 0) }, printed.Select(l => (l.Product, l.ActualQty, l.Variance)));
-            }
+            Assert.Equal(new[] { ("Cola 12oz", 5, 0) }, RouteVariancePrint("12/15/2026"));
         }
 
         /// <summary>Route 101 is counted with 5 colas on December 15th and 16th: a sales credit of 7 colas of the 16th, entered on the sales credit screen
         /// naming the route, came into Main Warehouse and is not also added to the route, so the route variance print of the 16th shows 5 colas and
-        /// no variance (issue 68, part 5).</summary>
+        /// no variance (issue 71, part 5).</summary>
         [Fact]
         public void RouteVarianceDoesNotAddToTheRouteWhatCameIntoTheWarehouse()
         {
@@ -237,17 +227,22 @@ namespace UserInterface.Tests
                 Click(screen, "btnSave");
                 Assert.True(((BaseDataForm)screen).InViewMode, Messages);
             });
+            Assert.Equal(new[] { ("Cola 12oz", 5, 0) }, RouteVariancePrint("12/16/2026"));
+        }
+
+        /// <summary>Route 101's variance print (Main Warehouse, the open period) of the date: each line's product, actual quantity and variance.</summary>
+        static IEnumerable<(string, int, int)> RouteVariancePrint(string date)
+        {
             using (var screen = FromMenu("mniRouteVariance"))
             {
                 Set(screen, "cmbPeriod", 0);
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 1);
-                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(screen, "cmbDates").Value = "12/16/2026";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(screen, "cmbDates").Value = date;
                 ReportButton(screen, "btnLoadReport").PerformClick();
                 Assert.True(ServerFixture.Messages.Count == 0, Messages);
-                var printed = ((BindingSource)typeof(Cytatra.VendSys.Reports.StockCountVariancePrintForm).GetField("BindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).List
-                    .Cast<Cytatra.VendSys.Reports.StockCountVarianceReportLineItem>();
-                Assert.Equal(new[] { ("Cola 12oz", 5, 0) }, printed.Select(l => (l.Product, l.ActualQty, l.Variance)));
+                return ((BindingSource)typeof(Cytatra.VendSys.Reports.StockCountVariancePrintForm).GetField("BindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).List
+                    .Cast<Cytatra.VendSys.Reports.StockCountVarianceReportLineItem>().Select(l => (l.Product, l.ActualQty, l.Variance)).ToList();
             }
         }
 

@@ -294,7 +294,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Two calls created on the service call screen, of Acme Offices' machine 1001 and Lakeside Hospital's 1002: the list shows each
-        /// with its status, account, machine, location and complaint (issue 68, part 6).</summary>
+        /// with its status, account, machine, location and complaint (issue 71, part 6).</summary>
         [Fact]
         public void ServiceCallsCreatedOnTheScreenAreListedWithTheirNames()
         {
