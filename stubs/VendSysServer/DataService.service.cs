@@ -35,7 +35,7 @@ namespace VendSysServer
                 found.Columns.Add(name, type);
             foreach (DataRow product in ((DataSet)AnswerFrom("SearchProducts", "Product", args)).Tables[0].Rows)
             {
-                var group = Rows("ProductGroup").FirstOrDefault(g => Equals(g["Id"], product["ProductGroupId"]));
+                var group = RowOf("ProductGroup", product["ProductGroupId"]);
                 var price = Value<decimal?>(product, "DefaultVendPrice") ?? (group == null ? null : Value<decimal?>(group, "DefaultVendPrice"));
                 found.Rows.Add(product["Id"], product["Number"], product["Description"], product["Active"], group?["Description"], Description("ProductCategory", group?["ProductCategoryId"]), price,
                     Value<byte[]>(product, "ProductImage"), Value<bool>(product, "IsFitPickSelect"), Value<bool>(product, "IsUsdaCompliant"), Value<int?>(product, "NutritionalGroupColor"), price,
@@ -462,7 +462,7 @@ namespace VendSysServer
         static int CreateServiceCall(object[] args)
         {
             var id = (int)Store(Table("ServiceCall"), typeof(IVendSysService).GetMethod("CreateServiceCall").GetParameters().Skip(1).ToDictionary(p => Column(p.Name), p => args[p.Position]), null);
-            NameServiceCall(Rows("ServiceCall").Single(r => Equals(r["Id"], id)));
+            NameServiceCall(RowOf("ServiceCall", id));
             return id;
         }
         /// <summary>The names a call's ids give, that the service call list shows: status, assignee (the user, else the route), cause, correction,
