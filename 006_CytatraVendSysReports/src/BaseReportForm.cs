@@ -455,6 +455,7 @@ namespace Cytatra.VendSys.Reports
                         break;
                     case ReportDisplayType.Grid:
                         reportGrid.DataSource = result;
+                        IsReportLoaded = true;
                         break;
                 }
 
@@ -937,9 +938,9 @@ namespace Cytatra.VendSys.Reports
                 switch (e.KeyCode)
                 {
                     case Keys.E:
-                        // Ctrl+E and Ctrl+P are ignored with a message until the viewer has
-                        // finished rendering at least once; IsReportLoaded is set only in the
-                        // viewer's RenderingComplete, never for a grid load.
+                        // Ctrl+E and Ctrl+P are ignored with a message until the report is loaded:
+                        // IsReportLoaded is set when a grid load binds its data, and for the viewer
+                        // once it has finished rendering.
                         if (!this.IsReportLoaded)
                         {
                             MessageBox.Show(this, "Please ensure the report is loaded before exporting", "Report not loaded");

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -172,6 +173,27 @@ namespace UserInterface.Tests
                 Run(screen, "cmbRegion=0;cmbWarehouse=0;cmbTransferType=0;dateRangeEditor.FromDate=2026-11-01;dateRangeEditor.ToDate=2026-11-30");
                 var started = DateTime.Now.AddSeconds(-1);
                 ((ToolStripItem)typeof(BaseReportForm).GetField("btnExport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PerformClick();
+                var cells = ExportTests.WorkbookCells("Transaction Listing Report", started);
+                Assert.True(new[] { "2001", "Potato chips", "2002", "Candy bar" }.All(cells.Contains), string.Join(",", cells));
+            });
+        }
+
+        /// <summary>Ctrl+E on a grid report (the transaction listing) gets the screen's box before Load and exports nothing;
+        /// after Load it exports the rows listed (issue 74).</summary>
+        [Fact]
+        public void GridReportCtrlEExportsOnlyOnceLoaded()
+        {
+            FromHandler("mniTransactionListing", screen =>
+            {
+                var started = DateTime.Now.AddSeconds(-1);
+                Action ctrlE = () => typeof(BaseReportForm).GetMethod("BaseReportForm_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, new KeyEventArgs(Keys.Control | Keys.E) });
+                ctrlE();
+                Assert.Contains("Please ensure the report is loaded before exporting", Messages);
+                Assert.Empty(new DirectoryInfo(Path.GetTempPath()).GetFiles("Transaction Listing Report *.xml").Where(f => f.LastWriteTime >= started));
+
+                ServerFixture.Messages.Clear();
+                Run(screen, "cmbRegion=0;cmbWarehouse=0;cmbTransferType=0;dateRangeEditor.FromDate=2026-11-01;dateRangeEditor.ToDate=2026-11-30");
+                ctrlE();
                 var cells = ExportTests.WorkbookCells("Transaction Listing Report", started);
                 Assert.True(new[] { "2001", "Potato chips", "2002", "Candy bar" }.All(cells.Contains), string.Join(",", cells));
             });
