@@ -29,6 +29,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             // The window takes its size before its controls, so the anchored ones keep their places inside it.
             ClientSize = new Size(784, 462);
+            Text = "Search";
             txtSearchCriteria = new UltraTextEditor { Location = new Point(12, 12), Size = new Size(400, 20), TabIndex = 0 };
             btnSearch = new Button { Text = "Search", Location = new Point(697, 10), Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right, TabIndex = 1 };
             btnRefresh = new Button { Text = "Refresh", Location = new Point(697, 37), Size = new Size(75, 23), Anchor = AnchorStyles.Top | AnchorStyles.Right, TabIndex = 4 };
