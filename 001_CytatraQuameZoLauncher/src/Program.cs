@@ -126,11 +126,13 @@ namespace Cytatra.QuameZo.Launcher
                     for (int index = 1; index < args.Length; index++)
                     {
                         // Arguments are split on every '='. "a=b" is passed on as a="b", while
-                        // "a=b=c" or an argument with no '=' is passed on unchanged, with no
-                        // quotes added.
+                        // "a=b=c" or an argument with no '=' is passed on whole, in quotes when
+                        // it contains white space.
                         var keyValuePair = args[index].Split('=');
                         if (keyValuePair.Length == 2)
                             call.AppendFormat("{0}=\"{1}\" ", keyValuePair[0], keyValuePair[1]);
+                        else if (args[index].Any(char.IsWhiteSpace))
+                            call.AppendFormat("\"{0}\" ", args[index]);
                         else
                             call.AppendFormat("{0} ", args[index]);
                     }

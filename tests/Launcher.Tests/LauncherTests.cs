@@ -52,8 +52,8 @@ namespace Cytatra.QuameZo.Launcher.Tests
 
             Assert.Contains("Setting applicationDirectory to App", File.ReadAllText(Path.Combine(dir, "LauncherLog.txt")));
             Assert.Equal("App", SavedDirectory(dir));
-            // key=value is passed on as key="value"; other arguments go unquoted.
-            Assert.Equal(new[] { "Name=a b", "x", "y" }, received);
+            // key=value is passed on as key="value"; other arguments with spaces are quoted whole.
+            Assert.Equal(new[] { "Name=a b", "x y" }, received);
             Directory.Delete(dir, true);
         }
 
