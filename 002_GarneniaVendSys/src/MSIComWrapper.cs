@@ -14,7 +14,7 @@ namespace Garnenia.VendSys {
 			SpeedOverMemory = 0x8
 		}
 		public const int ERROR_SUCCESS = 0;
-		private const long MSIOPENPACKAGEFLAGS_IGNOREMACHINESTATE = 1;
+		private const uint MSIOPENPACKAGEFLAGS_IGNOREMACHINESTATE = 1;
 
 		[DllImport("ole32.dll")]
 		public static extern int CoInitializeEx(IntPtr pvReserved, CoInit coInit);
@@ -23,7 +23,7 @@ namespace Garnenia.VendSys {
 		private static extern void CoUninitialize();
 
 		[DllImport("msi")]
-		public static extern int MsiOpenPackageEx(string packagePath, long options, out IntPtr hPackage);
+		public static extern int MsiOpenPackageEx(string packagePath, uint options, out IntPtr hPackage);
 
 		[DllImport("msi")]
 		public static extern int MsiCloseHandle(IntPtr hAny);

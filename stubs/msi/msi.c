@@ -29,8 +29,8 @@ static uint16_t *copy16(const uint16_t *s) {
 	return memcpy(malloc(size), s, size);
 }
 
-/* path: UTF-8 (no CharSet on the P/Invoke); options: 64-bit (declared long). */
-int MsiOpenPackageEx(const char *path, int64_t options, uintptr_t *hPackage) {
+/* path: UTF-8 (no CharSet on the P/Invoke); options: 32-bit DWORD (declared uint). */
+int MsiOpenPackageEx(const char *path, uint32_t options, uintptr_t *hPackage) {
 	static const unsigned char signature[8] = { 0xD0, 0xCF, 0x11, 0xE0, 0xA1, 0xB1, 0x1A, 0xE1 };
 	unsigned char header[8];
 	FILE *file = fopen(path, "rb");
