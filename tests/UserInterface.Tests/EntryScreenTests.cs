@@ -114,6 +114,20 @@ namespace UserInterface.Tests
             Assert.Contains("Please add a &lt;route&gt; filter", mail.Result);
         }
 
+        /// <summary>A mail sent as plain text, as the invoice and report mails are, goes out as text/plain.</summary>
+        [Fact]
+        public void PlainTextMailIsSentAsPlainText()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var mail = Task.Run(() => Receive(listener));
+            new Cytatra.QuameZo.Core.Email("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, null, null, null, false)
+                .Send("office@mail.example", "customer@mail.example", "", "Invoice #7", "Line one\r\nLine two", null);
+            listener.Stop();
+
+            Assert.Contains("Content-Type: text/plain", mail.Result);
+        }
+
         /// <summary>One SMTP conversation: what the client sent.</summary>
         static string Receive(TcpListener listener)
         {

@@ -194,8 +194,7 @@ namespace Cytatra.QuameZo.Core
                 }
             }
             mMailMessage.Subject = new string(sa);
-            // This is overwritten below, so every message is sent as HTML whatever isBodyHtml
-            // says.
+            // The caller's isBodyHtml chooses whether the body is sent as HTML or plain text.
             mMailMessage.IsBodyHtml = isBodyHtml;
             if (!string.IsNullOrWhiteSpace(cc))
             {
@@ -215,7 +214,15 @@ namespace Cytatra.QuameZo.Core
                 {
                     // Files are opened when attached; a missing path throws before anything is
                     // sent.
-                    mMailMessage.Attachments.Add(new Attachment(file));
+                    try
+                    {
+                        mMailMessage.Attachments.Add(new Attachment(file));
+                    }
+                    catch
+                    {
+                        mMailMessage.Dispose();
+                        throw;
+                    }
                 }
             }
 
@@ -224,8 +231,8 @@ namespace Cytatra.QuameZo.Core
                 mMailMessage.Attachments.Add(attachment);
             }
 
-            // Set the format of the mail message body as HTML
-            mMailMessage.IsBodyHtml = true;
+            // Set the format of the mail message body
+            mMailMessage.IsBodyHtml = isBodyHtml;
             //Instantiate a new instance of SmtpClient
             SmtpClient mSmtpClient = new SmtpClient(server, port);
             // 200000 ms is 200 seconds, allowing for slow servers and large attachments on this
@@ -264,6 +271,10 @@ namespace Cytatra.QuameZo.Core
                 mMailMessage.Dispose();
                 mMailMessage = null;
                 throw ex;
+            }
+            finally
+            {
+                mSmtpClient.Dispose();
             }
             mMailMessage.Dispose();
         }
