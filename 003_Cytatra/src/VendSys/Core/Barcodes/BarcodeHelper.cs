@@ -54,7 +54,10 @@ namespace Cytatra.VendSys.Core.Barcodes
         public Bitmap GetBarcodeBitmap(string stringToEncode)
         {
             // Returns a new Bitmap built from the encoded image.
-            return new Bitmap(GetBarcodeImage(stringToEncode));
+            using (Image image = GetBarcodeImage(stringToEncode))
+            {
+                return new Bitmap(image);
+            }
         }
 
         /// <summary>Get a barcode byte array from the given input</summary>
