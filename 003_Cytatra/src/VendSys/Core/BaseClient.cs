@@ -11,6 +11,8 @@ namespace Cytatra.VendSys.Core
     {
         protected virtual string BaseUrlPath { get; }
 
+        private static readonly HttpClientHandler SharedHandler = new HttpClientHandler { UseCookies = false };
+
         public class NayaxError
         {
             public string message { get; set; }
@@ -28,7 +30,7 @@ namespace Cytatra.VendSys.Core
                 var first = true;
                 foreach (var key in parameters.Keys)
                 {
-                    url += $"{(first ? "?" : "&")}{key}={parameters[key]}";
+                    url += $"{(first ? "?" : "&")}{Uri.EscapeDataString(key)}={Uri.EscapeDataString(parameters[key] ?? string.Empty)}";
                     first = false;
                 }
             }
@@ -42,7 +44,7 @@ namespace Cytatra.VendSys.Core
         /// </summary>
         protected virtual HttpClient GetClient()
         {
-            return new HttpClient();
+            return new HttpClient(SharedHandler, false);
         }
 
         /// <summary>
