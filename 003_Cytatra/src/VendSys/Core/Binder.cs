@@ -282,7 +282,7 @@ namespace Cytatra.VendSys.Core
             else
             {
                 dtEditor.Nullable = false;
-                BindControl(dtEditor, "Date", dataSource, dataMember);
+                BindControl(dtEditor, "DateTime", dataSource, dataMember);
             }
         }
 
@@ -350,8 +350,11 @@ namespace Cytatra.VendSys.Core
         /// </summary>
         public static void EndCurrentEdits(BindingContext context)
         {
-            foreach( BindingManagerBase mgr in context) {
-                mgr.EndCurrentEdit();
+            foreach( System.Collections.DictionaryEntry entry in context) {
+                WeakReference wr = entry.Value as WeakReference;
+                BindingManagerBase mgr = (wr != null ? wr.Target : entry.Value) as BindingManagerBase;
+                if (mgr != null)
+                    mgr.EndCurrentEdit();
             }
         }
 
