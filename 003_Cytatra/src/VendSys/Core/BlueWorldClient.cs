@@ -46,7 +46,8 @@ namespace Cytatra.VendSys.Core
         {
             // The BaseAddress must end with "/", or relative paths drop its last segment. The
             // public key header is sent on every request.
-            var client = new HttpClient {BaseAddress = new Uri(BlueworldApiUrl)};
+            var client = base.GetClient();
+            client.BaseAddress = new Uri(BlueworldApiUrl);
             client.DefaultRequestHeaders.Accept.Clear();
             client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             client.DefaultRequestHeaders.Add(HEADER_PUBLIC_KEY, PUBLIC_KEY);
@@ -59,11 +60,13 @@ namespace Cytatra.VendSys.Core
         /// </summary>
         private string BuildHmac(string bodyOrUrl)
         {
-            var hasher = HMAC.Create();
-            var content = Encoding.UTF8.GetBytes(bodyOrUrl);
+            using (var hasher = HMAC.Create())
+            {
+                var content = Encoding.UTF8.GetBytes(bodyOrUrl);
 
-            hasher.Key = Convert.FromBase64String(PRIVATE_KEY);
-            return Convert.ToBase64String(hasher.ComputeHash(content));
+                hasher.Key = Convert.FromBase64String(PRIVATE_KEY);
+                return Convert.ToBase64String(hasher.ComputeHash(content));
+            }
         }
 
         public async Task<BlueWorldMemberDetails> GetMemberDetailsAsync(string operatorCode)
