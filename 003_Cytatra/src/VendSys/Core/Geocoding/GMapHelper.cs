@@ -99,9 +99,8 @@ namespace Cytatra.VendSys.Core.Geocoding
             if (routeColors.ContainsKey(route))
                 return routeColors[route];
 
-            // The wrap happens one entry early, so the last colour in the list is never handed
-            // out.
-            if (nextRouteColorId == knownColors.Count - 1)
+            // The wrap happens after the last entry, so every colour in the list is handed out.
+            if (nextRouteColorId >= knownColors.Count)
                 nextRouteColorId = 0;
             
             Color nextColor = knownColors[nextRouteColorId++];
@@ -190,13 +189,15 @@ namespace Cytatra.VendSys.Core.Geocoding
                     double dx = p2.Lng - p1.Lng;
                     double dy = p2.Lat - p1.Lat;
                     double dr = Math.Sqrt(dx * dx + dy * dy);
-                    double determinant = p1.Lng * p2.Lat - p2.Lng * p1.Lat;
 
-                    // A discriminant of zero or more means the infinite line through start and end
-                    // passes within MARKER_RADIUS degrees of the marker. The test is not limited
-                    // to the segment, so markers beyond either end can match. The first match in
-                    // collection order is returned.
-                    if (MARKER_RADIUS * MARKER_RADIUS * (dr * dr) - determinant * determinant >= 0)
+                    // The closest point of the leg to the marker is found by projecting onto the
+                    // segment and clamping to its ends. A match means the leg passes within
+                    // MARKER_RADIUS degrees of the marker. The first match in collection order is
+                    // returned.
+                    double t = dr > 0 ? Math.Max(0.0, Math.Min(1.0, -(p1.Lng * dx + p1.Lat * dy) / (dr * dr))) : 0.0;
+                    double cx = p1.Lng + t * dx;
+                    double cy = p1.Lat + t * dy;
+                    if (cx * cx + cy * cy <= MARKER_RADIUS * MARKER_RADIUS)
                         return marker;
                 }
             }
@@ -240,7 +241,7 @@ namespace Cytatra.VendSys.Core.Geocoding
                 try
                 {
                     // Don't bother is origin and destination are the same
-                    if (startAddress == endAddress)
+                    if (startAddress == endAddress && (!string.IsNullOrEmpty(startAddress) || start == end))
                         return new MapRoute(new List<PointLatLng>() { start }, "OK");
                     
                     #region --><-- User entered
@@ -257,10 +258,9 @@ namespace Cytatra.VendSys.Core.Geocoding
 
                     else if (!start.IsEmpty && !end.IsEmpty)
                     {
-                        // The coordinates are formatted with the current culture. In a locale that
-                        // uses a comma as the decimal separator, the comma inside each number runs
-                        // into the lat/lng separator.
-                        return GoogleHelper.FindRoute(string.Format("{0},{1}", start.Lat, start.Lng), string.Format("{0},{1}", end.Lat, end.Lng), onApiRequested);
+                        // The coordinates are formatted with the invariant culture, so the decimal
+                        // separator never clashes with the lat/lng separator.
+                        return GoogleHelper.FindRoute(string.Format(CultureInfo.InvariantCulture, "{0},{1}", start.Lat, start.Lng), string.Format(CultureInfo.InvariantCulture, "{0},{1}", end.Lat, end.Lng), onApiRequested);
                     }
                     else
                         throw new InvalidOperationException("No address specified or no GPS coordinates");
@@ -438,9 +438,9 @@ namespace Cytatra.VendSys.Core.Geocoding
 
             List<PointLatLng> hullGeoPath = new List<PointLatLng>();
 
-            // Empty points are skipped when choosing the start, but they still take part in the
-            // wrapping loop below.
-            PointLatLng pointOnHull = points.Where(p => !p.IsEmpty).Where(p => p.Lng == points.Min(min => min.Lng)).First();
+            // Empty points are skipped when choosing the start and in the wrapping loop below.
+            points = points.Where(p => !p.IsEmpty).ToList();
+            PointLatLng pointOnHull = points.Where(p => p.Lng == points.Min(min => min.Lng)).First();
             PointLatLng endpoint;
 
             do
