@@ -171,10 +171,12 @@ namespace Cytatra.VendSys.Core.Geocoding
                 ptLatLng = gMap.FromLocalToLatLng(e.X, e.Y);
                 MoveAndCenterMarker(ptLatLng);
                 
-                // Only the coordinates change here. The address text, IsValid, the label and the
-                // OK button keep their previous values.
+                // The clicked point replaces the coordinates and is no longer a verified address,
+                // so OK offers to continue using only latitude/longitude.
                 address.Latitude = ptLatLng.Lat;
                 address.Longitude = ptLatLng.Lng;
+                address.IsValid = false;
+                btnOK.Enabled = true;
             }
         }
 
@@ -525,6 +527,7 @@ namespace Cytatra.VendSys.Core.Geocoding
             this.txtCity.Name = "txtCity";
             this.txtCity.Size = new System.Drawing.Size(177, 21);
             this.txtCity.TabIndex = 2;
+            this.txtCity.ValueChanged += new System.EventHandler(this.txtLookupAddress_ValueChanged);
             // 
             // ultraLabel2
             // 
@@ -546,6 +549,7 @@ namespace Cytatra.VendSys.Core.Geocoding
             this.txtState.Name = "txtState";
             this.txtState.Size = new System.Drawing.Size(39, 21);
             this.txtState.TabIndex = 3;
+            this.txtState.ValueChanged += new System.EventHandler(this.txtLookupAddress_ValueChanged);
             // 
             // ultraLabel3
             // 
