@@ -870,6 +870,7 @@ namespace Cytatra.VendSys.Core
 				band.Columns[key].MaxWidth = Convert.ToInt32(width);
 			}
 
+			graph.Dispose();
 			t1.Stop();
 		}
 
