@@ -21,7 +21,8 @@ namespace Cytatra.VendSys.Core.Grids
 		private Infragistics.Win.UltraWinSchedule.TimelineView.AppointmentUIElement parentUIElement;
 		private DateTime connectTime;
 		private string subject;
-		private Infragistics.Win.ToolTip tip;
+		private static Infragistics.Win.ToolTip tip;
+		private static System.Windows.Forms.Control tipControl;
 
 		public ConnectionUIElement(Infragistics.Win.UltraWinSchedule.TimelineView.AppointmentUIElement appointment, ConnectionType connectType, ConnectionStatus connectStatus, DateTime connectTime, string subject)
 		{
@@ -31,12 +32,17 @@ namespace Cytatra.VendSys.Core.Grids
 			this.parentUIElement = appointment;
 			this.connectTime = connectTime;
 			this.subject = subject;
-			// Each element creates its own tooltip bound to the timeline control.
-			tip = new Infragistics.Win.ToolTip(parentUIElement.Control);
-			tip.DisplayShadow = true;
-			tip.DisplayStyle = ToolTipDisplayStyle.BalloonTip;
-			tip.ToolTipImage = ToolTipImage.Info;
-			tip.ToolTipTextStyle = ToolTipTextStyle.Formatted;
+			// Elements share one tooltip bound to the timeline control.
+			if (tip == null || tipControl != parentUIElement.Control)
+			{
+				if (tip != null) tip.Dispose();
+				tipControl = parentUIElement.Control;
+				tip = new Infragistics.Win.ToolTip(tipControl);
+				tip.DisplayShadow = true;
+				tip.DisplayStyle = ToolTipDisplayStyle.BalloonTip;
+				tip.ToolTipImage = ToolTipImage.Info;
+				tip.ToolTipTextStyle = ToolTipTextStyle.Formatted;
+			}
 		}
 
 		protected override bool OnMouseDown(MouseEventArgs e, bool adjustableArea, ref UIElement captureMouseForElement)
@@ -94,7 +100,8 @@ namespace Cytatra.VendSys.Core.Grids
 					break;
 			}
 			// Unknown status values get a white fill.
-			drawParams.Graphics.FillRectangle(new SolidBrush(colour), this.Rect);
+			using (SolidBrush brush = new SolidBrush(colour))
+				drawParams.Graphics.FillRectangle(brush, this.Rect);
 
 			// Draw connectType icon
 			Image icon = null;
@@ -117,7 +124,9 @@ namespace Cytatra.VendSys.Core.Grids
 					break;
 			}
 			// A connection type not in the switch draws only the colour, with no icon.
-			if (icon != null) drawParams.Graphics.DrawImage(icon, this.RectInsideBorders);
+			if (icon != null)
+				using (icon)
+					drawParams.Graphics.DrawImage(icon, this.RectInsideBorders);
 		}
 	}
 }
