@@ -33,6 +33,11 @@ namespace Cytatra.VendSys.Core.Grids
             graphicCol = columns["GraphicPar"];
         }
 
+        private static object NullIfDBNull(object value)
+        {
+            return value is DBNull ? null : value;
+        }
+
         public void AfterCreateChildElements(UIElement parent)
         {
             if (parent is CellUIElement)
@@ -44,14 +49,14 @@ namespace Cytatra.VendSys.Core.Grids
                 // same column objects the grid uses.
                 if (objCell != null && objCell.Column == graphicCol)
                 {
-                    // Convert turns DBNull into zero, so blank values draw as zero-width parts
-                    // instead of throwing.
-                    decimal salesPerVisit = Convert.ToDecimal( objCell.Row.Cells[salesPerVisitCol].Value );
-                    int sellout = Convert.ToInt32( objCell.Row.Cells[selloutLevelCol].Value );
-                    int currentPar = Convert.ToInt32( objCell.Row.Cells[currentParCol].Value );
-                    int optimumPar = Convert.ToInt32( objCell.Row.Cells[optimumParCol].Value );
-                    int spoilLevel = Convert.ToInt32( objCell.Row.Cells[spoilLevelCol].Value );
-                    int capacity = Convert.ToInt32( objCell.Row.Cells[capacityCol].Value );
+                    // DBNull is passed to Convert as null, which it turns into zero, so blank values
+                    // draw as zero-width parts instead of throwing.
+                    decimal salesPerVisit = Convert.ToDecimal( NullIfDBNull( objCell.Row.Cells[salesPerVisitCol].Value ) );
+                    int sellout = Convert.ToInt32( NullIfDBNull( objCell.Row.Cells[selloutLevelCol].Value ) );
+                    int currentPar = Convert.ToInt32( NullIfDBNull( objCell.Row.Cells[currentParCol].Value ) );
+                    int optimumPar = Convert.ToInt32( NullIfDBNull( objCell.Row.Cells[optimumParCol].Value ) );
+                    int spoilLevel = Convert.ToInt32( NullIfDBNull( objCell.Row.Cells[spoilLevelCol].Value ) );
+                    int capacity = Convert.ToInt32( NullIfDBNull( objCell.Row.Cells[capacityCol].Value ) );
 
                     ParLevelUIElement obj = new ParLevelUIElement(objCellUIEl, salesPerVisit, sellout, currentPar, optimumPar, spoilLevel, capacity);
                     parent.ChildElements.Add(obj);
