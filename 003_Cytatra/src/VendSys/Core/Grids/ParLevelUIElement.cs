@@ -22,6 +22,8 @@ namespace Cytatra.VendSys.Core.Grids
         private Color optimumParCol;
         private Brush redFillBrush;
         private Brush greenFillBrush;
+        private static readonly Brush sharedRedFillBrush = new SolidBrush(Color.FromArgb(70, Color.Red));
+        private static readonly Brush sharedGreenFillBrush = new SolidBrush(Color.FromArgb(70, Color.Green));
 
         public ParLevelUIElement(CellUIElement objCellUIEl, decimal salesPerVisit, int selloutLevel, int currentPar, int optimumPar, int spoilLevel, int capacity)
         {
@@ -33,8 +35,8 @@ namespace Cytatra.VendSys.Core.Grids
             this.capacity = capacity;
             this.currentParCol = Color.Blue;
             this.optimumParCol = Color.Green;
-            this.redFillBrush = new SolidBrush(Color.FromArgb(70, Color.Red));
-            this.greenFillBrush = new SolidBrush(Color.FromArgb(70, Color.Green));
+            this.redFillBrush = sharedRedFillBrush;
+            this.greenFillBrush = sharedGreenFillBrush;
             Rectangle rect = new Rectangle(objCellUIEl.Rect.X, objCellUIEl.Rect.Y, objCellUIEl.Rect.Width, objCellUIEl.Rect.Height);
             this.Rect = rect;
         }
@@ -73,10 +75,12 @@ namespace Cytatra.VendSys.Core.Grids
                 // Marker is moved 2 px right and clamped to the last pixel column so a full par
                 // stays inside the cell.
                 g.DrawLine(pCur, Math.Min(rect.Left + 2 + widthCapacity, rect.Left + rect.Width - 1), rect.Top, Math.Min(rect.Left + 2 + widthCapacity, rect.Left + rect.Width - 1), rect.Bottom);
+                pCur.Dispose();
 
                 Pen pOpt = new Pen(optimumParCol);
                 pOpt.Width = 2;
                 g.DrawLine(pOpt, Math.Min(rect.Left + 2 + widthOptimumLevel, rect.Left + rect.Width - 1), rect.Top, Math.Min(rect.Left + 2 + widthOptimumLevel, rect.Left + rect.Width - 1), rect.Bottom);
+                pOpt.Dispose();
             }
             g.DrawRectangle(Pens.Gray, rect);
         }
