@@ -13,18 +13,25 @@ namespace Cytatra.VendSys.Core.Grids
 	{
 		private AppointmentUIElement parentUIElement;
 		private string subject;
-		private Infragistics.Win.ToolTip tip;
+		private static Infragistics.Win.ToolTip tip;
+		private static System.Windows.Forms.Control tipControl;
 
 		public ScheduledStopUIElement(Infragistics.Win.UltraWinSchedule.TimelineView.AppointmentUIElement appointment, DateTime connectTime, string subject)
 		{
 			this.Rect = appointment.Rect;
 			this.parentUIElement = appointment;
 			this.subject = subject;
-			tip = new Infragistics.Win.ToolTip(parentUIElement.Control);
-			tip.DisplayShadow = true;
-			tip.DisplayStyle = ToolTipDisplayStyle.BalloonTip;
-			tip.ToolTipImage = ToolTipImage.Info;
-			tip.ToolTipTextStyle = ToolTipTextStyle.Formatted;
+			// Elements share one tooltip bound to the timeline control.
+			if (tip == null || tipControl != parentUIElement.Control)
+			{
+				if (tip != null) tip.Dispose();
+				tipControl = parentUIElement.Control;
+				tip = new Infragistics.Win.ToolTip(tipControl);
+				tip.DisplayShadow = true;
+				tip.DisplayStyle = ToolTipDisplayStyle.BalloonTip;
+				tip.ToolTipImage = ToolTipImage.Info;
+				tip.ToolTipTextStyle = ToolTipTextStyle.Formatted;
+			}
 		}
 
 		/// <summary>
@@ -46,8 +53,10 @@ namespace Cytatra.VendSys.Core.Grids
 			// distance; the element itself is the drag data.
 			if (e.Button == MouseButtons.Left)
 			{
-				Infragistics.Win.DragIndicatorControl control = new DragIndicatorControl();
-				control.DoDragDrop(this, DragDropEffects.Move);
+				using (Infragistics.Win.DragIndicatorControl control = new DragIndicatorControl())
+				{
+					control.DoDragDrop(this, DragDropEffects.Move);
+				}
 			}
 			base.OnMouseMove(e);
 		}
