@@ -24,9 +24,9 @@ namespace Cytatra.VendSys.Core
 		public static void DrawImage(Graphics g, Image source, RectangleF dest, int padding)
 		{
 			float scale = 1.0F;
-			// Scaling uses the shorter side of the destination, not the ratio of the image itself,
-			// so a source with a different shape can overflow the other side.
-			if (dest.Height > dest.Width)
+			// Scaling uses whichever side of the destination constrains the image most,
+			// so the image always fits inside the destination.
+			if (dest.Height * source.Width > dest.Width * source.Height)
 				scale = ((float)(dest.Width)) / ((float)(source.Width));
 			else
 				scale = ((float)(dest.Height)) / ((float)(source.Height));
@@ -38,14 +38,14 @@ namespace Cytatra.VendSys.Core
 			int destWidth = ((int)(source.Width * scale)) - padding * 2;
 			int destHeight = ((int)(source.Height * scale)) - padding * 2;
 
-			if (dest.Width > dest.Height)
+			if (dest.Width * source.Height > dest.Height * source.Width)
 			{
 				destXoffset = padding;
-				destYoffset = (int)(dest.Width / 2) - (destWidth / 2) + padding;
+				destYoffset = (int)(dest.Width / 2) - (destWidth / 2);
 			}
 			else
 			{
-				destXoffset = (int)(dest.Height / 2) - (destHeight / 2) + padding;
+				destXoffset = (int)(dest.Height / 2) - (destHeight / 2);
 				destYoffset = padding;
 			}
 
