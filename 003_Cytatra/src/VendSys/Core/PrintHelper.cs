@@ -31,6 +31,12 @@ namespace Cytatra.VendSys.Core
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 printDoc.PrinterSettings = dialog.PrinterSettings;
+                GraphicsUnit unit = GraphicsUnit.Display;
+                RectangleF bounds = image.GetBounds(ref unit);
+                if (bounds.Width > bounds.Height)
+                {
+                    printDoc.DefaultPageSettings.Landscape = true;
+                }
                 printDoc.Print();
             }
         }
