@@ -34,5 +34,18 @@ namespace Core.Tests
             QueryCache.InvalidateAll();
             Assert.False(QueryCache.Contains("warehouses"));
         }
+
+        [Fact]
+        public void InvalidatingOneVariantDropsItByItsParameterValues()
+        {
+            QueryCache.InvalidateAll();
+            QueryCache.Store("products", new object[] { 5, false }, "group 5");
+            QueryCache.Store("products", new object[] { 6, false }, "group 6");
+
+            QueryCache.Invalidate("products", new object[] { 5, false });
+
+            Assert.Null(QueryCache.Get<string>("products", 5, false));
+            Assert.Equal("group 6", QueryCache.Get<string>("products", 6, false));
+        }
     }
 }

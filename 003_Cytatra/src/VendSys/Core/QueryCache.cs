@@ -35,8 +35,7 @@ namespace Cytatra.VendSys.Core
         /// <param name="data"></param>
         public static void Store(string queryName, IEnumerable<object> parameters, object data)
         {
-            // The event fires outside the lock, and is skipped entirely when an existing entry is
-            // replaced, because that path returns from inside the lock.
+            // The event fires outside the lock, also when an existing entry is replaced.
             lock (lockObject) 
             {
                 //start the cache timer on first usuage
@@ -59,7 +58,7 @@ namespace Cytatra.VendSys.Core
                     {
                         cache[queryName][item] = data;
                         done = true;
-                        return;
+                        break;
                     }
                 }
 
@@ -105,9 +104,9 @@ namespace Cytatra.VendSys.Core
                 if (cache.ContainsKey(queryName))
                 {
                     Dictionary<IEnumerable<object>, object> entries = cache[queryName];
-                    // Looks the key up by reference, so this removes only an entry stored with
-                    // this same sequence object; an equal but separate list is left in place.
-                    if (entries.ContainsKey(parameters)) entries.Remove(parameters);
+                    // Matches the key by element values, as Store and Get do.
+                    IEnumerable<object> match = entries.Keys.FirstOrDefault(k => k.SequenceEqual(parameters));
+                    if (match != null) entries.Remove(match);
                 }
             }
         }
@@ -184,6 +183,8 @@ namespace Cytatra.VendSys.Core
         {
             // Expiry is checked only here, so the cache is cleared on a lookup after more than 24
             // hours, never on a timer; a cacheBirth still at its default value counts as expired.
+            lock (lockObject)
+            {
             CheckCacheAge();
 
             //search through the cache to see if it exists
@@ -198,19 +199,23 @@ namespace Cytatra.VendSys.Core
                     }
                 }
             }
+            }
 
             //no entry matches; didn't hit
             return false;
         }
 
         /// <summary>
-        /// Reads the counters and serialises the whole cache without taking the lock.
+        /// Reads the counters and serialises the whole cache while holding the lock.
         /// </summary>
         public static string GetStatus()
         {
+            lock (lockObject)
+            {
             return string.Format(Resources.Strings.DataCacheStatus, 
                 cacheHits, cacheMisses, GetHitRatio(), 
                 GetCacheCount(), GetCacheSize());
+            }
         }
 
         private static void CheckCacheAge()
