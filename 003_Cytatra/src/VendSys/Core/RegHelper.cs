@@ -76,20 +76,20 @@ namespace Cytatra.VendSys.Core
 
         public static string GetDotNet4Version()
         {
-            RegistryKey ndpKey = Registry.LocalMachine.OpenSubKey(
-                @"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full");
-            if (ndpKey != null)
-                return ndpKey.GetValue("Version").ToString();
+            using (RegistryKey ndpKey = Registry.LocalMachine.OpenSubKey(
+                @"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full"))
+                if (ndpKey != null)
+                    return ndpKey.GetValue("Version").ToString();
 
             return string.Empty;
         }
 
         public static bool IsDotNet4Installed()
         {
-            RegistryKey ndpKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full");
+            using (RegistryKey ndpKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full"))
 
-            //ran on machine with .net4; '1' means it's installed
-            return (ndpKey != null && (int)ndpKey.GetValue("Install") == 1);
+                //ran on machine with .net4; '1' means it's installed
+                return (ndpKey != null && (int)ndpKey.GetValue("Install") == 1);
         }
 
         public static bool IsExcel2007OrLaterInstalled()
@@ -99,6 +99,7 @@ namespace Cytatra.VendSys.Core
             if (runkey == null) return false; //not installed
 
             object value = runkey.GetValue(string.Empty);
+            runkey.Close();
             if (value == null) return false; //unreadable?
 
             string valueString = value.ToString();
@@ -172,8 +173,9 @@ namespace Cytatra.VendSys.Core
                 throw new NotSupportedException("Only HKEY_CURRENT_USER registry trees are supported.");
 
             // Reserve app code level registry key
-            if (baseKey.OpenSubKey(string.Format(@"{0}\{1}", APP_BASE, keyName), true) == null)
-                baseKey.CreateSubKey(string.Format(@"{0}\{1}", APP_BASE, keyName), RegistryKeyPermissionCheck.Default, rs);
+            using (RegistryKey subKey = baseKey.OpenSubKey(string.Format(@"{0}\{1}", APP_BASE, keyName), true))
+                if (subKey == null)
+                    using (baseKey.CreateSubKey(string.Format(@"{0}\{1}", APP_BASE, keyName), RegistryKeyPermissionCheck.Default, rs)) { }
 
             return fullKeyName;
         }
@@ -189,7 +191,8 @@ namespace Cytatra.VendSys.Core
 
         public static bool KeyExists(string root, string keyName)
         {
-            return (GetKey(root, keyName) != null);
+            using (RegistryKey key = GetKey(root, keyName))
+                return (key != null);
         }
 
         public static RegistryKey GetKey(string root, string keyName)
@@ -209,7 +212,8 @@ namespace Cytatra.VendSys.Core
         public static string[] GetValueNames(string root, string keyName)
         {
             // Throws NullReferenceException when the key does not exist.
-            return RegHelper.GetKey(root, keyName).GetValueNames();
+            using (RegistryKey key = RegHelper.GetKey(root, keyName))
+                return key.GetValueNames();
         }
     }
 }
