@@ -38,9 +38,13 @@ namespace Cytatra.VendSys.Core.Tsp
                 for (int j = 0; j < stopList.Count - 1; j++)
                 {
                     //First try one of its closest stops - this should halve the amount of cross over required when genetic algorithm is running.
-                    if (rand.Next(100) < chanceToUseCloseStop && stopList[j].CloseStops.Count > 0)
+                    if (rand.Next(100) < chanceToUseCloseStop && stopList[previous].CloseStops.Count > 0)
                     {
-                        temp = stopList[j].CloseStops[rand.Next(stopList[j].CloseStops.Count)];
+                        temp = stopList[previous].CloseStops[rand.Next(stopList[previous].CloseStops.Count)];
+                        if (t[temp].Connection2 != -1 || temp == previous)
+                        {
+                            temp = rand.Next(stopList.Count);
+                        }
                     }
                     else
                     {
