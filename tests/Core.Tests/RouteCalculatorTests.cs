@@ -39,6 +39,21 @@ namespace Core.Tests
             Assert.Equal(new[] { 0, 1, 2, 3, 4, 5 }, newStops.Select(s => s.AccountId).OrderBy(id => id));
             Assert.Equal(0, newStops[0].AccountId);
             Assert.True(newStops.Sum(s => s.DistanceKm) < givenOrder * 0.7, newStops.Sum(s => s.DistanceKm) + " km against " + givenOrder + " km");
+            Assert.Equal(newStops.Skip(1).Concat(newStops.Take(1)).Select(s => s.FullAddress), newStops.Select(s => s.EndAddress));
+        }
+
+        [Fact]
+        public void OrderedRouteLegsEndAtTheNextStop()
+        {
+            var stops = new[] { Stop(0, 32.0, -97.0), Stop(1, 32.1, -97.0), Stop(2, 32.1, -97.1) }.ToList();
+            var cache = new CachedRoutes();
+            for (int i = 0; i < stops.Count; i++)
+                cache.Add(new PointPair(stops[i].FullAddress, stops[(i + 1) % 3].FullAddress), new MapRoute(new[] { stops[i].Location, stops[(i + 1) % 3].Location }, "Route"), true);
+
+            List<RouteStop> newStops;
+            new RouteCalculator().GetOrderedRoute(stops, cache, out newStops);
+
+            Assert.Equal(new[] { stops[1].FullAddress, stops[2].FullAddress, stops[0].FullAddress }, newStops.Select(s => s.EndAddress));
         }
     }
 }

@@ -123,7 +123,7 @@ namespace Cytatra.VendSys.Core.Tsp {
                         stop.DistanceKm = routeLeg.Distance;
                         stop.Time = routeLeg.Time;
                         stop.Route = routeLeg.Route;
-                        stop.EndAddress = this.routeStops[nextEnd].EndAddress;
+                        stop.EndAddress = this.routeStops[nextEnd].FullAddress;
                         newStops.Add(stop);
 
                         // If Connection1 points back to where we came from, go on through
@@ -166,8 +166,8 @@ namespace Cytatra.VendSys.Core.Tsp {
                 s.DistanceKm = routeLeg.Distance;
                 s.Time = routeLeg.Time;
                 s.Route = routeLeg.Route;
-                // This overwrites the end address set above with the stop's own address.
-                s.EndAddress = start.FullAddress;
+                // The end address is the next stop's address, as set above.
+                s.EndAddress = end.FullAddress;
                 newStops.Add(s);
 
                 // The lock is static, so it is shared by all calculators that may write to the
