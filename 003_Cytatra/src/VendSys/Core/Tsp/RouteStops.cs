@@ -48,10 +48,33 @@ namespace Cytatra.VendSys.Core.Tsp
             }
             // Workers are not stopped on timeout and may keep calling the route service after this
             // throws.
-            if (!WaitHandle.WaitAll(waitHandles, timeoutMilliseconds))
+            bool allSignalled;
+            try
+            {
+                allSignalled = WaitHandle.WaitAll(waitHandles, timeoutMilliseconds);
+            }
+            finally
+            {
+                foreach (WaitHandle handle in waitHandles)
+                {
+                    if (handle != null)
+                    {
+                        handle.Close();
+                    }
+                }
+            }
+            if (!allSignalled)
             {
                 // Timeout
                 throw new TimeoutException(Strings.TimeoutGettingDrivingRoute);
+            }
+
+            foreach (GetRoutesParameter gpt in gpts)
+            {
+                if (gpt.Error != null)
+                {
+                    throw new InvalidOperationException(gpt.Error.Message, gpt.Error);
+                }
             }
 
             // All stops have routes to all other stops
@@ -77,6 +100,7 @@ namespace Cytatra.VendSys.Core.Tsp
             public AutoResetEvent RouteFoundEvent;
             public CachedRoutes CachedRoutes;
             public RouteCalculator.ApiRequestEventHandler OnApiRequested;
+            public Exception Error;
         }
         private void GetRoutesToOtherStops(object state)
         {
@@ -109,6 +133,8 @@ namespace Cytatra.VendSys.Core.Tsp
                             if (rtp.CachedRoutes.ContainsKey(pair))
                             {
                                 dupStop.Route = rtp.CachedRoutes[pair];
+                                dupStop.DistanceKm = dupStop.Route.Distance;
+                                dupStop.Time = new RouteLeg(dupStop, this[i], dupStop.Route).Time;
                             }
                             else // Never seen this route before
                             {
@@ -151,14 +177,21 @@ namespace Cytatra.VendSys.Core.Tsp
             catch (System.Threading.ThreadAbortException)
             {
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                rtp.Error = ex;
             }
             finally
             {
                 // Set even after a failure, so WaitAll never waits on a worker that threw. That
                 // stop then has no entry in mapRoutes.
-                rtp.RouteFoundEvent.Set();
+                try
+                {
+                    rtp.RouteFoundEvent.Set();
+                }
+                catch (ObjectDisposedException)
+                {
+                }
             }
         }
     }
