@@ -133,19 +133,22 @@ namespace Cytatra.VendSys.Integration
 						//Run export for each row
 						List<ReturnValue> output = DoSingleExport(export, dr);
 
+						IntegrationResult rowResult = new IntegrationResult(true);
 						foreach (ReturnValue rv in output)
 						{
 							if (!rv.Succeeded)
+							{
 								result.Succeeded = false;
+								rowResult.Succeeded = false;
+							}
 
 							result.ReturnValues.Add(rv);
+							rowResult.ReturnValues.Add(rv);
 						}
 
-						// The file name uses the running result, so once any earlier row has
-						// failed, every later row is logged under an Error name even when it
-						// succeeded itself.
-						string logfile = GetLogFilename(string.Format("{0}-result-{1}", recordId, result.Succeeded ? "Success" : "Error"));
-						LogResult(result, logfile);
+						// The file name and contents use this row's own result only.
+						string logfile = GetLogFilename(string.Format("{0}-result-{1}", recordId, rowResult.Succeeded ? "Success" : "Error"));
+						LogResult(rowResult, logfile);
 
 						// Event handler just triggers the UI updated based off export status
 						if (OnExportProgressChanged != null)
@@ -228,8 +231,8 @@ namespace Cytatra.VendSys.Integration
 		{
 			try
 			{
-				// The record counts as existing when the requester call returns without throwing;
-				// any exception, whatever its cause, is reported as a validation failure carrying
+				// The record counts as existing when the requester returns a document holding a
+				// record of that type; any exception, whatever its cause, is reported as a validation failure carrying
 				// its message.
 				eConnectType econnectRequest = new eConnectType();
 				RQeConnectOutType requestType = new RQeConnectOutType();
@@ -254,8 +257,15 @@ namespace Cytatra.VendSys.Integration
 				XmlDocument XmlDoc = new XmlDocument();
 				XmlDoc.Load(XmlSer2);
 				eConnectMethods eConnectMethods = new eConnectMethods();
-				eConnectMethods.eConnect_Requester(ConnectionString,
+				string response = eConnectMethods.eConnect_Requester(ConnectionString,
 					EnumTypes.ConnectionStringType.SqlClient, XmlDoc.OuterXml);
+				XmlDocument responseDoc = new XmlDocument();
+				responseDoc.LoadXml(response);
+				if (responseDoc.GetElementsByTagName(docType).Count == 0)
+				{
+					errorMessage = string.Format("{0} {1} was not found.", docType, recordId);
+					return false;
+				}
 				errorMessage = string.Empty;
 				return true;
 			}
@@ -589,9 +599,8 @@ namespace Cytatra.VendSys.Integration
 
 					distributions[i] = new taSopDistribution_ItemsTaSopDistribution();
 					var line = distributions[i];
-					// The distribution type comes from the export type alone and does not follow a
-					// SopType column override on the header.
-					line.SOPTYPE = (System.Int16)(export.ExportType == ExportType.Rejection ? 3 : 4);
+					// The distribution type follows the header, including a SopType column override.
+					line.SOPTYPE = taSopHdr.SOPTYPE;
 					line.CUSTNMBR = customerId.Length > 20 ? customerId.Substring(0, 20) : customerId;
 					line.SOPNUMBE = reference.Length > 21 ? reference.Substring(0, 21) : reference;
 					line.ACTNUMST = dr.Field<string>("AccountNumber");
