@@ -17,6 +17,7 @@ namespace Intuit.Ipp.OAuth2PlatformClient
         public long RefreshTokenExpiresIn { get; internal set; }
         public bool IsError { get { return Exception != null; } }
         public System.Exception Exception { get; internal set; }
+        public string Error { get { return Exception?.Message; } }
     }
 
     public class OAuth2Client

@@ -191,6 +191,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                         Intuit.Ipp.Data.CreditMemo newCreditMemo = new Intuit.Ipp.Data.CreditMemo();
                         newCreditMemo.DocNumber = dbo.Field<string>("RefNumber");
                         newCreditMemo.TxnDate = dbo.Field<DateTime>("InvoiceDate");
+                        newCreditMemo.TxnDateSpecified = true;
                         newCreditMemo.CustomerRef = new ReferenceType() { name = customer.DisplayName, Value = customer.Id };
 
                         if (dbo.Field<bool>("UseAddress"))
@@ -251,6 +252,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                         // running line number.
                         newCreditMemo.Line = new Intuit.Ipp.Data.Line[export.Data.Tables[1].Rows.Count]; ;
                         int lineNum = 0;
+                        bool itemFailed = false;
                         foreach (DataRow row in export.Data.Tables[1].Rows)
                         {
 
@@ -271,6 +273,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                                 // Items created here are always service items, so no inventory
                                 // quantities are tracked for them.
                                 newItem.Type = ItemTypeEnum.Service;
+                                newItem.TypeSpecified = true;
                                 //look up income account
                                 QueryService<Intuit.Ipp.Data.Account> qq3 = new QueryService<Intuit.Ipp.Data.Account>(qboServiceContext);
                                 // A new item's income account is the account named "Sales of
@@ -291,7 +294,8 @@ namespace Cytatra.VendSys.Integration.Integrators
                                 catch (Exception ex)
                                 {
                                     intResult.ReturnValues.Add(new ReturnValue(id, false, "Error adding item '" + itemName + "' (" + GetQuickBooksErrorMessage(ex) + ")", (string)inHeader["Source"], (string)inHeader["Destination"], (string)inHeader["TransferType"]));
-                                    continue;
+                                    itemFailed = true;
+                                    break;
                                 }
                             }
 
@@ -309,7 +313,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                             newDetail.ItemRef = new ReferenceType() { name = item.Name, Value = item.Id };
                             // Unit price is amount over quantity, for example 12.00 over 4 gives
                             // 3.00.
-                            newDetail.AnyIntuitObject = amount / qty;
+                            newDetail.AnyIntuitObject = qty != 0 ? amount / qty : (decimal)0;
                             newDetail.ItemElementName = ItemChoiceType.UnitPrice;
                             newDetail.Qty = qty != null ? (decimal)qty : 0;
                             newDetail.QtySpecified = qty.HasValue;
@@ -322,6 +326,7 @@ namespace Cytatra.VendSys.Integration.Integrators
 
                         }
                         //end add line items
+                        if (itemFailed) continue;
 
 
                         dataService.Add(newCreditMemo);
@@ -443,6 +448,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                         // and each filled line goes to the slot of its running line number.
                         newInvoice.Line = new Intuit.Ipp.Data.Line[export.Data.Tables[1].Rows.Count];
                         int lineNum = 0;
+                        bool itemFailed = false;
                         // Every transaction uses the same line table, the second table of the
                         // export data, not lines filtered by transaction.
                         foreach (System.Data.DataRow row in export.Data.Tables[1].Rows)
@@ -499,7 +505,9 @@ namespace Cytatra.VendSys.Integration.Integrators
                                 catch (Exception ex)
                                 {
                                     intResult.ReturnValues.Add(new ReturnValue(id, false, "Error adding item '" + itemName + "' (" + GetQuickBooksErrorMessage(ex) + ")", (string)inHeader["Source"], (string)inHeader["Destination"], (string)inHeader["TransferType"]));
-                                    continue;
+                                    intResult.Succeeded = false;
+                                    itemFailed = true;
+                                    break;
                                 }
                             }
 
@@ -535,6 +543,7 @@ namespace Cytatra.VendSys.Integration.Integrators
 
                         }
                         //end add line items
+                        if (itemFailed) continue;
 
 
                         dataService.Add(newInvoice);
@@ -680,6 +689,10 @@ namespace Cytatra.VendSys.Integration.Integrators
         public async Task<OAuthAccessResult> FinishOAuth(string code, string realmId)
         {
             var tokenResponse = await GetOAuth2Client().GetBearerTokenAsync(code);
+            if (tokenResponse.IsError)
+            {
+                throw new ApplicationException(tokenResponse.Error);
+            }
             var accessToken = tokenResponse.AccessToken;
             var accessTokenExpiresAt = DateTime.Now.AddSeconds(tokenResponse.AccessTokenExpiresIn);
             var refreshToken = tokenResponse.RefreshToken;
