@@ -184,6 +184,23 @@ namespace Integration.Tests
         }
 
         [Fact]
+        public void SageSavesNoInvoiceWhenALineItemIsMissing()
+        {
+            var company = new SageHost.CompanyData("SAGE01", "Bellwether Vending", @"C:\Sage\Bellwether");
+            company.Customers.Add(new Customer { ID = "ACME", Name = "Acme Vending" });
+            company.InventoryItems.Add(new StockItem { ID = "COLA12", SalesAccountReference = new Account { ID = "40000" }.Key });
+            SageHost.Companies.Clear();
+            SageHost.Companies.Add(company);
+            new SageIntegrator().CloseSession(); // the open company is shared; open this one
+
+            var result = Export<SageIntegrator>(SalesTransfer());
+            new SageIntegrator().CloseSession();
+
+            Assert.False(result.Succeeded);
+            Assert.Empty(company.Saved);
+        }
+
+        [Fact]
         public void SageX3ReceivesTheInvoiceFileOverSftp()
         {
             using (var sftp = new LocalSftpServer())

@@ -496,7 +496,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                     if ((ExportStatus)transactionRow["ExportStatusId"] != ExportStatus.Exported)
                     {
                         // Find customer
-                        string customerNumber = transactionRow.Field<string>("AccountNumber").Replace("'", @"\'");
+                        string customerNumber = transactionRow.Field<string>("AccountNumber");
                         // The account number is matched on Name first and on ID only if no name
                         // matches, so a customer whose name equals another customer's ID wins over
                         // that ID.
@@ -598,9 +598,9 @@ namespace Cytatra.VendSys.Integration.Integrators
                                     result.Succeeded = false;
                                     result.ReturnValues.Add(new ReturnValue(id, false, "Item '" + inventoryItemId + "' not found (or item is not Stock or Non-Stock item), please create this item in Sage and try again", (string)row["Source"], (string)row["Destination"], (string)row["TransferType"]));
 
-                                    // Skipping a bad item only drops that line; the memo is still
-                                    // saved below with the remaining lines, while the result is
-                                    // marked failed for this transaction.
+                                    // Skipping a bad item drops that line, and the memo is then
+                                    // not saved below; the result is marked failed for this
+                                    // transaction.
                                     continue;
                                 }
                                 else
@@ -631,9 +631,11 @@ namespace Cytatra.VendSys.Integration.Integrators
                                 }
                             }
 
-                            // The memo is saved even when some or all lines were skipped, as
-                            // lineCount is never checked.
-                            creditMemo.Save();
+                            // The memo is saved only when no line was skipped.
+                            if (lineCount == export.Data.Tables[1].Rows.Count)
+                            {
+                                creditMemo.Save();
+                            }
                         }
                     }
                 }
@@ -684,7 +686,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                     if ((ExportStatus)transactionRow["ExportStatusId"] != ExportStatus.Exported)
                     {
                         // Find customer
-                        string customerNumber = transactionRow.Field<string>("AccountNumber").Replace("'", @"\'");
+                        string customerNumber = transactionRow.Field<string>("AccountNumber");
                         // Name is tried before ID; if one customer's name equals another's ID, the
                         // name match is taken.
                         Customer customer = customers.FirstOrDefault(c => c.Name == customerNumber);
@@ -783,9 +785,9 @@ namespace Cytatra.VendSys.Integration.Integrators
                                     result.Succeeded = false;
                                     result.ReturnValues.Add(new ReturnValue(id, false, "Item '" + inventoryItemId + "' not found (or item is not Stock or Non-Stock item), please create this item in Sage and try again", (string)row["Source"], (string)row["Destination"], (string)row["TransferType"]));
 
-                                    // A bad item drops just this line; validInvoice is never
-                                    // cleared here, so the invoice is still saved without it and
-                                    // the failure is only reported.
+                                    // A bad item drops this line and clears validInvoice, so the
+                                    // invoice is not saved and the failure is reported.
+                                    validInvoice = false;
                                     continue;
                                 }
                                 else
