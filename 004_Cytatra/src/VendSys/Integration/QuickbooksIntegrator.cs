@@ -223,6 +223,7 @@ namespace Cytatra.VendSys.Integration
                     }
                     else
                     {
+                        integrationResult.Succeeded = false;
                         returnValues.Add(new ReturnValue(
                             currentRecordId,
                             false,
@@ -419,7 +420,15 @@ namespace Cytatra.VendSys.Integration
             QBSessionManager sessionManager = new QBSessionManager();
             QuickbooksSetupModel model = this.GetSettings();
             sessionManager.OpenConnection2(model.AppID, model.AppName, (ENConnectionType)Enum.Parse(typeof(ENConnectionType), model.ENConnectionType));
-            sessionManager.BeginSession(model.QbFile, (ENOpenMode)Enum.Parse(typeof(ENOpenMode), model.ENOpenMode));
+            try
+            {
+                sessionManager.BeginSession(model.QbFile, (ENOpenMode)Enum.Parse(typeof(ENOpenMode), model.ENOpenMode));
+            }
+            catch
+            {
+                sessionManager.CloseConnection();
+                throw;
+            }
 
             return sessionManager;
         }
