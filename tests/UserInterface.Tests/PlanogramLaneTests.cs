@@ -73,7 +73,7 @@ namespace UserInterface.Tests
                     Grid(screen, "grid").ActiveRow = Grid(screen, "grid").Rows[0];
                     LaneOneTakesFromTheSearch(planogram, "chips");
                     Click(screen, "btnSave");
-                    Assert.Equal("2 Potato chips 1.0", saved["ProductId"] + " " + saved["Product"] + " " + saved["Price"]);
+                    Assert.Equal("2 Potato chips 1.00", saved["ProductId"] + " " + saved["Product"] + " " + saved["Price"]);
                 });
             }
             finally

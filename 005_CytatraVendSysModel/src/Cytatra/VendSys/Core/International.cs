@@ -183,9 +183,9 @@ namespace Cytatra.VendSys.Core
                 provider.CurrencyDecimalDigits = decimalDigits;
                 provider.NumberDecimalDigits = decimalDigits;
 
-                // The parameterless-format ToString uses the "G" format, so the digit counts set
-                // above may not limit the output. For example, 1.5m still formats as "1.5".
-                return value.Value.ToString(provider);
+                // The "F" format applies the digit count set above, without group separators.
+                // For example, 1.5m formats as "1.50" with two decimal places.
+                return value.Value.ToString("F", provider);
             }
 
             return string.Empty;
@@ -213,9 +213,9 @@ namespace Cytatra.VendSys.Core
         /// <returns>DateTime formatted in US culture</returns>
         public static string FormatUSDateTime(DateTime dateTime)
         {
-            // Unlike FormatUSDecimalNullable, this culture keeps any user overrides, because
-            // useUserOverride is left at its default.
-            CultureInfo culture = new CultureInfo(US_CULTURE);
+            // Like FormatUSDecimalNullable, this culture ignores any user overrides, because
+            // useUserOverride is false.
+            CultureInfo culture = new CultureInfo(US_CULTURE, false);
             return dateTime.ToString(culture);
         }
 
