@@ -45,7 +45,9 @@ namespace Cytatra.VendSys.Model {
         /// Only the fill changes. Pen keeps the colour given at construction.
         /// </summary>
         public void SetColor(Color markerColor) {
+            Brush oldBrush = Brush;
             Brush = new SolidBrush(markerColor);
+            if (oldBrush != null) oldBrush.Dispose();
         }
 
         public override void OnRender(Graphics g) {
