@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Security;
 using System.Text;
@@ -152,9 +153,9 @@ namespace Cytatra.VendSys.Model.Inventory
                     xml.AppendFormat("<pp>{0}</pp>", detail.ProductPackageId);
                     xml.AppendFormat("<oqty>{0}</oqty>", detail.OrderQty);
                     xml.AppendFormat("<qty>{0}</qty>", detail.Qty);
-                    // Decimals are formatted with the current culture, so the decimal separator
-                    // depends on the thread culture.
-                    xml.AppendFormat("<extCost>{0}</extCost>", detail.ExtendedCost);
+                    // Decimals are formatted with the invariant culture, so the decimal separator
+                    // does not depend on the thread culture.
+                    xml.AppendFormat(CultureInfo.InvariantCulture, "<extCost>{0}</extCost>", detail.ExtendedCost);
                     xml.AppendFormat("<eachQty>{0}</eachQty>", detail.EachQty);
                     // Free text is escaped so characters like & and < cannot break the XML. The
                     // numeric fields need no escaping.
@@ -171,13 +172,13 @@ namespace Cytatra.VendSys.Model.Inventory
                     // Temperature elements are left out entirely when null, instead of being
                     // written empty.
                     if (detail.ProductTemp != null)
-                        xml.AppendFormat("<productTemp>{0}</productTemp>", detail.ProductTemp);
+                        xml.AppendFormat(CultureInfo.InvariantCulture, "<productTemp>{0}</productTemp>", detail.ProductTemp);
 
                     if (detail.ProductReceivedTemp != null)
-                        xml.AppendFormat("<productReceivedTemp>{0}</productReceivedTemp>", detail.ProductReceivedTemp);
+                        xml.AppendFormat(CultureInfo.InvariantCulture, "<productReceivedTemp>{0}</productReceivedTemp>", detail.ProductReceivedTemp);
 
                     if (detail.ProductInterimTemp != null)
-                        xml.AppendFormat("<productInterimTemp>{0}</productInterimTemp>", detail.ProductInterimTemp);
+                        xml.AppendFormat(CultureInfo.InvariantCulture, "<productInterimTemp>{0}</productInterimTemp>", detail.ProductInterimTemp);
 
                     xml.AppendFormat("<noDiscount>{0}</noDiscount>", detail.NotDiscountable);
                     xml.Append("</itd>");
@@ -235,7 +236,7 @@ namespace Cytatra.VendSys.Model.Inventory
                 // PercentRate is written as an empty element.
                 foreach (InvGLCodeModel gl in this.GLCodes.Where(gl => gl.Value != null))
                 {
-                    xml.AppendFormat("<gl><InvGLCodeId>{0}</InvGLCodeId><Value>{1}</Value><PercentRate>{2}</PercentRate></gl>",
+                    xml.AppendFormat(CultureInfo.InvariantCulture, "<gl><InvGLCodeId>{0}</InvGLCodeId><Value>{1}</Value><PercentRate>{2}</PercentRate></gl>",
                         gl.Id, gl.Value, gl.PercentRate);
                 }
             }
