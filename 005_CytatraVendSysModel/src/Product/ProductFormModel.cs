@@ -76,7 +76,7 @@ namespace Cytatra.VendSys.Model.Product
                     xml.AppendFormat("<b><productId>{0}</productId><productPackageId>{1}</productPackageId><barcode>{2}</barcode><isDeleted>{3}</isDeleted></b>",
                         row.ProductId,
                         row.ProductPackageId,
-                        row.Barcode,
+                        System.Security.SecurityElement.Escape(row.Barcode),
                         row.IsDeleted);
                 }
             }
@@ -90,8 +90,8 @@ namespace Cytatra.VendSys.Model.Product
         /// <summary>
         /// Active and IsPreferred are bool and are formatted with default ToString, so they come
         /// out as "True"/"False", not "1"/"0" as in the package XML. Null UnitPrice or rebate
-        /// values become empty elements. No format provider is given, so decimals follow the
-        /// current culture, e.g. 1.25 becomes "1,25" under a comma-decimal culture.
+        /// values become empty elements. Decimals use the invariant culture, so 1.25 stays "1.25"
+        /// under a comma-decimal culture.
         /// </summary>
         public string GetSupplierProductsXml()
         {
@@ -101,10 +101,10 @@ namespace Cytatra.VendSys.Model.Product
             {
                 foreach (ProductSuppliersModel row in this.Suppliers)
                 {
-                    xml.AppendFormat("<sp><warehouseId>{0}</warehouseId><supplierId>{1}</supplierId><supplierProductCode>{2}</supplierProductCode><productPackageId>{3}</productPackageId><price>{4}</price><active>{5}</active><isPreferred>{6}</isPreferred><safetyDays>{7}</safetyDays><supplierRebatePercent>{8}</supplierRebatePercent><supplierRebateAmount>{9}</supplierRebateAmount></sp>",
+                    xml.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "<sp><warehouseId>{0}</warehouseId><supplierId>{1}</supplierId><supplierProductCode>{2}</supplierProductCode><productPackageId>{3}</productPackageId><price>{4}</price><active>{5}</active><isPreferred>{6}</isPreferred><safetyDays>{7}</safetyDays><supplierRebatePercent>{8}</supplierRebatePercent><supplierRebateAmount>{9}</supplierRebateAmount></sp>",
                         row.WarehouseId,
                         row.SupplierId,
-                        row.SupplierProductCode,
+                        System.Security.SecurityElement.Escape(row.SupplierProductCode),
                         row.ProductPackageId,
                         row.UnitPrice,
                         row.Active,
@@ -134,7 +134,7 @@ namespace Cytatra.VendSys.Model.Product
             {
                 foreach (ProductWarehousesModel row in this.Warehouses)
                 {
-                    xml.AppendFormat("<wp><warehouseId>{0}</warehouseId><defaultPrice>{1}</defaultPrice><cost>{2}</cost><active>{3}</active><canBePurchased>{4}</canBePurchased><canBeRequisitioned>{5}</canBeRequisitioned><availableForOCS>{6}</availableForOCS><productPackageId>{7}</productPackageId><warehouseSectionId>{8}</warehouseSectionId><location>{9}</location><dateAdded>{10}</dateAdded><par>{11}</par></wp>",
+                    xml.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "<wp><warehouseId>{0}</warehouseId><defaultPrice>{1}</defaultPrice><cost>{2}</cost><active>{3}</active><canBePurchased>{4}</canBePurchased><canBeRequisitioned>{5}</canBeRequisitioned><availableForOCS>{6}</availableForOCS><productPackageId>{7}</productPackageId><warehouseSectionId>{8}</warehouseSectionId><location>{9}</location><dateAdded>{10}</dateAdded><par>{11}</par></wp>",
                         row.WarehouseId,
                         row.DefaultPrice,
                         row.Cost,
@@ -144,7 +144,7 @@ namespace Cytatra.VendSys.Model.Product
                         row.AvailableForOCS,
                         row.ProductPackageId,
                         row.WarehouseSectionId,
-                        row.Location,
+                        System.Security.SecurityElement.Escape(row.Location),
                        Cytatra.VendSys.Core.International.FormatUSDateTime(row.DateAdded),
                        row.Par);
                 }
@@ -167,7 +167,7 @@ namespace Cytatra.VendSys.Model.Product
             {
                 foreach (ProductCommissaryIngredientModel row in this.CommissaryIngredients.Where(ci => ci.IngredientProductId.HasValue))
                 {
-                    xml.AppendFormat("<ip><productId>{0}</productId><qty>{1}</qty><wastePercent>{2}</wastePercent><active>{3}</active></ip>",
+                    xml.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "<ip><productId>{0}</productId><qty>{1}</qty><wastePercent>{2}</wastePercent><active>{3}</active></ip>",
                         row.IngredientProductId,
                         row.QtyRequired,
                         row.WastePercent,
