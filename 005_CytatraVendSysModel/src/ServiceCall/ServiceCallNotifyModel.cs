@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Net;
 using System.Text;
 
 namespace Cytatra.VendSys.Model.ServiceCall
@@ -32,8 +33,8 @@ namespace Cytatra.VendSys.Model.ServiceCall
         public string HtmlSubject { get; set; }
 
         /// <summary>
-        /// Rebuilt on every read from the current field values; nothing here HTML-encodes the
-        /// values.
+        /// Rebuilt on every read from the current field values; only the call reason, cause and
+        /// correction are HTML-encoded.
         /// </summary>
         public string HtmlMessage
         {
@@ -45,7 +46,7 @@ namespace Cytatra.VendSys.Model.ServiceCall
                 // The assignment line is left out only when UserAssignedTo is null; an empty
                 // string still prints it.
                 if (UserAssignedTo != null) sb.AppendFormat("Call is currently assigned to {0}<br/>", UserAssignedTo);
-                sb.AppendFormat("Reported reason was {0}<br/>", CallReason);
+                sb.AppendFormat("Reported reason was {0}<br/>", WebUtility.HtmlEncode(CallReason));
                 // An account call shows account and location, otherwise the warehouse is shown;
                 // Location appears only when AccountName is set.
                 if (AccountName != null)
@@ -57,8 +58,8 @@ namespace Cytatra.VendSys.Model.ServiceCall
                 if (AssetNumber != null) sb.AppendFormat("Machine #: {0}<br/>", AssetNumber);
                 // Cause and Correction are skipped when empty as well as when null, unlike the
                 // null-only checks above.
-                if (!string.IsNullOrEmpty(Cause)) sb.AppendFormat("Cause identified as {0}<br/>", Cause);
-                if (!string.IsNullOrEmpty(Correction)) sb.AppendFormat("Correction {0} applied<br/>", Correction);
+                if (!string.IsNullOrEmpty(Cause)) sb.AppendFormat("Cause identified as {0}<br/>", WebUtility.HtmlEncode(Cause));
+                if (!string.IsNullOrEmpty(Correction)) sb.AppendFormat("Correction {0} applied<br/>", WebUtility.HtmlEncode(Correction));
                 return sb.ToString();
             }
         }
