@@ -41,7 +41,7 @@ namespace Cytatra.VendSys.Model.TheMarket
             foreach (var a in Assets)
             {
                 // Values are inserted as they are, without XML escaping.
-                outputXml.AppendFormat(string.Format(
+                outputXml.Append(string.Format(
                     "<asset><id>{0}</id><active>{1}</active><kioskId>{2}</kioskId><isCashKiosk>{3}</isCashKiosk></asset>",
                         a.AssetId,
                         a.Active,
