@@ -82,9 +82,9 @@ namespace Cytatra.VendSys.Reports
             this.AssetNumber = dr.Field<string>("AssetNumber");
             this.Model = dr.Field<string>("Model");
             this.Location = dr.Field<string>("Location");
-            // Read as non-nullable, so a DBNull TotalSales throws InvalidCastException even though
-            // the property is nullable; the other amounts accept DBNull as null.
-            this.TotalSales = dr.Field<decimal>("TotalSales");
+            // Read as nullable, so a DBNull TotalSales becomes null; the other amounts likewise
+            // accept DBNull as null.
+            this.TotalSales = dr.Field<decimal?>("TotalSales");
             this.SubsidyValue = dr.Field<decimal?>("SubsidyValue");
             this.NetSales = dr.Field<decimal?>("NetSales");
             this.SalesCost = dr.Field<decimal?>("SalesCost");

@@ -84,6 +84,34 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>A machine with no sales in the period (its TotalSales empty) goes into the review's print with no total.</summary>
+        [Fact]
+        public void AccountReviewPrintsAMachineWithNoSales()
+        {
+            var data = new System.Data.DataSet();
+            var routes = data.Tables.Add();
+            var accounts = data.Tables.Add();
+            var machines = data.Tables.Add();
+            routes.Columns.Add("Route");
+            accounts.Columns.Add("AccountNumber");
+            accounts.Columns.Add("AccountName");
+            foreach (var column in "AssetNumber Model Location".Split(' ')) machines.Columns.Add(column);
+            foreach (var column in "TotalSales SubsidyValue NetSales SalesCost CashVariance Commission WasteCost ShrinkCost Refunds AssetVisitCost NetContribution ContributionPercent Rental".Split(' '))
+                machines.Columns.Add(column, typeof(decimal));
+            data.Relations.Add("FK_RouteGroup_AccountGroup", routes.Columns.Add("RouteId", typeof(int)), accounts.Columns.Add("RouteId", typeof(int)));
+            data.Relations.Add("FK_AccountMachine", accounts.Columns.Add("AccountId", typeof(int)), machines.Columns.Add("AccountId", typeof(int)));
+            routes.Rows.Add("Route 101", 1);
+            accounts.Rows.Add("A100", "Acme Offices", 1, 1);
+            var machine = machines.NewRow();
+            machine["AssetNumber"] = "1001";
+            machine["AccountId"] = 1;
+            machines.Rows.Add(machine);
+
+            var line = new AccountReviewReport(data, true).LineItems.Single();
+            Assert.Equal("1001", line.AssetNumber);
+            Assert.Null(line.TotalSales);
+        }
+
         /// <summary>The reconciliations by product list the stand-in's product categories, and print them (by product where the
         /// screen prints by product).</summary>
         [Theory]
