@@ -92,6 +92,8 @@ namespace Cytatra.VendSys.Reports
             {
                 cmbWarehouse.Enabled = false;
                 cmbAccount.Enabled = false;
+
+                this.CheckValidCriteria();
             }
         }
 
@@ -224,7 +226,7 @@ namespace Cytatra.VendSys.Reports
             report.Route = cmbRoute.Text;
             report.FromDate = dtpDateRange.FromDateReportString;
             report.ToDate = dtpDateRange.ToDateReportString;
-            report.GroupByRoute = chkGroupByRoute.Checked ? "Yes" : "No";
+            report.GroupByRoute = this.groupByRoute ? "Yes" : "No";
             report.Type = "All";
             report.RouteSupervisor = cmbRouteSupervisor.FullName;
 
