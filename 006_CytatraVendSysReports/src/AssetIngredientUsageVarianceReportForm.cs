@@ -130,9 +130,8 @@ namespace Cytatra.VendSys.Reports
         {
             if (cmbAsset.DataSource == null)
             {
-                // Asset list loads lazily on first drop-down, filtered by the current route and
-                // account; once DataSource is set it is never reloaded here, so later route or
-                // account changes leave the earlier asset list in place.
+                // Asset list loads lazily on drop-down, filtered by the current route and
+                // account; route or account changes clear DataSource so the list is reloaded.
                 cmbAsset.LoadFromRouteAccount(cmbRoute.RouteId, false, false, true, cmbAccount.AccountId, false, null);
                 cmbAsset.Enabled = true;
             }
@@ -180,12 +179,18 @@ namespace Cytatra.VendSys.Reports
 
         private void cmbRoute_ValueChanged(object sender, EventArgs e)
         {
+            cmbAsset.Value = null;
+            cmbAsset.DataSource = null;
+
             // Check the selections are valid
             CheckCriteriaValid();
         }
 
         private void cmbAccount_ValueChanged(object sender, EventArgs e)
         {
+            cmbAsset.Value = null;
+            cmbAsset.DataSource = null;
+
             // Check the selections are valid
             CheckCriteriaValid();
         }
