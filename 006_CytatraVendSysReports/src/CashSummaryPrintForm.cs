@@ -64,7 +64,7 @@ namespace Cytatra.VendSys.Reports
 
 		protected override string GetReportDataSourceName()
 		{
-			return "CashSummaryReportLineItem";
+			return "Cytatra_VendSys_Reports_CashSummaryReportLineItem";
 		}
 
 		protected override string GetReportPath()
