@@ -78,6 +78,11 @@ namespace Cytatra.VendSys.Reports
                 // Selecting a region reloads warehouses, which raises the warehouse change event
                 // and cascades down to routes and machines.
                 LoadWarehouses(cmbRegion.RegionId);
+                // An account list already loaded is reloaded for the new region.
+                if (cmbAccount.DataSource != null)
+                {
+                    LoadAccounts(cmbRegion.RegionId);
+                }
             }
             else
             {
@@ -199,7 +204,6 @@ namespace Cytatra.VendSys.Reports
                 new ReportParameter("To", this.dateRange.ToDateReportString),
                 new ReportParameter("IncludeVending", chkIncludeVending.Checked.ToString()),
                 new ReportParameter("IncludeMarkets", chkIncludeMarkets.Checked.ToString()),
-                new ReportParameter("IncludeBillChangers", chkIncludeBillChangers.Checked.ToString()),
                 new ReportParameter("IncludeBillChangers", chkIncludeBillChangers.Checked.ToString()),
                 new ReportParameter("AssetId", cmbMachine.Text),
                 new ReportParameter("SupervisorId", cmbRouteSupervisor.Text),
@@ -337,7 +341,7 @@ namespace Cytatra.VendSys.Reports
         private void CheckAndLoadAccounts()
         {
             // Accounts are loaded only on first need, either when opened or when criteria carry an
-            // account, and later region changes do not reload them.
+            // account; a region change reloads a list already loaded.
             if (cmbAccount.DataSource == null)
             {
                 LoadAccounts(cmbRegion.RegionId);
