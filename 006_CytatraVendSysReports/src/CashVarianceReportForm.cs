@@ -62,8 +62,8 @@ namespace Cytatra.VendSys.Reports
 
         private void CheckInclCriteriaValid()
         {
-            // A warehouse plus at least one machine type must be chosen before the report can run.
-            SetCriteriaValid((cmbWarehouse.Value != null) && (chkIncludeMarkets.Checked || chkIncludeVending.Checked || chkIncludeBillChangers.Checked));
+            // The machine types are checked together with region, warehouse and route.
+            CheckCriteriaValid();
         }
 
         protected override object GetReportData()
@@ -80,7 +80,7 @@ namespace Cytatra.VendSys.Reports
 
         protected override void ReportLoaded()
         {
-            printButton.Enabled = true;
+            printButton.Enabled = reportData != null;
         }
 
         protected override void ReportGridInitializeLayout(object sender, InitializeLayoutEventArgs e)
@@ -296,9 +296,9 @@ namespace Cytatra.VendSys.Reports
 
         private void CheckCriteriaValid()
         {
-            // Region, warehouse and route must all have a value before the criteria count as
-            // valid.
-            SetCriteriaValid((cmbRegion.Value != null) && (cmbWarehouse.Value != null) && (cmbRoute.Value != null));
+            // Region, warehouse and route must all have a value, and at least one machine type
+            // must be chosen, before the criteria count as valid.
+            SetCriteriaValid((cmbRegion.Value != null) && (cmbWarehouse.Value != null) && (cmbRoute.Value != null) && (chkIncludeMarkets.Checked || chkIncludeVending.Checked || chkIncludeBillChangers.Checked));
         }
 
         private void cmbRegion_ValueChanged(object sender, EventArgs e)
@@ -857,18 +857,21 @@ namespace Cytatra.VendSys.Reports
             resources.ApplyResources(chkIncludeVending, "chkIncludeVending");
             chkIncludeVending.Name = "chkIncludeVending";
             chkIncludeVending.UseVisualStyleBackColor = true;
+            chkIncludeVending.CheckedChanged += chkIncludeVending_CheckedChanged;
             // 
             // chkIncludeMarkets
             // 
             resources.ApplyResources(chkIncludeMarkets, "chkIncludeMarkets");
             chkIncludeMarkets.Name = "chkIncludeMarkets";
             chkIncludeMarkets.UseVisualStyleBackColor = true;
+            chkIncludeMarkets.CheckedChanged += chkIncludeMarkets_CheckedChanged;
             // 
             // chkIncludeBillChangers
             // 
             resources.ApplyResources(chkIncludeBillChangers, "chkIncludeBillChangers");
             chkIncludeBillChangers.Name = "chkIncludeBillChangers";
             chkIncludeBillChangers.UseVisualStyleBackColor = true;
+            chkIncludeBillChangers.CheckedChanged += chkBillChangers_CheckedChanged;
             // 
             // nudMaximumVariance
             // 
