@@ -104,6 +104,8 @@ namespace Cytatra.VendSys.Reports {
                 /// Disable Warehouse and accounts 
                 cmbWarehouse.Enabled = false;
                 cmbAccount.Enabled = false;
+
+                CheckValidCriteria();
             }
         }
 
