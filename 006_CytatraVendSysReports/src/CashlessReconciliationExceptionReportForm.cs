@@ -450,6 +450,7 @@ namespace Cytatra.VendSys.Reports
 			this.cmbAsset.Name = "cmbAsset";
 			this.cmbAsset.Size = new System.Drawing.Size(180, 22);
 			this.cmbAsset.TabIndex = 44;
+			this.cmbAsset.BeforeDropDown += new System.ComponentModel.CancelEventHandler(this.cmbAsset_BeforeDropDown);
 			appearance1214.TextHAlignAsString = "Right";
 			appearance1214.TextVAlignAsString = "Middle";
 			this.lblMachine.Appearance = appearance1214;
