@@ -535,7 +535,7 @@ namespace Cytatra.VendSys.Reports
 			// 
 			// cmbProductGroupBy
 			// 
-			this.cmbProductGroupBy.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+			this.cmbProductGroupBy.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
 			valueListItem4.DataValue = 1;
 			resources.ApplyResources(valueListItem4, "valueListItem4");
 			valueListItem4.ForceApplyResources = "";
@@ -555,7 +555,7 @@ namespace Cytatra.VendSys.Reports
 			// 
 			// cmbAssetGroupBy
 			// 
-			this.cmbAssetGroupBy.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+			this.cmbAssetGroupBy.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
 			valueListItem3.DataValue = 1;
 			resources.ApplyResources(valueListItem3, "valueListItem3");
 			valueListItem3.ForceApplyResources = "";
