@@ -93,7 +93,13 @@ namespace Cytatra.VendSys.Reports
             Graphics graphicsHandle = Graphics.FromHwnd(Handle);
             graphicsHandle.PageUnit = GraphicsUnit.Pixel;
 
+            Control[] previousControls = new Control[tableLayoutParameters.Controls.Count];
+            tableLayoutParameters.Controls.CopyTo(previousControls, 0);
             tableLayoutParameters.Controls.Clear();
+            foreach (Control previousControl in previousControls)
+            {
+                previousControl.Dispose();
+            }
             tableLayoutParameters.RowCount = reportParameterRows.Length;
             // Each row is 25 pixels plus a 10-pixel gap, so 4 parameters give a 110-pixel panel.
             // With no parameters the panel is 10 pixels.
@@ -138,6 +144,8 @@ namespace Cytatra.VendSys.Reports
                     ErrorHandler.Display(ex);
                 }
             }
+
+            graphicsHandle.Dispose();
 
             ColumnStyle columnStyle = tableLayoutParameters.ColumnStyles[0];
             // The label column is sized to the widest measured description plus padding. For
