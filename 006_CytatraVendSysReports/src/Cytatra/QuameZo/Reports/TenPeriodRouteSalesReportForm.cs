@@ -30,6 +30,7 @@ namespace Cytatra.VendSys.Reports
 
 		private void cmbRegion_ValueChanged(object sender, EventArgs e)
 		{
+			cmbAccount.DataSource = null;
 			if(cmbRegion.SelectedItem != null)
 			{
 				//load warehouses
@@ -176,8 +177,8 @@ namespace Cytatra.VendSys.Reports
 
 		private void cmbAccount_BeforeDropDown(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-            // Accounts load only on the first drop-down, so later region changes leave the loaded
-            // list in place.
+            // Accounts load on the first drop-down after each region change, because a region
+            // change clears the loaded list.
             if (cmbAccount.DataSource == null)
                 LoadAccounts(cmbRegion.RegionId);
 		}
