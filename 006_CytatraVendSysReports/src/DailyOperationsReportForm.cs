@@ -121,7 +121,7 @@ namespace Cytatra.VendSys.Reports
                 photoCount = (int)this.reportGrid.ActiveRow.Cells["PhotoCount"].Value;
                 parentId = (int)this.reportGrid.ActiveRow.Cells["Id"].Value;
                 router = (string)this.reportGrid.ActiveRow.Cells["Route"].Value;
-                afterString = $"for Route {router} on {this.dtpServiceDate.Date:ddd MM/dd}";
+                afterString = $"for Route {router} on {this.date.Date:ddd MM/dd}";
             }
             else if ( // The Restock grid is active
                 this.reportGrid.ActiveRow != null
@@ -136,13 +136,13 @@ namespace Cytatra.VendSys.Reports
                 router = (string)this.reportGrid.ActiveRow.ParentRow.Cells["Route"].Value;
                 restockId = (int)this.reportGrid.ActiveRow.Cells["RestockId"].Value;
                 fileName = (string)this.reportGrid.ActiveRow.Cells["Asset #"].Value;
-                afterString = $"for asset {fileName} on {this.dtpServiceDate.Date:ddd MM/dd}";
+                afterString = $"for asset {fileName} on {this.date.Date:ddd MM/dd}";
             }
 
             // The viewer is only opened when there is at least one photo.
             if (photoCount > 0)
             {
-                var form = new ViewPhotosForm(parentId, this.dtpServiceDate.Date, restockId,
+                var form = new ViewPhotosForm(parentId, this.date.Date, restockId,
                     fileName, afterString)
                 {
                     MdiParent = this.MdiParent
@@ -716,11 +716,25 @@ namespace Cytatra.VendSys.Reports
                 // This relies on the dataset's table order, with OCS as the last table and service
                 // calls just before it. Removing them leaves the route and restock tables for a
                 // summary export.
-                source.Tables.RemoveAt(source.Tables.Count - 1); // OCS
-                source.Tables.RemoveAt(source.Tables.Count - 1); // Service Calls
+                RemoveLastTable(source); // OCS
+                RemoveLastTable(source); // Service Calls
             }
             MessageBox.Show("Removed child-parent relationship");
             return source;
+        }
+
+        private static void RemoveLastTable(DataSet source)
+        {
+            var table = source.Tables[source.Tables.Count - 1];
+            var relations = table.ParentRelations.Cast<DataRelation>()
+                .Concat(table.ChildRelations.Cast<DataRelation>()).ToList();
+            foreach (var relation in relations)
+            {
+                var constraint = relation.ChildKeyConstraint;
+                source.Relations.Remove(relation);
+                if (constraint != null) relation.ChildTable.Constraints.Remove(constraint);
+            }
+            source.Tables.Remove(table);
         }
 
         /// <summary>
