@@ -214,6 +214,7 @@ namespace Cytatra.VendSys.Reports
             var showStatus = queryType == QUERY_TYPE_MACHINES || queryType == QUERY_TYPE_MACHINE_DETAIL;
 
             cmbAssetStatus.Visible = showStatus;
+            lblStatus.Visible = showStatus;
         }
         #endregion
 
