@@ -70,6 +70,7 @@ namespace Cytatra.VendSys.Reports
                 // in place.
                 cmbWarehouse.Enabled = false;
                 cmbAccount.Enabled = false;
+                CheckValidCriteria();
             }
         }
 
