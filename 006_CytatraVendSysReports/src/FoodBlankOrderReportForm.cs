@@ -52,6 +52,7 @@ namespace Cytatra.VendSys.Reports
                 this.cmbRoute.LoadFromWarehouse(this.cmbWarehouse.WarehouseId, false, true);
                 this.cmbMenu.Load(false, false, null, null, false);
             }
+            this.cmbMenu_ValueChanged(sender, e);
         }
 
         void cmbMenu_ValueChanged(object sender, EventArgs e)
