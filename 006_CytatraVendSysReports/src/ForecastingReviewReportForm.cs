@@ -188,9 +188,9 @@ namespace Cytatra.VendSys.Reports
         {
             base.ReportGridInitializeRow(sender, e);
 
-            if (e.Row.IsDataRow && e.Row.Cells.Contains("OOC%"))
+            if (e.Row.IsDataRow && e.Row.Cells.Exists("OutOfStockPercent"))
             {
-                if ((decimal)e.Row.Cells["OOS"].Value > 0.1M)
+                if ((decimal)e.Row.Cells["OutOfStockPercent"].Value > 0.1M)
                     e.Row.Appearance.ForeColor = System.Drawing.Color.Red;
             }
         }
