@@ -9,13 +9,21 @@ namespace Cytatra.VendSys.Reports
         public InTransitReportForm() 
         {
             InitializeComponent();
+            cmbSourceWarehouse.ValueChanged += cmbWarehouse_ValueChanged;
+            cmbDestinationWarehouse.ValueChanged += cmbWarehouse_ValueChanged;
         }
 
         private void InTransitReportForm_Load(object sender, System.EventArgs e)
         {
             LoadWarehouses();
-            // The criteria count as valid straight after loading, before any warehouse is picked.
-            SetCriteriaValid(true);
+            // The criteria are not valid straight after loading, before any warehouse is picked.
+            SetCriteriaValid(false);
+        }
+
+        private void cmbWarehouse_ValueChanged(object sender, System.EventArgs e)
+        {
+            // Both warehouses must be picked before the report can run.
+            SetCriteriaValid(cmbSourceWarehouse.SelectedItem != null && cmbDestinationWarehouse.SelectedItem != null);
         }
 
         private void LoadWarehouses()

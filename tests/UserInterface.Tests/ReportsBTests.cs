@@ -125,6 +125,18 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>The in-transit report can be run only once both its warehouses are picked.</summary>
+        [Fact]
+        public void InTransitRunsOnceBothWarehousesArePicked() => FromMenu("mniWarehouseProductInTransitReport", screen =>
+        {
+            var load = (ToolStripItem)typeof(BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+            Assert.False(load.Enabled);
+            Set(screen, "cmbSourceWarehouse", 1);
+            Assert.False(load.Enabled);
+            Set(screen, "cmbDestinationWarehouse", 2);
+            Assert.True(load.Enabled);
+        });
+
         /// <summary>A report that relates its tables after binding them opens its first row to the related rows, in the band its layout
         /// formats (the relation's key column hidden).</summary>
         [Theory]
