@@ -30,6 +30,12 @@ namespace Cytatra.VendSys.Reports
             // LoadOnDemand is off in the designer, so the warehouse list is filled here when the
             // form loads.
             ClientProxy.Instance.PerformOperation(new MethodInvoker(() => this.cmbWarehouse.Load()), this.Cursor, "Error loading warehouses");
+
+            if (this.warehouseId != 0)
+            {
+                this.cmbWarehouse.IntValue = this.warehouseId;
+                CheckCriteriaValid();
+            }
         }
 
         private void CheckCriteriaValid()
