@@ -222,8 +222,8 @@ namespace Cytatra.VendSys.Reports
 
         private void cmbWarehouseSection_ValueChanged(object sender, EventArgs e)
         {
-            // A section change checks the section, period and route selections rather than the
-            // warehouse.
+            // A section change checks the warehouse, period and route selections; the section
+            // is optional.
             CheckCriteria();
         }
 
@@ -243,7 +243,7 @@ namespace Cytatra.VendSys.Reports
         private void CheckCriteria()
         {
             SetCriteriaValid(
-                cmbWarehouseSection.SelectedItem != null &&
+                cmbWarehouse.SelectedItem != null &&
                 cmbPeriod.SelectedItem != null &&
                 cmbRoute.SelectedItem != null);
         }
