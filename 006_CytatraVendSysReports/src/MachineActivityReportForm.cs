@@ -176,7 +176,7 @@ namespace Cytatra.VendSys.Reports
                 if (dd.IsScheduled)
                 {
                     a.AlphaLevel = 50;
-                    a.ForegroundAlpha = Alpha.Transparent;
+                    a.ForegroundAlpha = Alpha.Opaque;
                     a.BackColorAlpha = Alpha.UseAlphaLevel;
                     a.BorderAlpha = Alpha.Transparent;
                     a.ThemedElementAlpha = Alpha.Transparent;
