@@ -186,7 +186,7 @@ namespace Cytatra.VendSys.Reports
       }
       else
       {
-        SetCriteriaValid(false);
+        SetCriteriaValid(cmbRegion.SelectedItem != null);
       }
     }
 
