@@ -210,6 +210,10 @@ namespace Cytatra.VendSys.Reports
             {
                 serviceGrid.ActiveRow = serviceGrid.Rows[0];
             }
+            else
+            {
+                RefreshDetailGrid();
+            }
         }
 
         private void detailGrid_InitializeLayout(object sender, InitializeLayoutEventArgs e)
