@@ -32,10 +32,12 @@ namespace Cytatra.VendSys.Reports
 			if (Criteria != null)
 			{
 
+				// Applies the saved region first so the account list is loaded for that region.
+				LoadCriteria(this);
 				if (Criteria.AccountId.HasValue)
 				{
 					// On reopening with saved criteria that include an account, the account list
-					// is loaded up front so LoadCriteria can select it; otherwise accounts load
+					// is loaded for the saved region so LoadCriteria can select it; otherwise accounts load
 					// lazily on first drop-down.
 					LoadAccounts(cmbRegion.RegionId);
 				}
