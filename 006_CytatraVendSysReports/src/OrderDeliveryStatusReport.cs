@@ -194,9 +194,8 @@ namespace Cytatra.VendSys.Reports
             GridHelper.RenameColumnIfExists(childBand, "InvoicedQty", "Invoiced \nQty");
 
             GridHelper.SetColumnFixedWidths(childBand);
-            // This clears the parent band's summaries again; the child band's summaries are left
-            // as they are.
-            parentBand.Summaries.Clear();
+            // This clears the child band's summaries.
+            childBand.Summaries.Clear();
 
             GridHelper.FormatGridColumns(this.reportGrid);
             GridHelper.AutoSizeGrid(this.reportGrid, PerformAutoSizeType.VisibleRows);
