@@ -74,6 +74,7 @@ namespace Cytatra.VendSys.Reports
                 cmbRoute.Enabled = true;
 
                 cmbRoute.SelectSingleRecordOrAll();
+                SetCriteriaValid(true);
             }
             catch (Exception ex)
             {
