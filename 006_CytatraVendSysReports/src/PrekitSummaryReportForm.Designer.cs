@@ -148,11 +148,15 @@ namespace Cytatra.VendSys.Reports
 
         private void cmbRoute_ValueChanged(object sender, System.EventArgs e)
         {
+            this.cmbAsset.Value = null;
+            this.cmbAsset.DataSource = null;
             this.CheckCriteriaValid();
         }
 
         private void cmbAccount_ValueChanged(object sender, System.EventArgs e)
         {
+            this.cmbAsset.Value = null;
+            this.cmbAsset.DataSource = null;
             this.CheckCriteriaValid();
         }
 
