@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
@@ -118,11 +119,11 @@ namespace Cytatra.VendSys.Reports
                 // The key is the price in two-decimal "N2" form, for example 1.5 becomes "1.50".
                 // Both bands get columns with this same key. Later code finds price columns by the
                 // dot in their key and matches them across bands by key.
-                string priceColumn = ((decimal)price["Price"]).ToString("N2");    
+                string priceColumn = ((decimal)price["Price"]).ToString("N2", CultureInfo.InvariantCulture);    
                 productRelation.Columns.Add(priceColumn, typeof(int));
                 machineRelation.Columns.Add(priceColumn, typeof(int));
 
-                foreach (DataRow productPrice in reportData.Tables["ProductPrices"].Select(String.Format("Price = {0}", price["Price"])))
+                foreach (DataRow productPrice in reportData.Tables["ProductPrices"].Select(String.Format(CultureInfo.InvariantCulture, "Price = {0}", price["Price"])))
                 {
                     foreach (DataRow product in productRelation.Select(String.Format("ProductId = {0}", productPrice["ProductId"])))
                     {
@@ -132,7 +133,7 @@ namespace Cytatra.VendSys.Reports
                     }
                 }
 
-                foreach (DataRow machinePrice in reportData.Tables["MachinePrices"].Select(String.Format("Price = {0}", price["Price"])))
+                foreach (DataRow machinePrice in reportData.Tables["MachinePrices"].Select(String.Format(CultureInfo.InvariantCulture, "Price = {0}", price["Price"])))
                 {
                     foreach (DataRow machine in machineRelation.Select(String.Format("ProductId = {0} and AssetId = {1}", machinePrice["ProductId"], machinePrice["AssetId"])))
                     {

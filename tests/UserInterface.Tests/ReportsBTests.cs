@@ -154,6 +154,24 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>The price analysis run where decimals are written with a comma still ticks its machines' price columns.</summary>
+        [Fact]
+        public void PriceAnalysisTicksItsPricesUnderACommaCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                FromMenu("mniPriceAnalysis", screen =>
+                {
+                    Run(screen, "cmbRegion=1;cmbWarehouse=1;cmbProductCategory=2");
+                    var machines = ((UltraGrid)Find<Control>(screen, "reportGrid")).DisplayLayout.Bands[1];
+                    Assert.Equal(new[] { "1.00", "1.25" }, machines.Columns.Cast<UltraGridColumn>().Where(c => c.ValueList != null).Select(c => c.Key));
+                });
+            }
+            finally { CultureInfo.CurrentCulture = culture; }
+        }
+
         /// <summary>The cash variance report's service history of a machine's row opens the machine service detail report for that machine.</summary>
         [Fact]
         public void CashVarianceServiceHistoryOpensTheMachinesServiceDetail()
