@@ -98,7 +98,7 @@ namespace Cytatra.VendSys.Reports
         private void CheckCriteria()
         {
             // All three selections are required; a null in any one keeps the report from running.
-            this.SetCriteriaValid(this.cmbProduct.SelectedItem != null && this.cmbProductGroup.SelectedItem != null && this.cmbWarehouse.SelectedItem != null);
+            this.SetCriteriaValid(this.productId != 0 || (this.cmbProduct.SelectedItem != null && this.cmbProductGroup.SelectedItem != null && this.cmbWarehouse.SelectedItem != null));
         }
 
         protected override object GetReportData()
