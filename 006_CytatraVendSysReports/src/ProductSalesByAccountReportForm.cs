@@ -73,7 +73,7 @@ namespace Cytatra.VendSys.Reports
         {
             // ReportViewer matches a data source to the report's dataset by name, so this must
             // equal the dataset name inside the report definition.
-            const string name = "SalesByAccountReportLineItem";
+            const string name = "Garnenia_Reports_ProductSalesByAccountReportLineItem";
             return name;
         }
 
