@@ -17,6 +17,7 @@ namespace Cytatra.VendSys.Reports
 	{
 		#region Member Variables
 		private bool loadingAccounts;
+		private bool applyingCriteria;
 		#endregion
 
 		#region Constructor(s) and Destructor
@@ -66,7 +67,15 @@ namespace Cytatra.VendSys.Reports
 				}
 			}
 
-			this.LoadCriteria(this);
+			try
+			{
+				this.applyingCriteria = true;
+				this.LoadCriteria(this);
+			}
+			finally
+			{
+				this.applyingCriteria = false;
+			}
 		}
 
 		#endregion
@@ -176,7 +185,16 @@ namespace Cytatra.VendSys.Reports
 			if (cmbRegion.SelectedItem != null)
 			{
 				this.LoadWarehouses(cmbRegion.RegionId);
-				this.ResetAccounts();
+				// While saved criteria with an account are applied, the account list is loaded for
+				// the new region so that the saved account can still be selected.
+				if (this.applyingCriteria && this.Criteria != null && this.Criteria.AccountId != null)
+				{
+					this.LoadAccounts(cmbRegion.RegionId);
+				}
+				else
+				{
+					this.ResetAccounts();
+				}
 				this.SetCriteriaValid(true);
 			}
 			else
