@@ -127,7 +127,7 @@ namespace Cytatra.VendSys.Reports
         private void TryLoadCategories()
         {
             cmbProductCategory.Load(false, true);
-            cmbProduct.SelectSingleRecordOrAll();
+            cmbProductCategory.SelectSingleRecordOrAll();
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace Cytatra.VendSys.Reports
             // Groups are limited to the current category. The category change handler reruns this
             // load.
             cmbProductGroup.Load(false, true, cmbProductCategory.ProductCategoryId);
-            cmbProduct.SelectSingleRecordOrAll();
+            cmbProductGroup.SelectSingleRecordOrAll();
         }
 
         /// <summary>
