@@ -492,10 +492,7 @@ namespace Cytatra.VendSys.Reports
         /// </summary>
         protected override void ReportLoaded()
         {
-            if (reportGrid.Rows.Count > 0)
-            {
-                createOrderItem.Enabled = true;
-            }
+            createOrderItem.Enabled = reportGrid.Rows.Count > 0 && model.SupplierId != 0;
             PrintReportButton.Enabled = true;
         }
 
