@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Cytatra.VendSys.Core;
@@ -149,7 +150,9 @@ namespace Cytatra.VendSys.Reports
             };
 
             string lowerQuery = txtQuery.Text.ToLower();
-            if (restrictedKeywords.Any(w => lowerQuery.Contains(w)))
+            // Create, merge and into are refused as whole words only, so that columns such as
+            // DateCreated or BillsIntoRecycler can still be selected.
+            if (restrictedKeywords.Any(w => lowerQuery.Contains(w)) || Regex.IsMatch(lowerQuery, @"\b(create|merge|into)\b"))
             {
                 return false;
             }
@@ -167,7 +170,11 @@ namespace Cytatra.VendSys.Reports
             {
                 var qex = new ApplicationException($"Query error ({ex.Message})");
                 qex.Data.Add("NoButtons", true);
-                ErrorHandler.Display(qex);
+                Invoke(new Action(() =>
+                {
+                    ErrorHandler.Display(qex);
+                    lblStatus.Text = "Query failed";
+                }));
                 UpdateButtons(true, false);
             }
         }
@@ -259,8 +266,8 @@ namespace Cytatra.VendSys.Reports
 
         private void BtnSaveAs_Click(object sender, EventArgs e)
         {
-            var dlg = new TextInputDialog(Strings.QueryWriter_NewQuery, Strings.QueryWriter_EnterReportName,
-                50);
+            using (var dlg = new TextInputDialog(Strings.QueryWriter_NewQuery, Strings.QueryWriter_EnterReportName,
+                50))
 
             if (dlg.ShowDialog(this) == DialogResult.OK)
             {
@@ -303,15 +310,24 @@ namespace Cytatra.VendSys.Reports
         {
             if (currentQuery != null)
             {
+                var previousText = currentQuery.QueryText;
                 currentQuery.QueryText = txtQuery.Text;
-                ClientProxy.Instance.SaveReportWriterQuery(currentQuery);
-                MessageBox.Show(this, Strings.QueryWriter_Saved, Strings.Success, 
-                    MessageBoxButtons.OK);
+                try
+                {
+                    ClientProxy.Instance.SaveReportWriterQuery(currentQuery);
+                    MessageBox.Show(this, Strings.QueryWriter_Saved, Strings.Success, 
+                        MessageBoxButtons.OK);
+                }
+                catch (Exception ex)
+                {
+                    currentQuery.QueryText = previousText;
+                    ErrorHandler.Display(ex);
+                }
             }
             else
             {
-                var dlg = new TextInputDialog(Strings.QueryWriter_NewQuery, Strings.QueryWriter_EnterReportName,
-                    50);
+                using (var dlg = new TextInputDialog(Strings.QueryWriter_NewQuery, Strings.QueryWriter_EnterReportName,
+                    50))
 
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {

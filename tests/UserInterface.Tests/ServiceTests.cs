@@ -89,6 +89,20 @@ namespace UserInterface.Tests
         }
 
         [Fact]
+        public void QueryWriterShowsAFailedQuery()
+        {
+            FromMenu("mniQueryWriter", screen =>
+            {
+                Find<RichTextBox>(screen, "txtQuery").Text = "select Nothing from Product";
+                Click(screen, "btnRunQuery");
+                var status = Find<Control>(screen, "lblStatus");
+                Until(() => status.Text == "Query failed");
+
+                Assert.Contains("Invalid column name 'Nothing'", Messages);
+            });
+        }
+
+        [Fact]
         public void PriceCodesAreKeyedByTheirCode()
         {
             FromMenu("mniPriceCodes", screen =>
