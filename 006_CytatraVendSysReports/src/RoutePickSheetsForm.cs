@@ -73,9 +73,8 @@ namespace Cytatra.VendSys.Reports
 
         private void cmbRegion_ValueChanged(object sender, EventArgs e)
         {
-            // Warehouses are only reloaded for a non-null region; clearing the region just
-            // disables the warehouse combo and leaves the route combo and criteria state as they
-            // were.
+            // Warehouses are only reloaded for a non-null region; clearing the region disables
+            // the warehouse combo, leaves the route combo as it was and re-checks the criteria.
             if (this.cmbRegion.SelectedItem != null)
             {
                 ClientProxy.TryCatch(this.LoadWarehouses, this.Cursor, Strings.ErrorLoadingWarehouses);
@@ -84,6 +83,7 @@ namespace Cytatra.VendSys.Reports
             else
             {
                 this.cmbWarehouse.Enabled = false;
+                this.CheckCriteriaValid();
             }
         }
 
@@ -97,6 +97,7 @@ namespace Cytatra.VendSys.Reports
             else
             {
                 this.cmbRoute.Enabled = false;
+                this.CheckCriteriaValid();
             }
         }
 
