@@ -196,7 +196,6 @@ namespace Cytatra.VendSys.Reports
             // number of weeks to go back.
             int weekDay = (int)System.DateTime.Today.DayOfWeek;
             int firstDay = (int)DayOfWeek.Monday;
-            int lastDay = (int)DayOfWeek.Sunday;
             int lastWeek = 0;
 
             if (optWeek.Value != null)
@@ -206,11 +205,11 @@ namespace Cytatra.VendSys.Reports
 
             // Days back to this week's Monday plus seven per week selected. On a Wednesday (3)
             // with option 1 this gives (3 - 1) + 7 = 9, the Monday of the previous week.
-            int days = (weekDay - firstDay) + (lastWeek * 7);
+            int days = (weekDay - firstDay + 7) % 7 + (lastWeek * 7);
             dateRange.FromDate = System.DateTime.Today.AddDays(-days);
-            // DayOfWeek.Sunday is 0, so this is Today minus weekDay and ends on the Sunday before
-            // or on today, not the Sunday after. On a Wednesday it gives Today minus 3.
-            dateRange.ToDate = System.DateTime.Today.AddDays(lastDay - weekDay);
+            // The week ends on the Sunday six days after FromDate. On a Wednesday with option 0
+            // it gives Today plus 4.
+            dateRange.ToDate = System.DateTime.Today.AddDays(-days + 6);
 
             updatingDates = false;
         }

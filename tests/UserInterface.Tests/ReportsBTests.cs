@@ -172,6 +172,19 @@ namespace UserInterface.Tests
             finally { CultureInfo.CurrentCulture = culture; }
         }
 
+        /// <summary>The route results review opens on this week: Monday to Sunday, today in it.</summary>
+        [Fact]
+        public void RouteResultsReviewOpensOnThisWeek()
+        {
+            FromMenu("mniRouteResultsReview", screen =>
+            {
+                var dates = (Cytatra.VendSys.UserControls.DateRangeEditor)Find<Control>(screen, "dateRange");
+                Assert.Equal(DayOfWeek.Monday, dates.FromDate.DayOfWeek);
+                Assert.Equal(dates.FromDate.AddDays(6), dates.ToDate);
+                Assert.InRange(DateTime.Today, dates.FromDate, dates.ToDate);
+            });
+        }
+
         /// <summary>The cash variance report's service history of a machine's row opens the machine service detail report for that machine.</summary>
         [Fact]
         public void CashVarianceServiceHistoryOpensTheMachinesServiceDetail()
