@@ -70,6 +70,7 @@ namespace Cytatra.VendSys.Reports
                 // With no region there is nothing to filter warehouses by, so the warehouse combo
                 // is disabled until a region is picked again.
                 cmbWarehouse.Enabled = false;
+                CheckCriteriaValid();
             }
         }
 
@@ -83,6 +84,7 @@ namespace Cytatra.VendSys.Reports
             else
             {
                 cmbRoute.Enabled = false;
+                CheckCriteriaValid();
             }
         }
 
