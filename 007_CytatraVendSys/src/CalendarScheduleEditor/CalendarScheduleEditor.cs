@@ -235,6 +235,7 @@ namespace CalendarScheduleEditor
       this()
     {
       this.StartDate = scheduleStartDate;
+      SetScheduleLength(scheduleLengthWeeks);
     }
 
     /// <summary>
@@ -245,6 +246,7 @@ namespace CalendarScheduleEditor
     public CalendarScheduleEditor(DateTime scheduleStartDate, string schedule) :
       this(scheduleStartDate, schedule.Length / 7)
     {
+      this.Schedule = schedule;
     }
 
 
