@@ -30,11 +30,12 @@ namespace Cytatra.VendSys.UserControls
         }
 
         /// <summary>
-        /// The includeAll flag is stored so that a later parameterless LoadCombo repeats the same
-        /// filter. The includeInactive flag is passed through only; it is not stored.
+        /// The includeInactive and includeAll flags are stored so that a later parameterless
+        /// LoadCombo or a refresh repeats the same filter.
         /// </summary>
         public void Load(bool includeInactive, bool includeAll)
         {
+            this.includeInactive = includeInactive;
             this.includeAll = includeAll;
             Load(includeInactive);
         }
@@ -63,7 +64,7 @@ namespace Cytatra.VendSys.UserControls
 
         public override void LoadCombo()
         {
-            // This reuses the stored includeInactive, which only BeginLoad sets.
+            // This reuses the stored includeInactive, which BeginLoad and Load(bool, bool) set.
             LoadCombo(new LookupComboLoadParams { IncludeInactive = includeInactive, IncludeAll = includeAll });
         }
 
@@ -85,8 +86,16 @@ namespace Cytatra.VendSys.UserControls
 
         private void BackgroundLoad(object param)
         {
-            Load(includeInactive);
-             
+            try
+            {
+                Load(includeInactive);
+            }
+            catch (Exception)
+            {
+                // The list could not be fetched; bind the data already held so the combo
+                // leaves its loading state.
+                BindDataSource();
+            }
         }
 
         protected override void OnBindDataUIThread()
