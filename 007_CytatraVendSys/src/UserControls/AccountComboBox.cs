@@ -145,9 +145,9 @@ namespace Cytatra.VendSys.UserControls
         public void Load(bool includeInactive)
         {
             // Every public loader resets loadByRegion, so a mode set by an earlier call does not
-            // carry over. The onlyFood field is never reset here; once LoadCombo sets it, later
-            // loads still take the region query.
+            // carry over. They reset onlyFood as well.
             loadByRegion = false;
+            onlyFood = false;
             this.includeInactive = includeInactive;
             this.includeNullRow = false;
             Load();
@@ -156,6 +156,7 @@ namespace Cytatra.VendSys.UserControls
         public void Load(bool includeInactive, bool includeNullRow)
         {
             loadByRegion = false;
+            onlyFood = false;
             this.includeInactive = includeInactive;
             this.includeNullRow = includeNullRow;
             Load();
@@ -164,6 +165,7 @@ namespace Cytatra.VendSys.UserControls
         public void LoadFromRegion(int regionId, bool includeInactive, bool includeAll)
         {
             loadByRegion = true;
+            onlyFood = false;
             this.regionId = regionId;
             this.includeInactive = includeInactive;
             this.includeAll = includeAll;
@@ -176,6 +178,7 @@ namespace Cytatra.VendSys.UserControls
         public void LoadFromRegion(int regionId, bool includeInactive, bool includeAll, bool includeNullRow)
         {
             loadByRegion = true;
+            onlyFood = false;
             this.regionId = regionId;
             this.includeInactive = includeInactive;
             this.includeAll = includeAll;
@@ -187,6 +190,7 @@ namespace Cytatra.VendSys.UserControls
         public void LoadCustomers(int regionId, bool includeInactive, bool includeAll, bool includeNullRow)
         {
             loadByRegion = true;
+            onlyFood = false;
             this.regionId = regionId;
             this.includeInactive = includeInactive;
             this.includeAll = includeAll;
@@ -202,6 +206,7 @@ namespace Cytatra.VendSys.UserControls
             // This overload leaves includeNullRow, includeAll and regionId as set by earlier
             // calls.
             loadByRegion = false;
+            onlyFood = false;
             this.includeInactive = includeInactive;
             StartBackgroundLoad();
             ThreadPool.QueueUserWorkItem(BackgroundLoad);
@@ -212,7 +217,16 @@ namespace Cytatra.VendSys.UserControls
         /// </summary>
         private void BackgroundLoad(object param)
         {
-            Load();
+            try
+            {
+                Load();
+            }
+            catch (Exception)
+            {
+                // The list could not be fetched; bind the data already held so the combo
+                // leaves its loading state.
+                BindDataSource();
+            }
         }
 
         /// <summary>
@@ -233,8 +247,7 @@ namespace Cytatra.VendSys.UserControls
             var perfTimer = new PerfTimer("AccountComboBox", true);
 
             // When onlyFood is true, the region query is used even though loadByRegion is false.
-            // The regionId passed is then whatever value was stored last, which is 0 if no region
-            // was ever set.
+            // The regionId passed is then the one given with the food-only request.
             if (loadByRegion || onlyFood)
             {
                 dtAccounts = ClientProxy.Instance.GetAccountsByRegion(regionId, includeInactive, includeAll, includeNullRow, onlyCustomers, onlyFood);
@@ -318,7 +331,7 @@ namespace Cytatra.VendSys.UserControls
         public override void LoadCombo()
         {
             // WarehouseId is read from the current selection, not from a stored field.
-            LoadCombo(new LookupComboLoadParams { RegionId = regionId, WarehouseId = WarehouseId, IncludeAll = includeAll, IncludeInactive = includeInactive, IncludeNullRow = includeNullRow });
+            LoadCombo(new LookupComboLoadParams { RegionId = regionId, WarehouseId = WarehouseId, IncludeAll = includeAll, IncludeInactive = includeInactive, IncludeNullRow = includeNullRow, FoodOnly = onlyFood });
         }
 
         public override void LoadCombo(LookupComboLoadParams param)
@@ -331,10 +344,14 @@ namespace Cytatra.VendSys.UserControls
             }
             if (param.FoodOnly)
             {
-                // Setting onlyFood sends Load through GetAccountsByRegion, even though the loader
-                // it calls turns loadByRegion off.
+                // Setting onlyFood sends Load through GetAccountsByRegion, even though
+                // loadByRegion is off.
+                loadByRegion = false;
+                regionId = param.RegionId;
+                includeInactive = param.IncludeInactive;
+                includeNullRow = param.IncludeNullRow;
                 onlyFood = true;
-                Load(param.IncludeInactive, param.IncludeNullRow);
+                Load();
                 return;
             }
             LoadFromRegion(param.RegionId, param.IncludeInactive, param.IncludeAll);
