@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;
@@ -55,7 +56,16 @@ namespace Cytatra.VendSys.UserControls
 
         private void BackgroundLoad(object param)
         {
-            this.Load(includeInactive);
+            try
+            {
+                this.Load(includeInactive);
+            }
+            catch (Exception)
+            {
+                // The owners could not be fetched; bind the data already held so the combo
+                // leaves its loading state.
+                BindDataSource();
+            }
         }
 
         protected override void OnBindDataUIThread()
