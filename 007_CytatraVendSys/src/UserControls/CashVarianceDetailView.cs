@@ -172,6 +172,27 @@ namespace Cytatra.VendSys.UserControls
             {
                 this.EnableAdditionalRestocksView();
             }
+            else
+            {
+                this.DisableAdditionalRestocksView();
+            }
+        }
+
+        private readonly System.Collections.Generic.Dictionary<UltraLabel, Color> designerBorderColors = new System.Collections.Generic.Dictionary<UltraLabel, Color>();
+
+        private void DisableAdditionalRestocksView()
+        {
+            this.lblRestocksIncluded.Visible = false;
+
+            // Only the labels marked by SetAdditionalRestocksView are put back to their designer look.
+            foreach (var pair in this.designerBorderColors)
+            {
+                var control = pair.Key;
+                control.Appearance.BorderColor = pair.Value;
+                control.BorderStyleOuter = UIElementBorderStyle.Default;
+                control.Click -= this.Control_Click;
+                control.Tag = null;
+            }
         }
 
         private void EnableAdditionalRestocksView()
@@ -204,9 +225,12 @@ namespace Cytatra.VendSys.UserControls
         /// </summary>
         private void SetAdditionalRestocksView(UltraLabel control, string columnName, string columnCaption)
         {
+            if (!this.designerBorderColors.ContainsKey(control))
+                this.designerBorderColors[control] = control.Appearance.BorderColor;
             control.Appearance.BorderColor = Color.Red;
             control.BorderStyleInner = UIElementBorderStyle.Solid;
             control.BorderStyleOuter = UIElementBorderStyle.Solid;
+            control.Click -= this.Control_Click;
             control.Click += this.Control_Click;
             // The first item is the model column name and the second is the caption shown in the
             // breakdown dialog.
@@ -227,9 +251,11 @@ namespace Cytatra.VendSys.UserControls
 
                 // The dialog receives the current restock id, all included restocks and the column
                 // to break down.
-                var detailModel = new CashVarianceDetailRestockForm(this.model.RestockId, this.model.Restocks, columNameCaptionPair);
-                // Modal, with this control as owner. The call blocks until the dialog closes.
-                detailModel.ShowDialog(this);
+                using (var detailModel = new CashVarianceDetailRestockForm(this.model.RestockId, this.model.Restocks, columNameCaptionPair))
+                {
+                    // Modal, with this control as owner. The call blocks until the dialog closes.
+                    detailModel.ShowDialog(this);
+                }
             }
         }
 
