@@ -107,7 +107,8 @@ namespace Cytatra.VendSys.UserControls
 
         private void gridProducts_SelectionDrag(object sender, CancelEventArgs e)
         {
-            gridProducts.DoDragDrop(gridProducts.Selected.Rows, DragDropEffects.Move);
+            if (gridProducts.Selected.Rows.Count > 0)
+                gridProducts.DoDragDrop(gridProducts.Selected.Rows[0], DragDropEffects.Move);
         }
 
         private void gridProducts_DragDrop(object sender, DragEventArgs e)
@@ -164,6 +165,11 @@ namespace Cytatra.VendSys.UserControls
                         ((UltraGridRow)e.Data.GetData(typeof(UltraGridRow))).ListObject);
                     if (foodProductionDetailModel.FoodProductionLineId != _model.FoodProductionLineId)
                         row++;
+                    else
+                    {
+                        _model.FoodProductionDetails.Remove(foodProductionDetailModel);
+                        _model.FoodProductionDetails.Add(foodProductionDetailModel);
+                    }
                     // Keeps the order at least 1 when the grid has no rows.
                     row = row == 0 ? 1 : row;
                     foodProductionDetailModel.FoodProductionLineId = _model.FoodProductionLineId;
@@ -171,7 +177,8 @@ namespace Cytatra.VendSys.UserControls
                     foodProductionDetailModel.ProductionOrder = row;
                     foodProductionDetailModel.ProductionLineMoved = true;
                     BindDataSource();
-                    gridProducts.ActiveRow = gridProducts.Rows[row - 1];
+                    if (row - 1 < gridProducts.Rows.Count)
+                        gridProducts.ActiveRow = gridProducts.Rows[row - 1];
                 }
             }
         }
@@ -237,11 +244,11 @@ namespace Cytatra.VendSys.UserControls
         private int GetMiddleIndex()
         {
             int middleIndex = 0;
-            // Relies on ProductionOrder matching list position. With 5 items where the first
-            // excluded one has order 4, the index is 3.
+            // Uses the list position of the first excluded item. With 5 items where the fourth
+            // is the first excluded one, the index is 3.
             var item = _model.FoodProductionDetails.FirstOrDefault(d => !d.Include);
             if (item != null)
-                middleIndex = item.ProductionOrder - 1;
+                middleIndex = _model.FoodProductionDetails.IndexOf(item);
             else
                 middleIndex = _model.FoodProductionDetails.Count;
             return middleIndex;
