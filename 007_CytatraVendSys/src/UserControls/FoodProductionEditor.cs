@@ -176,9 +176,9 @@ namespace Cytatra.VendSys.UserControls
                 FoodProductionDownTimeDialog downTimeDialog = new FoodProductionDownTimeDialog(gridMachineDownTime.ActiveRow.ListObject as FoodProductionDownTimeModel);
                 if (downTimeDialog.ShowDialog() == DialogResult.OK)
                 {
-                    // The grid row's Index is used as the position in FoodProductionDownTimes, so
-                    // the two must share the same order.
-                    model.FoodProductionDownTimes[gridMachineDownTime.ActiveRow.Index] = downTimeDialog.DownTimeModel;
+                    // The grid row's ListIndex is its position in FoodProductionDownTimes,
+                    // whatever order the grid is sorted in.
+                    model.FoodProductionDownTimes[gridMachineDownTime.ActiveRow.ListIndex] = downTimeDialog.DownTimeModel;
                 }
                 // The refresh and the change notice run even when the dialog is cancelled.
                 gridMachineDownTime.Rows.Refresh(RefreshRow.FireInitializeRow);
