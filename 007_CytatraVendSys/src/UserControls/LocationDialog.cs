@@ -138,7 +138,7 @@ namespace Cytatra.VendSys.UserControls
             Binder.BindCheckEditor(chkFriday, _location, "ClosedFriday");
             Binder.BindCheckEditor(chkSaturday, _location, "ClosedSaturday");
             Binder.BindCheckEditor(chkSunday, _location, "ClosedSunday");
-            Binder.BindTextEditor(txtNumber, _location, "LocationNumber");
+            Binder.BindTextEditor(txtNumber, _location, "Number");
         }
 
         /// <summary>
