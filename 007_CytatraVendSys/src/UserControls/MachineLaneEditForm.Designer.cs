@@ -71,6 +71,7 @@ namespace Cytatra.VendSys.UserControls
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.laneEditor);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.KeyPreview = true;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "MachineLaneEditForm";
