@@ -404,6 +404,11 @@ namespace Cytatra.VendSys.UserControls
 
         private void chkAllowSellThrough_CheckedChanged(object sender, EventArgs e)
         {
+            if (IsBinding)
+            {
+                return;
+            }
+
             AllowSellThroughChanged = true;
         }
 
