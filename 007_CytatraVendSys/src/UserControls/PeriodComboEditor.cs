@@ -110,7 +110,6 @@ namespace Cytatra.VendSys.UserControls
         {
             this.includeOpenPeriod = includeOpenPeriod;
             this.periodType = periodType;
-            this.periodType = 0;
 
             this.StartBackgroundLoad();
             System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.BackgroundLoad));
@@ -118,7 +117,16 @@ namespace Cytatra.VendSys.UserControls
 
         private void BackgroundLoad(Object param)
         {
-            this.LoadData();
+            try
+            {
+                this.LoadData();
+            }
+            catch (Exception)
+            {
+                // The list could not be fetched; bind the data already held so the combo
+                // leaves its loading state.
+                this.BindDataSource();
+            }
         }
 
         public override void LoadCombo()
@@ -160,10 +168,17 @@ namespace Cytatra.VendSys.UserControls
 
             // A list with exactly one period gets that period selected automatically, so FromDate
             // and ToDate read its row rather than the fallbacks.
-            if (this.Items.Count == 1)
+            MethodInvoker selectSingle = delegate
             {
-                this.SelectedIndex = 0;
-            }
+                if (this.Items.Count == 1)
+                {
+                    this.SelectedIndex = 0;
+                }
+            };
+            if (this.InvokeRequired)
+                this.Invoke(selectSingle);
+            else
+                selectSingle();
 
             timer.Stop();
         }
