@@ -132,6 +132,7 @@ namespace Cytatra.VendSys.UserControls
                         {
                             // The dragged object itself is added, not a copy.
                             Products.Add(pProduct);
+                            dragRow.Delete(false);   // Remove the row from the drag source
                         }
                         else
                         {
@@ -142,9 +143,6 @@ namespace Cytatra.VendSys.UserControls
                             e.Effect = DragDropEffects.None;
                         }
 
-                        // Runs whether or not the product was added, so the source row is removed
-                        // either way.
-                        dragRow.Delete(false);   // Remove the row from the drag source
                     }
                 }
             }
@@ -159,7 +157,7 @@ namespace Cytatra.VendSys.UserControls
                 {
                     // Compares every cell's text, not just the description column. The first match
                     // in row order wins, and no match leaves focus unchanged.
-                    if (cell.OriginalValue.ToString() == productDescription)
+                    if (cell.OriginalValue?.ToString() == productDescription)
                     {
                         cell.Activate();
                         return;
