@@ -124,12 +124,18 @@ namespace Cytatra.VendSys.UserControls
         private void Redraw()
         {
             mainPanel.BeginUpdate();
+            var oldCells = new Control[mainPanel.ClientArea.Controls.Count];
+            mainPanel.ClientArea.Controls.CopyTo(oldCells, 0);
             // Remove the event handlers for the previous cells
             foreach (Control ctrl in mainPanel.ClientArea.Controls)
             {
                 ctrl.MouseClick -= Cell_MouseClick;
             }
             mainPanel.ClientArea.Controls.Clear();
+            foreach (Control ctrl in oldCells)
+            {
+                ctrl.Dispose();
+            }
             // Cells are added in column order, so control index i is column i; the Resize handler
             // relies on this.
             for (int i = 0; i < row.Columns.Count; i++)
