@@ -178,6 +178,10 @@ namespace Cytatra.VendSys.UserControls
                                     {
                                         SelectedRow.AddColumn();
                                     }
+                                    while (SelectedRow.ColumnCount > maxCol && SelectedRow.ColumnCount > 0)
+                                    {
+                                        SelectedRow.RemoveColumn();
+                                    }
                                 }
                                 // This runs after the columns grow, so every row, including ones
                                 // with no positions, is empty before products are placed.
@@ -329,8 +333,15 @@ namespace Cytatra.VendSys.UserControls
             if (this.SelectedRow != null)
             {
                 selectedRowIndex = mainPanel.ClientArea.Controls.IndexOf(this.SelectedRow);
+                if (selectedRowIndex >= rows.Count)
+                    selectedRowIndex = rows.Count - 1;
             }
+            var oldRowViews = mainPanel.ClientArea.Controls.OfType<ProductPositionRowView>().ToList();
             mainPanel.ClientArea.Controls.Clear();
+            foreach (var oldRowView in oldRowViews)
+            {
+                oldRowView.Dispose();
+            }
             for (int i = 0; i < rows.Count; i++)
             {
                 // New views wrap the same ProductPositionRow objects, so edits made through a view
