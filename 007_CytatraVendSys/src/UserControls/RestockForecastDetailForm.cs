@@ -71,6 +71,10 @@ namespace Cytatra.VendSys.UserControls
         private void tab_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)
         {
             // Title argument is the selected tab's text, which is the order id.
+            if (tab.SelectedTab == null)
+            {
+                return;
+            }
             Text = string.Format(Strings.RestockForecastDetailTitle, tab.SelectedTab.Text);
         }
 
