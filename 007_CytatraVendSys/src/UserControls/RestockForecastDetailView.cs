@@ -147,7 +147,7 @@ namespace Cytatra.VendSys.UserControls
             // Value is checked for null before the unboxing cast, because casting null to int
             // throws. Option 2 switches the grid to the history of the lane in the active row, so
             // a row must be active when this value is chosen.
-            if (optSelectionType.Value != null && (int)optSelectionType.Value == 2)
+            if (optSelectionType.Value != null && (int)optSelectionType.Value == 2 && gridSelections.ActiveRow != null)
             {
                 gridSelections.DataSource =
                     ClientProxy.Instance.GetRestockForecastDetailLaneHistory(this.model.RestockId,
