@@ -66,6 +66,11 @@ namespace Cytatra.VendSys.UserControls
         {
             PerfTimer timer = new PerfTimer("RestockPolicyComboBox", true);
             restockPolicies = ClientProxy.Instance.GetRestockPolicies(includeInactive);
+            if (includeNullRow)
+            {
+                restockPolicies = new List<RestockPolicyModel>(restockPolicies);
+                restockPolicies.Insert(0, new RestockPolicyModel());
+            }
             BindDataSource();
             timer.Stop();
         }
