@@ -234,8 +234,10 @@ namespace Cytatra.VendSys.UserControls
             // The order and invoice dialog opens only for visits with at least one order.
             if (visitModel.Orders.Count > 0)
             {
-                var linker = new RouteTrackerColumnOrderInvoiceDialog(visitModel);
-                linker.ShowDialog(this);
+                using (var linker = new RouteTrackerColumnOrderInvoiceDialog(visitModel))
+                {
+                    linker.ShowDialog(this);
+                }
             }
         }
 
@@ -329,11 +331,11 @@ namespace Cytatra.VendSys.UserControls
 
             Size dragSize = SystemInformation.DragSize;
 
-            // A drag starts only once the pointer has moved past the system drag size on both
-            // axes.
-            if (Math.Abs(e.Location.X - mouseDownPoint.X) > dragSize.Width)
+            // A drag starts once the pointer has moved past the system drag size on either
+            // axis.
+            if (Math.Abs(e.Location.X - mouseDownPoint.X) > dragSize.Width
+                || Math.Abs(e.Location.Y - mouseDownPoint.Y) > dragSize.Height)
             { 
-                if (Math.Abs(e.Location.Y - mouseDownPoint.Y) > dragSize.Height)
                 {
                     // Data row check
                     if (mouseDownRow.ListObject == null)
