@@ -396,17 +396,19 @@ namespace Cytatra.VendSys.UserControls
 
         private void btnCalendar_Click(object sender, EventArgs e)
         {
-            CalendarScheduleForm form = new CalendarScheduleForm(this.Schedule, ScheduleEditor.ScheduleEditorType.Service, null);
-            if (form.ShowDialog() == DialogResult.OK)
+            using (CalendarScheduleForm form = new CalendarScheduleForm(this.Schedule, ScheduleEditor.ScheduleEditorType.Service, null))
             {
-                // The dialog's value sets _weeks from its length divided by 7.
-                // UpdateScheduleLength then cuts it to whole weeks, so a 17-day value keeps 14
-                // days.
-                updatingScheduleLength = true;
-                this.Schedule = form.Schedule;
-                updatingScheduleLength = false;
-                UpdateScheduleLength();
-                UpdateButtons();
+                if (form.ShowDialog() == DialogResult.OK)
+                {
+                    // The dialog's value sets _weeks from its length divided by 7.
+                    // UpdateScheduleLength then cuts it to whole weeks, so a 17-day value keeps 14
+                    // days.
+                    updatingScheduleLength = true;
+                    this.Schedule = form.Schedule;
+                    updatingScheduleLength = false;
+                    UpdateScheduleLength();
+                    UpdateButtons();
+                }
             }
         }
 
