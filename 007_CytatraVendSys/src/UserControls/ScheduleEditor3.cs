@@ -319,6 +319,17 @@ namespace Cytatra.VendSys.UserControls
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
+        private void WriteBinding(string bindingName)
+        {
+            if (DataBindings[bindingName] != null)
+            {
+                writingValue = true;
+                DataBindings[bindingName].WriteValue();
+                DataBindings[bindingName].BindingManagerBase.EndCurrentEdit();
+                writingValue = false;
+            }
+        }
+
         /// <summary>
         /// Each button has its own Appearance object from the designer, so setting BackColor
         /// recolors only that button. Days past ScheduleLength are hidden, not cleared. All three
@@ -471,46 +482,56 @@ namespace Cytatra.VendSys.UserControls
 
         private void btnDeliveryCalendar_Click(object sender, EventArgs e)
         {
-            var calendar = new CalendarScheduleForm(DeliverySchedule, ScheduleEditor.ScheduleEditorType.OCS, DELIVERY_LABEL);
-            // Only an OK result is applied. Cancelling leaves all three schedules unchanged.
-            if (calendar.ShowDialog() == DialogResult.OK)
+            using (var calendar = new CalendarScheduleForm(DeliverySchedule, ScheduleEditor.ScheduleEditorType.OCS, DELIVERY_LABEL))
             {
-                // The flag suppresses the setter's repaint. The setter still takes _weeks from the
-                // returned length, and UpdateScheduleLength then trims delivery to whole weeks, so
-                // 10 chars become 7.
-                updatingScheduleLength = true;
-                DeliverySchedule = calendar.Schedule;
-                updatingScheduleLength = false;
-                UpdateScheduleLength();
-                UpdateButtons();
+                // Only an OK result is applied. Cancelling leaves all three schedules unchanged.
+                if (calendar.ShowDialog() == DialogResult.OK)
+                {
+                    // The flag suppresses the setter's repaint. The setter still takes _weeks from the
+                    // returned length, and UpdateScheduleLength then trims delivery to whole weeks, so
+                    // 10 chars become 7.
+                    updatingScheduleLength = true;
+                    DeliverySchedule = calendar.Schedule;
+                    updatingScheduleLength = false;
+                    UpdateScheduleLength();
+                    WriteBinding(PRESELL_SCHEDULE);
+                    WriteBinding(SERVICE_SCHEDULE);
+                    RaisePropertyChanged("PresellSchedule");
+                    RaisePropertyChanged("ServiceSchedule");
+                    UpdateButtons();
+                }
             }
         }
 
         private void btnPresellCalendar_Click(object sender, EventArgs e)
         {
-            var calendar = new CalendarScheduleForm(PresellSchedule, ScheduleEditor.ScheduleEditorType.OCS, PRESELL_LABEL);
-            if (calendar.ShowDialog() == DialogResult.OK)
+            using (var calendar = new CalendarScheduleForm(PresellSchedule, ScheduleEditor.ScheduleEditorType.OCS, PRESELL_LABEL))
             {
-                // The setter fits the returned string to the delivery length before the resize
-                // runs, so a presell pick never changes the week count.
-                updatingScheduleLength = true;
-                PresellSchedule = calendar.Schedule;
-                updatingScheduleLength = false;
-                UpdateScheduleLength();
-                UpdateButtons();
+                if (calendar.ShowDialog() == DialogResult.OK)
+                {
+                    // The setter fits the returned string to the delivery length before the resize
+                    // runs, so a presell pick never changes the week count.
+                    updatingScheduleLength = true;
+                    PresellSchedule = calendar.Schedule;
+                    updatingScheduleLength = false;
+                    UpdateScheduleLength();
+                    UpdateButtons();
+                }
             }
         }
 
         private void btnServiceCalendar_Click(object sender, EventArgs e)
         {
-            var calendar = new CalendarScheduleForm(ServiceSchedule, ScheduleEditor.ScheduleEditorType.OCS, SERVICE_LABEL);
-            if (calendar.ShowDialog() == DialogResult.OK)
+            using (var calendar = new CalendarScheduleForm(ServiceSchedule, ScheduleEditor.ScheduleEditorType.OCS, SERVICE_LABEL))
             {
-                updatingScheduleLength = true;
-                ServiceSchedule = calendar.Schedule;
-                updatingScheduleLength = false;
-                UpdateScheduleLength();
-                UpdateButtons();
+                if (calendar.ShowDialog() == DialogResult.OK)
+                {
+                    updatingScheduleLength = true;
+                    ServiceSchedule = calendar.Schedule;
+                    updatingScheduleLength = false;
+                    UpdateScheduleLength();
+                    UpdateButtons();
+                }
             }
         }
 
