@@ -6,6 +6,11 @@ namespace Cytatra.VendSys.UserControls
 {
     public class TransparentPanel : Panel
     {
+        public TransparentPanel()
+        {
+            this.AlphaLevel = 80;
+        }
+
         [Browsable(true)]
         [DefaultValue(80)]
         public int AlphaLevel
@@ -34,7 +39,12 @@ namespace Cytatra.VendSys.UserControls
             // at about 31% opacity (80/255).
             Color color = Color.FromArgb(this.AlphaLevel, this.BackColor);
 
-            e.Graphics.FillRectangle(new SolidBrush(color), this.ClientRectangle);
+            using (var brush = new SolidBrush(color))
+            {
+                e.Graphics.FillRectangle(brush, this.ClientRectangle);
+            }
+
+            base.OnPaint(e);
         }
 
         private void InitializeComponent()
