@@ -6,6 +6,8 @@ namespace Cytatra.VendSys.UserControls.Widgets
 {
     public partial class BarchartWidget : BaseWidget
     {
+        private System.Drawing.Font _labelFont;
+
         public BarchartWidget() : base()
         {
             InitializeComponent();
@@ -27,9 +29,6 @@ namespace Cytatra.VendSys.UserControls.Widgets
             // The designer creates the chart hidden, so it appears only once data is bound.
             barChart.Visible = true;
 
-            // A null FontSize falls back to 10 points.
-            var font = new System.Drawing.Font(Model.FontName, Model.FontSize ?? 10);
-
             var colorPallet = barChart.BarChart;
 
             // When off, the designer's chart type is kept.
@@ -44,11 +43,16 @@ namespace Cytatra.VendSys.UserControls.Widgets
             // Without a font name, the legend and axis labels keep the designer's 7-point fonts.
             if (!string.IsNullOrEmpty(Model.FontName))
             {
+                // A null FontSize falls back to 10 points.
+                var font = new System.Drawing.Font(Model.FontName, Model.FontSize ?? 10);
                 barChart.Legend.Font = font;
                 barChart.Legend.FontColor = Model.ForeColor;
                 barChart.Axis.X.Labels.Font = font;
                 barChart.Axis.X.Labels.Orientation = Infragistics.UltraChart.Shared.Styles.TextOrientation.Horizontal;
                 barChart.Axis.Y.Labels.Font = font;
+                if (_labelFont != null)
+                    _labelFont.Dispose();
+                _labelFont = font;
             }
         }
     }
