@@ -16,6 +16,7 @@ namespace Cytatra.VendSys.UserControls.Widgets
     {
         private System.Windows.Forms.Timer refreshTimer;
         private volatile bool isRefreshing = false;
+        private readonly object refreshLock = new object();
 
         public DashboardWidgetModel Model { get; set; }
 
@@ -43,6 +44,7 @@ namespace Cytatra.VendSys.UserControls.Widgets
                 // Interval is left at its default.
                 this.refreshTimer = new System.Windows.Forms.Timer();
                 this.refreshTimer.Tick += new System.EventHandler(this.refreshTimer_Tick);
+                this.Disposed += (s, e) => { this.refreshTimer.Stop(); this.refreshTimer.Dispose(); };
                 this.refreshTimer.Start();
             }
         }
@@ -68,12 +70,15 @@ namespace Cytatra.VendSys.UserControls.Widgets
         private void ReloadDataBackground(object state)
         {
             // A refresh already in progress makes this request return without doing anything.
-            if(isRefreshing)
+            lock (refreshLock)
             {
-                return;
-            }
+                if(isRefreshing)
+                {
+                    return;
+                }
 
-            isRefreshing = true;
+                isRefreshing = true;
+            }
 
             try
             {
