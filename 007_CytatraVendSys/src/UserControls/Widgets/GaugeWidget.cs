@@ -16,6 +16,7 @@ namespace Cytatra.VendSys.UserControls.Widgets
         private Infragistics.UltraGauge.Resources.SolidFillBrushElement highThresholdBrush;
         private System.ComponentModel.IContainer components;
         private Infragistics.Win.UltraWinGauge.UltraGauge gauge;
+        private Font titleFont;
 
         public GaugeWidget()
         {
@@ -51,7 +52,10 @@ namespace Cytatra.VendSys.UserControls.Widgets
 
             if (!string.IsNullOrEmpty(Model.FontName))
             {
-                titleAnnotation.Label.Font = new Font(Model.FontName, Model.FontSize ?? 12);
+                var font = new Font(Model.FontName, Model.FontSize ?? 12);
+                titleAnnotation.Label.Font = font;
+                titleFont?.Dispose();
+                titleFont = font;
                 titleAnnotation.Label.BrushElement = foreColorBrush;
             }
 
@@ -66,6 +70,12 @@ namespace Cytatra.VendSys.UserControls.Widgets
                 decimal interval = row.Field<decimal?>(1) ?? 1;
                 decimal maxValue = row.Field<decimal?>(2) ?? 100;
 
+                var scale = radialGauge.Scales[0];
+                ((NumericAxis)scale.Axes[0]).EndValue = (double)maxValue;
+                scale.Labels.Frequency = (double)interval;
+                scale.MajorTickmarks.Frequency = (double)interval;
+                scale.MinorTickmarks.Frequency = (double)interval;
+
                 ((GaugeMarker)radialGauge.Scales[0].Markers[0]).Value = value;
                 // The "0" format rounds to a whole number, so 12.6 shows as 13.
                 digitalGauge.Text = value.ToString("0");
@@ -73,6 +83,8 @@ namespace Cytatra.VendSys.UserControls.Widgets
                 // Range 0 is the full background band, 1 the low band and 2 the high band, by the
                 // order they are added.
                 var ranges = radialGauge.Scales[0].Ranges;
+                ranges[0].EndValue = maxValue;
+                ranges[2].EndValue = maxValue;
 
                 if (Model.LowThreshold != null)
                 {
