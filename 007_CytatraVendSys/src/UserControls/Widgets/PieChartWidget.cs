@@ -34,9 +34,6 @@ namespace Cytatra.VendSys.UserControls.Widgets
             // The designer starts the chart hidden until data is bound.
             this.pieChart.Visible = true;
 
-            // A null FontSize falls back to 10 points.
-            var font = new Font(this.Model.FontName, this.Model.FontSize ?? 10);
-
             var pieChartAppearance = this.pieChart.PieChart;
 
             if (this.Model.Use3DChart)
@@ -56,13 +53,25 @@ namespace Cytatra.VendSys.UserControls.Widgets
             // background follows the tile.
             if (!string.IsNullOrEmpty(this.Model.FontName))
             {
+                // A null FontSize falls back to 10 points.
+                var font = new Font(this.Model.FontName, this.Model.FontSize ?? 10);
+
                 this.pieChart.Legend.Font = font;
                 this.pieChart.Legend.FontColor = this.Model.ForeColor;
 
                 pieChartAppearance.Labels.Font = font;
                 pieChartAppearance.Labels.FontColor = this.Model.ForeColor;
+
+                if (this.boundFont != null)
+                {
+                    this.boundFont.Dispose();
+                }
+
+                this.boundFont = font;
             }
         }
+
+        private Font boundFont;
 
         private void pieChart_ChartDataClicked(object sender, ChartDataEventArgs e)
         {
