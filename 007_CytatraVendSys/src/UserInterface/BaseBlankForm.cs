@@ -105,7 +105,7 @@ namespace Cytatra.VendSys.UserInterface
             if (m.Msg == 0x112) // WM_SYSCOMMAND
             {
                 // Check your window state here
-                switch (m.WParam.ToInt32())
+                switch (m.WParam.ToInt32() & 0xFFF0)
                 {
                     case SC_MAXIMIZE: // Maximize event
                         SaveWindowState(FormWindowState.Maximized);
@@ -266,7 +266,7 @@ namespace Cytatra.VendSys.UserInterface
         private void ControlMouseClick(object sender, MouseEventArgs e)
         {
             Control control = (Control)sender;
-            this.HandleMouseClick(e.Location, false);
+            this.HandleMouseClick(control.PointToScreen(e.Location), false);
         }
 
         private void HandleMouseClick(System.Drawing.Point location, bool isClientCoordinate)
