@@ -212,6 +212,7 @@ namespace UserInterface.Tests
         /// its input, its print button opens the print form, whose viewer shows the screen's rows in the definition's table.</summary>
         [Theory]
         [InlineData("mniAccounts", "Load=1", "printButton", "AccountNumber", "A100")]
+        [InlineData("mniAccounts", "Load=2", "printButton", "AccountNumber", "A200")]
         [InlineData("mniAccounts", "Load=1", "btnPrintProducts", "Product", "Cola 12oz,Potato chips")]
         [InlineData("mniCashSummary", "cmbWarehouse=1;dtpFrom=2026-11-01;dtpTo=2026-12-31;Run", "printButton", "Route", "Route 101,Route 102")]
         [InlineData("mniCashVariance", "cmbRegion=1;cmbWarehouse=1;dateRange=2026-11-01..2026-12-31;Run", "printButton", "Route", "Route 101,Route 102")]

@@ -34,11 +34,10 @@ namespace Cytatra.VendSys.UserInterface.Classes
             public string UserUpdatedBy { get; set; }
             public bool HasContract { get; set; }
             /// <summary>
-            /// The contract dates are not nullable, so they always hold some DateTime; read them
-            /// together with HasContract rather than testing them for null.
+            /// The contract dates are null for an account without a contract.
             /// </summary>
-            public DateTime ContractStartDate { get; set; }
-            public DateTime ContractEndDate { get; set; }
+            public DateTime? ContractStartDate { get; set; }
+            public DateTime? ContractEndDate { get; set; }
             public string AutoRenew { get; set; }
             public string BillingAccount { get; set; }
             public bool HasCustomer { get; set; }
