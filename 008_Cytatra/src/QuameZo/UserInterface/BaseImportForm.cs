@@ -217,11 +217,12 @@ namespace Cytatra.VendSys.UserInterface
                 map.Add(new ColumnMapModel { SourceColumn = column, DestColumn = destColumn });
             }
 
-            MapColumnsDialog dialog = new MapColumnsDialog(new MappedColumnsModel { Map = map, ValidDestColumns = ExcelImportColumnNames });
-
-            if (DialogResult.OK == dialog.ShowDialog(this))
+            using (MapColumnsDialog dialog = new MapColumnsDialog(new MappedColumnsModel { Map = map, ValidDestColumns = ExcelImportColumnNames }))
             {
-                return dialog.MappedColumns;
+                if (DialogResult.OK == dialog.ShowDialog(this))
+                {
+                    return dialog.MappedColumns;
+                }
             }
 
             // A cancelled mapping dialog yields null, so callers must check before using the
