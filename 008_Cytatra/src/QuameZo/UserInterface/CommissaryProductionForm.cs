@@ -21,7 +21,7 @@ namespace Cytatra.VendSys.UserInterface
             InitializeComponent();
             // This runs after InitializeComponent and replaces the designer's FixedAddRowOnTop
             // setting.
-            this.gridProducts.DisplayLayout.Override.AllowAddNew = AllowAddNew.Yes;
+            this.gridProducts.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
         }
 
         #region Events
