@@ -89,12 +89,14 @@ namespace Cytatra.VendSys.UserInterface
                 // The warehouse and date are captured at load time, so processing and the audit
                 // use the values the grid was loaded with, even if the combo or date picker
                 // changes afterwards.
-                warehouseId = cmbWarehouse.WarehouseId;
-                productionDate = dtpProductionDate.Date;
+                int selectedWarehouseId = cmbWarehouse.WarehouseId;
+                DateTime selectedProductionDate = dtpProductionDate.Date;
 
                 // The grid is bound straight to this list, so edits to ManufacturedQty in the grid
                 // land in the same objects that processing later submits.
-                foodOrderDetails = ClientProxy.Instance.GetManufacturedFoodOrder(warehouseId, 0, productionDate);
+                foodOrderDetails = ClientProxy.Instance.GetManufacturedFoodOrder(selectedWarehouseId, 0, selectedProductionDate);
+                warehouseId = selectedWarehouseId;
+                productionDate = selectedProductionDate;
 
                 gridOrders.DataSource = foodOrderDetails;
 
@@ -222,6 +224,8 @@ namespace Cytatra.VendSys.UserInterface
             {
                 // Sends the whole loaded list, including untouched rows, for the warehouse and
                 // date captured by the last load.
+                gridOrders.PerformAction(UltraGridAction.ExitEditMode);
+                gridOrders.UpdateData();
                 ClientProxy.Instance.ProcessManufacturedFoodOrders(warehouseId, productionDate.Date, 0, foodOrderDetails);
 
                 MessageBox.Show(this, Strings.ProcessFoodOrderSuccess, Strings.Success, MessageBoxButtons.OK,
