@@ -68,7 +68,7 @@ namespace Cytatra.VendSys.UserInterface
 			Binder.BindGrid(gridGroups, SelectedPromotion.BonusProductGroups, new string[] { "Active", "Description" });
 			Binder.BindGrid(gridBrands, SelectedPromotion.BonusProductBrands, new string[] { "Active", "Description" });
 			Binder.BindGrid(gridFamilies, SelectedPromotion.BonusProductFamilies, new string[] { "Active", "Description" });
-			Binder.BindGrid(gridProducts, SelectedPromotion.PromotionProducts, new string[] { "Active", "Description", "Number", "ProductCategory", "ProductGroups", "ProductBrand", "ProductFamily" });
+			Binder.BindGrid(gridProducts, SelectedPromotion.BonusPromotionProducts, new string[] { "Active", "Description", "Number", "ProductCategory", "ProductGroups", "ProductBrand", "ProductFamily" });
 
 			// Runs after the grids are bound because selecting a tab here can raise
 			// SelectedTabChanged, which may fetch and rebind that tab's list.
