@@ -43,14 +43,17 @@ namespace Cytatra.VendSys.UserInterface {
             // Setting the checkbox below raises CheckedChanged; this flag keeps that load from
             // being sent back to the server as a user change.
             loading = true;
-            status = ClientProxy.Instance.GetSetupStatus();
+            try {
+                status = ClientProxy.Instance.GetSetupStatus();
 
-            // Reassigning the data source raises InitializeLayout and InitializeRow again, so
-            // those handlers must cope with running on every refresh.
-            setupGrid.DataSource = status.Phases;
+                // Reassigning the data source raises InitializeLayout and InitializeRow again, so
+                // those handlers must cope with running on every refresh.
+                setupGrid.DataSource = status.Phases;
 
-            chkDontShowAtStartup.Checked = Security.User.DontShowSetupAtStartup;
-            loading = false;
+                chkDontShowAtStartup.Checked = Security.User.DontShowSetupAtStartup;
+            } finally {
+                loading = false;
+            }
         }
 
         private void chkDontShowAgain_CheckedChanged(object sender, EventArgs e) {
@@ -241,7 +244,7 @@ namespace Cytatra.VendSys.UserInterface {
         /// Rebinds the whole grid from the server, which also reruns the layout and row setup.
         /// </summary>
         private void btnRefreshStatus_Click(object sender, EventArgs e) {
-            LoadSetup();
+            ClientProxy.TryCatch(LoadSetup, Cursor, "Error loading QuameZo setup");
         }
 
         protected override void Dispose(bool disposing) {
