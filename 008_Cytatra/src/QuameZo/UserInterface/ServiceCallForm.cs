@@ -301,14 +301,43 @@ namespace Cytatra.VendSys.UserInterface
                     {
                         SetRefreshStatus("Refresh timer disabled");
                         refreshEvent.WaitOne();
+                        if (!running)
+                        {
+                            break;
+                        }
                     }
                     SetRefreshStatus("Refreshing calls...");
-                    // This read runs on the background thread and is fed by the filter controls,
-                    // so every filter handler below ends by calling RefreshCallList to wake this
-                    // loop.
-                    dsCalls = ClientProxy.Instance.GetServiceCalls(chkMyCallsOnly.Checked, chkOpenCallsOnly.Checked, dtpFrom.Date, dtpTo.Date, null, chkShowPlannedCalls.Checked, cmbRegion.RegionId, cmbWarehouse.WarehouseId, cmbSupervisor.IntValue);
-                    DoGridBinding();
-                    SetRefreshStatus("Service calls list updated");
+                    try
+                    {
+                        // This fetch runs on the background thread and is fed by the filter controls,
+                        // which are read on the UI thread, so every filter handler below ends by
+                        // calling RefreshCallList to wake this loop.
+                        Func<DataSet> fetch = null;
+                        base.Invoke(new Action(() =>
+                        {
+                            var myCallsOnly = chkMyCallsOnly.Checked;
+                            var openCallsOnly = chkOpenCallsOnly.Checked;
+                            var fromDate = dtpFrom.Date;
+                            var toDate = dtpTo.Date;
+                            var showPlanned = chkShowPlannedCalls.Checked;
+                            var regionId = cmbRegion.RegionId;
+                            var warehouseId = cmbWarehouse.WarehouseId;
+                            var supervisorId = cmbSupervisor.IntValue;
+                            fetch = () => ClientProxy.Instance.GetServiceCalls(myCallsOnly, openCallsOnly, fromDate, toDate, null, showPlanned, regionId, warehouseId, supervisorId);
+                        }));
+                        dsCalls = fetch();
+                        DoGridBinding();
+                        SetRefreshStatus("Service calls list updated");
+                    }
+                    catch (Exception ex) when (!(ex is ThreadAbortException) && !(ex is ObjectDisposedException))
+                    {
+                        // A form disposed without closing has no window left to refresh.
+                        if (!base.IsHandleCreated)
+                        {
+                            break;
+                        }
+                        base.BeginInvoke(new Action(() => { ErrorHandler.Display(ex); }));
+                    }
                     // This is a local copy for the countdown. With a 30 second interval the label
                     // shows 30, 29, and so on down to 1, and the list is refetched about 30
                     // seconds after the previous fetch ends.
@@ -474,6 +503,7 @@ namespace Cytatra.VendSys.UserInterface
             // already loaded.
             gridCalls.Rows.Refresh(RefreshRow.FireInitializeRow);
             gridCalls.Refresh();
+            RefreshCallList();
         }
     }
 }
