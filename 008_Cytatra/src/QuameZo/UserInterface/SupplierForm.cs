@@ -129,6 +129,7 @@ namespace Cytatra.VendSys.UserInterface
 			}
 			finally
 			{
+				IsBinding = false;
 				Cursor = Cursors.Default;
 			}
 		}
@@ -448,7 +449,7 @@ namespace Cytatra.VendSys.UserInterface
 
 			// If no supplier is selected after the cancel, for example because a new row was
 			// discarded, the form returns to search mode.
-			if (gridSuppliers.Selected.Cells.Count == 0)
+			if (gridSuppliers.Selected.Rows.Count == 0)
 			{
 				EnterSearchMode();
 			}
