@@ -115,9 +115,9 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    // The Cursor is reset here and again in the finally block, so the default
+                    // The wait cursor is shown here and reset in the finally block, so the default
                     // cursor is restored on both the success and the error path.
-                    Cursor = Cursors.Default;
+                    Cursor = Cursors.WaitCursor;
                     accountCategoryId = (int)key;
 
                     var dataTable = Data.Tables[0];
