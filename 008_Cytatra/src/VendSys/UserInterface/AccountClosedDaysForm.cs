@@ -326,6 +326,7 @@ namespace Cytatra.VendSys.UserInterface
                 gridAccounts.ActiveCell.Column.Key == "Warehouse" ||
                 gridAccounts.ActiveCell.Column.Key == "Route" ||
                 gridAccounts.ActiveCell.Column.Key == "Account" ||
+                gridAccounts.ActiveCell.Column.Key == "Category" ||
                 gridAccounts.ActiveCell.Column.Key == "Contact" ||
                 gridAccounts.ActiveCell.Column.Key == "Phone" ||
                 gridAccounts.ActiveCell.Column.Key == "Custom Closed Periods" || 
