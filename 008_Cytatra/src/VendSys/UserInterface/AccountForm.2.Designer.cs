@@ -412,7 +412,7 @@ namespace Cytatra.VendSys.UserInterface
             // 
             resources.ApplyResources(this.curCreditLimit, "curCreditLimit");
             this.curCreditLimit.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-            this.curCreditLimit.MaskInput = "{currency:4.2}";
+            this.curCreditLimit.MaskInput = "{currency:6.2}";
             this.curCreditLimit.MaxValue = new decimal(new int[] {
             100000,
             0,
