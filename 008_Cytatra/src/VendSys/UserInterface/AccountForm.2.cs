@@ -67,17 +67,19 @@ namespace Cytatra.VendSys.UserInterface
             if (taxCodeChanged && (accountId != 0))
             {
                 // The tax code has been changed so need to get the effective date of the change from user
-                var taxDialog = new DateSelectDialog { TitleText = "Tax code has changed.  Select the effective date for this tax change:" };
-                if (taxDialog.ShowDialog(this) == DialogResult.Cancel) return false;
-
-                // Check that change isn't in the future
-                if (taxDialog.SelectedDate > DateTime.Today)
+                using (var taxDialog = new DateSelectDialog { TitleText = "Tax code has changed.  Select the effective date for this tax change:" })
                 {
-                    Validator.ShowValidationMessage("The effective date of a tax code change can only be today or in the past");
-                    return false;
-                }
+                    if (taxDialog.ShowDialog(this) == DialogResult.Cancel) return false;
 
-                taxCodeEffectiveDate = taxDialog.SelectedDate;
+                    // Check that change isn't in the future
+                    if (taxDialog.SelectedDate > DateTime.Today)
+                    {
+                        Validator.ShowValidationMessage("The effective date of a tax code change can only be today or in the past");
+                        return false;
+                    }
+
+                    taxCodeEffectiveDate = taxDialog.SelectedDate;
+                }
             }
 
             // When no payment method is chosen, value 4 is filled in here, before the OCS payment
