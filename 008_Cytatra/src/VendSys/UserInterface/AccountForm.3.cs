@@ -299,12 +299,16 @@ namespace Cytatra.VendSys.UserInterface
                 this.gridAssetTasks.DataSource = this.accountAssetTasks;
                 this.gridInvGLCodes.DataSource = invGLCodes;
 
-                // Only a fixed-amount delivery GL code fills the delivery charge box. A
-                // percent-based code leaves the box at whatever value it had before this load.
-                var delGLCode = this.invGLCodes.FirstOrDefault(gl => gl.InvGLCodeType == InvGLCodeType.Delivery && !gl.IsBasedOnPercentOfSales);
+                // The delivery GL code that sets the percent label also fills the delivery charge
+                // box, so the box shows its rate whether it is a fixed amount or a percent.
+                var delGLCode = delFeeGlAcct;
                 if (delGLCode != null)
                 {
+                    // The flag keeps the change handler, which edits only a fixed-amount code,
+                    // from taking this load for an entry.
+                    this.clearingDeliveryCharge = true;
                     this.numDeliveryCharge.Value = delGLCode.Rate;
+                    this.clearingDeliveryCharge = false;
                 }
 
                 // For a new account in a single-region setup, that region is picked automatically,
