@@ -314,7 +314,7 @@ namespace Cytatra.VendSys.UserInterface
       bool isNewRecord = this.accountId == 0;
       // Auto-generating the account number can only be chosen when creating an account.
       chkAutoGenerate.Enabled        = enable && isNewRecord;
-      txtAccountNumber.Enabled       = !chkAutoGenerate.Checked;
+      txtAccountNumber.Enabled       = enable && !chkAutoGenerate.Checked;
       txtAccountName.Enabled         = enable;
       txtExportCustomerID.Enabled    = enable;
       txtExportVendorID.Enabled      = enable;
