@@ -68,7 +68,8 @@ namespace Cytatra.VendSys.UserInterface
         }
 
         /// <summary>
-        /// Same as the overload above, but also requires the same MinimumOrderQty. A product can
+        /// Same as the overload above, but also requires the same MinimumOrderQty, and an
+        /// account-wide row (null LocationId) matches the All Locations id -1. A product can
         /// therefore appear at one location once for each minimum quantity.
         /// </summary>
         private bool ProductExistsAtLocation(int productId, int locationId, int min)
@@ -77,7 +78,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 if (dr.Row.Field<int>("ProductId") == productId)
                 {
-                    if (dr.Row.Field<int?>("LocationId").GetValueOrDefault() == locationId && dr.Row.Field<int>("MinimumOrderQty") == min)
+                    if (dr.Row.Field<int?>("LocationId").GetValueOrDefault(-1) == locationId && dr.Row.Field<int>("MinimumOrderQty") == min)
                     {
                         return true;
                     }
@@ -94,15 +95,15 @@ namespace Cytatra.VendSys.UserInterface
         /// </summary>
         private void DeleteProductIfExistsAtLocation(int productId, int locationId)
         {
-            foreach (UltraGridRow row in gridProducts.Rows)
+            foreach (UltraGridRow row in gridProducts.Rows.Cast<UltraGridRow>().ToList())
             {
                 if ((int)row.Cells["ProductId"].Value == productId)
                 {
-                    // Account-wide rows have a null LocationId. The string check skips them before
-                    // the nullable cast and comparison.
-                    if (!string.IsNullOrEmpty(row.Cells["LocationId"].Value.ToString()))
+                    // Account-wide rows have a null LocationId, which the All Locations id -1
+                    // stands for.
+                    if (!string.IsNullOrEmpty(row.Cells["LocationId"].Value.ToString()) || locationId == -1)
                     {
-                        if ((int?)row.Cells["LocationId"].Value == locationId)
+                        if ((row.Cells["LocationId"].Value as int? ?? -1) == locationId)
                         {
                             row.Cells["Active"].Value = false;
                             gridProducts.PerformAction(UltraGridAction.CommitRow);
@@ -129,9 +130,9 @@ namespace Cytatra.VendSys.UserInterface
             {
                 if ((int)row.Cells["ProductId"].Value == productId)
                 {
-                    if (!string.IsNullOrEmpty(row.Cells["LocationId"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(row.Cells["LocationId"].Value.ToString()) || locationId == -1)
                     {
-                        if ((int?)row.Cells["LocationId"].Value == locationId)
+                        if ((row.Cells["LocationId"].Value as int? ?? -1) == locationId)
                         {
                             if ((int)row.Cells["MinimumOrderQty"].Value == min)
                             {
@@ -700,17 +701,17 @@ namespace Cytatra.VendSys.UserInterface
                             newRow.ItemArray = dr.ItemArray;
                             // An Id of -1 marks the copied row as new, not yet stored.
                             newRow["Id"] = -1;
-                            newRow["LocationId"] = toLocid;
+                            newRow["LocationId"] = toLocid == -1 ? (object)DBNull.Value : toLocid;
                             dvProducts.Table.Rows.Add(newRow);
                         }
                     }
-                    else if (copyType == LocationProductCopyType.Package)
+                    else if (copyType == LocationProductCopyType.Package || copyType == LocationProductCopyType.PackageAndPrice)
                     {
                         //old package rows are deleted above
                         DataRow newRow = dvProducts.Table.NewRow();
                         newRow.ItemArray = dr.ItemArray;
                         newRow["Id"] = -1;
-                        newRow["LocationId"] = toLocid;
+                        newRow["LocationId"] = toLocid == -1 ? (object)DBNull.Value : toLocid;
                         dvProducts.Table.Rows.Add(newRow);
                     }
                     else if (copyType == LocationProductCopyType.Price)
@@ -732,7 +733,7 @@ namespace Cytatra.VendSys.UserInterface
                             DataRow newRow = dvProducts.Table.NewRow();
                             newRow.ItemArray = dr.ItemArray;
                             newRow["Id"] = -1;
-                            newRow["LocationId"] = toLocid;
+                            newRow["LocationId"] = toLocid == -1 ? (object)DBNull.Value : toLocid;
                             dvProducts.Table.Rows.Add(newRow);
                         }
                     }
