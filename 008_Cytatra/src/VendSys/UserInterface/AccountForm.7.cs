@@ -596,7 +596,7 @@ namespace Cytatra.VendSys.UserInterface
             newRow["DeliveryTypeId"] = (int)cmbDeliveryType.Value;
             newRow["Instructions"] = txtNewDeliveryInstructions.Text;
             newRow["Deleted"] = 0;
-            newRow["LocationId"] = cmbLocation.Value;
+            newRow["LocationId"] = cmbLocation.Value ?? DBNull.Value;
             
             // Without an expiry date the column is left unset, so the row keeps the column
             // default.
@@ -726,7 +726,7 @@ namespace Cytatra.VendSys.UserInterface
             // A cleared date editor may give null, which a DataRow column cannot hold, so it is
             // stored as DBNull to mean no expiry.
             row["ExpiryDate"] = dtpNewDeliveryExpiryDate.Value ?? DBNull.Value;
-            row["LocationId"] = cmbLocation.Value;
+            row["LocationId"] = cmbLocation.Value ?? DBNull.Value;
             this.gridDeliveryInstructions.Update();
             GridHelper.AutoSizeGrid(this.gridDeliveryInstructions, PerformAutoSizeType.VisibleRows);
 
