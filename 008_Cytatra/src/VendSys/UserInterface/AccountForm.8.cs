@@ -251,7 +251,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             // An id of 0 means the account has not been saved yet, and locations need a real
             // account id.
-            if (accountId == 0)
+            if (accountId == null || accountId == 0)
             {
                 MessageBox.Show(this, "Please save the account before adding locations", "Save required", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -424,10 +424,10 @@ namespace Cytatra.VendSys.UserInterface
         {
             // Deletion is a soft delete: the record is saved with Active false, and no document
             // content is sent.
-            document.Active = false;
 
             if (MessageBox.Show(this, string.Format("Are you sure you want to delete {0}?", document.Name), "Confirm delete", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
+                document.Active = false;
                 ClientProxy.TryCatch(() =>
                 {
                     ClientProxy.Instance.SaveAccountDocument(new AccountDocumentModel
