@@ -591,11 +591,9 @@ namespace Cytatra.VendSys.UserInterface {
             //Sort Ascending
             gridProducts.DisplayLayout.Bands[0].SortedColumns.Add("OrderIndex", false);
 
-            // MoveProduct casts OrderIndex to int, which fails on a null value, so any missing
-            // index forces a full renumber first.
-            if (!this.ProductsOrdered()) {
-                this.OrderProducts();
-            }
+            // MoveProduct casts OrderIndex to int and takes a row's position plus one as its
+            // index, so the rows are renumbered 1..n first, filling nulls, gaps and duplicates.
+            this.OrderProducts();
 
             //Manage force selected of a row
             if (gridProducts.Selected.Rows.Count != 0) {
