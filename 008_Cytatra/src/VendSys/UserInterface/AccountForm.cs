@@ -483,13 +483,14 @@ namespace Cytatra.VendSys.UserInterface
 
         protected override void Search()
         {
-            AccountSearchForm accSearchForm = new AccountSearchForm();
-
-            // A record is loaded only when the dialog returns OK; cancelling leaves the current
-            // record as it is. The selected row must hold an integer "Id" column, or the cast
-            // throws.
-            if (accSearchForm.ShowDialog() == DialogResult.OK)
-                LoadRecord((int)accSearchForm.SelectedRecord["Id"]);
+            using (AccountSearchForm accSearchForm = new AccountSearchForm())
+            {
+                // A record is loaded only when the dialog returns OK; cancelling leaves the current
+                // record as it is. The selected row must hold an integer "Id" column, or the cast
+                // throws.
+                if (accSearchForm.ShowDialog() == DialogResult.OK)
+                    LoadRecord((int)accSearchForm.SelectedRecord["Id"]);
+            }
         }
 
         #endregion
