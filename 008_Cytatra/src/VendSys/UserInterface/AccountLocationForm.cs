@@ -98,7 +98,7 @@ namespace Cytatra.VendSys.UserInterface
             // Set new row id to next available negative integer identifier
             int newID = -1;
             foreach (DataRow dr in dtLocations.Rows)
-                if (dr.Field<int?>("Id").HasValue)
+                if (dr.RowState != DataRowState.Deleted && dr.Field<int?>("Id").HasValue)
                     if (dr.Field<int>("Id") < newID) newID = dr.Field<int>("Id");
             // Takes the lowest existing id, capped at -1, and goes one below it, so new rows never
             // collide with stored or earlier temporary ids. For example, ids 5, -1 and -3 give -4,
@@ -111,7 +111,7 @@ namespace Cytatra.VendSys.UserInterface
 
         private void gridLocations_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e)
         {
-            if (e.NewValue.ToString() == string.Empty)
+            if (e.Cell.Column.Key == "Description" && e.NewValue.ToString() == string.Empty)
             {
                 MessageBox.Show(this, "Location description cannot be blank", "Validation error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 e.Cancel = true;
@@ -148,6 +148,9 @@ namespace Cytatra.VendSys.UserInterface
             // Check for other validation issues
             foreach (DataRow dr in dtLocations.Rows)
             {
+                if (dr.RowState == DataRowState.Deleted)
+                    continue;
+
                 // Cannot be empty location
                 if (dr.Field<int?>("Id").HasValue)
                 {
