@@ -54,8 +54,8 @@ namespace Cytatra.VendSys.UserInterface
         {
             List<OrderingRestriction> list = Instance.GetOrderingRestrictions();
             Binder.LoadComboEditor(cmbOrderingRestriction, list, "Id", "Description");
-            // DropDown style lets the user type into the combo, not only pick from the list.
-            cmbOrderingRestriction.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            // DropDownList style limits the user to picking from the list.
+            cmbOrderingRestriction.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
         }
 
         private void LoadPricingGroups()
@@ -114,7 +114,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    Cursor = Default;
+                    Cursor = WaitCursor;
                     pricingGroupId = (int)key;
                     var table = Data.Tables[0];
                     var row = table.NewRow();
