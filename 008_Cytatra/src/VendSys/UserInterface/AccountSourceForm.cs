@@ -94,7 +94,7 @@ namespace Cytatra.VendSys.UserInterface
 
         protected override void OnDelete()
         {
-            if (MessageBox.Show("Are you sure you want to inactivate this account source?", "Confirm deletion", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
+            if (this.selected != null && MessageBox.Show("Are you sure you want to inactivate this account source?", "Confirm deletion", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
             {
                 // Deletion only marks the source inactive and saves it; the row is never removed
                 // from the server list.
@@ -130,7 +130,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    this.Cursor = Cursors.Default;
+                    this.Cursor = Cursors.WaitCursor;
                     // A new source is appended with Id 0 and Active set; Id 0 marks an unsaved
                     // row, which OnCancel removes and SaveAccountSource replaces with the returned
                     // id.
