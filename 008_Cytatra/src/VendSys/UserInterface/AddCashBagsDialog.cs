@@ -138,8 +138,8 @@ namespace Cytatra.VendSys.UserInterface
         }
 
         /// <summary>
-        /// Rejects the batch when BagCount exceeds 10^BarcodeDigits - 1. Example: three digits
-        /// allow at most 999 bags.
+        /// Rejects the batch when the last barcode, BarcodeStartInt + BagCount - 1, exceeds
+        /// 10^BarcodeDigits - 1. Example: start "001" with three digits allows at most 999 bags.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
@@ -147,7 +147,7 @@ namespace Cytatra.VendSys.UserInterface
             //too many bags for leading zeroes?
 
             long maxBarcodesWithDigits = (long)Math.Pow(10, this.BarcodeDigits) - 1;
-            if (this.BagCount > maxBarcodesWithDigits)
+            if ((long)this.BarcodeStartInt + this.BagCount - 1 > maxBarcodesWithDigits)
             {
                 Cytatra.VendSys.Core.Validator.ShowValidationMessage(string.Format("The barcode starting number {0} does not have enough leading zeroes for {1} bags", this.BarcodeStart, this.BagCount));
                 return;
