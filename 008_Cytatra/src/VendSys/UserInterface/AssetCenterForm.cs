@@ -184,7 +184,7 @@ namespace Cytatra.VendSys.UserInterface
           RouteId = cmbRoute.RouteId,
           ModelCategoryId = cmbModelCategory.ModelCategoryId,
           SelectedAssetId = selectedAssetId,
-          Year = int.Parse(cmbYTDFromYear.SelectedItem.ToString())
+          Year = int.Parse(cmbYTDFromYear.Text)
         };
         loadThread = new Thread(new ParameterizedThreadStart(GetAssetCenter));
         loadThread.Start(param);
@@ -205,6 +205,7 @@ namespace Cytatra.VendSys.UserInterface
       catch (ThreadAbortException) { }
       catch (Exception e)
       {
+        assets = null;
         DoOnUIThread(new Action<Exception>(HandleException), e);
         // Also runs after a failure so that the loading label is hidden and Load is enabled again.
         DoOnUIThread(new Action<bool>(AssetCenterLoaded), false);
@@ -250,13 +251,12 @@ namespace Cytatra.VendSys.UserInterface
     {
       if (assetsLoaded && assets != null)
       {
-        // Account name and model are matched against a lowered copy, so "ab" finds account
-        // "Abbey"; asset number and device number are compared as typed, the device number only as
-        // a prefix.
+        // All fields are matched against a lowered copy, so "ab" finds account "Abbey"; the
+        // device number is matched only as a prefix.
         string filterExpression = txtFindAsset.Text.ToLower();
 
-        var filteredAssets = assets.Where(a => a.AssetNumber.Contains(filterExpression) ||
-          a.CommsDeviceNumber.StartsWith(filterExpression) ||
+        var filteredAssets = assets.Where(a => a.AssetNumber.ToLower().Contains(filterExpression) ||
+          a.CommsDeviceNumber.ToLower().StartsWith(filterExpression) ||
           a.AccountName.ToLower().Contains(filterExpression) ||
           a.ShortDescription.ToLower().Contains(filterExpression)).OrderBy(a => a.AssetNumber).ToList();
 
@@ -454,7 +454,7 @@ namespace Cytatra.VendSys.UserInterface
 
     private void gridAssets_AfterRowActivate(object sender, EventArgs e)
     {
-      if (gridAssets.ActiveRow != null)
+      if (gridAssets.ActiveRow != null && gridAssets.ActiveRow.IsDataRow)
       {
         // The grid is bound to AssetCenterModel lists, so the active row's ListObject is the asset
         // behind it.
