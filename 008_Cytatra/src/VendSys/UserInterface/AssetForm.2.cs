@@ -399,11 +399,12 @@ namespace Cytatra.VendSys.UserInterface
 
                 UpdateNotesIcon();
 
-                // A null SuppressNotesPopup throws in Field<bool>. The check reads txtNotes even
-                // under the OCS interface, where the notes are bound to txtNotesOcs instead.
-                if (drAsset.Field<bool>("SuppressNotesPopup") == false && txtNotes.Text.Length > 0)
+                // A null SuppressNotesPopup throws in Field<bool>. The check reads the notes box
+                // that is bound for the current interface type.
+                string notesText = Core.Security.GetInterfaceType() == InterfaceStructureType.OCS ? txtNotesOcs.Text : txtNotes.Text;
+                if (drAsset.Field<bool>("SuppressNotesPopup") == false && notesText.Length > 0)
                 {
-                    MessageBox.Show(this, txtNotes.Text, "Asset Notes", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(this, notesText, "Asset Notes", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
 
                 // Formula grids are filled only for beverage formula machines. Otherwise they are
