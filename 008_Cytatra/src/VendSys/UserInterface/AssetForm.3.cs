@@ -218,7 +218,7 @@ namespace Cytatra.VendSys.UserInterface
                         var rowCurrProduct = (string)row.Cells["Product"].Value;
                         if (rowCurrProduct.Equals(childRow.Cells["Product"].Value))
                         {
-                            var childRowCurrValue = (decimal)childRow.Cells["Price"].Value;
+                            var childRowCurrValue = childRow.Cells["Price"].Value == DBNull.Value ? Decimal.Zero : (decimal)childRow.Cells["Price"].Value;
 
                             if (childRowCurrValue.Equals(rowCurrValue))
                             {
