@@ -25,7 +25,7 @@ namespace Cytatra.VendSys.UserInterface
             // Ends the lane grid's in-cell edit first, so the last typed lane value is in the
             // MachineLane table before its changes are read.
             gridLanes.EndEdit();
-            bool lanesLoaded, machineLanesHaveChanges, serviceParamsAreChanged;
+            bool lanesLoaded, machineLanesHaveChanges, serviceParamsAreChanged, saveFailed = false;
 
             foreach (DataTable table in Data.Tables)
             {
@@ -226,13 +226,14 @@ namespace Cytatra.VendSys.UserInterface
                     else
                     {
                         ErrorHandler.Display(response.Error);
+                        saveFailed = true;
                     }
 
                     UpdateNotesIcon();
 
                     // The listener gets a summary of the saved asset, and the form is then marked
                     // to close. Without a listener, the form stays open for further edits.
-                    if (onAssetSaved != null)
+                    if (onAssetSaved != null && !saveFailed)
                     {
                         var assetData = new AssetComboItemModel();
                         assetData.Description = assetRow.Field<string>("AssetNumber");
@@ -262,14 +263,17 @@ namespace Cytatra.VendSys.UserInterface
                     }
                 }
             }
-            Data.AcceptChanges();
+            if (!saveFailed)
+            {
+                Data.AcceptChanges();
+            }
 
             // A reload follows any save that can change data on the server side. A new asset needs
             // its assigned id loaded back, and lane, install, rental, cash-reporting and
             // comms-device changes are reread so the form shows the stored state. The flags were
             // captured before AcceptChanges, because AcceptChanges clears the change tracking they
             // depend on.
-            if (newAssetId || machineLanesHaveChanges || lanesLoaded || rentalOrCashReportingChanged || CommsDeviceNumbersChanged())
+            if (!saveFailed && (newAssetId || machineLanesHaveChanges || lanesLoaded || rentalOrCashReportingChanged || CommsDeviceNumbersChanged()))
             {
                 LoadRecord(assetId);
             }
