@@ -209,7 +209,7 @@ namespace Cytatra.VendSys.UserInterface
                         xml.AppendFormat("<pf>", new object[] { });
                         xml.AppendFormat("<pId>{0}</pId>", dr["ProductId"]);
                         xml.AppendFormat("<fpId>{0}</fpId>", dr["Formula_ProductId"]);
-                        xml.AppendFormat("<qty>{0}</qty>", Qty);
+                        xml.AppendFormat("<qty>{0}</qty>", Qty.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
                         xml.AppendFormat("<cuId>{0}</cuId>", CUnitId);
                         xml.AppendFormat("</pf>", new object[] { });
                     }
@@ -752,7 +752,7 @@ namespace Cytatra.VendSys.UserInterface
                                                                                                         this.cmbAccount.Text,
                                                                                                         this.cmbLocation.Text,
                                                                                                         this.cmbModel.Text,
-                                                                                                        this.txtNotes.Text,
+                                                                                                        Security.GetInterfaceType() == Model.Enums.InterfaceStructureType.OCS ? this.txtNotesOcs.Text : this.txtNotes.Text,
                                                                                                         this.dtMachineLane);
 
             microMarketPlanogramForm.MdiParent = MdiParent;
@@ -782,7 +782,7 @@ namespace Cytatra.VendSys.UserInterface
             graphics.DrawString(cmbModel.Text, printFont, printBrush, 400 + stringSize.Width, 80);
 
             graphics.DrawString("Notes:", printFont, printBrush, 400, 100);
-            graphics.DrawString(txtNotes.Text, printFont, printBrush, new RectangleF(400 + stringSize.Width, 100, 580, 40));
+            graphics.DrawString(Security.GetInterfaceType() == Model.Enums.InterfaceStructureType.OCS ? txtNotesOcs.Text : txtNotes.Text, printFont, printBrush, new RectangleF(400 + stringSize.Width, 100, 580, 40));
 
             graphics.DrawString("Instructions:", printFont, printBrush, 400, 140);
             graphics.DrawString(drAsset["DeliveryInstructions"].ToString(), printFont, printBrush, new RectangleF(400 + stringSize.Width, 140, 580, 60));
