@@ -37,6 +37,11 @@ namespace Cytatra.VendSys.UserInterface
         void AssignServiceRoutesForm_Load(object sender, EventArgs e)
         {
             ClientProxy.TryCatch(LoadRoutes, this.Cursor, "Error loading routes");
+            if (dsRoutes == null)
+            {
+                DialogResult = DialogResult.Cancel;
+                return;
+            }
 
             // copy only untouched services here so they're not changed after work order is scheduled
             dtServices = services[0].Table.Clone();
