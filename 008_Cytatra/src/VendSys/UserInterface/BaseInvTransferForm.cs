@@ -397,10 +397,10 @@ namespace Cytatra.VendSys.UserInterface
         private void gridDetail_AfterCellListCloseUp(object sender, CellEventArgs e)
         {
             // A value chosen from a dropdown ends the row edit straight away. Note that
-            // CancelRowEdit is called here after a selection, not after a dismissal.
+            // CommitRow is called here after a selection, not after a dismissal.
             if ((e.Cell.ValueListResolved != null) && (e.Cell.ValueListResolved.SelectedItemIndex >= 0))
             {
-                this.gridDetail.PerformAction(UltraGridAction.CancelRowEdit);
+                this.gridDetail.PerformAction(UltraGridAction.CommitRow);
             }
         }
         #endregion
@@ -757,6 +757,8 @@ namespace Cytatra.VendSys.UserInterface
                 e.Row.Cells[PRODUCT_NUMBER_COLUMN].Activation = Activation.Disabled;
                 e.Row.Cells[PRODUCT_DESCRIPTION_COLUMN].Activation = Activation.Disabled;
             }
+
+            GridDetailInitializeRow(sender, e);
         }
 
 
