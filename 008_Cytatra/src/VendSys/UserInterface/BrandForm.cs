@@ -121,7 +121,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    Cursor = Cursors.Default;
+                    Cursor = Cursors.WaitCursor;
                     brands.Add(new BrandModel { Id = 0, Description = string.Empty, Active = true });
                     gridBrands.Rows[gridBrands.Rows.Count-1].Selected = true;
                     gridBrands.Rows[gridBrands.Rows.Count-1].Activate();
