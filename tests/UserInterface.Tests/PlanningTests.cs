@@ -122,6 +122,9 @@ namespace UserInterface.Tests
         {
             using (var screen = FromMenu("mniBulkPriceChange"))
             {
+                // The account picked last, after the others, makes the criteria complete.
+                Run(screen, "cmbWarehouse=1;cmbAccount.SelectedIndex=-1;rdProductGroup.Checked=true;cmbProductGroup=2;cmbAccount=0");
+                Assert.True(((ToolStripItem)typeof(BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).Enabled);
                 Run(screen, "cmbWarehouse=1;rdProductGroup.Checked=true;cmbProductGroup=2;LoadReport()");
                 Assert.Equal(new[] { "Potato chips" }, Shown(screen, "reportGrid", "Product"));
                 Run(screen, "cmbProductGroup=1;LoadReport();rdPercentChange.Checked=true;numPercentChange=10;btnPreview!");

@@ -119,6 +119,11 @@ namespace Cytatra.VendSys.UserInterface
 			CheckCriteria();
 		}
 
+		void cmbAccount_ValueChanged(object sender, EventArgs e)
+		{
+			CheckCriteria();
+		}
+
 		void cmbWarehouse_ValueChanged(object sender, EventArgs e)
 		{
 			// Suppliers and accounts depend on the warehouse, so they are reloaded when it changes
@@ -303,7 +308,7 @@ namespace Cytatra.VendSys.UserInterface
 					// Percent change scales the current price and clamps at zero: a current price
 					// of 2.00 with -10 gives 1.80, and -100 gives 0. The editor limits the value
 					// to -100..100, so a full cut is reachable but never below zero.
-					pc.NewPrice = Math.Max(0, pc.CurrentPrice * (100.0m + (decimal)numPercentChange.Value) / 100.0m);
+					pc.NewPrice = Math.Max(0, pc.CurrentPrice * (100.0m + (numPercentChange.Value == null || numPercentChange.Value == DBNull.Value ? 0m : (decimal)numPercentChange.Value)) / 100.0m);
 				}
 				else if (rdDollarChange.Checked)
 				{
@@ -856,6 +861,7 @@ namespace Cytatra.VendSys.UserInterface
 			this.cmbAccount.Item = null;
 			this.cmbAccount.LoadOnDemand = false;
 			this.cmbAccount.Name = "cmbAccount";
+			this.cmbAccount.ValueChanged += new System.EventHandler(this.cmbAccount_ValueChanged);
 			// 
 			// chkIncludeOCS
 			// 
