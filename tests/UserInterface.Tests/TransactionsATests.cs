@@ -152,6 +152,9 @@ namespace UserInterface.Tests
                 Click(screen, "btnSaveBarcodes");
                 grid.Rows[0].Cells["Release?"].Value = true;
                 Yes(() => Click(screen, "btnRelease"));
+                grid.Rows[1].Cells["Barcode"].Value = "R2-1";
+                Yes(() => Click(screen, "btnCancel"));
+                Assert.IsType<DBNull>(grid.Rows[0].Cells["RestockId"].Value);
             });
             var bags = Server.GetCashBags(2, false, false).Rows.Cast<DataRow>();
             Assert.Equal(new object[] { "CB0201", "R2-00000041", "R2-9999" }, bags.Select(r => r["Barcode"]));

@@ -92,6 +92,7 @@ namespace Cytatra.VendSys.UserInterface
             }
             else
             {
+                cmbWarehouse.Enabled = false;
                 cmbRoute.Enabled = false;
             }
         }
@@ -126,7 +127,7 @@ namespace Cytatra.VendSys.UserInterface
             }
             else
             {
-                cmbWarehouse.Enabled = false;
+                cmbRoute.Enabled = false;
             }
         }
 
@@ -223,8 +224,17 @@ namespace Cytatra.VendSys.UserInterface
 
                         // Only the local row is cleared, with no reload. Its Release? tick stays
                         // set.
+                        // The cleared fields are accepted so Cancel cannot restore them. A pending
+                        // barcode edit is kept pending.
+                        object barcode = row["Barcode"];
+                        row["Barcode"] = row["Barcode", DataRowVersion.Original];
                         row["RestockId"] = DBNull.Value;
                         row["DateAssigned"] = DBNull.Value;
+                        row.AcceptChanges();
+                        if (!Equals(barcode, row["Barcode"]))
+                        {
+                            row["Barcode"] = barcode;
+                        }
                     }
 
                     gridCashBags.Refresh();
