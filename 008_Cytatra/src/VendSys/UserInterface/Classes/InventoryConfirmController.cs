@@ -187,6 +187,7 @@ namespace Cytatra.VendSys.UserInterface.Classes
                         confirmResult.Success = false;
                         return confirmResult;
                     }
+                    throw;
                 }
             }
             else if (((transferType == TransferType.CustomerSalesInvoice || transferType == TransferType.CustomerSalesReturn) && !usesMasterInvoice) ||
@@ -232,6 +233,7 @@ namespace Cytatra.VendSys.UserInterface.Classes
                         confirmResult.Success = false;
                         return confirmResult;
                     }
+                    throw;
                 }
 
             }
