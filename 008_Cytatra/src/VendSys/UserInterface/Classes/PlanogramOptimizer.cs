@@ -164,6 +164,14 @@ namespace Cytatra.VendSys.UserInterface.Classes
                 }
             }
 
+            if (worstLane.ProductGroupId != proposedProductGroupId)
+            {
+                ProductGroupLane oldGroup = groupLanes.FirstOrDefault(g => g.ProductGroupId == worstLane.ProductGroupId);
+                ProductGroupLane newGroup = groupLanes.FirstOrDefault(g => g.ProductGroupId == proposedProductGroupId);
+                if (oldGroup != null) oldGroup.Lanes--;
+                if (newGroup != null) newGroup.Lanes++;
+            }
+
             worstLane.ProductId = proposedProductId;
             worstLane.ProductGroupId = proposedProductGroupId;
             worstLane.Product = proposedProduct;
