@@ -75,7 +75,7 @@ namespace Cytatra.VendSys.UserInterface.Classes
                     if (InvoiceAmountDriverReceived.HasValue)
                         return InvoiceAmountDriverReceived.Value.ToString("N2");
                     // Null prices and taxes count as zero. The discount is taken off after tax.
-                    return ((LineItems.Sum(l => l.TotalPrice + l.Tax) ?? 0) - Discount).ToString("C");
+                    return (LineItems.Sum(l => (l.TotalPrice ?? 0) + (l.Tax ?? 0)) - Discount).ToString("C");
                 }
                 return String.Empty;
             }
