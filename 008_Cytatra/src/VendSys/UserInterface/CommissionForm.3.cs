@@ -261,11 +261,13 @@ namespace Cytatra.VendSys.UserInterface
 
         private void tabModelCategories_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
         {
-            if (SelectedModelCategoryCommission != null)
+            var previousModelTab = e.PreviousSelectedTab;
+            var previousModelCommission = previousModelTab == null ? null : model.LocationCommissions.SingleOrDefault(lc => lc.ModelCategoryId == model.AssetLocations.First(al => al.ModelCategory == previousModelTab.Key).ModelCategoryId);
+            if (previousModelCommission != null)
             {
                 // Commits any pending edit on the commission of the tab being left before the
                 // bindings move to the new tab, so that value is not lost.
-                BindingContext[SelectedModelCategoryCommission].EndCurrentEdit();
+                BindingContext[previousModelCommission].EndCurrentEdit();
             }
             
             RefreshModelCategoryTab(true);
@@ -496,11 +498,13 @@ namespace Cytatra.VendSys.UserInterface
 
         private void tabMachines_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
         {
-            if (SelectedMachineCommission != null)
+            var previousMachineTab = e.PreviousSelectedTab;
+            var previousMachineCommission = previousMachineTab == null ? null : model.LocationCommissions.SingleOrDefault(lc => lc.AssetId == model.AssetLocations.First(al => al.AssetNumber == previousMachineTab.Key).AssetId);
+            if (previousMachineCommission != null)
             {
                 // Commits the pending edit on the machine being left before rebinding to the new
                 // one.
-                BindingContext[SelectedMachineCommission].EndCurrentEdit();
+                BindingContext[previousMachineCommission].EndCurrentEdit();
             }
             
             RefreshMachineTab(true);
