@@ -691,9 +691,15 @@ namespace Cytatra.VendSys.UserInterface
         {
             // Pending edits in the bound editors are pushed into the commission before the tab
             // switch rebinds the editors.
-            if (SelectedLocationCommission != null)
+            if (e.PreviousSelectedTab != null)
             {
-                this.BindingContext[SelectedLocationCommission].EndCurrentEdit();
+                string previousLocation = e.PreviousSelectedTab.Key;
+                int previousLocationId = model.AssetLocations.First((AssetLocation al) => al.Location == previousLocation).LocationId;
+                LocationCommission previousCommission = model.LocationCommissions.SingleOrDefault(lc => lc.LocationId == previousLocationId);
+                if (previousCommission != null)
+                {
+                    this.BindingContext[previousCommission].EndCurrentEdit();
+                }
             }
             RefreshLocationTab(true);
         }
