@@ -63,6 +63,7 @@ namespace UserInterface.Tests
                 {
                     var dates = Grid(history, "gridDates");
                     Assert.Equal(new object[] { new DateTime(2026, 1, 1), new DateTime(2025, 1, 1) }, dates.Rows.Select(r => r.Cells["FromDate"].Value));
+                    Assert.Equal(500m, Convert.ToDecimal(Find<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(history, "txtMonthlyHurdle").Value));
                     history.GetType().GetMethod("gridDates_ClickCell", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(history, new object[] { dates, new ClickCellEventArgs(dates.Rows[0].Cells["FromDate"]) });
                     Assert.True(ServerFixture.Messages.Count == 0, Messages);

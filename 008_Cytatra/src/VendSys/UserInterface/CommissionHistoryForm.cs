@@ -188,6 +188,10 @@ namespace Cytatra.VendSys.UserInterface
 
             CommissionContractHistory firstRow = this.model.ContractHistories.FirstOrDefault();
             this.selectedCommissionId = firstRow == null ? 0 : firstRow.Id;
+            if (firstRow != null)
+            {
+               this.PopulateCommissionRate(firstRow.Id);
+            }
          }
          catch (Exception ex)
          {
@@ -240,6 +244,9 @@ namespace Cytatra.VendSys.UserInterface
             this.lblCardDeductionFromCommission.Text = history.CardDeductionFromCommission ? "Commission" : "Sales";
 
             // Mark the override tabs that have overrides for this commission
+            this.tabRates.Tabs["Location"].Appearance.Image = null;
+            this.tabRates.Tabs["ModelCategory"].Appearance.Image = null;
+            this.tabRates.Tabs["Machine"].Appearance.Image = null;
             var locationOverrides = this.model.Locations.Where(l => l.CommissionId == commissionId);
             if (locationOverrides.Any(l => l.Location != null))
             {
@@ -313,11 +320,12 @@ namespace Cytatra.VendSys.UserInterface
          GridHelper.RenameColumn(band, "ProductGroup", "Product Group");
          GridHelper.HideColumn(band, "ProductGroupId");
 
-         GridHelper.FormatGridColumns(this.gridRates);
+         CustomListGrid grid = (CustomListGrid)e.Layout.Grid;
+         GridHelper.FormatGridColumns(grid);
          band.Columns["PercentRate"].Format = "N4";
          GridHelper.SetColumnFixedWidths(band);
          band.Columns["ProductGroup"].ResetMaxWidth();
-         GridHelper.AutoSizeGrid(this.gridRates, PerformAutoSizeType.VisibleRows);
+         GridHelper.AutoSizeGrid(grid, PerformAutoSizeType.VisibleRows);
       }
 
       private void gridDates_ClickCell(object sender, ClickCellEventArgs e)
