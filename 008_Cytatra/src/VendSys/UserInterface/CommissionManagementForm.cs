@@ -237,9 +237,9 @@ namespace Cytatra.VendSys.UserInterface
 
 		private void gridCommission_InitializeRow(object sender, InitializeRowEventArgs e)
 		{
-			// CheckOnExpand shows the expand indicator only when a row turns out to have children,
+			// CheckOnDisplay shows the expand indicator only when a row turns out to have children,
 			// so leaf rows show no plus sign.
-			e.Row.ExpansionIndicator = ShowExpansionIndicator.CheckOnExpand;
+			e.Row.ExpansionIndicator = ShowExpansionIndicator.CheckOnDisplay;
 			e.Row.Appearance.ForegroundAlpha = Alpha.Opaque;
 			e.Row.Appearance.BackColorAlpha = Alpha.UseAlphaLevel;
 			// With UseAlphaLevel, an AlphaLevel of 20 out of 255 makes row backgrounds almost
