@@ -394,7 +394,7 @@ namespace Cytatra.VendSys.UserInterface
             model.SalesInvoiceMessage = dataRow.Field<string>("SalesInvoiceMessage");
 
             model.EmailServer = dataRow.Field<string>("EmailServer");
-            model.EmailPort = dataRow.Field<int>("EmailPort");
+            model.EmailPort = dataRow.Field<int?>("EmailPort") ?? 0;
             model.EmailUsername = dataRow.Field<string>("EmailUsername");
             model.EmailPassword = dataRow.Field<string>("EmailPassword");
             model.EmailDomain = dataRow.Field<string>("EmailDomain");
