@@ -81,7 +81,7 @@ namespace Cytatra.VendSys.UserInterface
         private void btnOk_Click(object sender, EventArgs e)
         {
             Email = chkEmailInvoices.Checked;
-            Export = chkExport.Checked;
+            Export = chkExport.Checked && cmbIntegrator.SelectedItem != null;
             // Integrator is set only when export is checked; otherwise callers get null.
             if (Export)
                 Integrator = (IIntegrator)cmbIntegrator.SelectedItem.ListObject;
