@@ -304,12 +304,13 @@ namespace Cytatra.VendSys.UserInterface
 
                     DateTime connectDate = (DateTime)dataRow.Cells["ConnectDate"].Value;
 
-                    EditConnectionSalesForm connectionSalesForm = new EditConnectionSalesForm((int)dataRow.Cells["AssetId"].Value, connectDate);
-
-                    // Reloaded only on OK so the corrected sales figures appear in the grid.
-                    if (connectionSalesForm.ShowDialog() == DialogResult.OK)
+                    using (EditConnectionSalesForm connectionSalesForm = new EditConnectionSalesForm((int)dataRow.Cells["AssetId"].Value, connectDate))
                     {
-                        LoadConnectionLog();
+                        // Reloaded only on OK so the corrected sales figures appear in the grid.
+                        if (connectionSalesForm.ShowDialog() == DialogResult.OK)
+                        {
+                            LoadConnectionLog();
+                        }
                     }
                 }
             }
