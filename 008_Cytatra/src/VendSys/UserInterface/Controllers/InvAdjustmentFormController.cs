@@ -528,13 +528,13 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                     {
                         // The match compares the number as text, so the cell value must equal
                         // Number.ToString() exactly.
-                        lookupRow = model.Details.FirstOrDefault(d => d.Number.ToString() == viewModel.Number);
+                        lookupRow = model.Details.FirstOrDefault(d => d.Number.ToString() == viewModel.Number && !d.Deleted);
                         useViewModelValueForLookup = true;
                         break;
                     }
                 case PRODUCT_DESCRIPTION_COLUMN:
                     {
-                        lookupRow = model.Details.FirstOrDefault(d => d.Description == viewModel.Description);
+                        lookupRow = model.Details.FirstOrDefault(d => d.Description == viewModel.Description && !d.Deleted);
                         useViewModelValueForLookup = true;
                         break;
                     }
@@ -576,7 +576,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                     SetRecipeValueList(lookupRow.Id);
 
                     // set up default recipe description
-                    var recipe = model.Recipes.SingleOrDefault(r => r.RecipeId == lookupRow.Recipe_ProductId);
+                    var recipe = model.Recipes.FirstOrDefault(r => r.RecipeId == lookupRow.Recipe_ProductId);
                     viewModel.Recipe = recipe != null ? recipe.Description : SINGLE_RECIPE_DESCRIPTION;
 
                     // work out extendedCost based on the  updated qty
