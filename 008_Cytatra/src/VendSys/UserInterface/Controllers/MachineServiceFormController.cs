@@ -2133,7 +2133,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 					}
 					// The trip is saved only when this run was not loaded from a saved trip. The
 					// saved route also has to hold more than the warehouse stop.
-					if (!routeTripSaved && routeTrip.Count > 0 && RouteStops.Count > 1)
+					if (!routeTripSaved && routeTrip.Count == 0 && RouteStops.Count > 1)
 					{
 						//Save the trip for future use
 						string[] accountIds = RouteStops.Where(rs => rs.AccountId > 0).OrderBy(rs => rs.AccountId).Select(rs => rs.AccountId.ToString()).ToArray();
@@ -2161,7 +2161,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 							}
 							if (count == accountIds.Count())
 							{
-								ClientProxy.Instance.SaveRouteTrip(rtm);
+								routeTripId = ClientProxy.Instance.SaveRouteTrip(rtm);
 								routeTripSaved = true;
 							}
 
