@@ -62,8 +62,11 @@ namespace Cytatra.VendSys.UserInterface.Controllers
               if (depositProduct != null)
               {
                 // Only the row that is both a deposit product and Locked follows the edited
-                // quantity. If no such row exists, foundRow is null and the next line throws.
+                // quantity. If no such row exists, no row is updated.
                 var foundRow = detailsModel.FirstOrDefault(d => d.Number == depositProduct.Number && d.Locked);
+
+                if (foundRow == null)
+                  break;
 
                 foundRow.Qty = (int)newValue;
 
@@ -137,9 +140,8 @@ namespace Cytatra.VendSys.UserInterface.Controllers
         if (view.UseAccountProductsOnlyCheckboxChecked)
           view.UseAccountProductsOnlyCheckboxChecked = false;
 
-        // Single throws when no detail matches, so the null check below does not handle the absent
-        // case.
-        var newProduct = model.Details.Single(d => d.Id == product.Id);
+        // SingleOrDefault returns null when no detail matches, which the null check below handles.
+        var newProduct = model.Details.SingleOrDefault(d => d.Id == product.Id);
 
         if (newProduct == null)
         {
@@ -170,13 +172,14 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
         // The stock already committed to the substitute's own order is subtracted first. The
         // quantity is only capped to on-hand stock if the user agrees.
-        if (((product.QuantityOnHand - newProduct.OrderQty) ?? 0) < orderQuantity &&
+        int available = Math.Max(0, product.QuantityOnHand - (newProduct.OrderQty ?? 0));
+        if (available < orderQuantity &&
             view.AskQuestion(
-              $"Substituted order is {orderQuantity} but only {product.QuantityOnHand} available, change order quantity to {product.QuantityOnHand}?",
+              $"Substituted order is {orderQuantity} but only {available} available, change order quantity to {available}?",
               "Not enough substitute product"))
-          orderQuantity = product.QuantityOnHand;
+          orderQuantity = available;
 
-        newProduct.OrderQty = newProduct.OrderQty + orderQuantity;
+        newProduct.OrderQty = (newProduct.OrderQty ?? 0) + orderQuantity;
         // The substitute quantity is moved off the original line and clamped at zero below, so the
         // original never goes negative.
         productToSubstitute.OrderQty = productToSubstitute.OrderQty - orderQuantity;
