@@ -32,7 +32,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
 			// Looked up before any new-item defaults are set, so on a new line the price break
 			// reflects the quantities held before this call.
-			var accountPackagePrice = GetAccountPackagePrice(viewModel, detailRow, false);
+			var accountPackagePrice = viewModel != null ? GetAccountPackagePrice(viewModel, detailRow, false) : null;
 
 
 			if (newItem)
@@ -43,6 +43,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 					// filled, so the call always returns a bound row.
 					viewModel = new SalesDetailViewModel {InvTransferDetailId = GetNewDetailId()};
 					detailsModel.Add(viewModel);
+					accountPackagePrice = GetAccountPackagePrice(viewModel, detailRow, false);
 				}
 
 				// Any id set above is replaced; each call to GetNewDetailId gives a fresh negative
@@ -289,9 +290,9 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 			var qtyToUse = model.TransferType == TransferType.Order ? viewModel.OrderQty.GetValueOrDefault() : viewModel.Qty.GetValueOrDefault();
 			var packageUnits = 1;
 
-			if (viewModel.Package != null && string.IsNullOrEmpty(viewModel.Package.ToString()))
+			if (viewModel.Package != null && !string.IsNullOrEmpty(viewModel.Package.ToString()))
 			{
-				packageUnits = model.ProductPackages.SingleOrDefault(brp => brp.Description == viewModel.Package.ToString())?.Units ?? 1;
+				packageUnits = model.ProductPackages.SingleOrDefault(brp => brp.ProductId == detailRow.Id && brp.Description == viewModel.Package.ToString())?.Units ?? 1;
 			}
 
 			var unitsToUse = packageUnits * qtyToUse;
