@@ -98,14 +98,20 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
                 // The prompt appears only once per lock. Answering No sets deliveryChargeLock, so
                 // later recalculations do not ask again. It is also suppressed while the view is
-                // binding. A delivery charge cleared here does not reduce SubTotal or the total
-                // shown below, because creditTotal was already summed.
+                // binding. A delivery charge cleared here is also taken out of the sums made
+                // above.
                 if (model.NoDeliveryChargeForMinimumOrder && model.SubTotal >= model.MinimumOrderValue && model.MinimumOrderValue > 0
                     && deliveryChargeRow.Value != 0 && !deliveryChargeLock && !view.IsBinding)
                 {
                     if (MessageBox.Show(string.Format("Subtotal {0} is greater than minimum order value {1}, remove delivery charge?", model.SubTotal.ToString("C"), model.MinimumOrderValue.ToString("C")),
                         "Delivery Charge", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    {
+                        creditTotal -= weeklyCharge;
+                        if (deliveryChargeRow.IsTaxable) glCodeTaxableTotal -= weeklyCharge;
+                        model.SubTotal -= weeklyCharge;
+                        view.SubtotalTextboxValue = model.SubTotal;
                         deliveryChargeRow.Value = 0;
+                    }
                     else
                         deliveryChargeLock = true;
                 }
@@ -168,9 +174,8 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                     }
 
                     // Taxable GL code values are taxed at GLTaxRate, rounded to 2 places, e.g.
-                    // 40.00 at 8.25 gives 3.30. This uses the GL values from before the delivery
-                    // charge prompt below, so a delivery charge removed below is still included
-                    // here.
+                    // 40.00 at 8.25 gives 3.30. A delivery charge removed by the prompt above is
+                    // not included here.
                     salesTax = salesTax + Cytatra.VendSys.Core.MathHelper.Round(model.GLTaxRate * glCodeTaxableTotal / percentFormulaMultiplier, 2);
                 }
             }
@@ -203,6 +208,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                     view.IsBinding = true;
 
                     bool cancel = false;
+                    isFoodOrder = false;
 
                     DataRowView selectedRow = (DataRowView)view.AccountCombo.Item;
 
