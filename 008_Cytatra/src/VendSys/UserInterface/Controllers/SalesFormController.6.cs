@@ -141,7 +141,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                     {
                         DetailModel detail = model.Details[index];
 
-                        if (detail.OrderQty == 0)
+                        if (detail.OrderQty > 0)
                         {
                             if (detail.DepositProductId != null && model.TransferType == TransferType.FoodOrder)
                             {
@@ -480,6 +480,8 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                         if (!ignorePromotionIds.Contains(action.PromotionId))
                             ignorePromotionIds.Add(action.PromotionId);
                     }
+
+                    form.Dispose();
                 }
             }
         }
