@@ -24,8 +24,8 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
         private void ConfirmTransaction()
         {
-            ConfirmTransactionSettingsDialog confirmTransaction = new ConfirmTransactionSettingsDialog(model.TransferType == TransferType.AccountTransfer, model.Id, model.TransferType) { StartPosition = FormStartPosition.CenterParent };
-
+            using (ConfirmTransactionSettingsDialog confirmTransaction = new ConfirmTransactionSettingsDialog(model.TransferType == TransferType.AccountTransfer, model.Id, model.TransferType) { StartPosition = FormStartPosition.CenterParent })
+            {
             // Nothing is confirmed unless the settings dialog returns OK; cancelling leaves the
             // transfer unchanged.
             if (confirmTransaction.ShowDialog() == DialogResult.OK)
@@ -59,6 +59,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                 // keeps its current data while any export results are still shown.
                 if (response.Success)
                     LoadTransfer();
+            }
             }
         }
 
