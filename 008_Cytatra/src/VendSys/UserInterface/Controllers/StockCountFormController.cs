@@ -134,17 +134,17 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             {
                 case PRODUCT_NUMBER_COLUMN:
                     {
-                        var product = model.Details.FirstOrDefault(d => d.Number.ToString() == viewModel.Number);
+                        var product = model.Details.FirstOrDefault(d => d.Number.ToString() == viewModel.Number && !d.Deleted);
                         var productPackage = model.ProductPackages.SingleOrDefault(pp => pp.ProductId == (product?.Id ?? 0) && pp.Id == productPackageId);
-                        detailRow = model.Details.FirstOrDefault(d => d.Id == (product?.Id ?? 0) && (d.ProductPackageId == (productPackage?.Id) || productPackage == null));
+                        detailRow = model.Details.FirstOrDefault(d => d.Id == (product?.Id ?? 0) && (d.ProductPackageId == (productPackage?.Id) && !d.Deleted || productPackage == null));
                         addProduct = true;
                         break;
                     }
                 case PRODUCT_DESCRIPTION_COLUMN:
                     {
-                        var product = model.Details.FirstOrDefault(d => d.Description == viewModel.Description);
+                        var product = model.Details.FirstOrDefault(d => d.Description == viewModel.Description && !d.Deleted);
                         var productPackage = model.ProductPackages.SingleOrDefault(pp => pp.ProductId == (product?.Id ?? 0) && pp.Id == productPackageId);
-                        detailRow = model.Details.FirstOrDefault(d => d.Id == (product?.Id ?? 0) && (d.ProductPackageId == (productPackage?.Id) || productPackage == null));
+                        detailRow = model.Details.FirstOrDefault(d => d.Id == (product?.Id ?? 0) && (d.ProductPackageId == (productPackage?.Id) && !d.Deleted || productPackage == null));
                         addProduct = true;
                         break;
                     }
@@ -417,7 +417,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                     Id = row.DetailRow.Id,
                     Qty = row.Qty,
                     ProductPackageId = productPackage?.Id,
-                    EachQty = row.DetailRow.EachQty,
+                    EachQty = row.EachQty,
                     InvTransferDetailId = row.InvTransferDetailId,
                     Deleted = row.Deleted,
                     ProductTemp = row.ProductTemp,
@@ -464,6 +464,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                     WarehouseId = model.Source_WarehouseId
                 });
                 ResetForm();
+                view.IsBinding = true;
                 BindModelToView();
                 view.IsBinding = false;
             }
@@ -605,7 +606,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             detailsModel = new BindingList<StockCountViewModel>(model.Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.InvTransferDetailId).Select(d => new StockCountViewModel
             {
                 DetailRow = d,
-                Category = model.ProductCategories.SingleOrDefault(c => c.Id == d.ProductCategoryId)?.Description,
+                Category = model.UseCategories ? model.ProductCategories.SingleOrDefault(c => c.Id == d.ProductCategoryId)?.Description : model.WarehouseSections.SingleOrDefault(s => s.Id == d.WarehouseSectionId)?.Description,
                 Number = d.Number,
                 Description = d.Description,
                 Qty = d.Qty.GetValueOrDefault(),
