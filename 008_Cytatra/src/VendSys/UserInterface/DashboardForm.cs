@@ -104,6 +104,10 @@ namespace Cytatra.VendSys.UserInterface
 
             tablePanel.BackColor = model.BackgroundColor;
             this.BackColor = model.BackgroundColor;
+            foreach (TableLayoutPanel oldColumn in columns.Values)
+            {
+                oldColumn.Dispose();
+            }
             columns.Clear();
             tablePanel.Controls.Clear();
             tablePanel.ColumnStyles.Clear();
@@ -293,14 +297,16 @@ namespace Cytatra.VendSys.UserInterface
         private void ShowSettings()
         {
             // Refresh stops while the setup dialog is open. On OK, the dashboard is rebuilt from
-            // the server and refresh restarts.
+            // the server; refresh then restarts in either case.
             Stop();
-            DashboardSetupForm dlg = new DashboardSetupForm(dashboardId);
-            if (dlg.ShowDialog(this) == DialogResult.OK)
+            using (DashboardSetupForm dlg = new DashboardSetupForm(dashboardId))
             {
-                SetupDashboard();
-                Start();
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    ClientProxy.TryCatch(() => { SetupDashboard(); }, Cursor, Strings.ErrorLoadingDashboard);
+                }
             }
+            Start();
         }
 
         private void DashboardForm_FormClosing(object sender, FormClosingEventArgs e)
