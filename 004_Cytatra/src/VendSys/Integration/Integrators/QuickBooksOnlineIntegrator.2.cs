@@ -53,6 +53,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                         QueryService<Intuit.Ipp.Data.Item> query2 = new QueryService<Intuit.Ipp.Data.Item>(qboServiceContext);
                         Intuit.Ipp.Data.Line[] lines = new Intuit.Ipp.Data.Line[export.Data.Tables[1].Rows.Count];
                         int lineNum = 0;
+                        bool itemFailed = false;
                         foreach (System.Data.DataRow row in export.Data.Tables[1].Rows)
                         {
                             string itemName = row.Field<string>("Item");
@@ -96,7 +97,9 @@ namespace Cytatra.VendSys.Integration.Integrators
                                 catch (Exception ex)
                                 {
                                     intResult.ReturnValues.Add(new ReturnValue(id, false, "Error adding item '" + itemName + "' (" + GetQuickBooksErrorMessage(ex) + ")", (string)inHeader["Source"], (string)inHeader["Destination"], (string)inHeader["TransferType"]));
-                                    continue;
+                                    intResult.Succeeded = false;
+                                    itemFailed = true;
+                                    break;
                                 }
                             }
 
@@ -121,6 +124,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                             lines[lineNum - 1] = newLine;
                         }
                         //end add line items
+                        if (itemFailed) continue;
 
                         Intuit.Ipp.Data.PurchaseOrder newOrder = new Intuit.Ipp.Data.PurchaseOrder();
                         newOrder.DocNumber = dbo.Field<string>("RefNumber");
