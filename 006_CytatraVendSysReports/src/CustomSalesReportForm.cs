@@ -901,7 +901,7 @@ namespace Cytatra.VendSys.Reports
             // cmbGroupBy1
             // 
             this.cmbGroupBy1.DisplayMember = "Description";
-            this.cmbGroupBy1.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cmbGroupBy1.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             resources.ApplyResources(this.cmbGroupBy1, "cmbGroupBy1");
             this.cmbGroupBy1.Name = "cmbGroupBy1";
             this.cmbGroupBy1.SortStyle = ValueListSortStyle.Ascending;
@@ -910,7 +910,7 @@ namespace Cytatra.VendSys.Reports
             // cmbGroupBy2
             // 
             this.cmbGroupBy2.DisplayMember = "Description";
-            this.cmbGroupBy2.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cmbGroupBy2.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             resources.ApplyResources(this.cmbGroupBy2, "cmbGroupBy2");
             this.cmbGroupBy2.Name = "cmbGroupBy2";
             this.cmbGroupBy2.SortStyle = ValueListSortStyle.Ascending;
@@ -919,7 +919,7 @@ namespace Cytatra.VendSys.Reports
             // cmbGroupBy3
             // 
             this.cmbGroupBy3.DisplayMember = "Description";
-            this.cmbGroupBy3.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cmbGroupBy3.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             resources.ApplyResources(this.cmbGroupBy3, "cmbGroupBy3");
             this.cmbGroupBy3.Name = "cmbGroupBy3";
             this.cmbGroupBy3.SortStyle = ValueListSortStyle.Ascending;
@@ -1123,7 +1123,7 @@ namespace Cytatra.VendSys.Reports
             // cmbGroupBy4
             // 
             this.cmbGroupBy4.DisplayMember = "Description";
-            this.cmbGroupBy4.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cmbGroupBy4.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             resources.ApplyResources(this.cmbGroupBy4, "cmbGroupBy4");
             this.cmbGroupBy4.Name = "cmbGroupBy4";
             this.cmbGroupBy4.SortStyle = ValueListSortStyle.Ascending;
@@ -1167,7 +1167,7 @@ namespace Cytatra.VendSys.Reports
             // cmbGroupBy5
             // 
             this.cmbGroupBy5.DisplayMember = "Description";
-            this.cmbGroupBy5.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cmbGroupBy5.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             resources.ApplyResources(this.cmbGroupBy5, "cmbGroupBy5");
             this.cmbGroupBy5.Name = "cmbGroupBy5";
             this.cmbGroupBy5.SortStyle = ValueListSortStyle.Ascending;
@@ -1183,7 +1183,7 @@ namespace Cytatra.VendSys.Reports
             // cmbGroupBy6
             // 
             this.cmbGroupBy6.DisplayMember = "Description";
-            this.cmbGroupBy6.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cmbGroupBy6.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             resources.ApplyResources(this.cmbGroupBy6, "cmbGroupBy6");
             this.cmbGroupBy6.Name = "cmbGroupBy6";
             this.cmbGroupBy6.SortStyle = ValueListSortStyle.Ascending;
