@@ -65,8 +65,8 @@ namespace Cytatra.VendSys.Reports
 
 		private void cmbRegion_ValueChanged(object sender, EventArgs e)
 		{
-			// Cleared selections are ignored, so the route and account lists keep their previous
-			// contents.
+			// A cleared region only blocks the report, so the route and account lists keep their
+			// previous contents.
 			if (cmbRegion.SelectedItem != null)
 			{
 				ClientProxy.Instance.PerformOperation(() =>
@@ -87,6 +87,10 @@ namespace Cytatra.VendSys.Reports
 				// Criteria become valid once a region is chosen, even if loading routes or
 				// accounts reported an error.
 				SetCriteriaValid(true);
+			}
+			else
+			{
+				SetCriteriaValid(false);
 			}
 		}
 
