@@ -120,15 +120,11 @@ namespace Cytatra.VendSys.Reports {
         }
 
         /// <summary>
-        /// The criteria become valid only when a warehouse is selected. They are never set back to
-        /// invalid here, even if the warehouse selection is later cleared.
+        /// The criteria are valid only while a warehouse is selected.
         /// </summary>
         private void cmbWarehouse_ValueChanged(object sender, EventArgs e)
         {
-            if (this.cmbWarehouse.SelectedItem != null)
-            {
-                SetCriteriaValid(true);
-            }
+            SetCriteriaValid(this.cmbWarehouse.SelectedItem != null);
         }
 
         #endregion
