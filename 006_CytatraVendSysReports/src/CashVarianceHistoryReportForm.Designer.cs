@@ -228,6 +228,7 @@ namespace Cytatra.VendSys.Reports
             resources.ApplyResources(this.cmbAccount, "cmbAccount");
             this.cmbAccount.Name = "cmbAccount";
             this.cmbAccount.BeforeDropDown += new System.ComponentModel.CancelEventHandler(this.cmbAccount_DropDown);
+            this.cmbAccount.ValueChanged += new System.EventHandler(this.cmbAccount_ValueChanged);
             // 
             // cmbRegion
             // 
