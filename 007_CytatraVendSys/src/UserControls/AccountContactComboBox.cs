@@ -85,7 +85,16 @@ namespace Cytatra.VendSys.UserControls
         /// </summary>
         private void BackgroundLoad(object param)
         {
-            Load(accountId);
+            try
+            {
+                Load(accountId);
+            }
+            catch
+            {
+                // The list could not be fetched; bind the data already held so the combo
+                // leaves its loading state.
+                BindDataSource();
+            }
         }
 
         protected override void OnBindDataUIThread()
