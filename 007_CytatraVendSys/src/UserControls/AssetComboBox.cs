@@ -216,7 +216,16 @@ namespace Cytatra.VendSys.UserControls
 
         private void BackgroundLoad(object param)
         {
-            this.Load();
+            try
+            {
+                this.Load();
+            }
+            catch (Exception)
+            {
+                // The list could not be fetched; bind the data already held so the combo
+                // leaves its loading state.
+                this.BindDataSource();
+            }
         }
 
         public void SelectFirstRow()
