@@ -46,7 +46,16 @@ namespace Cytatra.VendSys.UserControls
 
         private void BackgroundLoad(Object param)
         {
-            this.Load();
+            try
+            {
+                this.Load();
+            }
+            catch (Exception)
+            {
+                // The list could not be fetched; bind the data already held so the combo
+                // leaves its loading state.
+                this.BindDataSource();
+            }
         }
 
         /// <summary>
