@@ -574,15 +574,15 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             switch (columnName)
             {
                 case SUPPLIER_PRODUCT_CODE_COLUMN:
-                    detailRow = model.Details.First((d) => d.SupplierProductCode == viewModel.SupplierProductCode);
+                    detailRow = model.Details.First((d) => d.SupplierProductCode == viewModel.SupplierProductCode && d.Deleted == false);
                     populateRow = true;
                     break;
                 case PRODUCT_NUMBER_COLUMN:
-                    detailRow = model.Details.FirstOrDefault((d) => d.Number.ToString() == viewModel.Number);
+                    detailRow = model.Details.FirstOrDefault((d) => d.Number.ToString() == viewModel.Number && d.Deleted == false);
                     populateRow = true;
                     break;
                 case PRODUCT_DESCRIPTION_COLUMN:
-                    detailRow = model.Details.FirstOrDefault((d) => d.Description == viewModel.Description);
+                    detailRow = model.Details.FirstOrDefault((d) => d.Description == viewModel.Description && d.Deleted == false);
                     populateRow = true;
                     break;
             }
