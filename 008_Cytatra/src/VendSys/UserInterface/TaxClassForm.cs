@@ -139,7 +139,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    Cursor = Cursors.Default;
+                    Cursor = Cursors.WaitCursor;
 
                     // Id 0 marks the row as unsaved. OnCancel relies on this to discard it.
                     taxClasses.Add(new TaxClassModel
