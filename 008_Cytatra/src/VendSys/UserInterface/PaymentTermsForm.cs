@@ -155,7 +155,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    Cursor = Cursors.Default;
+                    Cursor = Cursors.WaitCursor;
                     // Defaults for a new term: a standard term due in 10 days, with date-driven
                     // fields set to 1 because the editors accept 0 to 31 or 0 to 99.
                     sources.Add(new PaymentTermsModel()
