@@ -243,7 +243,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    Cursor = Cursors.Default;
+                    Cursor = Cursors.WaitCursor;
 
                     salesReps.Add(new SalesRepModel {Id = 0, EmployeeId = null, SupplierId = null, SalesRepTypeId = (int)SalesRepType.Employee, Active = true});
                     // Activating the added row raises AfterRowActivate, which sets selected to
