@@ -182,7 +182,7 @@ namespace Cytatra.VendSys.UserInterface
                 {
                     try
                     {
-                        this.Cursor = Cursors.Default;
+                        this.Cursor = Cursors.WaitCursor;
                         // Id 0 marks the record as new for SaveModelCategory; the id it returns
                         // replaces this after saving.
                         this.modelCategoryId = (int)key;
