@@ -106,7 +106,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    Cursor = Cursors.Default;
+                    Cursor = Cursors.WaitCursor;
 
                     // New categories start active with all four category flags set. Id 0 marks the
                     // record as unsaved, which CancelRecord and EnableControls both rely on.
