@@ -145,7 +145,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    Cursor = Cursors.Default;
+                    Cursor = Cursors.WaitCursor;
                     //Create a blank row to represent the new record to collect information on.
                     regionId = (int)key;
                     //Create a blank row for the new record to be added.
