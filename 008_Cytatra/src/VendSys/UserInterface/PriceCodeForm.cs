@@ -112,7 +112,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    Cursor = Cursors.Default;
+                    Cursor = Cursors.WaitCursor;
 
                     sources.Add(new PriceCodeModel
                     {
