@@ -117,7 +117,7 @@ namespace Cytatra.VendSys.UserInterface
                 {
                     try
                     {
-                        this.Cursor = Cursors.Default;
+                        this.Cursor = Cursors.WaitCursor;
                         productCategoryId = (int)key;
                         DataTable dt = this.Data.Tables[0];
                         DataRow dr = dt.NewRow();
