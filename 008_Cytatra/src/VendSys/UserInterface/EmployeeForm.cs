@@ -134,7 +134,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    this.Cursor = Cursors.Default;
+                    this.Cursor = Cursors.WaitCursor;
 
                     this.employees.Add(new EmployeeModel
                     {
