@@ -86,7 +86,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 try
                 {
-                    Cursor = Cursors.Default;
+                    Cursor = Cursors.WaitCursor;
 
                     taxGroups.Add(new TaxGroupModel
                     {
