@@ -319,13 +319,15 @@ namespace Cytatra.VendSys.UserInterface
                 // through normally.
                 if (!InEditMode && txtFindAccount.Text.Length > 0)
                 {
-                    AccountSearchForm searchForm = new AccountSearchForm(txtFindAccount.Text);
-                    if (searchForm.ShowDialog(this) == DialogResult.OK)
+                    using (AccountSearchForm searchForm = new AccountSearchForm(txtFindAccount.Text))
                     {
-                        // Loads the chosen account and starts it in view mode with no pending
-                        // edits.
-                        LoadRecord((int)searchForm.SelectedRecord["Id"]);
-                        EnterViewMode();
+                        if (searchForm.ShowDialog(this) == DialogResult.OK)
+                        {
+                            // Loads the chosen account and starts it in view mode with no pending
+                            // edits.
+                            LoadRecord((int)searchForm.SelectedRecord["Id"]);
+                            EnterViewMode();
+                        }
                     }
 
                     e.Handled = true;
