@@ -281,11 +281,13 @@ namespace Cytatra.VendSys.UserInterface
         {
             // The find box text is passed in as the starting search. A cancelled dialog leaves the
             // current record as it was.
-            var searchForm = new ProductSearchForm(txtFindProduct.Text, false, false);
-            if (searchForm.ShowDialog(this) == DialogResult.OK)
+            using (var searchForm = new ProductSearchForm(txtFindProduct.Text, false, false))
             {
-                // The selected row's Id column is unboxed straight to int.
-                LoadRecord((int)searchForm.SelectedRecord["Id"]);
+                if (searchForm.ShowDialog(this) == DialogResult.OK)
+                {
+                    // The selected row's Id column is unboxed straight to int.
+                    LoadRecord((int)searchForm.SelectedRecord["Id"]);
+                }
             }
         }
 
