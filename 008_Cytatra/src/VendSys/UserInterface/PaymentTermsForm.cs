@@ -115,7 +115,7 @@ namespace Cytatra.VendSys.UserInterface
 
         protected override void OnDelete()
         {
-            if (MessageBox.Show("Are you sure you want to inactivate these payment terms?", "Confirm deletion", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
+            if (selected != null && MessageBox.Show("Are you sure you want to inactivate these payment terms?", "Confirm deletion", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
             {
                 // Delete only clears Active and saves, so the term stays in the list as inactive.
                 selected.Active = false;
