@@ -73,7 +73,7 @@ namespace Cytatra.VendSys.UserInterface
 
         protected override void OnDelete()
         {
-            if (MessageBox.Show("Are you sure you want to inactivate this price code?", "Confirm deletion", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
+            if (selected != null && MessageBox.Show("Are you sure you want to inactivate this price code?", "Confirm deletion", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
             {
                 // Deletion never removes a code; it saves the record with its active flag cleared,
                 // then reloads the list.
