@@ -157,6 +157,7 @@ namespace Cytatra.VendSys.Reports
 			catch (Exception ex)
 			{
 				ErrorHandler.Display(new ApplicationException("Error loading accounts", ex));
+				SetCriteriaValid(false);
 			}
 			finally
 			{
