@@ -84,14 +84,14 @@ namespace Cytatra.VendSys.Reports {
         }
 
         /// <summary>
-        /// Clearing the route still invalidates the criteria, even though the data call accepts
-        /// route 0 for a whole region.
+        /// Clearing the route leaves the criteria valid while a region is selected, as the data call
+        /// accepts route 0 for a whole region.
         /// </summary>
         private void cmbRoute_ValueChanged(object sender, EventArgs e) {
             if(cmbRoute.SelectedItem != null) {
                 SetCriteriaValid(true);
             } else {
-                SetCriteriaValid(false);
+                SetCriteriaValid(cmbRegion.SelectedItem != null);
             }
         }
 
