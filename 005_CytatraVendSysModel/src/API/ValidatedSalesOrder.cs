@@ -41,10 +41,10 @@ namespace Cytatra.VendSys.Model.API {
             // never reach the details XML; an empty or all-zero Products list yields just
             // "<root></root>".
             foreach (var p in Products.Where(p => p.OrderQty > 0 )) {
-                // Values are formatted with the current culture and are not escaped. A null
+                // Values are formatted with the invariant culture and are not escaped. A null
                 // ProductPackageId formats as an empty pp element, and qty, eachQty and deleted
                 // are always written as 0.
-                xml.AppendFormat("<itd><id>{0}</id><pp>{1}</pp><oqty>{2}</oqty><qty>{3}</qty><extCost>{4}</extCost><eachQty>{5}</eachQty><deleted>{6}</deleted></itd>",
+                xml.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "<itd><id>{0}</id><pp>{1}</pp><oqty>{2}</oqty><qty>{3}</qty><extCost>{4}</extCost><eachQty>{5}</eachQty><deleted>{6}</deleted></itd>",
                                   p.ProductId, p.ProductPackageId, p.OrderQty, 0, p.ExtendedPrice, 0, 0);
             }
             xml.Append("</root>");
