@@ -289,12 +289,14 @@ namespace Cytatra.VendSys.UserInterface
 
         protected override void Search()
         {
-            var searchDialog = new AssetSearchForm();
-            if (searchDialog.ShowDialog() == DialogResult.OK)
+            using (var searchDialog = new AssetSearchForm())
             {
-                // The selected search row's Id is unboxed directly, so the search result must
-                // carry an int Id.
-                LoadRecord((int)searchDialog.SelectedRecord["Id"]);
+                if (searchDialog.ShowDialog() == DialogResult.OK)
+                {
+                    // The selected search row's Id is unboxed directly, so the search result must
+                    // carry an int Id.
+                    LoadRecord((int)searchDialog.SelectedRecord["Id"]);
+                }
             }
         }
 
