@@ -474,7 +474,7 @@ namespace Cytatra.VendSys.UserInterface
                     return;
                 }
 
-                bool export = chkExport.Checked;
+                bool export = chkExport.Checked && cmbIntegrator.SelectedItem != null;
 
                 if (export)
                 {
@@ -527,7 +527,7 @@ namespace Cytatra.VendSys.UserInterface
 
                     // Confirm the transaction.
                     InventoryConfirmController.ConfirmTransactionsResponse response
-                        = controller.ConfirmTransfer(transferId, type, masterInvTransferId, sendEmail, usesMasterInvoice, export, (IIntegrator)cmbIntegrator.SelectedItem.ListObject);
+                        = controller.ConfirmTransfer(transferId, type, masterInvTransferId, sendEmail, usesMasterInvoice, export, (IIntegrator)cmbIntegrator.SelectedItem?.ListObject);
 
                     if (response.IntegrationResults.Count() != 0)
                     {
