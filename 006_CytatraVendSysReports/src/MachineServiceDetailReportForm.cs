@@ -317,7 +317,7 @@ namespace Cytatra.VendSys.Reports
                 // level 20 while its text stays opaque.
                 if (((RestockDetail)e.Row.ParentRow.ListObject).DateServiced == row.DateServiced)
                 {
-                    e.Row.Appearance.ForegroundAlpha = Alpha.Transparent;
+                    e.Row.Appearance.ForegroundAlpha = Alpha.Opaque;
                     e.Row.Appearance.BackColorAlpha = Alpha.UseAlphaLevel;
                     e.Row.Appearance.AlphaLevel = 20;
                     e.Row.Appearance.BackColor = Color.Green;
