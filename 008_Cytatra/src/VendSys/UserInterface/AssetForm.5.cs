@@ -304,7 +304,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 if (txtFindAsset.Text.Length > 0)
                 {
-                    AssetSearchForm search = new AssetSearchForm(txtFindAsset.Text);
+                    using (AssetSearchForm search = new AssetSearchForm(txtFindAsset.Text))
                     if (search.ShowDialog(this) == DialogResult.OK)
                     {
                         LoadRecord(Convert.ToInt32(search.SelectedRecord["Id"]));
