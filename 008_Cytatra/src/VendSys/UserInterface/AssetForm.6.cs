@@ -258,7 +258,7 @@ namespace Cytatra.VendSys.UserInterface
         /// </summary>
         private DataRow planogram_OnProductSearch(MachineLaneEditForm sender, string searchCriteria)
         {
-            ProductSearchForm form = new ProductSearchForm(searchCriteria, false, false);
+            using (ProductSearchForm form = new ProductSearchForm(searchCriteria, false, false))
             return form.ShowDialog(this) == DialogResult.OK ? form.SelectedRecord.Row : null;
         }
 
