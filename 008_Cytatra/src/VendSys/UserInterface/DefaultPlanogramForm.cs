@@ -359,8 +359,8 @@ namespace Cytatra.VendSys.UserInterface
 
         private System.Data.DataRow planogram_OnProductSearch(MachineLaneEditForm sender, string searchCriteria)
         {
-            ProductSearchForm form = new ProductSearchForm(searchCriteria, false, false);
             // Returns null when the search is cancelled.
+            using (ProductSearchForm form = new ProductSearchForm(searchCriteria, false, false))
             if (form.ShowDialog(this) == DialogResult.OK)
             {
                 return form.SelectedRecord.Row;
