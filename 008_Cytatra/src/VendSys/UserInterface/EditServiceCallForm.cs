@@ -563,8 +563,7 @@ namespace Cytatra.VendSys.UserInterface
 
         private void btnAddProduct_Click(object sender, EventArgs e)
         {
-            ProductSearchForm searchForm = new ProductSearchForm();
-
+            using (ProductSearchForm searchForm = new ProductSearchForm())
             if (searchForm.ShowDialog(this) == DialogResult.OK)
             {
                 this.AddServiceTaskProduct(searchForm.SelectedRecord.Row);
