@@ -1135,6 +1135,7 @@ namespace Cytatra.VendSys.UserInterface
                         gridOrderDetails.ActiveRow = gridOrderDetails.Rows[rowindex];
                     }
                 }
+                productSearchForm.Dispose();
 
               }
             // After the drop-down closes, focus moves to the quantity cell of the same row so the
