@@ -48,7 +48,7 @@ namespace Cytatra.VendSys.UserInterface
         private void LookupMachine(string assetNumber)
         {
             // Search for the machine specified and ask them to select one if multiple machines found
-            var search = new AssetSearchForm(assetNumber);
+            using (var search = new AssetSearchForm(assetNumber))
             if (search.ShowDialog() == DialogResult.OK)
             {
                 assetId = search.SelectedId;
