@@ -438,7 +438,7 @@ namespace Cytatra.VendSys.UserInterface
             EnterEditMode();
             string excludeProductType = String.Empty;
 
-            ProductSearchForm searchForm = new ProductSearchForm(excludeProductType, false, false);
+            using (ProductSearchForm searchForm = new ProductSearchForm(excludeProductType, false, false))
             if (searchForm.ShowDialog(this) == DialogResult.OK)
             {
                 int productId = (int)searchForm.SelectedRecord["Id"];
