@@ -581,7 +581,7 @@ namespace Cytatra.VendSys.UserInterface
         private void AddUserAccount()
         {
             //show an account search form
-            AccountSearchForm accountSearchForm = new AccountSearchForm();
+            using (AccountSearchForm accountSearchForm = new AccountSearchForm())
             if (accountSearchForm.ShowDialog() == DialogResult.OK)
             {
                 //get the row view for the selected account
