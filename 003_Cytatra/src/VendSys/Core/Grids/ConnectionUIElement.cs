@@ -21,8 +21,9 @@ namespace Cytatra.VendSys.Core.Grids
 		private Infragistics.Win.UltraWinSchedule.TimelineView.AppointmentUIElement parentUIElement;
 		private DateTime connectTime;
 		private string subject;
-		private static Infragistics.Win.ToolTip tip;
-		private static System.Windows.Forms.Control tipControl;
+		private Infragistics.Win.ToolTip tip;
+		private static Infragistics.Win.ToolTip sharedTip;
+		private static System.Windows.Forms.Control sharedTipControl;
 
 		public ConnectionUIElement(Infragistics.Win.UltraWinSchedule.TimelineView.AppointmentUIElement appointment, ConnectionType connectType, ConnectionStatus connectStatus, DateTime connectTime, string subject)
 		{
@@ -32,17 +33,26 @@ namespace Cytatra.VendSys.Core.Grids
 			this.parentUIElement = appointment;
 			this.connectTime = connectTime;
 			this.subject = subject;
-			// Elements share one tooltip bound to the timeline control.
-			if (tip == null || tipControl != parentUIElement.Control)
+			tip = SharedTip(parentUIElement.Control);
+		}
+
+		/// <summary>
+		/// The one balloon tooltip that the timeline's elements share, bound to the timeline control;
+		/// it is made again when the elements move to another control.
+		/// </summary>
+		internal static Infragistics.Win.ToolTip SharedTip(System.Windows.Forms.Control control)
+		{
+			if (sharedTip == null || sharedTipControl != control)
 			{
-				if (tip != null) tip.Dispose();
-				tipControl = parentUIElement.Control;
-				tip = new Infragistics.Win.ToolTip(tipControl);
-				tip.DisplayShadow = true;
-				tip.DisplayStyle = ToolTipDisplayStyle.BalloonTip;
-				tip.ToolTipImage = ToolTipImage.Info;
-				tip.ToolTipTextStyle = ToolTipTextStyle.Formatted;
+				if (sharedTip != null) sharedTip.Dispose();
+				sharedTipControl = control;
+				sharedTip = new Infragistics.Win.ToolTip(control);
+				sharedTip.DisplayShadow = true;
+				sharedTip.DisplayStyle = ToolTipDisplayStyle.BalloonTip;
+				sharedTip.ToolTipImage = ToolTipImage.Info;
+				sharedTip.ToolTipTextStyle = ToolTipTextStyle.Formatted;
 			}
+			return sharedTip;
 		}
 
 		protected override bool OnMouseDown(MouseEventArgs e, bool adjustableArea, ref UIElement captureMouseForElement)

@@ -13,25 +13,14 @@ namespace Cytatra.VendSys.Core.Grids
 	{
 		private AppointmentUIElement parentUIElement;
 		private string subject;
-		private static Infragistics.Win.ToolTip tip;
-		private static System.Windows.Forms.Control tipControl;
+		private Infragistics.Win.ToolTip tip;
 
 		public ScheduledStopUIElement(Infragistics.Win.UltraWinSchedule.TimelineView.AppointmentUIElement appointment, DateTime connectTime, string subject)
 		{
 			this.Rect = appointment.Rect;
 			this.parentUIElement = appointment;
 			this.subject = subject;
-			// Elements share one tooltip bound to the timeline control.
-			if (tip == null || tipControl != parentUIElement.Control)
-			{
-				if (tip != null) tip.Dispose();
-				tipControl = parentUIElement.Control;
-				tip = new Infragistics.Win.ToolTip(tipControl);
-				tip.DisplayShadow = true;
-				tip.DisplayStyle = ToolTipDisplayStyle.BalloonTip;
-				tip.ToolTipImage = ToolTipImage.Info;
-				tip.ToolTipTextStyle = ToolTipTextStyle.Formatted;
-			}
+			tip = ConnectionUIElement.SharedTip(parentUIElement.Control);
 		}
 
 		/// <summary>
