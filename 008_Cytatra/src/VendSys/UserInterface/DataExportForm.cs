@@ -17,6 +17,8 @@ namespace Cytatra.VendSys.UserInterface
     {
         #region Member Variables
         bool hasErrors = false;
+        IExport runningExport = null;
+        DataTable runningExportTable = null;
         #endregion
 
         #region Constructors
@@ -233,6 +235,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             // Control values are read before the operation runs. The operation then works with
             // these values.
+            if (cmbExportType.SelectedItem == null || cmbBatch.SelectedItem == null || cmbRegion.SelectedItem == null || cmbWarehouse.SelectedItem == null) return;
             IExport export = (IExport) cmbExportType.SelectedItem.ListObject;
             int exportBatchId = (int) cmbBatch.Value;
             int regionId = (int) cmbRegion.Value;
@@ -292,6 +295,9 @@ namespace Cytatra.VendSys.UserInterface
             
             IExport export = (IExport) cmbExportType.SelectedItem.ListObject;
 
+            runningExport = export;
+            runningExportTable = (DataTable) grid.DataSource;
+
             IIntegrator integrator = (IIntegrator) cmbIntegrator.SelectedItem.ListObject;
             // Remove the handler before adding it. Retries call ExportBatch again on the same
             // integrator, and this keeps exactly one subscription, so each record is updated once
@@ -348,9 +354,9 @@ namespace Cytatra.VendSys.UserInterface
 
         private void integrator_OnExportProgressChanged(ExportProgressEventArgs args)
         {
-            // Status updates use the batch and type of the export currently selected. The
-            // selection must not change during an export.
-            IExport export = (IExport)cmbExportType.SelectedItem.ListObject;
+            // Status updates use the batch and type of the export that was started, captured
+            // when the export began.
+            IExport export = runningExport;
             ExportStatus newStatus = ExportStatus.Exported;
 
             foreach (ReturnValue rv in args.ReturnValues)
@@ -371,7 +377,7 @@ namespace Cytatra.VendSys.UserInterface
                 }, this.Cursor, "Error updating transaction status.");
 
                 // Update status grid
-                var table = (DataTable) grid.DataSource;
+                var table = runningExportTable;
                 if (table.PrimaryKey.Length == 0)
                 {
                     // Rows.Find throws when the table has no primary key. The key is set once, on
