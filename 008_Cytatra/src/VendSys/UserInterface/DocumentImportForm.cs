@@ -87,22 +87,30 @@ namespace Cytatra.VendSys.UserInterface
             List<DocumentImportModel> documentImportModels = ClientProxy.Instance.GetDocumentsImport(cmbWarehouse.WarehouseId);
 
             lstDocuments.BeginUpdate();
-            lstDocuments.Items.Clear();
-
-            foreach (DocumentImportModel doc in documentImportModels)
+            try
             {
-                UltraListViewItem item = lstDocuments.Items.Add(doc.Filename, doc.Filename);
-                item.Tag = doc;
+                foreach (UltraListViewItem oldItem in lstDocuments.Items)
+                {
+                    (oldItem.Appearance.Image as Image)?.Dispose();
+                }
 
-                // Each thumbnail is decoded from the bytes sent by the service. One unreadable
-                // thumbnail makes FromStream throw, which ends the whole load inside TryCatch.
-                var image = Image.FromStream(new MemoryStream(doc.Thumbnail));
-                item.Appearance.Image = image;
+                lstDocuments.Items.Clear();
+
+                foreach (DocumentImportModel doc in documentImportModels)
+                {
+                    UltraListViewItem item = lstDocuments.Items.Add(doc.Filename, doc.Filename);
+                    item.Tag = doc;
+
+                    // Each thumbnail is decoded from the bytes sent by the service. One unreadable
+                    // thumbnail makes FromStream throw, which ends the whole load inside TryCatch.
+                    var image = Image.FromStream(new MemoryStream(doc.Thumbnail));
+                    item.Appearance.Image = image;
+                }
             }
-
-            // After a reload nothing is selected, so the delete button is hidden until a selection
-            // is made again.
-            lstDocuments.EndUpdate();
+            finally
+            {
+                lstDocuments.EndUpdate();
+            }
 
             // After a reload nothing is selected, so the delete button is hidden until a selection
             // is made again.
