@@ -82,9 +82,9 @@ namespace Cytatra.VendSys.UserInterface
             cmbLocation.IntValue = model.LocationId;
             cmbCategory.IntValue = model.CategoryId;
             // Sales credits keep their route on the destination side and sales invoices on the
-            // source side. The .Value throws if that side's route id is null.
+            // source side. A null route id on that side shows as no selection (0).
             cmbRoute.IntValue = model.TransferType == Model.Enums.TransferType.SALES_CREDIT
-                ? model.Dest_RouteId.Value : model.Source_RouteId.Value;
+                ? model.Dest_RouteId.GetValueOrDefault() : model.Source_RouteId.GetValueOrDefault();
             txtCheckNumber.Text = model.CheckNumber;
             txtPONumber.Text = model.PONumber;
             lblTransIdValue.Text = model.TransferId.ToString();
