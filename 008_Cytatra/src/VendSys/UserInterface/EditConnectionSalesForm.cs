@@ -104,11 +104,13 @@ namespace Cytatra.VendSys.UserInterface
 
         /// <summary>
         /// Sends only the rows changed since loading, one web-service call per lane, then closes
-        /// with OK. With no changes it still returns OK without calling the service.
+        /// with OK if every call succeeded. With no changes it still returns OK without calling the service.
         /// </summary>
         private void SaveChanges()
         {
-            if (dsSales.HasChanges())
+            var allSaved = true;
+
+            if (dsSales != null && dsSales.HasChanges())
             {
                 var datChanges = dsSales.GetChanges();
 
@@ -124,6 +126,7 @@ namespace Cytatra.VendSys.UserInterface
                             // dr is declared inside the loop, so each delegate captures the row
                             // from its own iteration.
                             var dr = (DataRow)dvr.Current;
+                            var saved = false;
 
                             ClientProxy.Instance.PerformOperation(
                                 delegate
@@ -138,12 +141,23 @@ namespace Cytatra.VendSys.UserInterface
                                         (int)dr["Qty"],
                                         (decimal)dr["Price"],
                                         (decimal)dr["Cost"]);
+                                    saved = true;
                                 },
                                 this.Cursor,
                                 string.Format("Error saving sales for lane {0}", (string)dr["LaneCode"]));
+
+                            if (!saved)
+                            {
+                                allSaved = false;
+                            }
                         }
                     }
                 }
+            }
+
+            if (!allSaved)
+            {
+                return;
             }
 
             // Setting DialogResult on a form shown modally closes it.
@@ -176,7 +190,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             // Only Yes proceeds. No and Cancel both leave the quantities untouched.
             var result = MessageBox.Show("Are you sure you want to delete all the sales?  (this operation cannot be undone)", "Confirm delete all", MessageBoxButtons.YesNoCancel);
-            if (result == DialogResult.Yes)
+            if (result == DialogResult.Yes && dsSales != null)
             {
                 // Rows are zeroed in the DataSet first so that SaveChanges sends them as changes.
                 foreach (DataRow dr in dsSales.Tables[0].Rows)
