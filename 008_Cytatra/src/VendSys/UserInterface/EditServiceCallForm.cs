@@ -513,21 +513,24 @@ namespace Cytatra.VendSys.UserInterface
                     });
                 }
 
-                // Includes rows marked removed (Enabled false) as well.
+                // Skips rows marked removed (Enabled false).
                 foreach(DataRow drProduct in this.dtProducts.Rows)
                 {
+                    if ((bool)drProduct["Enabled"] == false) continue;
                     printout.Products.Add(new ServiceCallPrintoutProduct
                     {
                         Number = drProduct.Field<string>("Number"),
                         Description = drProduct.Field<string>("Description"),
                         PlannedQty = drProduct.Field<int>("PlannedQty"),
-                        UsedQty = drProduct.Field<int>("UsedQty"),
+                        UsedQty = drProduct.Field<int?>("UsedQty") ?? 0,
                         Cost = drProduct.Field<decimal>("Cost")
                     });
                 }
 
-                ServiceCallPrintForm printForm = new ServiceCallPrintForm(printout);
-                printForm.ShowDialog(this);
+                using (ServiceCallPrintForm printForm = new ServiceCallPrintForm(printout))
+                {
+                    printForm.ShowDialog(this);
+                }
             }
         }
 
