@@ -210,6 +210,7 @@ namespace Cytatra.VendSys.UserInterface
                 if (MessageBox.Show(this, "Warning!  Entered cash data will be lost, are you sure you want to close?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 {
                     e.Cancel = true;
+                    return;
                 }
             }
 
@@ -689,6 +690,11 @@ namespace Cytatra.VendSys.UserInterface
                 if (!string.IsNullOrEmpty(rowView.Row.Field<string>("Error")))
                 {
                     currentRow.DefaultCellStyle.BackColor = Color.FromArgb(245, 225, 225);
+                }
+
+                if (rowView.Row.IsNull("Counted") && string.IsNullOrEmpty(rowView.Row.Field<string>("Error")))
+                {
+                    currentRow.DefaultCellStyle.BackColor = Color.Empty;
                 }
             }
         }
