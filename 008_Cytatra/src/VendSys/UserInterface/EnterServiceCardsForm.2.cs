@@ -153,39 +153,43 @@ namespace Cytatra.VendSys.UserInterface
 				return;
 			}
 
-			// These fields can be changed at any time and are never locked.
-			dtpDateServiced.Enabled = true;
-			edtTimeServiced.Enabled = true;
-			txtVisitNumber.Enabled = true;
-			cmbServiceRoute.Enabled = true;
-			DeleteButtonEnabled = Security.HasPermission(Permission.CompleteServicing);
-			cmbRestockType.Enabled = Security.HasPermission(Permission.CompleteServicing);
-			curCoins.Enabled = Security.HasPermission(Permission.CompleteServicing);
-			curBills.Enabled = Security.HasPermission(Permission.CompleteServicing);
-			curCoupons.Enabled = Security.HasPermission(Permission.CompleteServicing);
-			curTokens.Enabled = Security.HasPermission(Permission.CompleteServicing);
-			curCardSales.Enabled = Security.HasPermission(Permission.CompleteServicing);
-			gridServiceDetail.Enabled = true;
-			txtCashMeter.Enabled = true;
-			txtCashlessMeter.Enabled = true;
-			chkCashMeterReset.Enabled = true;
-			curCoinRefunds.Enabled = true;
-			curBillRefunds.Enabled = true;
-			curCoinCommission.Enabled = true;
-			curBillCommission.Enabled = true;
-			curCoinTestVends.Enabled = true;
-			curBillTestVends.Enabled = true;
-			curBillsIntoRecycler.Enabled = true;
-			curBillsToChangeFund.Enabled = true;
-			curCoinsToChanger.Enabled = true;
-			curTwoTierCashlessAmount.Enabled = true;
-			txtNotes.Enabled = true;
-			numBagNumber.Enabled = true;
-			txtLastMeter.Enabled = true;
-			dtpScheduleDate.Enabled = true;
-			txtCashVariance.Enabled = true;
-			txtMeterVariance.Enabled = true;
-			txtTotalCash.Enabled = true;
+			// These fields can be changed at any time and are never locked. A user holding neither
+			// EditServicing nor ForceClosedServiceRecord gets none of them.
+			if (Security.HasPermission(Permission.EditServicing) || Security.HasPermission(Permission.ForceClosedServiceRecord))
+			{
+				dtpDateServiced.Enabled = true;
+				edtTimeServiced.Enabled = true;
+				txtVisitNumber.Enabled = true;
+				cmbServiceRoute.Enabled = true;
+				DeleteButtonEnabled = Security.HasPermission(Permission.CompleteServicing);
+				cmbRestockType.Enabled = Security.HasPermission(Permission.CompleteServicing);
+				curCoins.Enabled = Security.HasPermission(Permission.CompleteServicing);
+				curBills.Enabled = Security.HasPermission(Permission.CompleteServicing);
+				curCoupons.Enabled = Security.HasPermission(Permission.CompleteServicing);
+				curTokens.Enabled = Security.HasPermission(Permission.CompleteServicing);
+				curCardSales.Enabled = Security.HasPermission(Permission.CompleteServicing);
+				gridServiceDetail.Enabled = true;
+				txtCashMeter.Enabled = true;
+				txtCashlessMeter.Enabled = true;
+				chkCashMeterReset.Enabled = true;
+				curCoinRefunds.Enabled = true;
+				curBillRefunds.Enabled = true;
+				curCoinCommission.Enabled = true;
+				curBillCommission.Enabled = true;
+				curCoinTestVends.Enabled = true;
+				curBillTestVends.Enabled = true;
+				curBillsIntoRecycler.Enabled = true;
+				curBillsToChangeFund.Enabled = true;
+				curCoinsToChanger.Enabled = true;
+				curTwoTierCashlessAmount.Enabled = true;
+				txtNotes.Enabled = true;
+				numBagNumber.Enabled = true;
+				txtLastMeter.Enabled = true;
+				dtpScheduleDate.Enabled = true;
+				txtCashVariance.Enabled = true;
+				txtMeterVariance.Enabled = true;
+				txtTotalCash.Enabled = true;
+			}
 			cmbRoute.Enabled = true;
 			cmbRegion.Enabled = true;
 			dtpScheduleDate.Enabled = true;
@@ -486,10 +490,10 @@ namespace Cytatra.VendSys.UserInterface
 		private void cmbRestockType_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (IsBinding) { return; }
-			// The column layout and locks are set first, and EnterEditMode then applies the mode
-			// and permission rules.
-			RestockTypeChanged();
+			// EnterEditMode applies the mode and permission rules first, and the column layout
+			// and locks are then set.
 			EnterEditMode();
+			RestockTypeChanged();
 		}
 
 		private void gridServices_InitializeLayout(object sender, InitializeLayoutEventArgs e)
