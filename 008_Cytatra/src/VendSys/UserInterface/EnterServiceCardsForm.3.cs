@@ -227,6 +227,8 @@ namespace Cytatra.VendSys.UserInterface
 					}
 
 					cell = gridServiceDetail.ActiveCell;
+					columnIndex = cell.Column.Index;
+					rowIndex = cell.Row.Index;
 					attemptCount++;
 				}
 				while (attemptCount < (gridServiceDetail.Rows.Count * 3) && (!CanEditCell(cell) && ((cell.Column.Index - 1 != LastEditableColumn) || cell.Row.Index != gridServiceDetail.Rows.Count - 1)));
