@@ -238,10 +238,10 @@ namespace Cytatra.VendSys.UserInterface
             : this()
         {
             cardId = id;
-            // The flag is assigned only when the caller passes true and the user holds the
-            // withheld-form permission. Passing false leaves the value set by the parameterless
-            // constructor.
-            if (Core.Security.HasPermission(Permission.ENTERSERVICECARD_WITHHELDFORM) && allowEditing)
+            // Passing false always makes the form read-only. Passing true is applied only when the
+            // user holds the withheld-form permission; otherwise the value set by the parameterless
+            // constructor stays.
+            if (!allowEditing || Core.Security.HasPermission(Permission.ENTERSERVICECARD_WITHHELDFORM))
             {
                 this.allowEditing = allowEditing;
             }
@@ -507,17 +507,19 @@ namespace Cytatra.VendSys.UserInterface
             // Create new record if id was zero
             if (restockId == 0)
             {
-                NewServiceCardDialog newDialog = new NewServiceCardDialog();
-                // Cancelling the dialog leaves the current Data and bindings untouched.
-                if (newDialog.ShowDialog() != DialogResult.OK)
-                    return false;
-                else
+                using (NewServiceCardDialog newDialog = new NewServiceCardDialog())
                 {
-                    restockId = newDialog.RestockId;
-                    isNew = true;
-                    // A new card uses the DataSet built by the dialog instead of fetching it from
-                    // the server.
-                    isNewSet = newDialog.RestockDataSet;
+                    // Cancelling the dialog leaves the current Data and bindings untouched.
+                    if (newDialog.ShowDialog() != DialogResult.OK)
+                        return false;
+                    else
+                    {
+                        restockId = newDialog.RestockId;
+                        isNew = true;
+                        // A new card uses the DataSet built by the dialog instead of fetching it from
+                        // the server.
+                        isNewSet = newDialog.RestockDataSet;
+                    }
                 }
             }
 
@@ -644,6 +646,7 @@ namespace Cytatra.VendSys.UserInterface
             catch (Exception e)
             {
                 ErrorHandler.Display(new ApplicationException("Error loading service card", e));
+                restockRow = null;
             }
             finally
             {
@@ -656,7 +659,7 @@ namespace Cytatra.VendSys.UserInterface
                     EnterSearchMode();
                 }
             }
-            return true;
+            return false;
         }
         #endregion
     }

@@ -452,7 +452,8 @@ namespace Cytatra.VendSys.UserInterface
                             throw new SecurityException("enter service cards");
                         }
 
-                        var frmEnterServiceCards = new EnterServiceCardsForm(param.IdAs<int>(), param.GetProperty<bool>("AllowEditing"));
+                        // An event that does not say AllowEditing leaves the card editable.
+                        var frmEnterServiceCards = new EnterServiceCardsForm(param.IdAs<int>(), !param.HasProperty("AllowEditing") || param.GetProperty<bool>("AllowEditing"));
                         ShowForm(frmEnterServiceCards);
 
                         break;
