@@ -84,9 +84,8 @@ namespace Cytatra.VendSys.UserInterface
             {
                 ClientProxy.TryCatch(TryLoadFaultCodes, Cursor, Strings.ErrorLoadingFaultCodes);
                 // The import button is only enabled when the selected fault type has an event
-                // source. EnterViewMode inside the load has just enabled it unconditionally, so
-                // this line must run after the load.
-                btnAddNayaxEvents.Enabled = cmbFaultType.GetSelectedValue<int?>("NayaxEventSourceId").HasValue;
+                // source and a list of codes is loaded, so this line must run after the load.
+                btnAddNayaxEvents.Enabled = faultCodes != null && cmbFaultType.GetSelectedValue<int?>("NayaxEventSourceId").HasValue;
             }
             else
             {
@@ -123,7 +122,7 @@ namespace Cytatra.VendSys.UserInterface
             btnCancel.Enabled = false;
             btnSave.Enabled = false;
             gridFaultCodes.Enabled = true;
-            btnAddNayaxEvents.Enabled = true;
+            btnAddNayaxEvents.Enabled = cmbFaultType.GetSelectedValue<int?>("NayaxEventSourceId").HasValue;
         }
 
         private void EnterEditMode()
