@@ -169,6 +169,7 @@ namespace Cytatra.VendSys.UserInterface
 			{
 				RefreshData();
 			}
+			scanBarcodes.Dispose();
 		}
 		#endregion
 
@@ -260,9 +261,8 @@ namespace Cytatra.VendSys.UserInterface
 				GridHelper.SetCellForeColor(e.Row.Cells["OnTruck"], e.Row.Cells["OnTruckExpired"], GridHelper.CompareType.Equal, true, System.Drawing.Color.Red);
 				GridHelper.SetCellForeColor(e.Row.Cells["InMachine"], e.Row.Cells["InMachineExpired"], GridHelper.CompareType.Equal, true, System.Drawing.Color.Red);
 				FoodItemSummaryModel item = (FoodItemSummaryModel) e.Row.ListObject;
-				// The Expired cell is compared against the item's own Expired value with
-				// GreaterThan.
-				GridHelper.SetCellForeColor(e.Row.Cells["Expired"], GridHelper.CompareType.GreaterThan, item.Expired, System.Drawing.Color.Red);
+				// The Expired cell turns red when it is greater than zero.
+				GridHelper.SetCellForeColor(e.Row.Cells["Expired"], GridHelper.CompareType.GreaterThan, 0, System.Drawing.Color.Red);
 			}
 			else if (e.Row.Band.Index == 1)
 			{
@@ -346,6 +346,7 @@ namespace Cytatra.VendSys.UserInterface
 				{
 					RefreshData();
 				}
+				scanBarcodes.Dispose();
 			}
 		}
 
