@@ -304,6 +304,9 @@ namespace Cytatra.VendSys.UserInterface
         {
             // An IntValue of 0 means no production line is chosen, so all products are shown. Any
             // other value keeps only products on that line.
+            if (model == null)
+                return;
+
             gridProducts.DataSource = model.Products.Where(p => cmbFoodProductionLine.IntValue != 0 
                                                                     ? (p.FoodProductionLineId == cmbFoodProductionLine.IntValue) 
                                                                         : true)
