@@ -98,7 +98,7 @@ namespace Cytatra.VendSys.UserInterface
 
         private void TryLoadMenus()
         {
-            cmbFoodMenu.Load(false, true, warehouseId);
+            cmbFoodMenu.Load(false, true, cmbWarehouse.WarehouseId);
             cmbFoodMenu.Enabled = true;
 
             // A menu id of 0 leaves whatever the combo selected after loading.
@@ -237,6 +237,10 @@ namespace Cytatra.VendSys.UserInterface
             if (this.model != null && this.model.Count > 0 && cmbSupplier.SupplierId != 0)
             {
                 this.createOrderItem.Enabled = true;
+            }
+            else
+            {
+                this.createOrderItem.Enabled = false;
             }
 
             PrintReportButton.Enabled = true;
