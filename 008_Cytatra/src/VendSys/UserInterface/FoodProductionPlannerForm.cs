@@ -266,9 +266,10 @@ namespace Cytatra.VendSys.UserInterface
       // appended to it, so one request carries the whole plan. This changes model[0] in place, and
       // LoadRecord reloads afterwards to replace it.
       FoodProductionModel saveModel = model[0];
-      bool excludedProducts = false;
-      // Index 1 onward, so only details on later lines set the excluded flag; excluded items on
-      // the first line do not trigger the prompt.
+      int originalCount = saveModel.FoodProductionDetails.Count;
+      bool excludedProducts = saveModel.FoodProductionDetails.Any(d => !d.Include);
+      // Index 1 onward, so details on later lines are appended; the first line's details were
+      // checked for excluded items above.
       for (int i = 1; i < model.Count; i++)
       {
         for (int j = 0; j < model[i].FoodProductionDetails.Count; j++)
@@ -288,13 +289,19 @@ namespace Cytatra.VendSys.UserInterface
         // warning.
         userAlertedOfExcludedProducts = true;
       }
-      // No and Cancel both skip the save, but the details already appended to model[0] stay there
-      // until the next load.
+      // No and Cancel both skip the save, and the details appended to model[0] are removed again.
       if (!excludedProducts || result == DialogResult.Yes)
       {
         ClientProxy.Instance.SaveFoodProductionPlanner(saveModel);
         LoadRecord();
         EnterEditMode();
+      }
+      else
+      {
+        while (saveModel.FoodProductionDetails.Count > originalCount)
+        {
+          saveModel.FoodProductionDetails.RemoveAt(saveModel.FoodProductionDetails.Count - 1);
+        }
       }
     }
 
