@@ -73,6 +73,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 this.LoadMachines(this.cmbRoute.RouteId);
             }
+            this.SetCriteriaValid(this.cmbWarehouse.SelectedItem != null && this.cmbRoute.SelectedItem != null);
         }
 
         /// <summary>
