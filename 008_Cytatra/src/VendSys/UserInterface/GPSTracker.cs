@@ -63,10 +63,12 @@ namespace Cytatra.VendSys.UserInterface
             try
             {
                 // Asks only for data changed since the last successful poll.
+                DateTime pollStart = DateTime.Now;
                 DataSet routeGPSDataSet = ClientProxy.Instance.GetRouteGPSTrackingInfo(regionId, warehouseId, lastUpdate, null);
                 // Moves forward only after the call succeeds, so a failed poll is retried from the
-                // same time; positions changed during the call can still be missed.
-                lastUpdate = DateTime.Now;
+                // same time. It moves to when the call began, so positions changed during the call
+                // are asked for again by the next poll.
+                lastUpdate = pollStart;
 
                 if (OnGPSDataUpdated != null)
                 {
