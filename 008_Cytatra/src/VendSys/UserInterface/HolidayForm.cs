@@ -139,7 +139,7 @@ namespace Cytatra.VendSys.UserInterface
                     // again and switching to view mode. The handler still records the new row as
                     // currentRow with holidayId 0.
                     creatingNew = true;
-                    this.Cursor = Cursors.Default;
+                    this.Cursor = Cursors.WaitCursor;
 
                     holidayId = (int) key;
 
