@@ -343,7 +343,7 @@ namespace Cytatra.VendSys.UserInterface
                         {
                             account.ValidateError += "Pricing Group not found, ";
                         }
-                        if (!DataHelper.ValueExists(taxCodes, 0, "Code", account.OCSTaxCode) && !model.TaxCodes.Exists(tc => tc.Code == account.OCSTaxCode))
+                        if (!DataHelper.ValueExists(taxCodes, 0, "Code", account.OCSTaxCode) && !model.TaxCodes.Exists(tc => !tc.Deleted && tc.Code == account.OCSTaxCode))
                         {
                             account.ValidateError += "OCS Tax Code not found, ";
                         }
@@ -534,7 +534,7 @@ namespace Cytatra.VendSys.UserInterface
             // pass can be found by name as parents or management accounts.
             dtAccounts = ClientProxy.Instance.GetAccounts();
             int total = accounts.Count();
-            int counter = 1;
+            int counter = 0;
 
             foreach (var account in accounts)
             {
@@ -548,8 +548,8 @@ namespace Cytatra.VendSys.UserInterface
                 int? parentAccountId = null;
                 if (!string.IsNullOrEmpty(account.ParentAccountName))
                 {
-                    // Parents are looked up in the Accounts table loaded at the start of this
-                    // pass.
+                    // Parents are looked up in the Accounts table, which is reloaded after each
+                    // save.
                     parentAccountId = DataHelper.Select<int?>(dtAccounts, "Id", "AccountName", account.ParentAccountName);
                 }
                 // When no route is given, the route id stays 0. Pricing group, parent and
@@ -625,6 +625,7 @@ namespace Cytatra.VendSys.UserInterface
                 // Each row is flagged right after its own save. If a later row fails, the working
                 // table that gets saved then holds only the rows that did not import.
                 account.Deleted = true;
+                dtAccounts = ClientProxy.Instance.GetAccounts();
             }
         }
 
