@@ -182,6 +182,9 @@ namespace Cytatra.VendSys.UserInterface
                 this.current.IsRouteCategory = this.originalRecord.IsRouteCategory;
                 this.current.IsOtherCategory = this.originalRecord.IsOtherCategory;
                 this.current.Active = this.originalRecord.Active;
+                this.current.GLAccountNumber = this.originalRecord.GLAccountNumber;
+                this.current.CompanyName = this.originalRecord.CompanyName;
+                this.current.Logo = this.originalRecord.Logo;
             }
             this.BindingContext[this.categories].CancelCurrentEdit();
             base.CancelRecord();
@@ -325,13 +328,18 @@ namespace Cytatra.VendSys.UserInterface
                 this.EnterEditMode();
 
                 string fileName = this.openFileDialog.FileName;
-                FileStream fs = new FileStream(fileName, FileMode.Open);
+                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
                 byte[] bytImage = new byte[fs.Length];
                 fs.Read(bytImage, 0, Convert.ToInt32(fs.Length));
                 fs.Close();
 
-                Image newImage = Image.FromFile(fileName);
+                Image newImage = Image.FromStream(new MemoryStream(bytImage));
+                Image oldImage = picLogo.Image as Image;
                 picLogo.Image = newImage;
+                if (oldImage != null)
+                {
+                    oldImage.Dispose();
+                }
                 // The raw file bytes are stored on the model, while the picture box shows the
                 // decoded image.
                 current.Logo = bytImage;
