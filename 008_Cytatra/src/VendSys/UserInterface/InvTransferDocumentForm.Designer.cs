@@ -134,7 +134,7 @@ namespace Cytatra.VendSys.UserInterface
             // btnUpload
             // 
             this.btnUpload.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnUpload.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnUpload.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnUpload.Location = new System.Drawing.Point(12, 328);
             this.btnUpload.Name = "btnUpload";
             this.btnUpload.Size = new System.Drawing.Size(75, 23);
