@@ -108,11 +108,10 @@ namespace Cytatra.VendSys.UserInterface
 
             FileInfo fileInfo = new FileInfo(filename);
 
-            TextInputDialog dialog = new TextInputDialog(
+            using (TextInputDialog dialog = new TextInputDialog(
                 Strings.InvTransferDocumentForm_UploadDocument,
                 Strings.InvTransferDocumentForm_EnterDescriptionForDocument,
-                50);
-
+                50))
             if (dialog.ShowDialog(this) == DialogResult.OK)
             {
                 InvTransferDocumentModel document = new InvTransferDocumentModel
