@@ -23,6 +23,9 @@ namespace Cytatra.VendSys.UserInterface
             if (dtPackages.PrimaryKey.Length == 0)
                 dtPackages.PrimaryKey = new DataColumn[] { dtPackages.Columns["Id"] };
 
+            if (dtWarehouseSections.PrimaryKey.Length == 0)
+                dtWarehouseSections.PrimaryKey = new DataColumn[] { dtWarehouseSections.Columns["Id"] };
+
             // The Select filter already drops null and zero quantities; the check inside repeats
             // it on the same rows.
             foreach (DataRow product in dtProducts.Select("Qty is not null and Qty <> 0"))
