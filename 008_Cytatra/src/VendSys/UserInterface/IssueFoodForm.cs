@@ -272,12 +272,12 @@ namespace Cytatra.VendSys.UserInterface
         }
 
         /// <summary>
-        /// Counts one barcode per unit: rows with a null Qty add 0, so Qty 3 on one row and 2 on
-        /// another give 5 barcodes. The confirmation below quotes this total.
+        /// Counts one barcode per unit: rows with a null or negative Qty add 0, so Qty 3 on one row
+        /// and 2 on another give 5 barcodes. The confirmation below quotes this total.
         /// </summary>
         private void SaveAndPrint()
         {
-            var numberOfBarcodes = products.Sum(p => p.Qty.HasValue == true ? p.Qty.Value : 0);
+            var numberOfBarcodes = products.Sum(p => p.Qty.HasValue && p.Qty.Value > 0 ? p.Qty.Value : 0);
 
             // Nothing is created when no row has a positive quantity.
             if (numberOfBarcodes == 0)
@@ -323,9 +323,11 @@ namespace Cytatra.VendSys.UserInterface
 
                 // The print dialog is modal, so the reload or close below waits until printing is
                 // finished.
-                Form form = new PrintFoodBarcodesForm(allBarcodes);
-                form.MdiParent = null;
-                form.ShowDialog(this);
+                using (Form form = new PrintFoodBarcodesForm(allBarcodes))
+                {
+                    form.MdiParent = null;
+                    form.ShowDialog(this);
+                }
 
                 // After printing, a purchase-invoice issue closes the form; otherwise the list is
                 // reloaded and the form returns to view mode.
