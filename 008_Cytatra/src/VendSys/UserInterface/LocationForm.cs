@@ -390,12 +390,12 @@ namespace Cytatra.VendSys.UserInterface
                 return false;
             }
 
-            // The email recipients are checked from the model value, not from the text box.
-            if (!Validator.ValidateEmails(location.OCSDeliveryNoteEmailRecipients, Strings.InvalidEmailAddress, true))
+            // The email recipients are checked from the text box, which holds the value to be saved.
+            if (!Validator.ValidateEmails(txtOCSDeliveryNoteEmailRecipients.Text, Strings.InvalidEmailAddress, true))
                 return false;
 
             // Checking if forcasted waitings equals to 7
-            if (location.ShowAdvanced)
+            if (chkShowAdvanced.Checked)
                 if (!Validator.ValidateDecimalEqualTo(numTotal, 7, Strings.Location_ForcastedWeightingsSum7)) return false;
                 
             return true;
