@@ -394,13 +394,14 @@ namespace Cytatra.VendSys.UserInterface
             switch (bandIndex)
             {
                 case 1:
-                    // Cell values are read before the call so the server receives what was shown
-                    // when the button was clicked.
+                    // Cell values are read when the button is clicked, so the server receives what
+                    // was shown. The suggested minimum is read inside the operation, so an empty one
+                    // shows the error message.
                     var assetId = (int)row.Cells["Id"].Value;
                     var productId = (int)row.Cells["ProductId"].Value;
-                    var suggestedMin = (int)row.Cells["SuggestedMinimum"].Value;
                     ClientProxy.Instance.PerformOperation(delegate
                     {
+                        var suggestedMin = (int)row.Cells["SuggestedMinimum"].Value;
                         ClientProxy.Instance.UpdateMachineProductMinimum(assetId, productId, suggestedMin);
                         
                         // The tag must be set before the refresh below. InitializeRow reads it to
@@ -466,7 +467,7 @@ namespace Cytatra.VendSys.UserInterface
             if (e.Cell.Column.Key == "OptimumPar")
             {
                 // if its the optimum par cell, ensure the par is between zero and capacity
-                var capacity = (short?)e.Cell.Row.Cells["Capacity"].Value;
+                var capacity = e.Cell.Row.Cells["Capacity"].Value as short?;
 
                 // An empty par is refused without a message and the old value stays.
                 if (e.NewValue == null || e.NewValue == DBNull.Value)
