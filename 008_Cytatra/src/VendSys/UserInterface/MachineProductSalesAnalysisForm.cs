@@ -95,7 +95,7 @@ namespace Cytatra.VendSys.UserInterface
                 Application.DoEvents();
                 reportData =
                     ClientProxy.Instance.GetMachineProductSalesAnalysis(cmbRegion.RegionId,
-                        0, dateRange.FromDate, dateRange.ToDate);
+                        Convert.ToInt32(cmbCategory.Value), dateRange.FromDate, dateRange.ToDate);
                 // Table 0 is the category summary shown in the top grid. Table 1 is the per-lane
                 // detail shown in the bottom grid.
                 reportGrid.DataSource = reportData.Tables[0];
