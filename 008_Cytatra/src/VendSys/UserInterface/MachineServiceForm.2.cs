@@ -555,14 +555,12 @@ namespace Cytatra.VendSys.UserInterface
                 }
 
                 // A machine with no DEX on its last connection is always drawn red. Every other
-                // row ends up black.
+                // row keeps the gray or black color set above.
                 if ((bool)e.Row.Cells["NoDEXOnLastConnection"].Value)
                 {
                     appearance.ForeColor = Color.Red;
                     return;
                 }
-
-                appearance.ForeColor = Color.Black;
             }
         }
 
