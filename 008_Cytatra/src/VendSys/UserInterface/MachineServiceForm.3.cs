@@ -819,7 +819,7 @@ namespace Cytatra.VendSys.UserInterface
 				SummarySettings r = band0.Summaries.Add(string.Format("Sales{0}", i), SummaryType.Sum, band0.Columns[string.Format("Qty{0}", i)], SummaryPosition.UseSummaryPositionColumn);
 				r.DisplayFormat = "{0:0}";
 				r.Appearance.TextHAlign = Infragistics.Win.HAlign.Right; 
-				r.SummaryDisplayArea = SummaryDisplayAreas.InGroupByRows;
+				r.SummaryDisplayArea = SummaryDisplayAreas.Bottom | SummaryDisplayAreas.InGroupByRows;
 			}
 			band0.Columns["Product"].ResetMaxWidth();
 			band0.Columns["Product"].ResetMinWidth();
