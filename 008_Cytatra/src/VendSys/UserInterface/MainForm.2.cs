@@ -151,10 +151,14 @@ namespace Cytatra.VendSys.UserInterface
                             ShutdownApplication();
                         }
                     }
-                    // This return runs whether or not the updater started. When no debugger is
-                    // attached, the application is already exiting at this point. Without the
-                    // return, the rest of the login would run on a shutting-down form.
-                    return;
+                    // When no debugger is attached, this return runs whether or not the updater
+                    // started, because the application is already exiting at this point. Without the
+                    // return, the rest of the login would run on a shutting-down form. Under a
+                    // debugger, the login setup continues.
+                    if (!Debugger.IsAttached)
+                    {
+                        return;
+                    }
                 }
             }
 
