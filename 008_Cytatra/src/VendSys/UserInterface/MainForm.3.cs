@@ -346,8 +346,10 @@ namespace Cytatra.VendSys.UserInterface
                         var result = (GlobalSearchResultModel)this.cmbGlobalSearch.ComboBox.SelectedItem;
                         this.HandleGlobalSearchResult(result);
                     }
-                    catch
-                    { }
+                    catch (Exception ex)
+                    {
+                        ErrorHandler.Display(ex);
+                    }
                 }
             }
             catch (Exception ex)
@@ -378,13 +380,13 @@ namespace Cytatra.VendSys.UserInterface
             this.inGlobalSearch = true;
             this.globalSearchResultHandled = false;
 
+            this.cmbGlobalSearch.BeginUpdate();
+
             try
             {
                 var searchText = this.cmbGlobalSearch.Text;
 
                 var searchResults = ClientProxy.Instance.DoGlobalSearch(searchText);
-
-                this.cmbGlobalSearch.BeginUpdate();
 
                 var combobox = this.cmbGlobalSearch.ComboBox;
                 combobox.ValueMember = "RecordId";
@@ -425,6 +427,14 @@ namespace Cytatra.VendSys.UserInterface
             }
             catch (ArgumentOutOfRangeException)
             { }
+            finally
+            {
+                if (this.inGlobalSearch)
+                {
+                    this.inGlobalSearch = false;
+                    this.cmbGlobalSearch.EndUpdate();
+                }
+            }
 
             this.Cursor = Cursors.Default;
         }
@@ -529,8 +539,10 @@ namespace Cytatra.VendSys.UserInterface
 
         private void SendFeedback(FeedbackType feedbackType)
         {
-            var feedbackDialog = new FeedbackDialog(feedbackType);
-            feedbackDialog.ShowDialog(this);
+            using (var feedbackDialog = new FeedbackDialog(feedbackType))
+            {
+                feedbackDialog.ShowDialog(this);
+            }
         }
 
         /// <summary>
