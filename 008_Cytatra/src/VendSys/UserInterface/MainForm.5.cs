@@ -136,8 +136,9 @@ namespace Cytatra.VendSys.UserInterface
                 // counted together.
                 ClientProxy.Instance.RecordFormUsageStatistics(frm.Text);
             }
-            catch
+            catch (Exception ex)
             {
+                ErrorHandler.Display(ex);
             }
             finally
             {
