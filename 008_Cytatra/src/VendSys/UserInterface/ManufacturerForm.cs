@@ -49,6 +49,7 @@ namespace Cytatra.VendSys.UserInterface
 
         private void RefreshManufacturers()
         {
+            currentRow = null;
             LoadManufacturers();
 
             // entering view mode
