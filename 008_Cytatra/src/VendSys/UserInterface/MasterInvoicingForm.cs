@@ -97,8 +97,8 @@ namespace Cytatra.VendSys.UserInterface
         {
             // ReSharper disable ReplaceWithSingleCallToCount
             // determine the number of master invoices and the number of invoice that will be created
-            int masterInvoicesCount = model.Where(m => m.Create).GroupBy(m => new { m.AccountName, m.MasterInvoiceDate }).Count();
-            int invoicesCount = model.Where(m => m.Create).Count();
+            int masterInvoicesCount = model.Where(m => m.Create && !m.MasterInvoiceId.HasValue).GroupBy(m => new { m.AccountName, m.MasterInvoiceDate }).Count();
+            int invoicesCount = model.Where(m => m.Create && !m.MasterInvoiceId.HasValue).Count();
             // ReSharper restore ReplaceWithSingleCallToCount
 
             if (MessageBox.Show(this, string.Format(Strings.MasterInvoicingForm_CreateMasterInvoices, masterInvoicesCount, invoicesCount), Strings.Confirm, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
@@ -272,7 +272,7 @@ namespace Cytatra.VendSys.UserInterface
                 // determine what we need to do based on the column the group by row represents
                 if (e.Row.Column.Key == "AccountName")
                 {
-                    e.Row.Description = e.Row.Value + ", " + e.Row.Rows.Count + " deliveries.";
+                    e.Row.Description = e.Row.Value + ", " + e.Row.Rows.GetAllNonGroupByRows().Length + " deliveries.";
 
                     e.Row.Appearance.FontData.SizeInPoints = 10;
                     e.Row.Appearance.FontData.Name = "Segoe UI";
@@ -305,7 +305,7 @@ namespace Cytatra.VendSys.UserInterface
                     rowAppearance.AlphaLevel = 20;
                     rowAppearance.ThemedElementAlpha = Alpha.Opaque;
                     rowAppearance.ForegroundAlpha = Alpha.Opaque;
-                    rowAppearance.BackColorAlpha = Alpha.Transparent;
+                    rowAppearance.BackColorAlpha = Alpha.UseAlphaLevel;
                 }
 
                 // style the master invoice ID as a link when one exists
