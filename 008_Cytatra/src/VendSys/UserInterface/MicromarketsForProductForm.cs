@@ -134,7 +134,7 @@ namespace Cytatra.VendSys.UserInterface
         /// </summary>
         private void chkOnlyAssetsWithThisProductCategory_CheckedChanged(object sender, EventArgs e)
         {
-            TryLoadMicromarkets();
+            ClientProxy.TryCatch(TryLoadMicromarkets, this.Cursor, Strings.ErrorLoadingMarkets);
         }
         #endregion
 
