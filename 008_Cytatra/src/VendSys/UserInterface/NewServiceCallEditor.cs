@@ -109,14 +109,14 @@ namespace Cytatra.VendSys.UserInterface
         }
 
         /// <summary>
-        /// Returns at once while updatingAccount is set, so an account set from the asset handler
-        /// doesn't reload the asset list, contacts or routes, or set the default technician.
+        /// While updatingAccount is set, an account set from the asset handler reloads contacts and
+        /// routes and sets the default technician, but doesn't reload the asset list.
         /// </summary>
         private void cmbAccount_ValueChanged(object sender, EventArgs e)
         {
             //This event handler is
-            //called also when a machine is selected and so should not be executed.
-            if (updatingAccount)
+            //called also when a machine is selected; the asset list is then left as it is.
+            if (updatingAccount && cmbAccount.SelectedItem == null)
                 return;
 
             if (cmbAccount.SelectedItem != null)
@@ -581,7 +581,7 @@ namespace Cytatra.VendSys.UserInterface
 
                 //Update account details.
                 //Set updatingAccount to true so that the call to cmbAccount_ValueChanged
-                //doesn't execute anything.
+                //doesn't reload the asset list or the warehouse and route boxes.
                 updatingAccount = true;
 
                 // AccountId is nullable; an asset with no account leaves the account combo as it
