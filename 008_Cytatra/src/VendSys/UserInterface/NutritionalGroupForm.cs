@@ -42,6 +42,7 @@ namespace Cytatra.VendSys.UserInterface
             if (currentGroup == null)
             {
                 txtDescription.Enabled = false;
+                edtColor.Enabled = false;
                 chkActive.Enabled = false;
             }
         }
