@@ -219,6 +219,10 @@ namespace Cytatra.VendSys.UserInterface
                 {
                     e.Row.Appearance.ForeColor = Color.Red;
                 }
+                else
+                {
+                    e.Row.Appearance.ForeColor = Color.Empty;
+                }
             }
             else if (e.Row.Band.Index == 1)
             {
@@ -227,6 +231,10 @@ namespace Cytatra.VendSys.UserInterface
                 if (item.QtyOnHand.GetValueOrDefault() < item.PickQty)
                 {
                     e.Row.Appearance.ForeColor = Color.Red;
+                }
+                else
+                {
+                    e.Row.Appearance.ForeColor = Color.Empty;
                 }
             }
         }
