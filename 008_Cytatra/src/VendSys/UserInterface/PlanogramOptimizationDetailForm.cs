@@ -368,10 +368,10 @@ namespace Cytatra.VendSys.UserInterface
 			{
 				if (cell.Column.Key == "Product")
 				{
-					gridPlanogram.DoDragDrop(cell, DragDropEffects.Move);
 					draggingCell = cell;
 					// because grid colors the cells on initialize row all initialize row events need to be fired
 					gridPlanogram.Rows.Refresh(Infragistics.Win.UltraWinGrid.RefreshRow.FireInitializeRow);
+					gridPlanogram.DoDragDrop(cell, DragDropEffects.Move);
 				}
 			}
 		}
@@ -683,6 +683,7 @@ namespace Cytatra.VendSys.UserInterface
 					machineLaneRow["ProductId"] = row["ProductId"];
 					machineLaneRow["Product"] = row["Product"];
 					machineLaneRow["Price"] = row["Price"];
+					machineLaneRow["ProductGroupId"] = row["ProductGroupId"];
 
 					// Clearing the proposal makes the lane eligible again in GetSlowestSellingLane
 					// and leaves it out of GetLaneChangesXML.
@@ -1014,7 +1015,7 @@ namespace Cytatra.VendSys.UserInterface
 					// still swap within itself, but a group below its minimum cannot.
 					if (CanSwapProductGroup(productGroupId, out onlyWithSameGroup) || onlyWithSameGroup)
 					{
-						if (!sameProductGroupOnly || productGroupId == sameProductGroupId)
+						if ((!sameProductGroupOnly && !onlyWithSameGroup) || productGroupId == sameProductGroupId)
 						{
 							if (productIdToSwapWith != productId && @lock == false && lifeDays.HasValue)
 							{
