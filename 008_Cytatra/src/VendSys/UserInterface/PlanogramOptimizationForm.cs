@@ -136,7 +136,7 @@ namespace Cytatra.VendSys.UserInterface
 			// DateRangeChanged set the value without overwriting the range the user chose.
 			if (!ignoreWeeksEvents)
 			{
-				if (numWeeks.IsInEditMode)
+				if (numWeeks.IsInEditMode && numWeeks.Value != null && numWeeks.Value != DBNull.Value)
 				{
 					UpdateDates();
 				}
@@ -247,6 +247,10 @@ namespace Cytatra.VendSys.UserInterface
 				gridTargets.UpdateData();
 				// Only rows changed since load or the last save are sent.
 				var dt = dsTargets.Tables[0].GetChanges();
+				if (dt == null)
+				{
+					return;
+				}
 				var xml = new StringBuilder("<root>");
 				foreach (DataRow dr in dt.Rows)
 				{
@@ -257,6 +261,7 @@ namespace Cytatra.VendSys.UserInterface
 				}
 				xml.Append("</root>");
 				ClientProxy.Instance.SaveMachineCategoryTargets(xml.ToString());
+				dsTargets.Tables[0].AcceptChanges();
 				// Reached only when the save call did not throw, so a failed save leaves the
 				// button on for a retry.
 				btnSaveTargets.Enabled = false;
