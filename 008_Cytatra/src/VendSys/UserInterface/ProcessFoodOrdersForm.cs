@@ -168,6 +168,7 @@ namespace Cytatra.VendSys.UserInterface
                                 order.FoodOrderStatusId = 1;
                                 order.Status = "Open";
                             }
+                            UpdateButtons();
                         }
                     }
 
@@ -369,6 +370,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 LoadOrders();
             }
+            dataEditForm.Dispose();
         }
 
         private void btnProcessInventory_Click(object sender, EventArgs e)
@@ -399,6 +401,7 @@ namespace Cytatra.VendSys.UserInterface
                     row.Refresh(RefreshRow.RefreshDisplay);
                 }
             }
+            UpdateButtons();
         }
 
         private void lnkSelectNone_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -411,6 +414,7 @@ namespace Cytatra.VendSys.UserInterface
                     row.Refresh(RefreshRow.RefreshDisplay);
                 }
             }
+            UpdateButtons();
         }
 
         private void gridOrders_CellChange(object sender, CellEventArgs e)
@@ -444,6 +448,7 @@ namespace Cytatra.VendSys.UserInterface
 
                 }
             }
+            UpdateButtons();
         }
 
         private void lnkSelectAdjusted_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -462,6 +467,7 @@ namespace Cytatra.VendSys.UserInterface
 
                 }
             }
+            UpdateButtons();
         }
 
         private void lnkSelectDelivered_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -480,6 +486,7 @@ namespace Cytatra.VendSys.UserInterface
 
                 }
             }
+            UpdateButtons();
         }
 
         private void btnExport_Click(object sender, EventArgs e)
