@@ -146,8 +146,8 @@ namespace Cytatra.VendSys.UserInterface
                     appearance.BackColor = string.IsNullOrEmpty(source.StatusMessage) ? Color.Green : Color.Red;
                     appearance.AlphaLevel = 20;
                     appearance.ThemedElementAlpha = Alpha.Transparent;
-                    appearance.ForegroundAlpha = Alpha.Transparent;
-                    appearance.BackColorAlpha = Alpha.Opaque;
+                    appearance.ForegroundAlpha = Alpha.Opaque;
+                    appearance.BackColorAlpha = Alpha.UseAlphaLevel;
                 }
 
                 // Blue underlined cells mark the IDs that ClickCell can open; keep this styling in
