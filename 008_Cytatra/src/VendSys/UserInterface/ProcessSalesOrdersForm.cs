@@ -289,7 +289,7 @@ namespace Cytatra.VendSys.UserInterface
                 if ((from otg in ordersToGet where otg.OrderId == null && otg.IsInvoice == false select otg).Count() > 0)
                 {
                     if (MessageBox.Show(this, String.Format("{0} sales orders will be generated with the account standard order quantities, continue?",
-                                                            (from otg in ordersToGet where otg.OrderId == null select otg).Count()),
+                                                            (from otg in ordersToGet where otg.OrderId == null && otg.IsInvoice == false select otg).Count()),
                                         "Confirm", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) != DialogResult.Yes)
                         return;
                 }
@@ -313,7 +313,9 @@ namespace Cytatra.VendSys.UserInterface
                 PickSalesOrdersPreviewForm form = new PickSalesOrdersPreviewForm(warehousePickSheets);
                 // Picking opens only when the preview returns OK. Closing the preview any other
                 // way leaves the grid as it is.
-                if (form.ShowDialog(this) == DialogResult.OK)
+                DialogResult previewResult = form.ShowDialog(this);
+                form.Dispose();
+                if (previewResult == DialogResult.OK)
                 {
                     // The picking form is shown without a dialog under the same MDI parent, so
                     // this screen stays usable while picking is open.
