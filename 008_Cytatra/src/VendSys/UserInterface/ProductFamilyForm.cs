@@ -185,7 +185,7 @@ namespace Cytatra.VendSys.UserInterface
             }
 
             // An inactive family may be saved with no products; an active one needs at least one.
-            if (this.Current.Details.Count == 0 && this.Current.Active)
+            if (this.Current.Details.Count == 0 && this.chkActive.Checked)
             {
                 Validator.ShowValidationMessage("Product family must contain at least one product");
                 return false;
