@@ -38,9 +38,9 @@ namespace Cytatra.VendSys.UserInterface
             }
             else if (e.Cell.Column.Key == "WastePercent")
             {
-                // Waste must stay within 0 to 100 because it feeds the divisor in
+                // Waste must stay from 0 to below 100 because it feeds the divisor in
                 // CalculateIngredientCost.
-                if (e.NewValue == DBNull.Value || (byte)e.NewValue < 0 || (byte)e.NewValue > 100)
+                if (e.NewValue == DBNull.Value || (byte)e.NewValue < 0 || (byte)e.NewValue >= 100)
                 {
                     MessageBox.Show(this, "Waste % must be between 0 and 100", "Validation error");
                     e.Cancel = true;
@@ -216,7 +216,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             e.RaiseErrorEvent = false;
 
-            if (gridCommissaryLaborTasks.ActiveCell.Column.Key == "Task")
+            if (gridCommissaryLaborTasks.ActiveCell.Column.Key == "LaborTaskId")
             {
                 MessageBox.Show(this, "Select a labor task from the drop-down list", "Item not found");
                 return;
