@@ -167,7 +167,7 @@ namespace Cytatra.VendSys.UserInterface
         /// </summary>
         private void AddProductPackage()
         {
-            ProductPackageForm form = new ProductPackageForm(model.Packages, model.ProductPackages, model.AllowPackUnitOfOne);
+            using (ProductPackageForm form = new ProductPackageForm(model.Packages, model.ProductPackages, model.AllowPackUnitOfOne))
             if (form.ShowDialog(this) == DialogResult.OK)
             {
                 gridPackages.Refresh();
@@ -243,51 +243,56 @@ namespace Cytatra.VendSys.UserInterface
         /// </summary>
         private void UploadProductImage()
         {
-            OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = "Image Files (bmp/jpg/png/gif)|*.bmp;*.jpg;*.png;*.gif";
-            dialog.ValidateNames = true;
-            dialog.CheckFileExists = true;
-            dialog.Title = "Select Product Image";
-            dialog.Multiselect = false;
-            dialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
-
-            if (lastProductImageDirectory != null)
-                dialog.InitialDirectory = lastProductImageDirectory;
-
-            if (dialog.ShowDialog(this) == DialogResult.OK)
+            using (OpenFileDialog dialog = new OpenFileDialog())
             {
-                try
-                {
-                    // load the image from file
-                    byte[] data = System.IO.File.ReadAllBytes(dialog.FileName);
-                    Image image = ImageHelper.GetThumbnail(Image.FromStream(new System.IO.MemoryStream(data)), 200, 200);
+                dialog.Filter = "Image Files (bmp/jpg/png/gif)|*.bmp;*.jpg;*.png;*.gif";
+                dialog.ValidateNames = true;
+                dialog.CheckFileExists = true;
+                dialog.Title = "Select Product Image";
+                dialog.Multiselect = false;
+                dialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
 
-                    // move the resized image into a memory stream
-                    System.IO.MemoryStream outputStream = new System.IO.MemoryStream();
-                    image.Save(outputStream, System.Drawing.Imaging.ImageFormat.Png);
+                if (lastProductImageDirectory != null)
+                    dialog.InitialDirectory = lastProductImageDirectory;
 
-                    // get the buffer out of the memory stream, and pass it back to our end
-                    model.Product.ProductImage = outputStream.GetBuffer();
-                    model.Product.ImageChanged = true;
-                    //now load the image into the picturebox
-                    BindProductImage(data);
-                }
-                catch (IOException)
+                if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    MessageBox.Show(this, "Error reading from file, please select a valid image file.", "IO Error");
-                    BindProductImage(new byte[0]);
+                    try
+                    {
+                        // load the image from file
+                        byte[] data = System.IO.File.ReadAllBytes(dialog.FileName);
+                        using (System.IO.MemoryStream sourceStream = new System.IO.MemoryStream(data))
+                        using (Image sourceImage = Image.FromStream(sourceStream))
+                        using (Image image = ImageHelper.GetThumbnail(sourceImage, 200, 200))
+                        // move the resized image into a memory stream
+                        using (System.IO.MemoryStream outputStream = new System.IO.MemoryStream())
+                        {
+                            image.Save(outputStream, System.Drawing.Imaging.ImageFormat.Png);
+
+                            // get the buffer out of the memory stream, and pass it back to our end
+                            model.Product.ProductImage = outputStream.ToArray();
+                        }
+                        model.Product.ImageChanged = true;
+                        //now load the image into the picturebox
+                        BindProductImage(data);
+                    }
+                    catch (IOException)
+                    {
+                        MessageBox.Show(this, "Error reading from file, please select a valid image file.", "IO Error");
+                        BindProductImage(new byte[0]);
+                    }
+                    catch (ArgumentException)
+                    {
+                        MessageBox.Show(this, "Invalid image format, please select a valid Jpeg, Png, Bmp or Gif file.", "Invalid Image");
+                        BindProductImage(new byte[0]);
+                    }
+                    catch (Exception ex)
+                    {
+                        ErrorHandler.Display(ex);
+                        BindProductImage(new byte[0]);
+                    }
+                    EnterEditMode();
                 }
-                catch (ArgumentException)
-                {
-                    MessageBox.Show(this, "Invalid image format, please select a valid Jpeg, Png, Bmp or Gif file.", "Invalid Image");
-                    BindProductImage(new byte[0]);
-                }
-                catch (Exception ex)
-                {
-                    ErrorHandler.Display(ex);
-                    BindProductImage(new byte[0]);
-                }
-                EnterEditMode();
             }
         }
 
@@ -462,7 +467,7 @@ namespace Cytatra.VendSys.UserInterface
 
         private void btnAddSupplier_Click(object sender, EventArgs e)
         {
-            AddWarehouseSupplierForm form = new AddWarehouseSupplierForm(model.Suppliers);
+            using (AddWarehouseSupplierForm form = new AddWarehouseSupplierForm(model.Suppliers))
             if (form.ShowDialog(this) == DialogResult.OK)
             {
                 LoadGridValueLists();
@@ -552,7 +557,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             e.RaiseErrorEvent = false;
             e.RestoreOriginalValue = true;
-            if (gridCommissaryIngredients.ActiveCell.Column.Key == "Product")
+            if (gridCommissaryIngredients.ActiveCell.Column.Key == "IngredientProductId")
                 MessageBox.Show(this, "Select an ingredient from the drop-down list", "Item not found");
             else
                 MessageBox.Show(this, "Please enter a valid value", "Data error");
