@@ -427,7 +427,7 @@ namespace Cytatra.VendSys.UserInterface
                             Validator.ShowValidationMessage("All commissary ingredient waste % must be positive or zero");
                             return false;
                         }
-                        else if (model.CommissaryIngredients.Where(i => i.IngredientProductId == ingredient.IngredientProductId && i.Active == true && i != ingredient).Count() > 0)
+                        else if (ingredient.Active == true && model.CommissaryIngredients.Where(i => i.IngredientProductId == ingredient.IngredientProductId && i.Active == true && i != ingredient).Count() > 0)
                         {
                             Validator.ShowValidationMessage("Each commissary ingredient may only appear once in a recipe");
                             return false;
@@ -446,7 +446,7 @@ namespace Cytatra.VendSys.UserInterface
                             Validator.ShowValidationMessage("Commissary production tasks must take at least 1 minute");
                             return false;
                         }
-                        else if (model.CommissaryLaborTasks.Where(t => t.LaborTaskId == task.LaborTaskId && t.Active == true && t != task).Count() > 0)
+                        else if (task.Active == true && model.CommissaryLaborTasks.Where(t => t.LaborTaskId == task.LaborTaskId && t.Active == true && t != task).Count() > 0)
                         {
                             Validator.ShowValidationMessage("Each commissary production task may only appear once");
                             return false;
