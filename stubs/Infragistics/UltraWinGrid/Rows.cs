@@ -113,6 +113,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int Count => View.Count;
         public UltraGridRow this[int index] => View[index];
         public int IndexOf(UltraGridRow row) => View.IndexOf(row);
+        public UltraGridRow GetRowWithListIndex(int index) { EnsureSynced(); return index < 0 || list == null || index >= list.Count ? null : rows.FirstOrDefault(r => ItemComparer.Instance.Equals(KeyOf(r.ListObject), KeyOf(list[index]))); }
         public bool Contains(UltraGridRow row) => View.Contains(row);
         public UltraGridRow[] All => View.ToArray();
         public int FilteredInRowCount => View.Count(r => !r.IsFilteredOut);

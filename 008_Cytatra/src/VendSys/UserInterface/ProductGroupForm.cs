@@ -51,10 +51,13 @@ namespace Cytatra.VendSys.UserInterface
 					newRow["ExcludeFromSellouts"] = false;
 					tblProductGroups.Rows.Add(newRow);
 
-					// The new row is assumed to be the last grid row. This holds only while the
-					// grid shows rows in table order, so a sort that moves the row would make
-					// currentRow point at some other group.
-					grdProductGroups.ActiveRow = grdProductGroups.Rows[grdProductGroups.Rows.Count - 1];
+					// The grid row is found by the new row's index in the bound list, so a sort
+					// in the grid cannot make currentRow point at some other group.
+					DataView view = tblProductGroups.DefaultView;
+					int listIndex = 0;
+					while (view[listIndex].Row != newRow)
+						listIndex++;
+					grdProductGroups.ActiveRow = grdProductGroups.Rows.GetRowWithListIndex(listIndex);
 					currentRow = (DataRowView) grdProductGroups.ActiveRow.ListObject;
 
 					txtDescription.Focus();
