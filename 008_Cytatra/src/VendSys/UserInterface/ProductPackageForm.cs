@@ -109,8 +109,14 @@ namespace Cytatra.VendSys.UserInterface
             if (!Validator.ValidateNumericEditorValue<int>(this.numUnits, 1, 10000, "units"))
                 return false;
 
-            if (cmbPackage.Value == this.cmbContainsPackage.Value)
+            // The contained package list holds this product's packages, so its value is a
+            // product package id; the package it is made of is compared with the chosen one.
+            var containsPackage = this.productPackages.FirstOrDefault(p => p.Id == this.cmbContainsPackage.PackageId);
+            if (containsPackage != null && containsPackage.PackageId == cmbPackage.PackageId)
+            {
                 MessageBox.Show(this, "Package and contained package cannot be the same.", "Validation error");
+                return false;
+            }
 
             return true;
         }
