@@ -105,8 +105,16 @@ namespace Cytatra.VendSys.UserInterface
                 && cmbProductCategory.SelectedItem != null
                 && cmbProductGroup.SelectedItem != null)
             {
-                ClientProxy.TryCatch(this.TryLoadProductTaxClasses, this.Cursor, Strings.ErrorLoadingProductTaxClasses);
-                this.EnterViewMode();
+                bool loaded = false;
+                ClientProxy.TryCatch(() => { this.TryLoadProductTaxClasses(); loaded = true; }, this.Cursor, Strings.ErrorLoadingProductTaxClasses);
+                if (loaded)
+                {
+                    this.EnterViewMode();
+                }
+                else
+                {
+                    this.EnterSearchMode();
+                }
             }
             else
             {
