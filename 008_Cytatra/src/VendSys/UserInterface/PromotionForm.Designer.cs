@@ -54,8 +54,7 @@ namespace Cytatra.VendSys.UserInterface
 
         private void lblPromoTypeTheeLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            PromotionProductSelectionForm productForm = new PromotionProductSelectionForm(SelectedPromotion);
-
+            using (PromotionProductSelectionForm productForm = new PromotionProductSelectionForm(SelectedPromotion))
             if (productForm.ShowDialog() == DialogResult.OK)
             {
                 var st = new System.Text.StringBuilder();
@@ -133,8 +132,7 @@ namespace Cytatra.VendSys.UserInterface
 
         private void lblPromoTypeFourLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            PromotionProductSelectionForm productForm = new PromotionProductSelectionForm(SelectedPromotion);
-
+            using (PromotionProductSelectionForm productForm = new PromotionProductSelectionForm(SelectedPromotion))
             if (productForm.ShowDialog() == DialogResult.OK)
             {
                 var st = new System.Text.StringBuilder();
