@@ -142,6 +142,13 @@ namespace Cytatra.VendSys.UserInterface
             // Cleared first so that a failed GetPromotion leaves no earlier promotion selected for
             // the handlers to change.
             SelectedPromotion = null;
+            gridCategories.DataSource = null;
+            gridGroups.DataSource = null;
+            gridBrands.DataSource = null;
+            gridFamilies.DataSource = null;
+            gridProducts.DataSource = null;
+            gridAccounts.DataSource = null;
+            gridAccountGroups.DataSource = null;
 
             // Reset the tab pages to the first tab
             tabProducts.SelectedTab = tabProducts.Tabs["Category"];
