@@ -233,6 +233,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 RescheduleStop(appointment, null, newRouteId, null);
                 this.undoStack.Add(new RescheduleStopAction { 
+                    OriginalAppointment = appointment,
                     SessionId = newSessionId, 
                     Action = RescheduleAction.Route, 
                     RouteId = newRouteId 
@@ -251,6 +252,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 RescheduleStop(appointment, newDate, null, null);
                 this.undoStack.Add(new RescheduleStopAction { 
+                    OriginalAppointment = appointment,
                     SessionId = newSessionId, 
                     Action = RescheduleAction.Date, 
                     ScheduleDate = newDate 
@@ -434,6 +436,7 @@ namespace Cytatra.VendSys.UserInterface
                                 null
                             );
                             this.undoStack.Add(new RescheduleStopAction {
+                                OriginalAppointment = this.selectedAppointments[0],
                                 SessionId = newSessionId,
                                 Action = rescheduleAction,
                                 ScheduleDate = newDate
@@ -447,6 +450,7 @@ namespace Cytatra.VendSys.UserInterface
                                 newRouteId,
                                 null);
                             this.undoStack.Add(new RescheduleStopAction {
+                                OriginalAppointment = this.selectedAppointments[0],
                                 SessionId = newSessionId,
                                 Action = rescheduleAction,
                                 RouteId = newRouteId
@@ -469,6 +473,7 @@ namespace Cytatra.VendSys.UserInterface
                                 null
                             );
                             this.undoStack.Add(new RescheduleStopAction {
+                                OriginalAppointment = sappt,
                                 SessionId = newSessionId,
                                 Action = rescheduleAction,
                                 ScheduleDate = newDate
@@ -482,6 +487,7 @@ namespace Cytatra.VendSys.UserInterface
                                 newRouteId,
                                 null);
                             this.undoStack.Add(new RescheduleStopAction {
+                                OriginalAppointment = sappt,
                                 SessionId = newSessionId,
                                 Action = rescheduleAction,
                                 RouteId = newRouteId
@@ -550,9 +556,9 @@ namespace Cytatra.VendSys.UserInterface
                 errorMessage = "You didn't change neither Route nor Date!";
                 return false;
             }
-            // A row for another account and route combined with a new date means two things would
+            // A row for another route combined with a new date means two things would
             // change at once, which is rejected.
-            if (appointment.AccountId != this.GetAccountFromOwner(newOwner) && appointment.RouteId != this.GetRouteFromOwner(newOwner) && newDate != appointment.StartDate)
+            if (appointment.RouteId != this.GetRouteFromOwner(newOwner) && newDate != appointment.StartDate)
             {
                 errorMessage = "You can only change either Route or Date in one move!";
                 return false;
@@ -850,8 +856,8 @@ namespace Cytatra.VendSys.UserInterface
                 foreach (var action in actionsToRevert)
                 {
                     // This reads OriginalAppointment from each action. The actions pushed by the
-                    // menu, drag and service handlers set only SessionId, Action and the new
-                    // value.
+                    // menu, drag and service handlers set it to the appointment as it was before
+                    // the change.
                     var appt = action.OriginalAppointment;
                     switch (action.Action)
                     {
@@ -861,14 +867,14 @@ namespace Cytatra.VendSys.UserInterface
                             appt.NewDate = newDate;
                             appt.NewRouteId = appt.RouteId;
                             // revert where date was changed
-                            this.RescheduleStop(appt, appt.StartDate, null, null);
+                            this.RestoreStop(appt);
                             break;
                         case RescheduleAction.Route:
                             // revert where route was changed
-                            this.RescheduleStop(appt, null, action.RouteId, null);
+                            this.RestoreStop(appt);
                             break;
                         case RescheduleAction.Service:
-                            this.RescheduleStop(appt, null, null, action.Service);
+                            this.RestoreStop(appt);
                             break;
                     }
                     this.undoStack.Remove(action);
@@ -878,6 +884,21 @@ namespace Cytatra.VendSys.UserInterface
             return true;
         }
  
+        private void RestoreStop(CalendarAppointment appointment)
+        {
+            // Saves the appointment's date and route as they were before the change.
+            ClientProxy.Instance.SaveRescheduleAccount(
+                appointment.AccountId,
+                appointment.ScheduleRouteId,
+                appointment.LocationId == 0 ? null : appointment.LocationId,
+                appointment.ScheduledDate,
+                appointment.Service ?? true,
+                appointment.StartDate,
+                appointment.RouteId,
+                appointment.VisitTypeId,
+                false);
+        }
+
         private int GetAccountFromOwner(Owner owner)
         {
             // Owner keys are "accountId,routeId". A key without a comma or with non-numeric parts
@@ -925,6 +946,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 this.RescheduleStop(appointment, null, null, service);
                 this.undoStack.Add(new RescheduleStopAction { 
+                    OriginalAppointment = appointment,
                     SessionId = newSessionId, 
                     Action = RescheduleAction.Service, 
                     Service = service
