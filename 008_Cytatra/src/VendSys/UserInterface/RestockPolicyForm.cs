@@ -36,6 +36,10 @@ namespace Cytatra.VendSys.UserInterface
         {
             // This needs a loaded policy, because SelectedRestockPolicy is null before the first
             // load.
+            if (SelectedRestockPolicy == null)
+            {
+                return;
+            }
             ShowAuditHistory("RestockPolicy", SelectedRestockPolicy.Id);
         }
 
@@ -69,9 +73,12 @@ namespace Cytatra.VendSys.UserInterface
             {
                 // select loaded restock policy in grid
                 RestockPolicyModel restockPolicy = restockPolicies.SingleOrDefault(s => s.Id == restockPolicyId);
-                // This assumes the policy is in the loaded list. A missing id gives an index of
-                // -1.
-                grdPolicies.ActiveRow = grdPolicies.Rows[restockPolicies.IndexOf(restockPolicy)];
+                // A missing id gives an index of -1, and then nothing is selected.
+                int loadedIndex = restockPolicies.IndexOf(restockPolicy);
+                if (loadedIndex >= 0)
+                {
+                    grdPolicies.ActiveRow = grdPolicies.Rows[loadedIndex];
+                }
             }
             if (!Security.HasPermission(Permission.RestockPolicy))
             {
@@ -611,7 +618,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             base.OnCancel();
             // Cancel reloads the stored policy from the service and throws away unsaved edits.
-            LoadRestockPolicy(SelectedRestockPolicy.Id);
+            LoadRecord(SelectedRestockPolicy.Id);
             isNew = false;
         }
 
