@@ -194,6 +194,7 @@ namespace Cytatra.VendSys.UserInterface
 				if (dtpFromDate.Date == DateTime.Today)
 				{
 					StartGPSTracker();
+					chkTracking.Visible = true;
 				}
 
 				this.CenterSelectedRoute();
@@ -320,15 +321,16 @@ namespace Cytatra.VendSys.UserInterface
 		{
 			if (overlay != null)
 			{
+				DateTime? since = lastUpdate;
 				foreach (MapRoute mr in overlay.Routes)
 				{
 					DataRow dr = (DataRow)mr.Tag;
 					int routeId = (int)dr["Id"];
 
 					// lastUpdate is one watermark for the whole form, moved forward by whichever
-					// route's point is newest. Each pass appends only rows newer than it, in time
-					// order, so merged poll data does not redraw points already added.
-					string filter = string.Format("RouteId = {0} and RecordedTime > \'{1}\'", routeId, lastUpdate);
+					// route's point is newest. Each pass appends only rows newer than its value when
+					// the pass began, in time order, so merged poll data does not redraw points already added.
+					string filter = string.Format("RouteId = {0} and RecordedTime > \'{1}\'", routeId, since);
 					foreach (DataRow gps in dtGPSData.Select(filter, "RecordedTime"))
 					{
 						double latitude = (double)gps["Latitude"];
@@ -359,12 +361,12 @@ namespace Cytatra.VendSys.UserInterface
 
 						// The newest row seen updates the route's LastUpdate, speed and distance.
 						// DistanceDriven is the route's length converted from km to miles.
-						if (recordedTime.AddSeconds(1) > lastUpdate)
+						dr["LastUpdate"] = recordedTime;
+						dr["Speed"] = speed;
+						dr["DistanceDriven"] = mr.Distance.ConvertKmToMiles();
+						if (recordedTime > lastUpdate)
 						{
 							this.lastUpdate = recordedTime;
-							dr["LastUpdate"] = lastUpdate;
-							dr["Speed"] = speed;
-							dr["DistanceDriven"] = mr.Distance.ConvertKmToMiles();
 						}
 					}
 				}
@@ -390,7 +392,9 @@ namespace Cytatra.VendSys.UserInterface
 			}
 			else
 			{
+				bool track = AutoTrack;
 				gMap.ZoomAndCenterRoutes(overlay.Id);
+				AutoTrack = track;
 			}
 		}
 
@@ -444,7 +448,8 @@ namespace Cytatra.VendSys.UserInterface
 		private void gMap_OnMapZoomChanged()
 		{
 			trackZoom.Value = (int)gMap.Zoom;
-			// Any zoom change, including one from the trackbar, turns following off.
+			// Any zoom change, including one from the trackbar, turns following off, except the
+			// fit-all-routes zoom, which restores it.
 			// AutoTrackCurrentRoute only pans, so following would otherwise fight the user's view.
 			AutoTrack = false;
 		}
@@ -461,7 +466,7 @@ namespace Cytatra.VendSys.UserInterface
 			app.ForegroundAlpha = Alpha.Transparent;
 
 			// Add a progress bar instead of showing the text
-			UltraProgressBar pb = new UltraProgressBar();
+			UltraProgressBar pb = e.Row.Cells["StopsVisited"].EditorComponent as UltraProgressBar ?? new UltraProgressBar();
 			e.Row.Cells["StopsVisited"].EditorComponent = pb;
 			pb.Style = Infragistics.Win.UltraWinProgressBar.ProgressBarStyle.Default;
 			pb.Minimum = 0;
