@@ -561,7 +561,7 @@ namespace Cytatra.VendSys.UserInterface
         protected override void EnterViewMode()
         {
             base.EnterViewMode();
-            DeleteButtonEnabled = invTransferId != 0 && canEdit;
+            DeleteButtonEnabled = invTransferId != 0 && canEdit && allowEdit;
             cmbWarehouse.Enabled = false;
 
             // A saved route-to-route transfer keeps its route fixed. In every other case the route
@@ -575,10 +575,10 @@ namespace Cytatra.VendSys.UserInterface
                 cmbRoute.Enabled = true;
             }
             
-            topPanel.Enabled = canEdit;
+            topPanel.Enabled = canEdit && allowEdit;
             gridProductCategories.Enabled = true;
             gridDetail.Enabled = true;
-            printItem.Enabled = true;
+            printItem.Enabled = invTransferId != 0;
             gridDetail.Focus();
 
             if (gridDetail.Rows != null && gridDetail.Rows.Count > 0)
@@ -710,7 +710,7 @@ namespace Cytatra.VendSys.UserInterface
             string sourceLabel = "Warehouse:";
             string sourceText = cmbSource.Text;
 
-            if (cmbSection.Visible && cmbSection.SelectedItem != null)
+            if (InvTransferType == TransferType.Normal && cmbSection.Visible && cmbSection.SelectedItem != null)
             {
                 sourceText += " (" + cmbSection.Text + ")";
             }
