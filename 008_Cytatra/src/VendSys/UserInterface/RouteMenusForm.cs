@@ -209,7 +209,7 @@ namespace Cytatra.VendSys.UserInterface {
             // Stops repainting while every cell is set, then redraws once at EndUpdate.
             gridRouteMenus.BeginUpdate();
 
-            foreach (var row in gridRouteMenus.Rows) {
+            foreach (var row in gridRouteMenus.Rows.GetAllNonGroupByRows()) {
                 // The grid uses OutlookGroupBy, so group-by rows are skipped and only bound route
                 // rows get values.
                 if (row.IsDataRow) {
