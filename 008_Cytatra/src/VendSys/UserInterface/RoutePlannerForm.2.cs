@@ -762,8 +762,9 @@ namespace Cytatra.VendSys.UserInterface
             {
                 row.Cells["Set"].Value = true;
             }
-            btnSaveSchedules.Enabled = true;
-            btnProcessProposed.Enabled = true;
+            btnSaveSchedules.Enabled = Security.HasPermission(Permission.RoutePlannerEditSchedules);
+            btnProcessProposed.Enabled = Security.HasPermission(Permission.RoutePlannerEditSchedules);
+            hasChanges = true;
             updatingSetValues = false;
         }
 
@@ -774,7 +775,8 @@ namespace Cytatra.VendSys.UserInterface
             {
                 row.Cells["Set"].Value = false;
             }
-            btnSaveSchedules.Enabled = false;
+            btnSaveSchedules.Enabled = Security.HasPermission(Permission.RoutePlannerEditSchedules);
+            hasChanges = true;
             btnProcessProposed.Enabled = false;
             updatingSetValues = false;
         }
