@@ -30,6 +30,10 @@ namespace Cytatra.VendSys.UserInterface
         private bool groupByRoute;
         private bool includeUnconfirmedTransactions;
         private bool printingGrid;
+        private string regionText;
+        private string warehouseText;
+        private string routeText;
+        private string periodText;
 
         #endregion
 
@@ -181,6 +185,10 @@ namespace Cytatra.VendSys.UserInterface
             periodType = (int) optPeriodType.Value;
             groupByRoute = chkGroupByRoute.Checked;
             includeUnconfirmedTransactions = chkIncludeUnconfirmedTransactions.Checked;
+            regionText = cmbRegion.Text;
+            warehouseText = cmbWarehouse.Text;
+            routeText = cmbRoute.Text;
+            periodText = cmbPeriod.Text;
 
             reportData = ClientProxy.Instance.GetRouteReconciliation(periodId, regionId, warehouseId, routeId, toDate, periodType, groupByRoute, includeUnconfirmedTransactions);
             // Print stays disabled until a fetch returns data, because the printed report is built
@@ -244,11 +252,11 @@ namespace Cytatra.VendSys.UserInterface
             }
             var report = new RouteReconciliationReport(
                 reportData,
-                cmbRegion.Text,
-                cmbWarehouse.Text,
-                cmbRoute.Text,
-                cmbPeriod.Text,
-                dtpEnd.Date,
+                regionText,
+                warehouseText,
+                routeText,
+                periodText,
+                toDate,
                 selectedVariant)
                          {MdiParent = MdiParent};
             report.Show();
@@ -403,7 +411,7 @@ namespace Cytatra.VendSys.UserInterface
             // flag.
             if ((int)row.Cells["TransferTypeId"].Value == -1)
             {
-                var form = new EnterServiceCardsForm(transferId, cmbPeriod.PeriodId <= 0) {MdiParent = MdiParent};
+                var form = new EnterServiceCardsForm(transferId, periodId <= 0) {MdiParent = MdiParent};
                 form.Show();
             }
             else
