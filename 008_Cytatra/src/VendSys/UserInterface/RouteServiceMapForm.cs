@@ -402,7 +402,7 @@ namespace Cytatra.VendSys.UserInterface
 				stop.DepartureTime = stop.ArrivalTime.Add(serviceTime);
 
 				// time is the previous departure time + leg time
-				time = stop.DepartureTime.TimeOfDay;
+				time = stop.DepartureTime - DateTime.Today;
 				// stop.Time is taken as the drive time of the leg leaving this stop, so the last
 				// stop's leg brings the driver back to the start.
 				time += stop.Time;
@@ -445,7 +445,7 @@ namespace Cytatra.VendSys.UserInterface
             GridHelper.RenameColumn(band, "DistanceKm", "Distance (km)");
             GridHelper.FormatColumn(band, "ArrivalTime", "HH:mm");
             GridHelper.FormatColumn(band, "DepartureTime", "HH:mm");
-            GridHelper.FormatColumn(band, "Distance", "0.0");
+            GridHelper.FormatColumn(band, "DistanceKm", "0.0");
             GridHelper.SetColumnFixedWidths(band);
             band.Columns["Description"].ResetMinWidth();
             band.Columns["Description"].ResetMaxWidth();
@@ -533,7 +533,7 @@ namespace Cytatra.VendSys.UserInterface
                 this.gridRouteStops.ActiveRowScrollRegion.Scroll(RowScrollAction.LineDown);
             }
 
-            var uiElement = this.gridRouteStops.DisplayLayout.UIElement.ElementFromPoint(new Point(e.X, e.Y));
+            var uiElement = this.gridRouteStops.DisplayLayout.UIElement.ElementFromPoint(pt);
             if (uiElement != null)
             {
                 var draggedOverRow = uiElement.GetContext(typeof(UltraGridRow)) as UltraGridRow;
@@ -674,8 +674,15 @@ namespace Cytatra.VendSys.UserInterface
         private void UpdateRouteTripGpsCache(object state)
         {
             SaveCachedRoutesParam param = (SaveCachedRoutesParam)state;
-            ClientProxy.Instance.UpdateRouteTripGpsCache(param.CachedRoutes);
-            param.CachedRoutes.ClearDirtyCache();
+            try
+            {
+                ClientProxy.Instance.UpdateRouteTripGpsCache(param.CachedRoutes);
+                param.CachedRoutes.ClearDirtyCache();
+            }
+            catch (Exception)
+            {
+                // the dirty flags stay set when the save does not complete
+            }
         }
 
         private void calculator_FoundNewBestTour(TspEventArgs e, RouteStops stops)
