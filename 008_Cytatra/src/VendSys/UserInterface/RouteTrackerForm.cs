@@ -167,6 +167,11 @@ namespace Cytatra.VendSys.UserInterface
       /// </summary>
       private void RefreshDataFromDataBase()
       {
+         if (InvokeRequired)
+         {
+            BeginInvoke(new Action(RefreshDataFromDataBase));
+            return;
+         }
          try
          {
             model = ClientProxy.Instance.GetRouteTracker(cmbWarehouse.WarehouseId, dtpServiceDate.Date);
@@ -180,8 +185,8 @@ namespace Cytatra.VendSys.UserInterface
 
       private void DataBind()
       {
-         // RefreshDataFromDataBase also runs on the background thread, so binding is moved to the
-         // UI thread.
+         // Binding touches the controls, so it runs on the UI thread only; RefreshDataFromDataBase
+         // moves itself there before it calls the server.
          if (InvokeRequired)
          {
             DoOnUIThread(new Action(DataBind));
@@ -189,6 +194,7 @@ namespace Cytatra.VendSys.UserInterface
          }
 
          routesPanel.SuspendLayout();
+         var removedControls = routesPanel.Controls.Cast<Control>().ToList();
          foreach (var c in routesPanel.Controls)
          {
             if (c is RouteTrackerColumn)
@@ -202,6 +208,10 @@ namespace Cytatra.VendSys.UserInterface
             }
          }
          routesPanel.Controls.Clear();
+         foreach (var removed in removedControls)
+         {
+            removed.Dispose();
+         }
 
          foreach (var route in model.OrderBy(r => r.Description))
          {
