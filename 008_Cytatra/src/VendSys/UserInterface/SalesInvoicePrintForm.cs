@@ -70,8 +70,8 @@ namespace Cytatra.VendSys.UserInterface
                 this.Text = string.Format("Master Invoice {0} Print", invoice.Id);
             }
 
-            // When true, rendering completes without printing or base handling until AutoPrint is
-            // called.
+            // When true, rendering completes with AutoPrint instead of the print call or base
+            // handling.
             autoPrintReport = isAuto;
         }
 
@@ -126,8 +126,8 @@ namespace Cytatra.VendSys.UserInterface
 
         public static void AutoPrintReport(TransferType transferType, int invTransferId, Form mdiParent)
         {
-            // The same as the preview, but the form is flagged for auto-print, so rendering alone
-            // does nothing.
+            // The same as the preview, but the form is flagged for auto-print, so it prints and
+            // closes once rendering completes.
             SalesInvoice invoice = new SalesInvoice(ClientProxy.Instance.GetSalesInvoice(invTransferId, false), transferType);
 
             SalesInvoicePrintForm printForm = new SalesInvoicePrintForm(transferType, invoice, true, false);
@@ -142,9 +142,15 @@ namespace Cytatra.VendSys.UserInterface
         public void AutoPrint()
         {
             AutoPrinterHelper helper = new AutoPrinterHelper(reportViewer.LocalReport);
-            helper.Print();
-            helper.Dispose();
-            this.Close();
+            try
+            {
+                helper.Print();
+            }
+            finally
+            {
+                helper.Dispose();
+                this.Close();
+            }
         }
 
         public static void SendEmail(TransferType transferType, int invTransferId, bool forceSend, bool showConfirmation)
@@ -280,6 +286,11 @@ namespace Cytatra.VendSys.UserInterface
             else if (!autoPrintReport)
             {
                 base.RenderingComplete();
+            }
+            else
+            {
+                // Posted, so that the form closes only after the render and its load have returned.
+                BeginInvoke(new MethodInvoker(AutoPrint));
             }
 		}
 
