@@ -24,6 +24,7 @@ namespace Cytatra.VendSys.UserInterface
         private UltraCheckEditor chkPartialInventory;
         private UltraCheckEditor chkRecount;
         bool canEdit = true;
+        bool hasEditPermission = true;
         bool useCategories = true;
 
         public StockCountFormOld()
@@ -71,14 +72,14 @@ namespace Cytatra.VendSys.UserInterface
             {
                 case TransferType.StockCount:
                     canDelete = Security.HasPermission(Permission.StockCount_Delete);
-                    canEdit = Security.HasPermission(Permission.StockCount_Edit);
+                    canEdit = hasEditPermission = Security.HasPermission(Permission.StockCount_Edit);
                     lblDestination.Visible = true;
                     cmbDestination.Visible = true;
                     break;
 
                 case TransferType.GeneralInventory:
                     canDelete = Security.HasPermission(Permission.InventoryCount_Delete);
-                    canEdit = Security.HasPermission(Permission.InventoryCount_Edit);
+                    canEdit = hasEditPermission = Security.HasPermission(Permission.InventoryCount_Edit);
                     lblDestination.Visible = false;
                     cmbDestination.Visible = false;
                     break;
@@ -419,10 +420,9 @@ namespace Cytatra.VendSys.UserInterface
             // Convert.ToInt32 rather than a direct cast, so the status reads whether the column
             // arrives as int or another numeric type.
             var transferStatus = (TransferStatus)Convert.ToInt32(invTransfer.Rows[0]["TransferStatusId"]);
-            // Runs after binding, so canEdit reflects both the permission and an Open status; once
-            // it goes false it stays false for the life of the form, even if another record is
-            // loaded later.
-            canEdit = canEdit && (transferStatus == TransferStatus.Open);
+            // Runs after binding, so canEdit reflects both the permission and an Open status; it is
+            // worked out again for each record that is loaded.
+            canEdit = hasEditPermission && (transferStatus == TransferStatus.Open);
 
             EnterViewMode();
         }
