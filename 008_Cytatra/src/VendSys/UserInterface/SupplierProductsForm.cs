@@ -227,8 +227,8 @@ namespace Cytatra.VendSys.UserInterface
                                      dr["Active"],
                                      dr["IsPreferred"],
                                      dr["SafetyDays"],
-                                     dr["SupplierRebatePercent"],
-                                     dr["SupplierRebateAmount"],
+                                     International.FormatUSDecimal(Convert.ToDecimal(dr["SupplierRebatePercent"])),
+                                     International.FormatUSDecimal(Convert.ToDecimal(dr["SupplierRebateAmount"])),
                                      dr["LeadTimeDays"],
                                      dr["OrderingMultiple"]);
                 }
