@@ -34,13 +34,13 @@ namespace Cytatra.VendSys.UserInterface
 
         private void TaxClassForm_Load(object sender, EventArgs e)
         {
-            // The second EnterSearchMode after loading groups recomputes NewButtonEnabled, which
-            // depends on whether the combo ended up with a selected group.
+            // When no row was activated, the second EnterSearchMode after loading groups recomputes
+            // NewButtonEnabled, which depends on whether the combo ended up with a selected group.
             EnterSearchMode();
 
             ClientProxy.TryCatch(TryLoadTaxGroups, Cursor, Strings.ErrorLoadingTaxGroups);
 
-            EnterSearchMode();
+            if (gridTaxClasses.ActiveRow == null) EnterSearchMode();
         }
 
         private void TryLoadTaxGroups()
@@ -75,26 +75,30 @@ namespace Cytatra.VendSys.UserInterface
             // makes EnterEditMode ignore those events, so loading data is not treated as a user
             // edit.
             IsBinding = true;
-
-            taxClasses = new BindingList<TaxClassModel>(ClientProxy.Instance.GetTaxClasses(cmbTaxGroup.TaxGroupId, chkIncludeInactive.Checked));
-
-            gridTaxClasses.DataSource = taxClasses;
-            gridTaxClasses.DataBind();
-
-            Binder.BindTextEditor(txtDescription, taxClasses, "Description");
-            Binder.BindCheckEditor(chkActive, taxClasses, "Active");
-
-            // An empty result has no row to show, so the editors are disabled through search mode.
-            if (gridTaxClasses.Rows.Count > 0)
+            try
             {
-                gridTaxClasses.ActiveRow = gridTaxClasses.Rows[0];
-            }
-            else
-            {
-                EnterSearchMode();
-            }
+                taxClasses = new BindingList<TaxClassModel>(ClientProxy.Instance.GetTaxClasses(cmbTaxGroup.TaxGroupId, chkIncludeInactive.Checked));
 
-            IsBinding = false;
+                gridTaxClasses.DataSource = taxClasses;
+                gridTaxClasses.DataBind();
+
+                Binder.BindTextEditor(txtDescription, taxClasses, "Description");
+                Binder.BindCheckEditor(chkActive, taxClasses, "Active");
+
+                // An empty result has no row to show, so the editors are disabled through search mode.
+                if (gridTaxClasses.Rows.Count > 0)
+                {
+                    gridTaxClasses.ActiveRow = gridTaxClasses.Rows[0];
+                }
+                else
+                {
+                    EnterSearchMode();
+                }
+            }
+            finally
+            {
+                IsBinding = false;
+            }
         }
 
         protected override void OnDelete()
