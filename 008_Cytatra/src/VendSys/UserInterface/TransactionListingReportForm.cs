@@ -191,10 +191,10 @@ namespace Cytatra.VendSys.UserInterface
 
         private void excel_InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e)
         {
-            // These calls format reportGrid, not the export grid, while band totals and autosize
-            // apply to the export layout.
-            GridHelper.FormatGridColumns(reportGrid, false);
-            GridHelper.FormatGridAlignment(reportGrid);
+            // These calls format the export grid, and band totals and autosize also apply to the
+            // export layout.
+            GridHelper.FormatGridColumns((UltraGrid)e.Layout.Grid, false);
+            GridHelper.FormatGridAlignment((UltraGrid)e.Layout.Grid);
             UltraGridBand band = e.Layout.Bands[0];
             GridHelper.RenameColumnIfExists(band, "InvTransferId", "Trans #");
             GridHelper.HideColumnIfExists(band, "TransferTypeId");
