@@ -285,8 +285,9 @@ namespace Cytatra.VendSys.UserInterface
 
 				parameters.Add(new ReportParameter("CheckNumber", row["CheckNumber"].ToString()));
 
-				parameters.Add(new ReportParameter("CustomerNumber", this.invTransferType == TransferType.PurchaseOrder
-					? "CustomerNumber"
+				// The transfer's row may carry no CustomerNumber column; then none is printed.
+				parameters.Add(new ReportParameter("CustomerNumber", this.invTransferType == TransferType.PurchaseOrder && row.Table.Columns.Contains("CustomerNumber")
+					? row["CustomerNumber"].ToString()
 					: ""));
 			}
 			else
