@@ -20,8 +20,9 @@ namespace Cytatra.VendSys.UserInterface
 
         private ToolStripItem printButton;
         private int regionId, warehouseId, warehouseSectionId, category;
-        private DateTime fromDate, toDate;
+        private DateTime fromDate, toDate, endDate;
         private bool includeUnconfirmedTransactions;
+        private string regionText, warehouseText, periodText, warehouseSectionText;
 
         private UltraGridBand transactionBand;
 
@@ -135,6 +136,7 @@ namespace Cytatra.VendSys.UserInterface
                 {
                     lblWarehouseSection.Visible = false;
                     cmbWarehouseSection.Visible = false;
+                    cmbWarehouseSection.SelectedIndex = -1;
                 }
 
                 CheckValidCriteria();
@@ -168,9 +170,15 @@ namespace Cytatra.VendSys.UserInterface
             // editor; otherwise it comes from the period itself.
             if (dtpEnd.Visible) toDate = dtpEnd.DateTime;
             else toDate = cmbPeriod.ToDate;
+            // The printed end date is the last day reconciled: a period's ToDate is the day after it.
+            endDate = dtpEnd.Visible ? toDate.Date : toDate.Date.AddDays(-1);
             warehouseSectionId = cmbWarehouseSection.GetSelectedValue<int>();
             category = cmbCategory.ProductCategoryId;
             includeUnconfirmedTransactions = chkIncludeUnconfirmedTransactions.Checked;
+            regionText = cmbRegion.Text;
+            warehouseText = cmbWarehouse.Text;
+            periodText = cmbPeriod.Text;
+            warehouseSectionText = cmbWarehouseSection.Text;
 
             return reportData;
         }
@@ -219,7 +227,7 @@ namespace Cytatra.VendSys.UserInterface
 
             // The report is opened as an MDI child of the same parent as this form. It reuses the
             // already fetched reportData rather than querying again.
-            new WarehouseReconciliationReport(reportData, cmbRegion.Text, cmbWarehouse.Text, cmbPeriod.Text, dtpEnd.Date, cmbWarehouseSection.Text, groupBy)
+            new WarehouseReconciliationReport(reportData, regionText, warehouseText, periodText, endDate, warehouseSectionText, groupBy)
             {
                 MdiParent = MdiParent
             }.Show();
@@ -340,7 +348,7 @@ namespace Cytatra.VendSys.UserInterface
                 UltraGridBand productBand = e.Layout.Bands[2];
                 productBand.ColHeaderLines = 2;
 
-                GridHelper.HideColumnIfExists(productBand, "GropDescription");
+                GridHelper.HideColumnIfExists(productBand, "GroupDescription");
                 GridHelper.HideColumnIfExists(productBand, "CategoryDescription");
                 GridHelper.HideColumnIfExists(productBand, "GroupId");
                 GridHelper.HideColumnIfExists(productBand, "ProductId");
@@ -476,6 +484,7 @@ namespace Cytatra.VendSys.UserInterface
                 {
                     ClientProxy.TryCatch(() =>
                     {
+                        DataTable loaded = reportData.Tables["Transaction"].Clone();
                         // One detail request is made per row of the Warehouses table. Ids of zero
                         // or less are skipped, so the Transaction table only holds rows for real
                         // warehouse ids.
@@ -503,16 +512,16 @@ namespace Cytatra.VendSys.UserInterface
                                 DataTable transactions = ClientProxy.Instance.GetWarehouseReconciliationDetails(
                                         regionId, warehouseId, fromDate, toDate, warehouseSectionId, productId, unitCost, includeUnconfirmedTransactions).Tables[0];
 
-                                // Merging into the Transaction table is what makes the rows appear
-                                // under the product, through ProductTransactionRelation. No other
-                                // binding step is needed.
-                                reportData.Tables["Transaction"].Merge(transactions);
+                                loaded.Merge(transactions);
                             }
                         }
+                        // Merging into the Transaction table is what makes the rows appear
+                        // under the product, through ProductTransactionRelation. No other
+                        // binding step is needed.
+                        reportData.Tables["Transaction"].Merge(loaded);
+                        // The flag is set only once every request has succeeded.
+                        e.Row.Tag = true;
                     }, Cursor, "Error loading transactions");
-
-                    // The flag is set after the load attempt whether or not it succeeded.
-                    e.Row.Tag = true;
                 }
                 // Before any transactions exist, every row shows an expansion indicator (set in
                 // the layout). Once real child rows can be present, indicators are only shown for
