@@ -113,7 +113,7 @@ namespace Cytatra.VendSys.UserInterface {
 			// Filter captions come from the current combo text, but grouping uses the captured
 			// groupByRoute so the printed layout matches the data.
 			new WasteReconciliationReport(reportData, cmbRegion.Text, cmbWarehouse.Text, cmbRoute.Text,
-				dtpDates.FromDate, dtpDates.ToDate, groupByRoute) {MdiParent = MdiParent}.Show();
+				fromDate, toDate, groupByRoute) {MdiParent = MdiParent}.Show();
 		}
 
 		private void cmbRoute_ValueChanged(object sender, EventArgs e) {
