@@ -50,7 +50,7 @@ namespace Cytatra.VendSys.WebServiceProxy
                         {
                             // Field<int?> maps DBNull to null, so rows with no Id are skipped and
                             // are not saved as locations.
-                            var id = changeRow.Field<int?>("Id");
+                            var id = changeRow.RowState == DataRowState.Deleted ? null : changeRow.Field<int?>("Id");
                             if (id != null)
                             {
                                 var locationModel = new LocationModel()
@@ -80,7 +80,7 @@ namespace Cytatra.VendSys.WebServiceProxy
                                 if (dtProducts != null)
                                     foreach (DataRow product in dtProducts.Rows)
                                     {
-                                        var productLocationId = product.Field<int?>("LocationId");
+                                        var productLocationId = product.RowState == DataRowState.Deleted ? null : product.Field<int?>("LocationId");
                                         // Products with a null LocationId never match here because
                                         // of lifted int? equality, so they keep no location.
                                         if (productLocationId == id.Value)
@@ -275,9 +275,9 @@ namespace Cytatra.VendSys.WebServiceProxy
                     {
                         invGLCodeAccounts.Append("<igca>");
                         invGLCodeAccounts.Append($"<invGLCodeId>{invGLCodeAccountModel.InvGLCodeId}</invGLCodeId>");
-                        // The rate is formatted with the current culture, unlike the product
-                        // price, which uses FormatUSDecimal.
-                        invGLCodeAccounts.Append($"<rate>{invGLCodeAccountModel.Rate}</rate>");
+                        // The rate is formatted with the invariant culture, so it uses a point as
+                        // the decimal separator like the product price.
+                        invGLCodeAccounts.Append(string.Format(System.Globalization.CultureInfo.InvariantCulture, "<rate>{0}</rate>", invGLCodeAccountModel.Rate));
                         invGLCodeAccounts.Append("</igca>");
                     }
                 // Closes the GL code block.
