@@ -61,7 +61,7 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet SearchAccounts(string searchCriteria, bool includeInactive)
         {
             const string tableName = "SearchAccount";
-            object[] indicies = { searchCriteria };
+            object[] indicies = { searchCriteria, includeInactive };
 
             if (QueryCache.Contains(tableName, indicies))
                 return QueryCache.Get<DataSet>(tableName, indicies).Copy();
@@ -79,7 +79,7 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet SearchAssets(string searchCriteria, bool includeInactive)
         {
             const string tableName = "SearchAsset";
-            object[] indicies = { searchCriteria };
+            object[] indicies = { searchCriteria, includeInactive };
 
             if (QueryCache.Contains(tableName, indicies))
                 return QueryCache.Get<DataSet>(tableName, indicies).Copy();
@@ -97,7 +97,7 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet SearchProducts(string searchTerms, bool includeInactive, bool onlyCommissary, bool onlyRecipe)
         {
             const string tableName = "SearchProduct";
-            object[] indicies = { searchTerms, onlyCommissary, onlyRecipe };
+            object[] indicies = { searchTerms, includeInactive, onlyCommissary, onlyRecipe };
 
             if (QueryCache.Contains(tableName, indicies))
                 return QueryCache.Get<DataSet>(tableName, indicies).Copy();
@@ -115,7 +115,7 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet SearchRegions(string searchCriteria, bool includeInactive)
         {
             const string tableName = "SearchRegion";
-            object[] indicies = { searchCriteria };
+            object[] indicies = { searchCriteria, includeInactive };
 
             if (QueryCache.Contains(tableName, indicies))
                 return QueryCache.Get<DataSet>(tableName, indicies).Copy();
@@ -133,7 +133,7 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet SearchUsers(string searchCriteria, bool includeInactive)
         {
             const string tableName = "SearchUser";
-            object[] indicies = { searchCriteria };
+            object[] indicies = { searchCriteria, includeInactive };
 
             if (QueryCache.Contains(tableName, indicies))
                 return QueryCache.Get<DataSet>(tableName, indicies).Copy();
