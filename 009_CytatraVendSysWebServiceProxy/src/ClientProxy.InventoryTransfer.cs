@@ -47,9 +47,9 @@ namespace Cytatra.VendSys.WebServiceProxy
                 {
                     var result = client.Proxy.GetPurchasingManagers(Credential, warehouseId, includeInactive, includeNullRow, includeAll);
                     QueryCache.Store(key, cacheIndexers, result);
-                    // The fresh result is returned uncopied while the same instance sits in the
-                    // cache, so changes to it reach later cache hits.
-                    return result;
+                    // A copy of the fresh result is returned, so the instance in the cache
+                    // keeps the data as the service sent it.
+                    return result.Copy();
                 }
         }
 
