@@ -447,6 +447,7 @@ namespace Cytatra.VendSys.WebServiceProxy
         {
             using (var svcClient = this.GetVendSysServiceClient())
             {
+                QueryCache.Invalidate("AccountContactRole");
                 return svcClient.Proxy.SaveAccountContactRole(this.Credential, role);
             }
         }
