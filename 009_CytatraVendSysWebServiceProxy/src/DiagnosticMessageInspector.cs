@@ -89,6 +89,7 @@ namespace Cytatra.VendSys.WebServiceProxy
                 using (XmlDictionaryWriter writer = XmlDictionaryWriter.CreateBinaryWriter(stream))
                 {
                     processedMsg.WriteMessage(writer);
+                    writer.Flush();
                     return stream.Position;
                 }
             }
