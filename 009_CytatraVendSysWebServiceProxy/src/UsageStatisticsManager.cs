@@ -81,14 +81,19 @@ namespace Cytatra.VendSys.WebServiceProxy
             {
                 // Sends the pending counts before stopping, but only when logged in; otherwise
                 // they stay in memory.
-                if (Security.IsLoggedIn)
+                try
                 {
-                    UpdateToDatabase();
+                    if (Security.IsLoggedIn)
+                    {
+                        UpdateToDatabase();
+                    }
                 }
-
-                updateTimer.Stop();
-                updateTimer.Dispose();
-                updateTimer = null;
+                finally
+                {
+                    updateTimer.Stop();
+                    updateTimer.Dispose();
+                    updateTimer = null;
+                }
             }
         }
 
