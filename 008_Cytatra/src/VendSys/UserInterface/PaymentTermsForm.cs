@@ -47,10 +47,10 @@ namespace Cytatra.VendSys.UserInterface
             if (paymentTermsId != 0)
             {
                 // SingleOrDefault returns null when the id is not in the list, for example an
-                // inactive term while inactive terms are hidden; IndexOf then gives -1 and the
-                // Rows indexer is called with -1.
+                // inactive term while inactive terms are hidden; no row is then preselected.
                 var source = sources.SingleOrDefault(s => s.Id == paymentTermsId);
-                gridPaymentTerms.ActiveRow = gridPaymentTerms.Rows[sources.IndexOf(source)];
+                if (source != null)
+                    gridPaymentTerms.ActiveRow = gridPaymentTerms.Rows[sources.IndexOf(source)];
             }
         }
 
