@@ -331,5 +331,26 @@ namespace UserInterface.Tests
                 screen.Close();
             });
         }
+
+        /// <summary>A call on Lakeside Hospital's machine 1002, chosen with no account chosen first, takes that account and its
+        /// contact, Paul Price (issue 79).</summary>
+        [Fact]
+        public void ACallOnAMachineTakesItsAccountsContact()
+        {
+            FromHandler("mniServiceCalls", screen =>
+            {
+                Set(screen, "cmbAsset", 2);
+                Set(screen, "cmbComplaint", 2);
+                Set(screen, "cmbStatus", 1);
+                Find<Control>(screen, "txtCallReason").Text = "Bill jam";
+                screen.ValidateChildren();
+                ServerFixture.Messages.Clear();
+                Click(screen, "btnCreateServiceCall");
+                var id = System.Text.RegularExpressions.Regex.Match(Messages, @"Service call (\d+) created").Groups[1].Value;
+                var call = Stored("ServiceCall").Single(r => Convert.ToString(r["Id"]) == id);
+                Assert.Equal("Lakeside Hospital|Paul Price", call["Account"] + "|" + call["ContactPerson"]);
+                screen.Close();
+            });
+        }
     }
 }
