@@ -122,5 +122,19 @@ namespace UserInterface.Tests
                 Assert.Contains(ClientProxy.Instance.GetPaymentTerms(false), t => t.Description == "Net 30 test");
             }
         }
+
+        /// <summary>Payment terms opened on an inactive term, while inactive terms are hidden, open on the active terms
+        /// (issue 79).</summary>
+        [Fact]
+        public void PaymentTermsOpenOnAnInactiveTerm()
+        {
+            var id = ClientProxy.Instance.SavePaymentTerms(new Cytatra.VendSys.Model.Account.PaymentTermsModel { Id = 0, Description = "Net 90 retired", DueInDays = 90, Active = false });
+            using (var form = new PaymentTermsForm(id))
+            {
+                form.Show();
+                Assert.True(form.Visible);
+                Assert.DoesNotContain(Find<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "gridPaymentTerms").Rows, r => Equals(r.Cells["Id"].Value, id));
+            }
+        }
     }
 }
