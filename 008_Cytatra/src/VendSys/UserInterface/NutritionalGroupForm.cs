@@ -35,6 +35,7 @@ namespace Cytatra.VendSys.UserInterface
         /// </summary>
         private void RefreshGroups()
         {
+            currentGroup = null;
             LoadGroups();
             EnterViewMode();
             // This must come after EnterViewMode, which re-enables the editors. With no group
