@@ -590,10 +590,19 @@ namespace Cytatra.VendSys.UserInterface
                 //get the account id of the selected record
                 int addedAccId = (int)ourRecord["Id"];
 
-                //if the user already has access to the account, warn them and return
-                if (Data.Tables["UserAccount"].Select($"Id = {addedAccId}").Length > 0)
+                //if the user already has access to the account, warn them and return;
+                //a row flagged as removed is restored instead
+                DataRow[] existing = Data.Tables["UserAccount"].Select($"Id = {addedAccId}");
+                if (existing.Length > 0)
                 {
-                    MessageBox.Show("This user already has client access to this account.");
+                    if (existing[0].Field<bool?>("IsDeleted") != true)
+                    {
+                        MessageBox.Show("This user already has client access to this account.");
+                        return;
+                    }
+                    existing[0]["IsDeleted"] = false;
+                    this.accountsGrid.DataBind();
+                    EnterEditMode();
                     return;
                 }
 
