@@ -759,5 +759,42 @@ namespace UserInterface.Tests
                 ((ToolStripMenuItem)MenuItem("mniUseNewStyleSalesForm")).Checked = useNew == true;
             }
         }
+
+        /// <summary>
+        /// Issue 79: the older warehouse transfer screen's purchase order for Metro Beverage into Main Warehouse, printed, hands the
+        /// report no label text for the customer number but the blank mark (the transfer as the service answers it names none).
+        /// </summary>
+        [Fact]
+        public void OldTransferScreenPurchaseOrderPrintsNoLabelForTheCustomerNumber()
+        {
+            ServerFixture.Main();
+            var newForms = Security.Permissions.Remove(Permission.CanUseNewPurchaseForm);
+            var useNew = DataCache.Get<bool?>(DataCache.CacheValue.UseNewStylePurchaseForm);
+            DataCache.Set(DataCache.CacheValue.UseNewStylePurchaseForm, null);
+            try
+            {
+                Answering(() => FromHandler("mniPurchaseOrder", screen =>
+                {
+                    Assert.IsType<WarehouseInvTransferForm>(screen);
+                    Set(screen, "cmbWarehouse", 1);
+                    Set(screen, "cmbDestinations", 1);
+                    Settle(0.3);
+                    Assert.True(ServerFixture.Messages.Count == 0, Messages);
+
+                    Opened(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Print").PerformClick(), print =>
+                    {
+                        AssertShown(print);
+                        var parameters = Find<Microsoft.Reporting.WinForms.ReportViewer>(print, "reportViewer").LocalReport.GetParameters();
+                        Assert.Equal(new[] { "-" }, parameters.Single(p => p.Name == "CustomerNumber").Values);
+                    });
+                }), Told("Use the new style purchasing form?", DialogResult.No));
+            }
+            finally
+            {
+                if (newForms) Security.Permissions.Add(Permission.CanUseNewPurchaseForm);
+                DataCache.Set(DataCache.CacheValue.UseNewStylePurchaseForm, useNew);
+                ((ToolStripMenuItem)MenuItem("mniUseNewStylePurchaseForm")).Checked = useNew == true;
+            }
+        }
     }
 }
