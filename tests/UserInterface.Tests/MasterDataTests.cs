@@ -246,6 +246,28 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>Issue 79: driver's account A200 removed and added again before saving is taken back, not refused; saved, it stays.</summary>
+        [Fact]
+        public void UserAccountRemovedAndAddedAgainStays()
+        {
+            FromMenu("mniUsers", screen =>
+            {
+                Action<BaseDataForm> open = s => Grid(s, "usersGrid").Rows.Single(r => Equals(r.Cells["Username"].Value, "driver")).Activate();
+                Enter(screen, "usersGrid", open, "txtPassword", "secret379", "txtConfirmPassword", "secret379");
+                Grid(screen, "accountsGrid").Rows.Single(r => Equals(r.Cells["AccountNumber"].Value, "A200")).Activate();
+                Click(screen, "btnRemoveUserAccount");
+                Answering(() => Click(screen, "btnAddUserAccount"), search =>
+                {
+                    All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = "A200";
+                    All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
+                    All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                });
+                Assert.Equal("", Save(screen));
+                open(screen);
+                Assert.Equal(new object[] { "A100", "A200" }, Grid(screen, "accountsGrid").Rows.Select(r => r.Cells["AccountNumber"].Value));
+            });
+        }
+
         /// <summary>The company's one record: a default tax group left empty gets the screen's message; an edit is read back.</summary>
         [Fact]
         public void CompanyInfo()
