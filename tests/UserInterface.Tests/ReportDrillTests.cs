@@ -157,6 +157,29 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>Issue 79: November's warehouse reconciliation, printed after the period is changed, is labelled by November's period and
+        /// ends on November 30th, the last day it reconciled.</summary>
+        [Fact]
+        public void WarehouseReconciliationPrintTellsThePeriodRun()
+        {
+            FromMenu("mniWarehouseRec", screen =>
+            {
+                Set(screen, "cmbRegion", 1);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbPeriod", 1);
+                var period = Find<Control>(screen, "cmbPeriod").Text;
+                Run(screen);
+                Set(screen, "cmbPeriod", 0);
+
+                Opened(() => PrintButton(screen).PerformClick(), print =>
+                {
+                    var parameters = Find<Microsoft.Reporting.WinForms.ReportViewer>(print, "reportViewer").LocalReport.GetParameters();
+                    Assert.Equal(new[] { period, new DateTime(2026, 11, 30).ToShortDateString() },
+                        new[] { "Period", "ToDate" }.Select(n => parameters.Single(p => p.Name == n).Values.Single()));
+                });
+            });
+        }
+
         /// <summary>The swap lists what stocks the product; the ticked rows are counted in the question before the swap.</summary>
         [Fact]
         public void BulkProductSwapCountsTheTickedMachinesAccountsAndPricingGroups()
