@@ -75,8 +75,7 @@ namespace Cytatra.VendSys.UserInterface.Classes
                 }
 
                 // Find below needs a primary key, so Id is set as the key when the table arrived
-                // without one. WarehouseSection is not given one here, so it must already have a
-                // key.
+                // without one.
                 if (dtProductCategories.PrimaryKey.Length == 0)
                 {
                     dtProductCategories.PrimaryKey = new[] { dtProductCategories.Columns["Id"] };
@@ -85,6 +84,11 @@ namespace Cytatra.VendSys.UserInterface.Classes
                 if (dtProductPackages.PrimaryKey.Length == 0)
                 {
                     dtProductPackages.PrimaryKey = new[] { dtProductPackages.Columns["Id"] };
+                }
+
+                if (dtWarehouseSections.PrimaryKey.Length == 0)
+                {
+                    dtWarehouseSections.PrimaryKey = new[] { dtWarehouseSections.Columns["Id"] };
                 }
 
                 foreach (var row in dtLineItems.Select("Qty is not null and Qty <> 0"))
