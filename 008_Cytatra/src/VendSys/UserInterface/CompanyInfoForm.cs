@@ -536,7 +536,7 @@ namespace Cytatra.VendSys.UserInterface
                 //read the file content  into FileStream
                 ClientProxy.Instance.PerformOperation(() =>
                     {
-                        FileStream fs = new FileStream(imageFileName, FileMode.Open);
+                        FileStream fs = new FileStream(imageFileName, FileMode.Open, FileAccess.Read);
 
                         byte[] imageData = new byte[fs.Length];
                         // Files larger than int.MaxValue bytes make Convert.ToInt32 throw.
@@ -544,7 +544,7 @@ namespace Cytatra.VendSys.UserInterface
                         fs.Close();
 
                         //assign to the Picture Box
-                        Image newImage = Image.FromFile(imageFileName);
+                        Image newImage = Image.FromStream(new MemoryStream(imageData));
                         Security.Logo = newImage;
                         picLogo.Image = newImage;
 
