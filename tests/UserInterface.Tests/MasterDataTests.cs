@@ -316,6 +316,28 @@ namespace UserInterface.Tests
             FromMenu("mniProductGroups", screen => Assert.Contains("Juice and smoothies", Grid(screen, "grdProductGroups").Rows.Select(r => Convert.ToString(r.Cells["Description"].Value))));
         }
 
+        /// <summary>A transaction category's GL account changed and cancelled is not saved with the next edit of the category.</summary>
+        [Fact]
+        public void TransactionCategoryCancelledGLAccountIsNotSaved()
+        {
+            Security.Permissions.Add(Permission.SettingsManageTransferCategories);
+            FromMenu("mniTransactionCategories", screen =>
+            {
+                var rows = Grid(screen, "gridCategories").Rows;
+                rows.Single(r => Equals(r.Cells["Description"].Value, "Inventory count")).Activate();
+                Enter(screen, "txtGlAccountNumber", "1999");
+                Find<Button>(screen, "btnCancel").PerformClick();
+                // Another category is looked at, then this one again.
+                rows.Single(r => Equals(r.Cells["Description"].Value, "Sales")).Activate();
+                rows.Single(r => Equals(r.Cells["Description"].Value, "Inventory count")).Activate();
+                Enter(screen, "txtDescription", "Inventory counts");
+                Assert.Equal("", Save(screen));
+            });
+
+            var saved = Stored("InvTransferCategory").Single(r => Equals(r["Id"], 4));
+            Assert.Equal(new object[] { "Inventory counts", "1300" }, new[] { saved["Description"], saved["GLAccountNumber"] });
+        }
+
         public static TheoryData<string, object[], string, string, object, object, Func<object>> GridEdits => new TheoryData<string, object[], string, string, object, object, Func<object>>
         {
             { "mniProductTaxClasses", new object[] { "cmbTaxGroup", 1 }, "gridProducts", "SodaTaxOz", 14m, 16m, () => Server.GetProductTaxClasses(1, 0, 0) },
