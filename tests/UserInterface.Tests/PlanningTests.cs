@@ -172,6 +172,22 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>A product's suggested minimum cleared and set from its button shows the screen's error, and its minimum stays.</summary>
+        [Fact]
+        public void ParOptimizerSetOfAClearedSuggestedMinimumShowsItsError()
+        {
+            using (var screen = FromMenu("mniMachineParOptimizer"))
+            {
+                Run(screen, "cmbWarehouse=1;cmbRoute=1;dtpSalesFrom.Date=2026-12-01;numSafetyCycles=1.0;LoadReport()");
+                var product = ((UltraGrid)Find<Control>(screen, "reportGrid")).Rows[0].ChildBands[0].Rows.First(p => Equals(p.Cells["Product"].Value, "Potato chips"));
+                product.Cells["SuggestedMinimum"].Value = DBNull.Value;
+                screen.GetType().GetMethod("reportGrid_ClickCellButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, new CellEventArgs(product.Cells["Action"]) });
+                Assert.Contains(ServerFixture.Messages, m => m.Contains("Error updating machine product minimum"));
+                Assert.Equal(3, product.Cells["CurrentMinimum"].Value);
+                screen.Close();
+            }
+        }
+
         /// <summary>Default planograms lists the warehouse's defaults of a model; a lane's par changed in the chosen one and saved is read back.</summary>
         [Fact]
         public void DefaultPlanogramSavesItsLanes()
