@@ -124,6 +124,7 @@ namespace Cytatra.VendSys.UserInterface
         private void rdEmployee_CheckedChanged(object sender, EventArgs e)
         {
             RadioButtonsChanged();
+            if (!rdNewEmployee.Checked) return;
 
             EnterEditMode();
             txtFirstName.Focus();
@@ -132,6 +133,7 @@ namespace Cytatra.VendSys.UserInterface
         private void rdExisting_CheckedChanged(object sender, EventArgs e)
         {
             RadioButtonsChanged();
+            if (!rdExistingEmployee.Checked) return;
 
             EnterEditMode();
             cmbEmployee.Focus();
@@ -140,6 +142,7 @@ namespace Cytatra.VendSys.UserInterface
         private void rdSupplier_CheckedChanged(object sender, EventArgs e)
         {
             RadioButtonsChanged();
+            if (!rdSupplier.Checked) return;
 
             EnterEditMode();
             cmbSupplier.Focus();
