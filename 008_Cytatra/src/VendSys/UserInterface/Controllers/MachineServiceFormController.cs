@@ -2275,7 +2275,14 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 		{
 			var param = (SaveCachedRoutesParam)state;
 
-			ClientProxy.Instance.UpdateRouteTripGpsCache(param.CachedRoutes);
+			try
+			{
+				ClientProxy.Instance.UpdateRouteTripGpsCache(param.CachedRoutes);
+			}
+			catch (Exception)
+			{
+				// the dirty routes stay and are saved with the next update
+			}
 		}
 		#endregion
 
