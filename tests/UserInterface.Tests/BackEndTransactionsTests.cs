@@ -74,6 +74,29 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>An old warehouse count closed on a day (East Depot's) is shown read-only; Main Warehouse's open count of that day,
+        /// chosen next on the same screen, can be counted again.</summary>
+        [Fact]
+        public void OldWarehouseCountAfterAClosedOneCanBeCounted()
+        {
+            Security.Permissions.Add(Permission.InventoryCount_Edit);
+            var day = new DateTime(2026, 12, 23);
+            Server.SaveInvTransferRequest(new Cytatra.VendSys.Model.Requests.SaveInvTransferRequest { InvTransfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel
+            {
+                TransferType = TransferType.WarehouseStockCount, TransferStatus = TransferStatus.Closed, TransferDate = day, Source_WarehouseId = 2,
+                DetailsToSave = new[] { new Cytatra.VendSys.Model.Inventory.InvTransferModel.DetailSaveModel { Id = 2, Qty = 4 } }.ToList(),
+            } });
+            FromHandler("mniOldWarehouseCount", screen =>
+            {
+                Find<CustomDateTimeEditor>(screen, "dtpTransferDate").DateTime = day;
+                Set(screen, "cmbSource", 2);
+                Assert.False(Find<Control>(screen, "dtpTransferDate").Enabled);
+                Set(screen, "cmbSource", 1);
+                Assert.True(Find<Control>(screen, "dtpTransferDate").Enabled);
+                Assert.True(Grid(screen, "gridDetail").IsInEditMode, Messages);
+            });
+        }
+
         /// <summary>Two markets, of accounts A200 and A100, each saved once, show their accounts in the list opened again for their region.</summary>
         [Fact]
         public void MicromarketsListShowsEachMarketsAccountInItsRegion()
