@@ -56,6 +56,37 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>A rebate of 2.5% and 0.75 given to Metro Beverage's first product at Main Warehouse, saved where the decimal separator is a
+        /// comma, is stored as given.</summary>
+        [Fact]
+        public void SupplierProductsRebatesAreSavedAsGivenUnderACommaCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            object product = null;
+            try
+            {
+                FromHandler("mniSupplierProducts", screen =>
+                {
+                    Set(screen, "cmbWarehouse", 1);
+                    Set(screen, "cmbSupplier", 1);
+                    Settle();
+                    var row = Grid(screen, "gridProducts").Rows[0];
+                    product = row.Cells["ProductId"].Value;
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                    foreach (var (column, value) in new[] { ("SupplierRebatePercent", 2.5m), ("SupplierRebateAmount", 0.75m) })
+                    {
+                        row.Cells[column].Value = value;
+                        Invoke(screen, "gridProducts_CellChange", Grid(screen, "gridProducts"), new CellEventArgs(row.Cells[column]));
+                    }
+                    Click(screen, "btnSave");
+                    Assert.True(ServerFixture.Messages.Count == 0, Messages);
+                });
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+            var saved = Server.GetSupplierProducts(1, 1, 0, 0).Tables[0].Rows.Cast<DataRow>().Single(r => Equals(r["ProductId"], product));
+            Assert.Equal(new object[] { 2.5m, 0.75m }, new[] { saved["SupplierRebatePercent"], saved["SupplierRebateAmount"] });
+        }
+
         /// <summary>The old warehouse count of Main Warehouse lists its products under its sections; both counts typed are saved and shown on
         /// reopening.</summary>
         [Fact]
