@@ -457,6 +457,22 @@ namespace UserInterface.Tests
             Assert.Equal((int)cola.Cells["End"].Value - (int)cola.Cells["Start"].Value, cola.ChildBands[0].Rows.Cast<UltraGridRow>().Sum(r => (int)r.Cells["Qty"].Value));
         });
 
+        /// <summary>Route 201's reconciliation printed after the criteria were changed and not fetched again is headed by the route and
+        /// period it shows.</summary>
+        [Fact]
+        public void RouteReconciliationPrintIsHeadedByTheCriteriaFetched() => FromHandler("mniRouteRec", screen =>
+        {
+            ReportsATests.SetCriteria(screen, "cmbRegion=2;cmbWarehouse=2;cmbRoute=3;cmbPeriod=1");
+            Run(screen);
+            var fetched = new[] { "cmbRoute", "cmbPeriod" }.Select(c => Find<Control>(screen, c).Text).ToList();
+            ReportsATests.SetCriteria(screen, "cmbRoute=0;cmbPeriod=0");
+            Opened(() => PrintButton(screen).PerformClick(), print =>
+            {
+                var heading = Find<Microsoft.Reporting.WinForms.ReportViewer>(print, "reportViewer").LocalReport.GetParameters().ToDictionary(p => p.Name, p => p.Values.Single());
+                Assert.Equal(fetched, new[] { heading["Route"], heading["Period"] });
+            });
+        });
+
         /// <summary>Route 101's stops of two December weeks are on the timeline under their accounts; the first, moved to another day from
         /// the stop's menu, is saved and shown there when the timeline reloads.</summary>
         [Fact]
