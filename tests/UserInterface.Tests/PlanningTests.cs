@@ -115,6 +115,20 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>Route 101's machines unset all at once by a user who may edit schedules can be saved, and closing the planner unsaved asks
+        /// first.</summary>
+        [Fact]
+        public void RoutePlannerUnsetAllCanBeSaved()
+        {
+            Security.Permissions.Add(Permission.RoutePlannerEditSchedules);
+            using (var screen = FromMenu("mniRoutePlanner"))
+            {
+                Run(screen, "cmbRegion=1;cmbWarehouse=1;cmbRoute=1;dateRange.FromDate=2026-11-01;dateRange.ToDate=2026-12-31;btnLoad!;btnUnSetAll!");
+                Assert.True(((ToolStripItem)typeof(RoutePlannerForm).GetField("btnSaveSchedules", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).Enabled);
+                Assert.Single(AnswerQuestions(DialogResult.Yes, screen.Close));
+            }
+        }
+
         /// <summary>A bulk price change: the warehouse's prices of a product group, 10% more on the one ticked, saved and read back with the
         /// new price on that one only; another group's prices are others.</summary>
         [Fact]
