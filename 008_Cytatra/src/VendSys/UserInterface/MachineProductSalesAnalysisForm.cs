@@ -59,7 +59,7 @@ namespace Cytatra.VendSys.UserInterface
             // The date range is only recomputed while the user is editing the box. This skips
             // programmatic changes, such as the one made from dateRange_DateRangeChanged, which
             // would otherwise overwrite the range the user just picked.
-            if (!ignoreWeeksEvents && numWeeks.IsInEditMode)
+            if (!ignoreWeeksEvents && numWeeks.IsInEditMode && numWeeks.Value != null && numWeeks.Value != DBNull.Value)
                 UpdateDates();
         }
         private void numWeeks_Enter(object sender, EventArgs e)
