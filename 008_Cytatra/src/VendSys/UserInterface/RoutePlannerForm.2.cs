@@ -132,7 +132,7 @@ namespace Cytatra.VendSys.UserInterface
         /// </summary>
         private void numWeeks_ValueChanged(object sender, EventArgs e)
         {
-            if (!ignoreWeeksEvents && numWeeks.IsInEditMode)
+            if (!ignoreWeeksEvents && numWeeks.IsInEditMode && numWeeks.Value != null && numWeeks.Value != DBNull.Value)
             {
                 UpdateDates();
             }
