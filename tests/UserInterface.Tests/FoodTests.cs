@@ -341,6 +341,22 @@ namespace UserInterface.Tests
             Assert.Equal(new int?[] { 3, 5 }, requisition.Details.Where(d => d.InvTransferDetailId != null).OrderBy(d => d.Id).Select(d => d.Qty));
         }
 
+        /// <summary>Route 101's order of the 11th, created and printed from the order processing screen, goes on to the kitchen's
+        /// requirements at once: the actions on created orders are on without a reload.</summary>
+        [Fact]
+        public void CreatedDriverFoodOrderGoesOnToTheKitchen()
+        {
+            Security.Permissions.Add(Permission.Food_FoodOrders_Create);
+            var delivery = new DateTime(2027, 5, 11);
+            FromHandler("mniDriverFoodOrders", screen =>
+            {
+                Include(screen, LoadRoute101(screen, delivery, delivery).Single());
+                Assert.False(Find<Button>(screen, "btnKitchenProduction").Enabled);
+                Answering(() => Click(screen, "btnCreatePrint"), Told("Create 1 food orders?", DialogResult.Yes), Told("Exclude orders with no quantity?", DialogResult.No));
+                Assert.True(Find<Button>(screen, "btnKitchenProduction").Enabled);
+            });
+        }
+
         /// <summary>
         /// The commissary makes for the 16th what the Winter menu's orders of that day hold (not the 17th's): 4 Cola and 6 chips,
         /// their order sheets printed and made on the 15th as labelled food items; the reopened screen shows them made. Made without an expiry date is refused

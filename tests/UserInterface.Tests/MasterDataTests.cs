@@ -302,6 +302,25 @@ namespace UserInterface.Tests
             });
         }
     
+        /// <summary>A commissary ingredient's waste of 100% is refused with its message: none of it would be left to cost.</summary>
+        [Fact]
+        public void IngredientWasteOfAHundredIsRefused()
+        {
+            FromMenu("mniProducts", screen =>
+            {
+                screen.LoadRecord(1);
+                // Its margin worked out on cost, as the commissary tab shows it.
+                ((Cytatra.VendSys.Model.Product.ProductFormModel)screen.GetType().GetField("model", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).Product.MarginTypeId = 1;
+                var tabs = Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(screen, "tabProduct");
+                tabs.SelectedTab = tabs.Tabs["tabCommissary"];
+                var row = Grid(screen, "gridCommissaryIngredients").DisplayLayout.Bands[0].AddNew();
+                ServerFixture.Messages.Clear();
+                row.Cells["WastePercent"].Value = (byte)100;
+                Assert.Contains("Waste % must be between 0 and 100", Messages);
+                Assert.Equal((byte)0, row.Cells["WastePercent"].Value);
+            });
+        }
+
         [Fact]
         public void ProductGroups()
         {
@@ -504,6 +523,24 @@ namespace UserInterface.Tests
                 Grid(screen, "grdProductFamilies").Rows.Single(r => Equals(r.Cells["Description"].Value, "Crisps and sweets")).Activate();
                 Assert.Equal(products, Grid(screen, "gridProducts").Rows.Select(r => Convert.ToString(r.Cells["Product"].Value)));
             });
+        }
+
+        /// <summary>A product family without products is saved once it is made inactive; made active again it is refused with its message.</summary>
+        [Fact]
+        public void ProductFamilyWithoutProductsIsSavedInactive()
+        {
+            FromMenu("mniProductFamilies", screen =>
+            {
+                Enter(screen, "New", null, "txtDescription", "Retired snacks", "cmbProductGroup", 2, "nominatedPackQtyUltraNumericEditor", 6);
+                Assert.Contains("must contain at least one product", Save(screen));
+                Enter(screen, "chkActive", false);
+                Assert.Equal("", Save(screen));
+                Enter(screen, "chkIncludeInactive", true);
+                Grid(screen, "grdProductFamilies").Rows.Single(r => Equals(r.Cells["Description"].Value, "Retired snacks")).Activate();
+                Enter(screen, "chkActive", true);
+                Assert.Contains("must contain at least one product", Save(screen));
+            });
+            Assert.False(Server.GetProductFamilies(true).Single(f => f.Description == "Retired snacks").Active);
         }
 
         /// <summary>Two asset tasks not yet planned get a next service date from the day clicked, one of them a route too; after
