@@ -129,6 +129,30 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>The weeks box cleared while it is typed in leaves the date range alone; a number typed then sets it.</summary>
+        [Theory]
+        [InlineData("mniPlanogramOptimization")]
+        [InlineData("mniRoutePlanner")]
+        [InlineData("mniAssetProductSalesAnalysis")]
+        public void WeeksBoxClearedAndTypedAgainSetsTheDates(string menuItem)
+        {
+            using (var screen = FromMenu(menuItem))
+            {
+                var weeks = Find<Control>(screen, "numWeeks");
+                var dates = Find<Cytatra.VendSys.UserControls.DateRangeEditor>(screen, "dateRange");
+                screen.Activate();
+                weeks.Focus();
+                Assert.True(weeks.Focused);
+                var from = dates.FromDate;
+                weeks.Text = "";
+                Assert.Equal(from, dates.FromDate);
+                weeks.Text = "2";
+                Assert.Equal(dates.ToDate.AddDays(-13), dates.FromDate);
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                screen.Close();
+            }
+        }
+
         /// <summary>A bulk price change: the warehouse's prices of a product group, 10% more on the one ticked, saved and read back with the
         /// new price on that one only; another group's prices are others.</summary>
         [Fact]
