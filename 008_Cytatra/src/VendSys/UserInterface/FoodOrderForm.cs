@@ -260,8 +260,8 @@ namespace Cytatra.VendSys.UserInterface
         private void LoadOrder()
         {
             // The current ID is kept in previousId so that a failed lookup can put it back.
-            // orderId is then cleared and is only set again from a text box value that parses as a
-            // number.
+            // orderId is then cleared and is set again from a text box value that parses as a
+            // number, or put back from previousId when the value does not parse.
             previousId = orderId;
             orderId = null;
             // An empty box or the "New" text leaves orderId null, which asks the service for a new
@@ -274,6 +274,7 @@ namespace Cytatra.VendSys.UserInterface
                     MessageBox.Show(this,
                         Strings.ValidID,
                         Strings.InvoiceIdColumn, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    orderId = previousId;
                     return;
                 }
                 orderId = number;
@@ -1301,6 +1302,7 @@ namespace Cytatra.VendSys.UserInterface
                 EnterSearchMode();
                 UpdateTotals();
             }
+            typeDialog.Dispose();
         }
 
       
