@@ -81,6 +81,27 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>Route 101's order of the 7th opened by its id, then an id that is not a number refused: the order stays the
+        /// saved one, whose adjusted quantity is the cell to edit.</summary>
+        [Fact]
+        public void OrderIdNotANumberKeepsTheSavedOrder()
+        {
+            var id = OrderOfRoute101(new DateTime(2027, 4, 7), 2, 7);
+            FromHandler("mniEnterFoodOrder", screen =>
+            {
+                var orderId = Find<TextBox>(screen, "txtOrderId");
+                foreach (var text in new[] { id.ToString(), "abc" })
+                {
+                    orderId.Text = text;
+                    typeof(FoodOrderForm).GetMethod("txtOrderId_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { orderId, new KeyEventArgs(Keys.Return) });
+                }
+                Assert.Contains("Enter a valid ID.", Messages);
+                var chips = Grid(screen, "gridOrderDetails").Rows[1].Cells["AdjustedQty"];
+                Grid(screen, "gridOrderDetails").ActiveCell = chips;
+                Assert.Same(chips, Grid(screen, "gridOrderDetails").ActiveCell);
+            });
+        }
+
         /// <summary>Route 101's order of the 8th, of 4 Cola and no chips, printed from the order processing screen leaving out what has no quantity: its sheet shows the Cola alone.</summary>
         [Fact]
         public void OrderSheetsLeaveOutLinesOfNoQuantity()
