@@ -126,6 +126,24 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>Food spoilage: Route 101 picked, then the second warehouse, which leaves no route chosen: Route 201 picked lets the
+        /// report run.</summary>
+        [Fact]
+        public void FoodSpoilageRunsForTheRoutePickedAfterTheWarehouse()
+        {
+            FromHandler("mniFoodSpoilage", screen =>
+            {
+                var run = (ToolStripItem)typeof(Cytatra.VendSys.Reports.BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Set(screen, "cmbWarehouse", 2);
+                Assert.Null(Find<RouteComboBox>(screen, "cmbRoute").SelectedItem);
+                Assert.False(run.Enabled);
+                Set(screen, "cmbRoute", 3);
+                Assert.True(run.Enabled, "Run is not enabled");
+            });
+        }
+
         /// <summary>The machine service detail of machine 1002 shows its service's lanes; run again for dates that hold no service, the
         /// lanes of the earlier run go too.</summary>
         [Fact]
