@@ -208,6 +208,26 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>The ingredients print opened from its menu offers supplier 1's purchase order for the ingredients of the 20th, and
+        /// none once run again for a day of no ingredients.</summary>
+        [Fact]
+        public void IngredientsPrintOffersAnOrderOnlyForIngredientsShown()
+        {
+            FromHandler("mniIngredientRequirementReport", print =>
+            {
+                var order = (ToolStripItem)typeof(FoodOrdersIngredientsPrintForm).GetField("createOrderItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(print);
+                Set(print, "cmbWarehouse", 1);
+                Set(print, "cmbFoodMenu", 1);
+                foreach (var (day, offered) in new[] { (20, true), (21, false) })
+                {
+                    Find<CustomDateTimeEditor>(print, "dtpFromDate").DateTime = Find<CustomDateTimeEditor>(print, "dtpToDate").DateTime = new DateTime(2027, 4, day);
+                    Set(print, "cmbSupplier", null);
+                    Set(print, "cmbSupplier", 1);
+                    Assert.Equal(offered, order.Enabled);
+                }
+            });
+        }
+
         /// <summary>
         /// A new order, By Account answered in the type dialog, for Acme Offices' break room: its Winter menu's Cola and chips
         /// ordered, saved and read back when the account, location and day are chosen again on the reopened screen. An order id
