@@ -43,7 +43,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 if (grid.ActiveRow != null)
                 {
-                    return (int)grid.ActiveRow.Cells["SelectionMatrixId"].Value;
+                    return grid.ActiveRow.Cells["SelectionMatrixId"].Value == DBNull.Value ? 0 : (int)grid.ActiveRow.Cells["SelectionMatrixId"].Value;
                 }
 
                 if (Data.Tables.Count > 0 && Data.Tables[0].Rows.Count > 0)
