@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
@@ -302,6 +303,46 @@ namespace UserInterface.Tests
                 {
                     Assert.Contains(Grid(wizard, "gridHistory").Rows.Cast<UltraGridRow>(), r => string.Join("|", new[] { "Status", "Assigned", "Notes" }.Select(c => r.Cells[c].Value)) == "Closed|Dan Driver|Coin mech replaced");
                     Assert.Equal(new object[] { "Candy bar" }, Grid(wizard, "gridProducts").Rows.Cast<UltraGridRow>().Where(r => !r.Hidden).Select(r => r.Cells["Description"].Value));
+                }
+                screen.Close();
+            });
+        }
+
+        /// <summary>A call given a candy bar and a cola in its wizard, the candy bar then removed, prints the cola alone, its used
+        /// quantity 0.</summary>
+        [Fact]
+        public void ServiceCallPrintoutListsTheProductsAddedAndNotTheOneRemoved()
+        {
+            var id = Server.CreateServiceCall(1, 1, 1, 1, DateTime.Today, "Pat", "555-0101", null, "Lights out", 2, null, null, null, false, false, null);
+            FromHandler("mniServiceCalls", screen =>
+            {
+                var grid = Grid(screen, "gridCalls");
+                Func<UltraGridRow> call = () => grid.Rows.Cast<UltraGridRow>().SingleOrDefault(r => Equals(r.Cells["Id"].Value, id));
+                Until(() => call() != null);
+                var before = ServerFixture.Main().MdiChildren;
+                Call(screen, "gridCalls_DoubleClickCell", grid, new DoubleClickCellEventArgs(call().Cells["Account"]));
+                using (var wizard = ServerFixture.Main().MdiChildren.Except(before).Single())
+                {
+                    foreach (var product in new[] { "Candy", "Cola" })
+                        Answering(() => Click(wizard, "btnAddProduct"), search =>
+                        {
+                            All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = product;
+                            All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
+                            var found = All(search).OfType<UltraGrid>().Single();
+                            found.ActiveRow = found.Rows[0];
+                            All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                        });
+                    var products = Grid(wizard, "gridProducts");
+                    products.ActiveRow = products.Rows.Cast<UltraGridRow>().Single(r => Equals(r.Cells["Description"].Value, "Candy bar"));
+                    Click(wizard, "btnRemoveProduct");
+
+                    List<Cytatra.VendSys.UserInterface.Classes.ServiceCallPrintoutProduct> printed = null;
+                    Answering(() => Click(wizard, "btnPrint"), print =>
+                    {
+                        printed = (List<Cytatra.VendSys.UserInterface.Classes.ServiceCallPrintoutProduct>)Find<Microsoft.Reporting.WinForms.ReportViewer>(print, "reportViewer").LocalReport.DataSources["ServiceCallProducts"].Value;
+                        print.Close();
+                    });
+                    Assert.Equal(new[] { "Cola 12oz 0" }, printed.Select(p => p.Description + " " + p.UsedQty));
                 }
                 screen.Close();
             });
