@@ -66,6 +66,24 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>A new batch chosen and the region's box then given a text that names no region, Load loads nothing.</summary>
+        [Fact]
+        public void DataExportLoadsNothingWithoutARegion()
+        {
+            FromHandler("mniDataExport", screen =>
+            {
+                Choose(screen, "cmbExportType", i => i.DisplayText == "General Ledger");
+                Choose(screen, "cmbPeriod", i => Equals(i.DataValue, 4001));
+                Choose(screen, "cmbRegion", i => Equals(i.DataValue, 1));
+                Choose(screen, "cmbBatch", i => Equals(i.DataValue, 0));
+                var region = Find<UltraComboEditor>(screen, "cmbRegion");
+                region.SelectedIndex = -1;
+                region.Text = "Cen";
+                Find<Button>(screen, "btnLoad").PerformClick();
+                Assert.Null(Find<UltraGrid>(screen, "grid").DataSource);
+            });
+        }
+
         /// <summary>Loads a new batch of the type of Central's Week 50 records, for the integrator; gives the refs listed.</summary>
         static string[] LoadNewBatch(Form screen, string type, string integrator)
         {
