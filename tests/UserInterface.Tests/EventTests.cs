@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Cytatra.VendSys.Core;
 using Cytatra.VendSys.Core.Events;
+using Cytatra.VendSys.Model;
 using Cytatra.VendSys.Model.Enums;
 using Cytatra.VendSys.UserControls;
 using Xunit;
@@ -45,6 +47,30 @@ namespace UserInterface.Tests
             using (var screen = main.MdiChildren.Except(open).SingleOrDefault())
             {
                 Assert.Equal(expected, shown(screen));
+            }
+        }
+
+        /// <summary>SalesFormController's Edit Confirmed for a sales invoice of no route: the model it builds. The screen opens on the
+        /// invoice, its route blank.</summary>
+        [Fact]
+        public void ConfirmedInvoiceOfNoRouteOpensForEditing()
+        {
+            Security.Permissions.Add(Permission.Permission_EditConfirmedSalesOrder);
+            var main = ServerFixture.Main();
+            var open = main.MdiChildren;
+            ServerFixture.Messages.Clear();
+
+            EventBroker.FireEvent(EventType.EditConfirmedTransfers, new EventParameter(null, 6401, new KeyValuePair<string, object>("Model", new EditConfirmedTransfersModel
+            {
+                TransferId = 6401, AccountId = 1, LocationId = 1, DeliveryDate = new DateTime(2026, 12, 14), PONumber = "PO-88",
+                TransferType = TransferType.Invoice, Source_RouteId = null, Dest_RouteId = null,
+            })));
+
+            using (var screen = main.MdiChildren.Except(open).SingleOrDefault())
+            {
+                Assert.True(ServerFixture.Messages.Count == 0, string.Join("; ", ServerFixture.Messages));
+                Assert.Equal(new object[] { "6401", "PO-88", 0 }, new object[] { screen.Controls.Find("lblTransIdValue", true).Single().Text,
+                    screen.Controls.Find("txtPONumber", true).Single().Text, ((RouteComboBox)screen.Controls.Find("cmbRoute", true).Single()).IntValue });
             }
         }
     }
