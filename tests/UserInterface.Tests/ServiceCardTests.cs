@@ -70,6 +70,22 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>Restock 1 opened not to be edited, as the reconciliation screens open a service of a closed period: coins typed do not
+        /// put it in edit mode, so it cannot be saved.</summary>
+        [Fact]
+        public void ServiceCardOpenedNotToBeEditedIsNotEdited()
+        {
+            Security.Permissions.Add(Permission.ENTERSERVICECARD_WITHHELDFORM);
+            Security.Permissions.Add(Permission.EditServicing);
+            Security.Permissions.Add(Permission.CompleteServicing);
+            Screens.Opened(() => new EnterServiceCardsForm(1, false) { MdiParent = ServerFixture.Main() }.Show(), screen =>
+            {
+                Find<UltraNumericEditor>(screen, "curCoins").Value = 99m;
+                Assert.False(((BaseDataForm)screen).InEditMode);
+                Assert.False(Find<Button>(screen, "btnSave").Enabled);
+            });
+        }
+
         /// <summary>A service with photos (restock 1) enables View Photos, whose window lists them and shows the one chosen.</summary>
         [Fact]
         public void ServiceCardOfARestockWithPhotosShowsThem()
