@@ -357,6 +357,24 @@ namespace UserInterface.Tests
             Assert.Equal(new object[] { "Inventory counts", "1300" }, new[] { saved["Description"], saved["GLAccountNumber"] });
         }
 
+        /// <summary>With the groups sorted by description, New's blank group sorts first: the group entered is saved as a new one
+        /// and no stored group is changed.</summary>
+        [Fact]
+        public void ProductGroupAddedToASortedList()
+        {
+            var before = Server.GetProductGroups(true).Tables[0].Rows.Cast<DataRow>().Select(r => r["Id"] + " " + r["Description"]).ToList();
+            FromMenu("mniProductGroups", screen =>
+            {
+                Grid(screen, "grdProductGroups").DisplayLayout.Bands[0].SortedColumns.Add("Description", false);
+                Enter(screen, "New", null, "txtDescription", "Gum", "txtNumber", "G3101", "cmbProductCategory", 2, "cmbProductClass", "S");
+                Assert.Equal("", Save(screen));
+            });
+
+            var after = Server.GetProductGroups(true).Tables[0].Rows.Cast<DataRow>().ToList();
+            Assert.Equal(before, after.Where(r => !Equals(r["Number"], "G3101")).Select(r => r["Id"] + " " + r["Description"]));
+            Assert.Equal("Gum", after.Single(r => Equals(r["Number"], "G3101"))["Description"]);
+        }
+
         public static TheoryData<string, object[], string, string, object, object, Func<object>> GridEdits => new TheoryData<string, object[], string, string, object, object, Func<object>>
         {
             { "mniProductTaxClasses", new object[] { "cmbTaxGroup", 1 }, "gridProducts", "SodaTaxOz", 14m, 16m, () => Server.GetProductTaxClasses(1, 0, 0) },
