@@ -301,6 +301,35 @@ namespace UserInterface.Tests
                 Assert.Equal("Oat bar", Find<Control>(screen, "txtDescription").Text);
             });
         }
+
+        /// <summary>A package made of the product's own package of the same kind (its Case of 24 is a package 1) is refused: the
+        /// dialog says so, and the product gets no new package.</summary>
+        [Fact]
+        public void ProductPackageOfItsOwnKindIsRefused()
+        {
+            FromMenu("mniProducts", screen =>
+            {
+                screen.LoadRecord(1);
+                // Its Case of 24, stored inactive, is taken again as it is added anew.
+                Answering(() => Click(screen, "btnAddProductPackage"), dialog =>
+                {
+                    Set(dialog, "cmbPackage", 1);
+                    Set(dialog, "numUnits", 24);
+                    Click(dialog, "btnOK");
+                });
+                var packages = Grid(screen, "gridPackages").Rows.Count;
+                Answering(() => Click(screen, "btnAddProductPackage"),
+                    dialog =>
+                    {
+                        Set(dialog, "cmbPackage", 1);
+                        Set(dialog, "numUnits", 6);
+                        Set(dialog, "cmbContainsPackage", 5001);
+                        dialog.BeginInvoke(new Action(Find<Button>(dialog, "btnOK").PerformClick));
+                    },
+                    Told("Package and contained package cannot be the same."));
+                Assert.Equal(packages, Grid(screen, "gridPackages").Rows.Count);
+            });
+        }
     
         /// <summary>A commissary ingredient's waste of 100% is refused with its message: none of it would be left to cost.</summary>
         [Fact]
