@@ -71,6 +71,42 @@ namespace UserInterface.Tests
                 Assert.Equal(new object[] { 7, 3 }, Find<UltraGrid>(reopened, "gridDetail").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value));
         }
 
+        /// <summary>A route waste (a loading-dock transfer) into warehouse 1's section 1, reopened and printed: the section stands beside
+        /// the warehouse it goes into, not beside the route it comes from.</summary>
+        [Fact]
+        public void RouteWastePrintsItsSectionOnTheWarehouseSide()
+        {
+            int id;
+            using (var screen = (BaseDataForm)FromMenu("mniRouteWaste"))
+            {
+                Set(screen, "cmbWarehouse", 1);
+                Set(screen, "cmbRoute", 1);
+                Set(screen, "cmbSection", 1);
+                AddedCodeTests.Edit(Find<UltraGrid>(screen, "gridDetail").Rows[0].Cells["Qty"], 2);
+                Click(screen, "btnSave");
+                id = (int)typeof(RouteInvTransferForm).GetField("invTransferId", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                Assert.True(id > 0, Messages);
+            }
+
+            var open = ServerFixture.Main().MdiChildren;
+            ServerFixture.Main().ShowForm(new RouteInvTransferForm(TransferType.RouteWaste, id, true, true, "mniRouteWaste"));
+            using (var reopened = ServerFixture.Main().MdiChildren.Except(open).Single())
+            {
+                var print = (ToolStripItem)typeof(RouteInvTransferForm).GetField("printItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(reopened);
+                var printed = new Dictionary<string, string>();
+                Action<Form> answer = dialog =>
+                {
+                    if (dialog is RouteInvPrintForm)
+                        foreach (var parameter in Find<Microsoft.Reporting.WinForms.ReportViewer>(dialog, "reportViewer").LocalReport.GetParameters()) printed[parameter.Name] = parameter.Values[0];
+                    else dialog.DialogResult = DialogResult.Cancel; // its print dialog
+                };
+                Answering(() => print.PerformClick(), answer, answer);
+                var section = " (" + printed["Section"] + ")";
+                Assert.False(printed["Source"].EndsWith(section), printed["Source"]);
+                Assert.True(printed["Destination"].EndsWith(section), printed["Destination"]);
+            }
+        }
+
         /// <summary>A requisition from a warehouse kept in sections, saved with no section chosen, gets the screen's own message and is not stored.</summary>
         [Fact]
         public void RequisitionWithoutASectionIsRefused()
