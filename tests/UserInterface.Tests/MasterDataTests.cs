@@ -504,6 +504,22 @@ namespace UserInterface.Tests
             });
         }
     
+        /// <summary>A restock policy its screen does not list (an inactive one, as an asset's policy box may hold) is opened by its id, as
+        /// the box's edit opens it: the screen opens without an error.</summary>
+        [Fact]
+        public void UnlistedRestockPolicyOpensByItsId()
+        {
+            var policy = Server.GetRestockPolicy(0);
+            policy.Code = "R3901";
+            policy.Description = "Retired";
+            policy.Active = false;
+            var id = Server.SaveRestockPolicy(policy);
+            ServerFixture.Main();
+            ServerFixture.Messages.Clear();
+            Opened(() => ServerFixture.Main().ShowForm(new RestockPolicyForm(id, (sender, e) => { })),
+                screen => Assert.True(ServerFixture.Messages.Count == 0, Messages));
+        }
+    
         /// <summary>Promotions have no required field of their own: a new one saves as it is.</summary>
         [Fact]
         public void Promotions()
