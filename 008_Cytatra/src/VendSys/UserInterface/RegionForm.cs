@@ -151,8 +151,7 @@ namespace Cytatra.VendSys.UserInterface
                     //Create a blank row for the new record to be added.
                     var tblRegions = Data.Tables[0];
                     // The new row is appended to the same table the grid and editors are bound to,
-                    // so the last grid row is the new record and activating it moves the bound
-                    // editors onto it.
+                    // and activating its grid row moves the bound editors onto it.
                     var newRow = tblRegions.NewRow();
                     newRow["Id"] = 0;
                     newRow["Description"] = "";
@@ -163,8 +162,15 @@ namespace Cytatra.VendSys.UserInterface
                     newRow["TimeZoneId"] = 1;
                     newRow["GLAccountNumber"] = DBNull.Value;
                     tblRegions.Rows.Add(newRow);
-                    gridRegions.Rows[gridRegions.Rows.Count - 1].Selected = true;
-                    gridRegions.Rows[gridRegions.Rows.Count - 1].Activate();
+                    // The grid row is found by the new row's index in the bound list, so a sort
+                    // in the grid cannot make another region the one edited.
+                    var view = tblRegions.DefaultView;
+                    int listIndex = 0;
+                    while (view[listIndex].Row != newRow)
+                        listIndex++;
+                    var newGridRow = gridRegions.Rows.GetRowWithListIndex(listIndex);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
                     txtDescription.Focus();
                 }
                 catch (Exception ex)
