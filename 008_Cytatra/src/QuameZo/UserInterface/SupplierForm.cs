@@ -227,14 +227,15 @@ namespace Cytatra.VendSys.UserInterface
 
 					customers.Rows.Add(row);
 
-					// Select the last row
-					if (gridSuppliers.Rows.Count > 0)
-					{
-						// The new row was appended last, so activating the last grid row makes it
-						// current and fires AfterRowActivate for it.
-						gridSuppliers.Rows[gridSuppliers.Rows.Count - 1].Selected = true;
-						gridSuppliers.Rows[gridSuppliers.Rows.Count - 1].Activate();
-					}
+					// Select the new row, found by its index in the bound list as the grid may be
+					// sorted; activating it makes it current and fires AfterRowActivate for it.
+					DataView view = customers.DefaultView;
+					int listIndex = 0;
+					while (view[listIndex].Row != row)
+						listIndex++;
+					UltraGridRow newGridRow = gridSuppliers.Rows.GetRowWithListIndex(listIndex);
+					newGridRow.Selected = true;
+					newGridRow.Activate();
 
 					txtDescription.Focus();
 
