@@ -130,11 +130,16 @@ namespace Cytatra.VendSys.UserInterface
                     dataRow["Active"] = true;
                     dataTable.Rows.Add(dataRow);
 
-                    // The new row was added to the end of the table, so it is the last grid row.
-                    // Activating it raises AfterRowActivate, which points currentRow at the new
-                    // row.
-                    gridAccountCategories.Rows[gridAccountCategories.Rows.Count - 1].Selected = true;
-                    gridAccountCategories.Rows[gridAccountCategories.Rows.Count - 1].Activate();
+                    // The new row's grid row is found by its index in the bound list, so a sort in
+                    // the grid cannot make another category the one edited. Activating it raises
+                    // AfterRowActivate, which points currentRow at the new row.
+                    var view = dataTable.DefaultView;
+                    int listIndex = 0;
+                    while (view[listIndex].Row != dataRow)
+                        listIndex++;
+                    var newGridRow = gridAccountCategories.Rows.GetRowWithListIndex(listIndex);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
 
                     txtDescription.Focus();
                 }
