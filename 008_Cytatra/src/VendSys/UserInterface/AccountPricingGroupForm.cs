@@ -132,11 +132,16 @@ namespace Cytatra.VendSys.UserInterface
                     row["ArProcessNote"] = string.Empty;
                     row["UseDefaultPackageOnly"] = false;
                     table.Rows.Add(row);
-                    // The new row was just appended to the bound table, so it is taken to be the
-                    // last grid row; activating it raises AfterRowActivate, which points
-                    // currentRow at it and switches to view mode.
-                    gridPricingGroups.Rows[gridPricingGroups.Rows.Count - 1].Selected = true;
-                    gridPricingGroups.Rows[gridPricingGroups.Rows.Count - 1].Activate();
+                    // The new row's grid row is found by its index in the bound list, so a sort in
+                    // the grid cannot make another group the one edited; activating it raises
+                    // AfterRowActivate, which points currentRow at it and switches to view mode.
+                    var view = table.DefaultView;
+                    int listIndex = 0;
+                    while (view[listIndex].Row != row)
+                        listIndex++;
+                    var newGridRow = gridPricingGroups.Rows.GetRowWithListIndex(listIndex);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
                     txtDescription.Focus();
                 }
                 catch (Exception ex)
