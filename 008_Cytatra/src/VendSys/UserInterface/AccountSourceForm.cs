@@ -135,10 +135,11 @@ namespace Cytatra.VendSys.UserInterface
                     // row, which OnCancel removes and SaveAccountSource replaces with the returned
                     // id.
                     this.sources.Add(new AccountSourceModel { Id = 0, Description = string.Empty, Active = true });
-                    // The new row is last in the list, so selecting and activating the final grid
-                    // row moves the bound editors onto it.
-                    this.gridAccountSources.Rows[this.gridAccountSources.Rows.Count - 1].Selected = true;
-                    this.gridAccountSources.Rows[this.gridAccountSources.Rows.Count - 1].Activate();
+                    // The new row is last in the list; its grid row is found by that list index
+                    // (the grid may be sorted), and activating it moves the bound editors onto it.
+                    var newGridRow = this.gridAccountSources.Rows.GetRowWithListIndex(this.sources.Count - 1);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
                     this.txtDescription.Focus();
                     return true;
                 }
