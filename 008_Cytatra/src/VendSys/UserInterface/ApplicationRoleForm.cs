@@ -130,9 +130,14 @@ namespace Cytatra.VendSys.UserInterface
                     dataTable.Rows.Add(newRow);
 
                     grdAppRoles.ClearSelection();
-                    // The new row was added to the end of the table, so selecting its last grid
-                    // row makes it the current row for the bound editors and the permission grid.
-                    grdAppRoles.CurrentCell = grdAppRoles.Rows[grdAppRoles.Rows.Count - 1].Cells["Description"];
+                    // The new row's grid row is the one at its index in the bound view (a sort
+                    // moves it there); selecting it makes it the current row for the bound editors
+                    // and the permission grid.
+                    DataView view = dataTable.DefaultView;
+                    int listIndex = 0;
+                    while (view[listIndex].Row != newRow)
+                        listIndex++;
+                    grdAppRoles.CurrentCell = grdAppRoles.Rows[listIndex].Cells["Description"];
                     currentRow = (DataRowView)grdAppRoles.SelectedCells[0].OwningRow.DataBoundItem;
                     // With id 0 this asks the service for the permissions of a role that does not
                     // yet exist, giving the starting permission list for the new role.
