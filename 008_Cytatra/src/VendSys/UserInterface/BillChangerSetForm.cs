@@ -202,9 +202,9 @@ namespace Cytatra.VendSys.UserInterface
 					model.Add(defaultModel);
 					billChangerSetsGrid.DataBind();
 
-					// The new set was appended to the list, so the last row is the one activated.
-					if (billChangerSetsGrid.Rows.Count > 0)
-						billChangerSetsGrid.ActiveRow = billChangerSetsGrid.Rows[billChangerSetsGrid.Rows.Count - 1];
+					// The new set was appended to the list; its row is found by that list index, so a
+					// sort in the grid cannot make another set the one activated.
+					billChangerSetsGrid.ActiveRow = billChangerSetsGrid.Rows.GetRowWithListIndex(model.Count - 1);
 
 					txtDescription.Focus();
 				}
