@@ -85,9 +85,14 @@ namespace Cytatra.VendSys.UserInterface
                     table.Rows.Add(newRow);
 
                     this.grdContainers.ClearSelection();
-                    // The grid sorts nothing here, so the appended row is the last one; selecting
-                    // it moves currentRow and the bound editors onto the new record.
-                    this.grdContainers.CurrentCell = this.grdContainers.Rows[this.grdContainers.Rows.Count - 1].Cells["Description"];
+                    // The new row's grid row is the one at its index in the bound view (a sort
+                    // moves it there); selecting it moves currentRow and the bound editors onto
+                    // the new record.
+                    DataView view = table.DefaultView;
+                    int listIndex = 0;
+                    while (view[listIndex].Row != newRow)
+                        listIndex++;
+                    this.grdContainers.CurrentCell = this.grdContainers.Rows[listIndex].Cells["Description"];
                     this.currentRow = (DataRowView)this.grdContainers.SelectedCells[0].OwningRow.DataBoundItem;
                 }
                 catch (Exception ex)
