@@ -146,11 +146,12 @@ namespace Cytatra.VendSys.UserInterface
                         Email = string.Empty
                     });
 
-                    // The new row is last in the list. Activating it raises AfterRowActivate,
-                    // which sets selectedEmployee and moves the bound editors onto the blank
-                    // record.
-                    this.gridEmployees.Rows[this.gridEmployees.Rows.Count - 1].Selected = true;
-                    this.gridEmployees.Rows[this.gridEmployees.Rows.Count - 1].Activate();
+                    // The new row is last in the list; its grid row is found by that list index,
+                    // as the grid may be sorted. Activating it raises AfterRowActivate, which sets
+                    // selectedEmployee and moves the bound editors onto the blank record.
+                    var newGridRow = this.gridEmployees.Rows.GetRowWithListIndex(this.employees.Count - 1);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
 
                     this.txtFirstName.Focus();
                 }
