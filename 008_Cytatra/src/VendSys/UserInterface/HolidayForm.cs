@@ -153,8 +153,14 @@ namespace Cytatra.VendSys.UserInterface
 
                     currentTable.Rows.Add(newRow);
                    
-                    gridHolidays.Rows[gridHolidays.Rows.Count - 1].Selected = true;
-                    gridHolidays.Rows[gridHolidays.Rows.Count - 1].Activate();
+                    // Found by its index in the bound list, as the grid may be sorted.
+                    DataView view = currentTable.DefaultView;
+                    int listIndex = 0;
+                    while (view[listIndex].Row != newRow)
+                        listIndex++;
+                    UltraGridRow newGridRow = gridHolidays.Rows.GetRowWithListIndex(listIndex);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
 
                     txtDescription.Focus();
                 }
