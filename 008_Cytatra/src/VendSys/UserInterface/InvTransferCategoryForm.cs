@@ -121,10 +121,12 @@ namespace Cytatra.VendSys.UserInterface
                         IsRouteCategory = true
                     });
 
-                    // The new item is appended last, so the last row is activated. This moves the
-                    // binding's Current to it and triggers AfterRowActivate, which sets current.
-                    gridCategories.Rows[gridCategories.Rows.Count - 1].Selected = true;
-                    gridCategories.Rows[gridCategories.Rows.Count - 1].Activate();
+                    // The new item is appended last; its row is found by that list index (the grid
+                    // may be sorted) and activated. This moves the binding's Current to it and
+                    // triggers AfterRowActivate, which sets current.
+                    var newGridRow = gridCategories.Rows.GetRowWithListIndex(categories.Count - 1);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
                     txtDescription.Focus();
 
                     return true;
