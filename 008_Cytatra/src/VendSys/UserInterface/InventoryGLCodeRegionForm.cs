@@ -202,9 +202,10 @@ namespace Cytatra.VendSys.UserInterface
 
                     dt.Rows.Add(row);
                     // Both the grid's active row and the binding position are moved to the new
-                    // last row, so the grid and the detail editors point at the same record. If
-                    // only one moved, the editors would show a different row than the grid.
-                    gridGLCodes.ActiveRow = gridGLCodes.Rows[gridGLCodes.Rows.Count - 1]; //set the active row
+                    // row, last in the bound list (the grid may be sorted, so its row is found by
+                    // list index). The grid and the detail editors then point at the same record;
+                    // if only one moved, the editors would show a different row than the grid.
+                    gridGLCodes.ActiveRow = gridGLCodes.Rows.GetRowWithListIndex(BindingContext[dt].Count - 1); //set the active row
                     BindingContext[dt].Position = BindingContext[dt].Count - 1; //reposition the bindingcontext to the new row
                     txtDescription.Focus();
                     txtDescription.SelectAll();
