@@ -106,7 +106,7 @@ namespace Cytatra.VendSys.UserInterface
                     rates.Add(new LaborRateModel{Active = true, Id = 0});
                     // Moving to the added row fires the row-activate handlers, which point
                     // currentRate at the new item.
-                    gridRates.ActiveRow = gridRates.Rows[gridRates.Rows.Count - 1];
+                    gridRates.ActiveRow = gridRates.Rows.GetRowWithListIndex(rates.Count - 1);
                 }
 
                 return true;
