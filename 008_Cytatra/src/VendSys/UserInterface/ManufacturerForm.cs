@@ -143,9 +143,13 @@ namespace Cytatra.VendSys.UserInterface
 
                     // selecting cell
                     grdManufacturers.ClearSelection();
-                    // The new row is selected by index as the grid's last row, which assumes the
-                    // grid keeps the table's insertion order.
-                    grdManufacturers.CurrentCell = grdManufacturers.Rows[grdManufacturers.Rows.Count - 1].Cells["Description"];
+                    // The new row is selected by its index in the bound view, where a sort in the
+                    // grid has put it.
+                    DataView view = dt.DefaultView;
+                    int listIndex = 0;
+                    while (view[listIndex].Row != newRow)
+                        listIndex++;
+                    grdManufacturers.CurrentCell = grdManufacturers.Rows[listIndex].Cells["Description"];
                     currentRow = (DataRowView)grdManufacturers.SelectedCells[0].OwningRow.DataBoundItem;
 
                 }
