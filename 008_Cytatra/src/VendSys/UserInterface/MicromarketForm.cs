@@ -281,10 +281,10 @@ namespace Cytatra.VendSys.UserInterface
           };
 
           markets.Add(markt);
-          // The new market was appended last, so activating the last row selects it. Activation
-          // runs AfterRowActivate, which enters view mode, so the number, account and location
-          // editors are enabled only after this line.
-          this.grdMicromarkets.ActiveRow = this.grdMicromarkets.Rows[this.grdMicromarkets.Rows.Count - 1];
+          // The new market was appended last; its row is found by that list index, as the grid
+          // may be sorted. Activation runs AfterRowActivate, which enters view mode, so the
+          // number, account and location editors are enabled only after this line.
+          this.grdMicromarkets.ActiveRow = this.grdMicromarkets.Rows.GetRowWithListIndex(this.markets.Count - 1);
 
           this.txtMarketNumber.Enabled = true;
           this.cmbAccount.Enabled = true;
