@@ -193,13 +193,17 @@ namespace Cytatra.VendSys.UserInterface
                         // description is entered.
                         dr["Description"] = "";
                         dr["Active"] = true;
-                        // The new row is appended to the table, and the code then takes the grid's
-                        // last row as the one to select and activate.
                         dt.Rows.Add(dr);
 
-                        // Make this the current row
-                        this.gridModelCategories.Rows[this.gridModelCategories.Rows.Count - 1].Selected = true;
-                        this.gridModelCategories.Rows[this.gridModelCategories.Rows.Count - 1].Activate();
+                        // Make this the current row, found by its index in the bound list as the
+                        // grid may be sorted
+                        DataView view = dt.DefaultView;
+                        int listIndex = 0;
+                        while (view[listIndex].Row != dr)
+                            listIndex++;
+                        UltraGridRow newGridRow = this.gridModelCategories.Rows.GetRowWithListIndex(listIndex);
+                        newGridRow.Selected = true;
+                        newGridRow.Activate();
                         this.txtDescription.Focus();
                     }
                     catch (Exception err)
