@@ -96,8 +96,8 @@ namespace Cytatra.VendSys.UserInterface
                         Active = true,
                     });
 
-                    // And select in grid
-                    gridGroups.ActiveRow = gridGroups.Rows[gridGroups.Rows.Count - 1];
+                    // And select in grid (by list index, as the grid may be sorted)
+                    gridGroups.ActiveRow = gridGroups.Rows.GetRowWithListIndex(groups.Count - 1);
                 }
                 catch (Exception err)
                 {
