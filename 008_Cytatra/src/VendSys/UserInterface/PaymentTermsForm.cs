@@ -168,11 +168,12 @@ namespace Cytatra.VendSys.UserInterface
                         DueDateOfMonth = 1,
                         Active = true
                     });
-                    // The new item is appended to the end of the bound list, so the last grid row
-                    // is taken to be that item; if the grid is sorted, that may be a different
-                    // row.
-                    gridPaymentTerms.Rows[gridPaymentTerms.Rows.Count - 1].Selected = true;
-                    gridPaymentTerms.Rows[gridPaymentTerms.Rows.Count - 1].Activate();
+                    // The new item is appended to the end of the bound list; its grid row is found
+                    // by that list index, so a sort in the grid cannot make another term the one
+                    // edited.
+                    var newGridRow = gridPaymentTerms.Rows.GetRowWithListIndex(sources.Count - 1);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
 
                     txtDescription.Focus();
                 }
