@@ -122,11 +122,12 @@ namespace Cytatra.VendSys.UserInterface
                         IsNew = true
                     });
 
-                    // The new model was appended to the bound list, so the last grid row is that
-                    // record. Activating it runs AfterRowActivate, which points the selected field
-                    // at it.
-                    grdPriceCodes.Rows[grdPriceCodes.Rows.Count - 1].Selected = true;
-                    grdPriceCodes.Rows[grdPriceCodes.Rows.Count - 1].Activate();
+                    // The new model was appended to the bound list; its grid row is found by that
+                    // list index, as the grid may be sorted. Activating it runs AfterRowActivate,
+                    // which points the selected field at it.
+                    var newGridRow = grdPriceCodes.Rows.GetRowWithListIndex(sources.Count - 1);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
 
                     txtCode.Focus();
                 }
