@@ -129,11 +129,16 @@ namespace Cytatra.VendSys.UserInterface
                         dr["PurchaseGlAccountNumber"] = DBNull.Value;
                         dr["SalesGlAccountNumber"] = DBNull.Value;
                         dt.Rows.Add(dr);
-                        // The new row is added at the end of the table, so the last grid row is
-                        // taken to be it. Activating it makes it the current row that SaveRecord
-                        // updates.
-                        this.gridProductCategories.Rows[this.gridProductCategories.Rows.Count - 1].Selected = true;
-                        this.gridProductCategories.Rows[this.gridProductCategories.Rows.Count - 1].Activate();
+                        // The new row's grid row is found by its index in the bound list, so a sort
+                        // in the grid cannot make another category the one edited. Activating it
+                        // makes it the current row that SaveRecord updates.
+                        DataView view = dt.DefaultView;
+                        int listIndex = 0;
+                        while (view[listIndex].Row != dr)
+                            listIndex++;
+                        Infragistics.Win.UltraWinGrid.UltraGridRow newGridRow = this.gridProductCategories.Rows.GetRowWithListIndex(listIndex);
+                        newGridRow.Selected = true;
+                        newGridRow.Activate();
                         this.txtDescription.Focus();
                     }
                     catch (Exception exc)
