@@ -251,7 +251,7 @@ namespace Cytatra.VendSys.UserInterface
                         Details = new BindingList<ProductFamilyDetailModel>()
                     };
                     this.model.Add(newItem);
-                    grdProductFamilies.ActiveRow = grdProductFamilies.Rows[grdProductFamilies.Rows.Count - 1];
+                    grdProductFamilies.ActiveRow = grdProductFamilies.Rows.GetRowWithListIndex(this.model.Count - 1);
                     this.txtDescription.Focus();
                     this.txtDescription.SelectAll();
                 }
