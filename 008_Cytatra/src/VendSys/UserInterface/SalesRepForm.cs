@@ -252,8 +252,10 @@ namespace Cytatra.VendSys.UserInterface
                     // Activating the added row raises AfterRowActivate, which sets selected to
                     // this row and loads it as an employee rep. New Employee must be checked after
                     // that, or the existing-employee choice would win.
-                    gridSalesReps.Rows[gridSalesReps.Rows.Count - 1].Selected = true;
-                    gridSalesReps.Rows[gridSalesReps.Rows.Count - 1].Activate();
+                    // The row is found by its list index, as the grid may be sorted.
+                    var newGridRow = gridSalesReps.Rows.GetRowWithListIndex(salesReps.Count - 1);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
                     rdNewEmployee.Checked = true;
                     txtFirstName.Focus();
                 }
