@@ -155,10 +155,12 @@ namespace Cytatra.VendSys.UserInterface
                         Active = true
                     });
 
-                    // The new row is last in the list. Activating it raises AfterRowActivate,
-                    // which makes it selectedTaxClass.
-                    gridTaxClasses.Rows[gridTaxClasses.Rows.Count - 1].Selected = true;
-                    gridTaxClasses.Rows[gridTaxClasses.Rows.Count - 1].Activate();
+                    // The new item is last in the list; its grid row is found by that list index,
+                    // so a sort in the grid cannot make another class the one edited. Activating it
+                    // raises AfterRowActivate, which makes it selectedTaxClass.
+                    var newGridRow = gridTaxClasses.Rows.GetRowWithListIndex(taxClasses.Count - 1);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
 
                     txtDescription.Focus();
 
