@@ -95,10 +95,12 @@ namespace Cytatra.VendSys.UserInterface
                         Active = true,
                     });
 
-                    // The new row was appended last, so selecting and activating the final grid
-                    // row makes it the current record and raises AfterRowActivate.
-                    gridTaxGroups.Rows[gridTaxGroups.Rows.Count - 1].Selected = true;
-                    gridTaxGroups.Rows[gridTaxGroups.Rows.Count - 1].Activate();
+                    // The new row was appended last; its grid row is found by that list index (the
+                    // grid may be sorted), and activating it makes it the current record and
+                    // raises AfterRowActivate.
+                    var newGridRow = gridTaxGroups.Rows.GetRowWithListIndex(taxGroups.Count - 1);
+                    newGridRow.Selected = true;
+                    newGridRow.Activate();
 
                     txtDescription.Focus();
                 }
