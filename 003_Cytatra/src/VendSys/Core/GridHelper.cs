@@ -54,6 +54,19 @@ namespace Cytatra.VendSys.Core
 			}
 		}
 
+		/// <summary>
+		/// The grid row of a row of the table the grid is bound to, found by its index in the table's
+		/// default view, so a sort in the grid cannot give another row.
+		/// </summary>
+		public static UltraGridRow GetRowOf(this RowsCollection rows, DataRow row)
+		{
+			DataView view = row.Table.DefaultView;
+			int listIndex = 0;
+			while (view[listIndex].Row != row)
+				listIndex++;
+			return rows.GetRowWithListIndex(listIndex);
+		}
+
 		public static void HideIDColumns(this UltraGridLayout layout)
 		{
 			foreach( UltraGridBand band in layout.Bands )

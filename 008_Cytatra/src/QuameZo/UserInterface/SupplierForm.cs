@@ -229,11 +229,7 @@ namespace Cytatra.VendSys.UserInterface
 
 					// Select the new row, found by its index in the bound list as the grid may be
 					// sorted; activating it makes it current and fires AfterRowActivate for it.
-					DataView view = customers.DefaultView;
-					int listIndex = 0;
-					while (view[listIndex].Row != row)
-						listIndex++;
-					UltraGridRow newGridRow = gridSuppliers.Rows.GetRowWithListIndex(listIndex);
+					UltraGridRow newGridRow = gridSuppliers.Rows.GetRowOf(row);
 					newGridRow.Selected = true;
 					newGridRow.Activate();
 

@@ -133,11 +133,7 @@ namespace Cytatra.VendSys.UserInterface
                     // The new row's grid row is found by its index in the bound list, so a sort in
                     // the grid cannot make another category the one edited. Activating it raises
                     // AfterRowActivate, which points currentRow at the new row.
-                    var view = dataTable.DefaultView;
-                    int listIndex = 0;
-                    while (view[listIndex].Row != dataRow)
-                        listIndex++;
-                    var newGridRow = gridAccountCategories.Rows.GetRowWithListIndex(listIndex);
+                    var newGridRow = gridAccountCategories.Rows.GetRowOf(dataRow);
                     newGridRow.Selected = true;
                     newGridRow.Activate();
 

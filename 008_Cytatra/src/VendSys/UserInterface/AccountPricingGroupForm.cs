@@ -135,11 +135,7 @@ namespace Cytatra.VendSys.UserInterface
                     // The new row's grid row is found by its index in the bound list, so a sort in
                     // the grid cannot make another group the one edited; activating it raises
                     // AfterRowActivate, which points currentRow at it and switches to view mode.
-                    var view = table.DefaultView;
-                    int listIndex = 0;
-                    while (view[listIndex].Row != row)
-                        listIndex++;
-                    var newGridRow = gridPricingGroups.Rows.GetRowWithListIndex(listIndex);
+                    var newGridRow = gridPricingGroups.Rows.GetRowOf(row);
                     newGridRow.Selected = true;
                     newGridRow.Activate();
                     txtDescription.Focus();

@@ -154,11 +154,7 @@ namespace Cytatra.VendSys.UserInterface
                     currentTable.Rows.Add(newRow);
                    
                     // Found by its index in the bound list, as the grid may be sorted.
-                    DataView view = currentTable.DefaultView;
-                    int listIndex = 0;
-                    while (view[listIndex].Row != newRow)
-                        listIndex++;
-                    UltraGridRow newGridRow = gridHolidays.Rows.GetRowWithListIndex(listIndex);
+                    UltraGridRow newGridRow = gridHolidays.Rows.GetRowOf(newRow);
                     newGridRow.Selected = true;
                     newGridRow.Activate();
 

@@ -197,11 +197,7 @@ namespace Cytatra.VendSys.UserInterface
 
                         // Make this the current row, found by its index in the bound list as the
                         // grid may be sorted
-                        DataView view = dt.DefaultView;
-                        int listIndex = 0;
-                        while (view[listIndex].Row != dr)
-                            listIndex++;
-                        UltraGridRow newGridRow = this.gridModelCategories.Rows.GetRowWithListIndex(listIndex);
+                        UltraGridRow newGridRow = this.gridModelCategories.Rows.GetRowOf(dr);
                         newGridRow.Selected = true;
                         newGridRow.Activate();
                         this.txtDescription.Focus();

@@ -132,11 +132,7 @@ namespace Cytatra.VendSys.UserInterface
                         // The new row's grid row is found by its index in the bound list, so a sort
                         // in the grid cannot make another category the one edited. Activating it
                         // makes it the current row that SaveRecord updates.
-                        DataView view = dt.DefaultView;
-                        int listIndex = 0;
-                        while (view[listIndex].Row != dr)
-                            listIndex++;
-                        Infragistics.Win.UltraWinGrid.UltraGridRow newGridRow = this.gridProductCategories.Rows.GetRowWithListIndex(listIndex);
+                        Infragistics.Win.UltraWinGrid.UltraGridRow newGridRow = this.gridProductCategories.Rows.GetRowOf(dr);
                         newGridRow.Selected = true;
                         newGridRow.Activate();
                         this.txtDescription.Focus();

@@ -53,11 +53,7 @@ namespace Cytatra.VendSys.UserInterface
 
 					// The grid row is found by the new row's index in the bound list, so a sort
 					// in the grid cannot make currentRow point at some other group.
-					DataView view = tblProductGroups.DefaultView;
-					int listIndex = 0;
-					while (view[listIndex].Row != newRow)
-						listIndex++;
-					grdProductGroups.ActiveRow = grdProductGroups.Rows.GetRowWithListIndex(listIndex);
+					grdProductGroups.ActiveRow = grdProductGroups.Rows.GetRowOf(newRow);
 					currentRow = (DataRowView) grdProductGroups.ActiveRow.ListObject;
 
 					txtDescription.Focus();

@@ -164,11 +164,7 @@ namespace Cytatra.VendSys.UserInterface
                     tblRegions.Rows.Add(newRow);
                     // The grid row is found by the new row's index in the bound list, so a sort
                     // in the grid cannot make another region the one edited.
-                    var view = tblRegions.DefaultView;
-                    int listIndex = 0;
-                    while (view[listIndex].Row != newRow)
-                        listIndex++;
-                    var newGridRow = gridRegions.Rows.GetRowWithListIndex(listIndex);
+                    var newGridRow = gridRegions.Rows.GetRowOf(newRow);
                     newGridRow.Selected = true;
                     newGridRow.Activate();
                     txtDescription.Focus();
