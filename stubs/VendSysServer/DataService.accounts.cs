@@ -1,5 +1,5 @@
-// Stand-in for the VendSys back-end server (continued): the account screen's service calendar and its commission history
-// (issue 45), its commission contract screen and commission management, worked out from the account's machines, closed days
+// Stand-in for the VendSys back-end server (continued): the account screen's service calendar and its commission history,
+// its commission contract screen and commission management, worked out from the account's machines, closed days
 // and commission contracts.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the VendSys back-end server: the operations of the report-viewer screens of issue 22 (rdlc) that the
+// Stand-in for the VendSys back-end server: the operations of the report-viewer screens (rdlc) that the
 // generic answer of DataService.cs can't give.
 using System;
 using System.Data;

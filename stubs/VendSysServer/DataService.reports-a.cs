@@ -1,4 +1,4 @@
-// Stand-in for the VendSys back-end server: the report operations of the report screens of group A (issue 23) whose answer
+// Stand-in for the VendSys back-end server: the report operations of the report screens of group A whose answer
 // the generic one can't give: a report model built from several tables (a machine's lines, its days), or a request's
 // criteria and dates applied to a report's lines, or totalled by the groupings asked for.
 using System;

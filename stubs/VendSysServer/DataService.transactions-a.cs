@@ -1,5 +1,5 @@
 // Stand-in for the VendSys back-end server: the operations of the cash, period, commissary, food and
-// count screens (issue 26) whose answers the generic read/write by name cannot give.
+// count screens whose answers the generic read/write by name cannot give.
 using System;
 using System.Collections.Generic;
 using System.Data;

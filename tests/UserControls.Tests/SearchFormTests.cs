@@ -22,7 +22,7 @@ namespace UserControls.Tests
             }
         }
 
-        /// <summary>Issue 71 (part 3): each search dialog shows OK and Cancel inside its window, and Search and Refresh clear of
+        /// <summary>Each search dialog shows OK and Cancel inside its window, and Search and Refresh clear of
         /// its search box; Search and OK take the row found.</summary>
         [Fact]
         public void ShowsItsButtonsInsideTheWindowAndClearOfTheSearchBox()

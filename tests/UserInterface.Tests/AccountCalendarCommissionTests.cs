@@ -11,7 +11,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 45 (items 1 and 2): the account screen's service calendar and its commission history, answered by the
+    /// <summary>The account screen's service calendar and its commission history, answered by the
     /// back-end stand-in from the account's machines, closed days and commission contracts.</summary>
     [Collection("Server")]
     public class AccountCalendarCommissionTests

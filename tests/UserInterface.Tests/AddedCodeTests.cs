@@ -20,7 +20,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 20: the jobs that stopped where code added after the first commit disagreed with its callers.</summary>
+    /// <summary>The jobs that stopped where code added after the first commit disagreed with its callers.</summary>
     [Collection("Server")]
     public class AddedCodeTests
     {

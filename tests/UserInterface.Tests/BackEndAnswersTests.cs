@@ -16,7 +16,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 34 (items 1-5): jobs whose answers the back-end stand-in now works out, each run from MainForm's handler.</summary>
+    /// <summary>Jobs whose answers the back-end stand-in now works out, each run from MainForm's handler.</summary>
     [Collection("Server")]
     public class BackEndAnswersTests
     {

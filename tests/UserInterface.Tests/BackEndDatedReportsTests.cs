@@ -5,7 +5,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Jobs of issue 40 (items 4 and 5) whose answers the back-end stand-in works out, each started from its MainForm handler.</summary>
+    /// <summary>Jobs whose answers the back-end stand-in works out, each started from its MainForm handler.</summary>
     [Collection("Server")]
     public class BackEndDatedReportsTests
     {

@@ -15,7 +15,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Jobs of issue 34 whose answers the back-end stand-in works out (reports from the dates asked, one-record setups,
+    /// <summary>Jobs whose answers the back-end stand-in works out (reports from the dates asked, one-record setups,
     /// export batches, meter entry and cash variance of more machines and routes), each started from its MainForm handler.</summary>
     [Collection("Server")]
     public class BackEndReportsTests

@@ -12,7 +12,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 40 (items 1, 2 and 6): meter entry, old-style counts and micromarkets answered by the back-end stand-in
+    /// <summary>Meter entry, old-style counts and micromarkets answered by the back-end stand-in
     /// for what their criteria select, each started from its MainForm handler.</summary>
     [Collection("Server")]
     public class BackEndTransactionsTests

@@ -14,7 +14,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 37: the jobs that stopped in a control stand-in (chart, combo, report viewer) or in code added after the first commit.</summary>
+    /// <summary>The jobs that stopped in a control stand-in (chart, combo, report viewer) or in code added after the first commit.</summary>
     [Collection("Server")]
     public class ControlJobsTests
     {
@@ -132,7 +132,7 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>Issue 46: the GL print's third paid option, Unpaid, stands within its box, and choosing it enables the "as at" date.</summary>
+        /// <summary>The GL print's third paid option, Unpaid, stands within its box, and choosing it enables the "as at" date.</summary>
         [Fact]
         public void PurchasingGlPrintUnpaidEnablesItsAsAtDate() => FromHandler("MniPurchasingHistoryGLReport", screen =>
         {
@@ -144,7 +144,7 @@ namespace UserInterface.Tests
             Assert.True(Find<Control>(screen, "dtpUnpaidCutoffDate").Enabled);
         });
 
-        /// <summary>Issue 46: 1 typed after a click in the right part of the empty Number Of Calls box goes into its first place, and the
+        /// <summary>1 typed after a click in the right part of the empty Number Of Calls box goes into its first place, and the
         /// report lists the two accounts with a call in December.</summary>
         [Fact]
         public void RepeatServiceCallsTakesTheNumberTypedAfterAClick() => FromHandler("mniRepeatServiceCalls", screen =>

@@ -18,7 +18,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issues 12/13: the entry screens and the feedback dialog MainForm's menus open, given input and saved or sent.</summary>
+    /// <summary>The entry screens and the feedback dialog MainForm's menus open, given input and saved or sent.</summary>
     [Collection("Server")]
     public class EntryScreenTests
     {

@@ -16,7 +16,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issues 26 and 27, the food jobs: food orders entered and created for drivers, the commissary's production and the
+    /// <summary>The food jobs: food orders entered and created for drivers, the commissary's production and the
     /// production planner, each opened from its MainForm handler, given orders of two lines, saved or run and read back.</summary>
     [Collection("Server")]
     public class FoodTests

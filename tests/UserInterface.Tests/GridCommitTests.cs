@@ -7,7 +7,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 41 item 5: a grid's check box ticked by a mouse click is committed at once; issue 46 item 6: a column placed past
+    /// <summary>A grid's check box ticked by a mouse click is committed at once; a column placed past
     /// the shown ones goes last.</summary>
     [Collection("Server")]
     public class GridCommitTests

@@ -14,7 +14,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 37: the jobs that stopped in the grid stand-in or code added after the first commit, each from its MainForm handler.</summary>
+    /// <summary>The jobs that stopped in the grid stand-in or code added after the first commit, each from its MainForm handler.</summary>
     [Collection("Server")]
     public class GridJobsTests
     {

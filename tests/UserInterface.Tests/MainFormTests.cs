@@ -123,8 +123,7 @@ namespace UserInterface.Tests
             }
         }
 
-        /// <summary>Payment terms opened on an inactive term, while inactive terms are hidden, open on the active terms
-        /// (issue 79).</summary>
+        /// <summary>Payment terms opened on an inactive term, while inactive terms are hidden, open on the active terms.</summary>
         [Fact]
         public void PaymentTermsOpenOnAnInactiveTerm()
         {

@@ -14,7 +14,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 25: the master-data screens MainForm's Data menus open add two records, edit one and read them back
+    /// <summary>The master-data screens MainForm's Data menus open add two records, edit one and read them back
     /// from the screen reopened and from the back-end stand-in; an empty required field gets the screen's message.</summary>
     [Collection("Server")]
     public class MasterDataTests
@@ -126,7 +126,7 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>Issue 50 (item 1): a product-groups asset with two group lanes saved at Main Warehouse, reopened, shows its warehouse and
+        /// <summary>A product-groups asset with two group lanes saved at Main Warehouse, reopened, shows its warehouse and
         /// saves again as it is; installed at Acme Offices, reopened, it shows its account.</summary>
         [Fact]
         public void AssetReopenedShowsWhereItIsInstalled()
@@ -200,7 +200,7 @@ namespace UserInterface.Tests
             FromMenu("mniUsers", screen => Assert.Contains("u3002", Grid(screen, "usersGrid").Rows.Select(r => Convert.ToString(r.Cells["Username"].Value))));
         }
 
-        /// <summary>Issue 68 (part 1): driver, and a user added on the screen, saved in Office and East only, show it when reopened.</summary>
+        /// <summary>Driver, and a user added on the screen, saved in Office and East only, show it when reopened.</summary>
         [Fact]
         public void UserRolesAndRegionsAreSaved()
         {
@@ -221,7 +221,7 @@ namespace UserInterface.Tests
             });
         }
     
-        /// <summary>Issue 71 (part 4): driver's account A200 removed and saved is gone when driver is reopened; added again, it is back.</summary>
+        /// <summary>Driver's account A200 removed and saved is gone when driver is reopened; added again, it is back.</summary>
         [Fact]
         public void UserAccountRemovedStaysRemoved()
         {
@@ -246,7 +246,7 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>Issue 79: driver's account A200 removed and added again before saving is taken back, not refused; saved, it stays.</summary>
+        /// <summary>Driver's account A200 removed and added again before saving is taken back, not refused; saved, it stays.</summary>
         [Fact]
         public void UserAccountRemovedAndAddedAgainStays()
         {
@@ -681,7 +681,7 @@ namespace UserInterface.Tests
         }
     
 
-        /// <summary>Issue 46.1: two contacts added to an account from its General tab (their phones as typed) and one edited are saved
+        /// <summary>Two contacts added to an account from its General tab (their phones as typed) and one edited are saved
         /// with the account, with their roles and locations, and shown again when it is reopened.</summary>
         [Fact]
         public void AccountContacts()
@@ -714,7 +714,7 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>Issue 46.2: the account's contact list draws each contact's name, role and e-mail, each whole and apart, and the
+        /// <summary>The account's contact list draws each contact's name, role and e-mail, each whole and apart, and the
         /// window, in MainForm filling a 1280x1024 screen, shows the list's Edit, Remove and Add buttons without scrolling.</summary>
         [Fact]
         public void AccountContactsReadable()

@@ -19,7 +19,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 28: the centres, planners, maps and analyses, opened from MainForm: each shows what its criteria select from the
+    /// <summary>The centres, planners, maps and analyses, opened from MainForm: each shows what its criteria select from the
     /// back-end stand-in's data, and a change saved is read back.</summary>
     [Collection("Server")]
     public class PlanningTests

@@ -14,7 +14,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 41 (items 1 and 2): the planograms draw their lanes (LaneType.SelectionMatrix is the lanes' type, 1); the
+    /// <summary>The planograms draw their lanes (LaneType.SelectionMatrix is the lanes' type, 1); the
     /// maintenance schedule's Load stands in its place.</summary>
     [Collection("Server")]
     public class PlanogramLaneTests
@@ -138,7 +138,7 @@ namespace UserInterface.Tests
         });
 
         /// <summary>Machine 1001's lane 1, double-clicked in its planogram tab, takes par 7 in its editor; the asset saved and opened again
-        /// reads the par back on its lane (lane 2 as it was), both lanes keeping their minimums (issue 50).</summary>
+        /// Reads the par back on its lane (lane 2 as it was), both lanes keeping their minimums.</summary>
         [Fact]
         public void AssetSavesALanesParAndReadsItBack()
         {

@@ -11,7 +11,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issues 12/13: the invoice reprint, route map and driving routes screens MainForm's menus open, given
+    /// <summary>The invoice reprint, route map and driving routes screens MainForm's menus open, given
     /// their input; what the back-end stand-in answers reaches the print form, the map and the grid.</summary>
     [Collection("Server")]
     public class PrintAndMapTests
@@ -20,7 +20,7 @@ namespace UserInterface.Tests
         {
         }
 
-        /// <summary>No report definition is written for the report-viewer stand-in (issue 10), so the print form gets as far
+        /// <summary>No report definition is written for the report-viewer stand-in, so the print form gets as far
         /// as holding the invoice the stand-in answered for the number.</summary>
         [Fact]
         public void ReprintedInvoiceReachesThePrintForm()

@@ -13,7 +13,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 12: the account and product screens MainForm opens for a fired event, edited and saved to the
+    /// <summary>The account and product screens MainForm opens for a fired event, edited and saved to the
     /// back-end stand-in; a combo's edit-record button refreshes it after the screen saves.</summary>
     [Collection("Server")]
     public class RecordScreenTests

@@ -16,7 +16,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 22: the report-viewer screens load their report definitions and show, in the definition's table,
+    /// <summary>The report-viewer screens load their report definitions and show, in the definition's table,
     /// the rows they hand the viewer.</summary>
     [Collection("Server")]
     public class ReportDefinitionTests

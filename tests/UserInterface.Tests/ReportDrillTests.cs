@@ -157,7 +157,7 @@ namespace UserInterface.Tests
             });
         }
 
-        /// <summary>Issue 79: November's warehouse reconciliation, printed after the period is changed, is labelled by November's period and
+        /// <summary>November's warehouse reconciliation, printed after the period is changed, is labelled by November's period and
         /// ends on November 30th, the last day it reconciled.</summary>
         [Fact]
         public void WarehouseReconciliationPrintTellsThePeriodRun()

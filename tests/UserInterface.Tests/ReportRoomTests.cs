@@ -6,7 +6,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 47 (1, 2): a report shown through the viewer can be read whole.</summary>
+    /// <summary>A report shown through the viewer can be read whole.</summary>
     [Collection("Server")]
     public class ReportRoomTests
     {

@@ -17,7 +17,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>The report screens of issue 23 opened from MainForm's menus: each shows the rows of the back-end stand-in that its
+    /// <summary>The report screens opened from MainForm's menus: each shows the rows of the back-end stand-in that its
     /// criteria select, in its grid or handed to its report viewer.</summary>
     [Collection("Server")]
     public class ReportsATests

@@ -222,7 +222,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Ctrl+E on a grid report (the transaction listing) gets the screen's box before Load and exports nothing;
-        /// after Load it exports the rows listed (issue 74).</summary>
+        /// After Load it exports the rows listed.</summary>
         [Fact]
         public void GridReportCtrlEExportsOnlyOnceLoaded()
         {

@@ -13,7 +13,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 46 (4): the reschedule timeline reaches the days past its width with its scroll bar.</summary>
+    /// <summary>The reschedule timeline reaches the days past its width with its scroll bar.</summary>
     [Collection("Server")]
     public class RescheduleTimelineTests
     {

@@ -14,7 +14,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 41 (3, 4, 6), 47 (3): screens whose layout hid the control a job needs; each control lies in its parents' client
+    /// <summary>Screens whose layout hid the control a job needs; each control lies in its parents' client
     /// areas at a usable size, and the job is done through it.</summary>
     [Collection("Server")]
     public class ScreenLayoutJobsTests

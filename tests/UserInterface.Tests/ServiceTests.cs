@@ -349,7 +349,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Two calls created on the service call screen, of Acme Offices' machine 1001 and Lakeside Hospital's 1002: the list shows each
-        /// with its status, account, machine, location and complaint (issue 71, part 6).</summary>
+        /// With its status, account, machine, location and complaint.</summary>
         [Fact]
         public void ServiceCallsCreatedOnTheScreenAreListedWithTheirNames()
         {
@@ -374,7 +374,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>A call on Lakeside Hospital's machine 1002, chosen with no account chosen first, takes that account and its
-        /// contact, Paul Price (issue 79).</summary>
+        /// Contact, Paul Price.</summary>
         [Fact]
         public void ACallOnAMachineTakesItsAccountsContact()
         {

@@ -16,7 +16,7 @@ using DataCache = Cytatra.QuameZo.Core.DataCache;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issue 26: the cash, period, commissary, food and count screens, each opened from its MainForm handler, given a
+    /// <summary>The cash, period, commissary, food and count screens, each opened from its MainForm handler, given a
     /// transaction of two lines, saved or run and read back.</summary>
     [Collection("Server")]
     public class TransactionsATests
@@ -761,7 +761,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>
-        /// Issue 79: the older warehouse transfer screen's purchase order for Metro Beverage into Main Warehouse, printed, hands the
+        /// The older warehouse transfer screen's purchase order for Metro Beverage into Main Warehouse, printed, hands the
         /// report no label text for the customer number but the blank mark (the transfer as the service answers it names none).
         /// </summary>
         [Fact]

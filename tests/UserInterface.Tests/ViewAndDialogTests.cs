@@ -13,7 +13,7 @@ using static UserInterface.Tests.Screens;
 
 namespace UserInterface.Tests
 {
-    /// <summary>Issues 12/13: screens, dialogs and views the main window's menus open.</summary>
+    /// <summary>Screens, dialogs and views the main window's menus open.</summary>
     [Collection("Server")]
     public class ViewAndDialogTests
     {
