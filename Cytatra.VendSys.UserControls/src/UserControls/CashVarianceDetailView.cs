@@ -247,14 +247,14 @@ namespace Cytatra.VendSys.UserControls
                 // This direct cast needs every label wired to this handler to carry the
                 // Tuple<string, string> that SetAdditionalRestocksView stores in Tag. Any other
                 // Tag type throws InvalidCastException.
-                var columNameCaptionPair = (Tuple<string, string>)control.Tag;
+                var columnNameCaptionPair = (Tuple<string, string>)control.Tag;
 
                 // The dialog receives the current restock id, all included restocks and the column
                 // to break down.
-                using (var detailModel = new CashVarianceDetailRestockForm(this.model.RestockId, this.model.Restocks, columNameCaptionPair))
+                using (var restockForm = new CashVarianceDetailRestockForm(this.model.RestockId, this.model.Restocks, columnNameCaptionPair))
                 {
                     // Modal, with this control as owner. The call blocks until the dialog closes.
-                    detailModel.ShowDialog(this);
+                    restockForm.ShowDialog(this);
                 }
             }
         }
