@@ -373,21 +373,21 @@ namespace Cytatra.VendSys.Reports
                         // as "Summary.rdlc" and any folder part is ignored.
                         string resourceToFind = reportPath.Substring(reportPath.LastIndexOf('\\') + 1);
 
-                        List<Assembly> assesmblies = new List<Assembly>();
+                        List<Assembly> assemblies = new List<Assembly>();
                         // The calling assembly is added first so a report defined in the
                         // subclass's own assembly is found alongside the shared report assemblies;
                         // the Contains checks keep an assembly from being searched twice when the
                         // caller is one of the shared ones.
-                        assesmblies.Add(Assembly.GetCallingAssembly());
+                        assemblies.Add(Assembly.GetCallingAssembly());
                         Assembly reportsAssembly = Assembly.Load("Cytatra.VendSys.Reports");
                         Assembly userInterfaceAssembly = Assembly.Load("QuameZo");
 
-                        if (!assesmblies.Contains(reportsAssembly)) assesmblies.Add(reportsAssembly);
-                        if (!assesmblies.Contains(userInterfaceAssembly)) assesmblies.Add(userInterfaceAssembly);
+                        if (!assemblies.Contains(reportsAssembly)) assemblies.Add(reportsAssembly);
+                        if (!assemblies.Contains(userInterfaceAssembly)) assemblies.Add(userInterfaceAssembly);
 
                         Assembly assemblyWithResource = null;
 
-                        foreach (Assembly assembly in assesmblies)
+                        foreach (Assembly assembly in assemblies)
                         {
                             foreach (string potentialResource in assembly.GetManifestResourceNames())
                             {
