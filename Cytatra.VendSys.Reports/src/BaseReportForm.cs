@@ -1163,11 +1163,11 @@ namespace Cytatra.VendSys.Reports
                     return;
                 }
 
-                TextInputDialog tid1 = new TextInputDialog(Strings.EmailReport, Strings.EnterEmailAddress, 255);
+                TextInputDialog recipientsDialog = new TextInputDialog(Strings.EmailReport, Strings.EnterEmailAddress, 255);
 
-                if (tid1.ShowDialog(this) == DialogResult.OK)
+                if (recipientsDialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    string recipients = tid1.InputText;
+                    string recipients = recipientsDialog.InputText;
 
                     if (!string.IsNullOrEmpty(recipients))
                     {
@@ -1180,9 +1180,9 @@ namespace Cytatra.VendSys.Reports
                         }
                         else
                         {
-                            TextInputDialog tid2 = new TextInputDialog(Strings.EmailReport, Strings.EnterEmailBody, 10000);
+                            TextInputDialog bodyDialog = new TextInputDialog(Strings.EmailReport, Strings.EnterEmailBody, 10000);
 
-                            if (tid2.ShowDialog(this) == DialogResult.OK)
+                            if (bodyDialog.ShowDialog(this) == DialogResult.OK)
                             {
                                 try
                                 {
@@ -1192,7 +1192,7 @@ namespace Cytatra.VendSys.Reports
                                     // stays open after sending.
                                     Attachment reportAttachment = new Attachment(GetReportAsStream(out attachmentName, out extension), attachmentName);
 
-                                    Cytatra.QuameZo.Core.Email.SendMail(Cytatra.QuameZo.Core.EmailManager.Sender, recipients, string.Empty, Text, tid2.InputText, reportAttachment);
+                                    Cytatra.QuameZo.Core.Email.SendMail(Cytatra.QuameZo.Core.EmailManager.Sender, recipients, string.Empty, Text, bodyDialog.InputText, reportAttachment);
                                     MessageBox.Show(this, Strings.EmailSentSuccessfully, Strings.Success);
                                 }
                                 catch (Exception ex)
