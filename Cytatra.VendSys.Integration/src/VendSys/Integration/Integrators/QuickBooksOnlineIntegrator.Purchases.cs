@@ -18,7 +18,7 @@ namespace Cytatra.VendSys.Integration.Integrators
         /// </summary>
         private IntegrationResult DoPurchaseExport(IExport export)
         {
-            ServiceContext qboServiceContext = GetQboServiceContextAsync();
+            ServiceContext qboServiceContext = GetQboServiceContext();
 
             System.Data.DataRow inHeader = export.Data.Tables[0].Rows[0];
 
@@ -155,7 +155,7 @@ namespace Cytatra.VendSys.Integration.Integrators
 
             try
             {
-                ServiceContext qboServiceContext = GetQboServiceContextAsync();
+                ServiceContext qboServiceContext = GetQboServiceContext();
                 QueryService<Intuit.Ipp.Data.Vendor> qs = new QueryService<Intuit.Ipp.Data.Vendor>(qboServiceContext);
 
                 vendorID = EscapeQueryValue(vendorID);

@@ -146,7 +146,7 @@ namespace Cytatra.VendSys.Integration.Integrators
         private IntegrationResult DoSalesCreditExport(IExport export)
         {
 
-            ServiceContext qboServiceContext = GetQboServiceContextAsync();
+            ServiceContext qboServiceContext = GetQboServiceContext();
 
             DataRow inHeader = export.Data.Tables[0].Rows[0];
 
@@ -353,7 +353,7 @@ namespace Cytatra.VendSys.Integration.Integrators
         private IntegrationResult DoSalesInvoiceExport(IExport export)
         {
 
-            ServiceContext qboServiceContext = GetQboServiceContextAsync();
+            ServiceContext qboServiceContext = GetQboServiceContext();
 
             System.Data.DataRow inHeader = export.Data.Tables[0].Rows[0];
 
@@ -575,7 +575,7 @@ namespace Cytatra.VendSys.Integration.Integrators
 
             try
             {
-                ServiceContext qboServiceContext = GetQboServiceContextAsync();
+                ServiceContext qboServiceContext = GetQboServiceContext();
                 QueryService<Intuit.Ipp.Data.Customer> qs = new QueryService<Intuit.Ipp.Data.Customer>(qboServiceContext);
 
                 // Quotes are escaped before the lookup, so the not-found message shows the escaped
@@ -703,10 +703,10 @@ namespace Cytatra.VendSys.Integration.Integrators
 
 
         /// <summary>
-        /// Despite its name this runs synchronously: it checks the stored sign-in, refreshes an
-        /// expired access token, and returns a context for the stored company.
+        /// Checks the stored sign-in, refreshes an expired access token (waiting for the refresh),
+        /// and returns a context for the stored company.
         /// </summary>
-        ServiceContext GetQboServiceContextAsync()
+        ServiceContext GetQboServiceContext()
         {
             // Settings are reloaded from the stored setup on every call, replacing the object
             // given to the constructor, so a token refreshed and saved by an earlier call is the
