@@ -693,12 +693,8 @@ namespace Cytatra.VendSys.Integration.Integrators
             {
                 throw new ApplicationException(tokenResponse.Error);
             }
-            var accessToken = tokenResponse.AccessToken;
-            var accessTokenExpiresAt = DateTime.Now.AddSeconds(tokenResponse.AccessTokenExpiresIn);
-            var refreshToken = tokenResponse.RefreshToken;
-            var refreshTokenExpiresAt = DateTime.Now.AddSeconds(tokenResponse.RefreshTokenExpiresIn);
 
-            return new OAuthAccessResult() { AccessToken = accessToken, AccessTokenExpiresAt = accessTokenExpiresAt, RefreshToken = refreshToken, RefreshTokenExpiresAt = refreshTokenExpiresAt, RealmId = realmId };
+            return new OAuthAccessResult() { AccessToken = tokenResponse.AccessToken, AccessTokenExpiresAt = DateTime.Now.AddSeconds(tokenResponse.AccessTokenExpiresIn), RefreshToken = tokenResponse.RefreshToken, RefreshTokenExpiresAt = DateTime.Now.AddSeconds(tokenResponse.RefreshTokenExpiresIn), RealmId = realmId };
         }
 
 
