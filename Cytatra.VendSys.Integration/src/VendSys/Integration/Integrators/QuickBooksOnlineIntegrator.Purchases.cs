@@ -50,7 +50,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                         }
 
                         //start add line items
-                        QueryService<Intuit.Ipp.Data.Item> query2 = new QueryService<Intuit.Ipp.Data.Item>(qboServiceContext);
+                        QueryService<Intuit.Ipp.Data.Item> itemQuery = new QueryService<Intuit.Ipp.Data.Item>(qboServiceContext);
                         Intuit.Ipp.Data.Line[] lines = new Intuit.Ipp.Data.Line[export.Data.Tables[1].Rows.Count];
                         int lineNum = 0;
                         bool itemFailed = false;
@@ -65,7 +65,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                             Intuit.Ipp.Data.Item item = qbItems.Where(it => it.Name == itemName).FirstOrDefault();
                             if (item == null)
                             {
-                                item = query2.ExecuteIdsQuery("Select * From Item Where Name='" + EscapeQueryValue(itemName) + "' StartPosition 1 MaxResults 1").FirstOrDefault();
+                                item = itemQuery.ExecuteIdsQuery("Select * From Item Where Name='" + EscapeQueryValue(itemName) + "' StartPosition 1 MaxResults 1").FirstOrDefault();
                                 if (item != null && !qbItems.Any(it => it.Name == itemName))
                                 {
                                     qbItems.Add(item);
@@ -81,12 +81,12 @@ namespace Cytatra.VendSys.Integration.Integrators
                                 newItem.Type = ItemTypeEnum.Service;
                                 newItem.TypeSpecified = true;
                                 //look up expense account
-                                QueryService<Intuit.Ipp.Data.Account> qq3 = new QueryService<Intuit.Ipp.Data.Account>(qboServiceContext);
-                                Intuit.Ipp.Data.Account account = qq3.ExecuteIdsQuery("Select * From Account Where Name='Cost of Goods Sold' StartPosition 1 MaxResults 1").FirstOrDefault();
+                                QueryService<Intuit.Ipp.Data.Account> accountQuery = new QueryService<Intuit.Ipp.Data.Account>(qboServiceContext);
+                                Intuit.Ipp.Data.Account account = accountQuery.ExecuteIdsQuery("Select * From Account Where Name='Cost of Goods Sold' StartPosition 1 MaxResults 1").FirstOrDefault();
                                 if (account == null)
                                 {
                                     //look up first cost of goods sold account
-                                    account = qq3.ExecuteIdsQuery("Select * From Account Where AccountType='Cost of Goods Sold' StartPosition 1 MaxResults 1").FirstOrDefault();
+                                    account = accountQuery.ExecuteIdsQuery("Select * From Account Where AccountType='Cost of Goods Sold' StartPosition 1 MaxResults 1").FirstOrDefault();
                                 }
                                 newItem.ExpenseAccountRef = new ReferenceType() { name = account.Name, Value = account.Id };
                                 try

@@ -247,7 +247,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                         }
 
                         //start add line items
-                        QueryService<Intuit.Ipp.Data.Item> query2 = new QueryService<Intuit.Ipp.Data.Item>(qboServiceContext);
+                        QueryService<Intuit.Ipp.Data.Item> itemQuery = new QueryService<Intuit.Ipp.Data.Item>(qboServiceContext);
                         // The line array is sized to the whole line table up front and filled by
                         // running line number.
                         newCreditMemo.Line = new Intuit.Ipp.Data.Line[export.Data.Tables[1].Rows.Count]; ;
@@ -262,7 +262,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                             decimal? tax = row.Field<decimal?>("Tax");
                             string comment = row.Field<string>("Description");
 
-                            Intuit.Ipp.Data.Item item = query2.ExecuteIdsQuery("Select * From Item Where Name='" + EscapeQueryValue(itemName) + "' StartPosition 1 MaxResults 1").FirstOrDefault();
+                            Intuit.Ipp.Data.Item item = itemQuery.ExecuteIdsQuery("Select * From Item Where Name='" + EscapeQueryValue(itemName) + "' StartPosition 1 MaxResults 1").FirstOrDefault();
 
                             //item not found
                             if (item == null)
@@ -275,15 +275,15 @@ namespace Cytatra.VendSys.Integration.Integrators
                                 newItem.Type = ItemTypeEnum.Service;
                                 newItem.TypeSpecified = true;
                                 //look up income account
-                                QueryService<Intuit.Ipp.Data.Account> qq3 = new QueryService<Intuit.Ipp.Data.Account>(qboServiceContext);
+                                QueryService<Intuit.Ipp.Data.Account> accountQuery = new QueryService<Intuit.Ipp.Data.Account>(qboServiceContext);
                                 // A new item's income account is the account named "Sales of
                                 // Product Income" when it exists, otherwise the first Accounts
                                 // Receivable account the query returns.
-                                Intuit.Ipp.Data.Account account = qq3.ExecuteIdsQuery("Select * From Account Where Name='Sales of Product Income' StartPosition 1 MaxResults 1").FirstOrDefault();
+                                Intuit.Ipp.Data.Account account = accountQuery.ExecuteIdsQuery("Select * From Account Where Name='Sales of Product Income' StartPosition 1 MaxResults 1").FirstOrDefault();
                                 if (account == null)
                                 {
                                     //look up first account receivable account
-                                    account = qq3.ExecuteIdsQuery("Select * From Account Where AccountType='Accounts Receivable' StartPosition 1 MaxResults 1").FirstOrDefault();
+                                    account = accountQuery.ExecuteIdsQuery("Select * From Account Where AccountType='Accounts Receivable' StartPosition 1 MaxResults 1").FirstOrDefault();
                                 }
                                 newItem.IncomeAccountRef = new ReferenceType() { name = account.Name, Value = account.Id };
                                 //item to create
@@ -442,7 +442,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                         }
 
                         //start add line items
-                        QueryService<Intuit.Ipp.Data.Item> query2 = new QueryService<Intuit.Ipp.Data.Item>(qboServiceContext);
+                        QueryService<Intuit.Ipp.Data.Item> itemQuery = new QueryService<Intuit.Ipp.Data.Item>(qboServiceContext);
 
                         // The line array is sized to the full line table before any item lookup,
                         // and each filled line goes to the slot of its running line number.
@@ -464,7 +464,7 @@ namespace Cytatra.VendSys.Integration.Integrators
                             Intuit.Ipp.Data.Item item = qbItems.Where(it => it.Name == itemName).FirstOrDefault();
                             if (item == null)
                             {
-                                item = query2.ExecuteIdsQuery("Select * From Item Where Name='" + EscapeQueryValue(itemName) + "' StartPosition 1 MaxResults 1").FirstOrDefault();
+                                item = itemQuery.ExecuteIdsQuery("Select * From Item Where Name='" + EscapeQueryValue(itemName) + "' StartPosition 1 MaxResults 1").FirstOrDefault();
                                 if (item != null)
                                 {
                                     // The list is checked again before adding so a name already
@@ -487,12 +487,12 @@ namespace Cytatra.VendSys.Integration.Integrators
                                 // item type out of the request.
                                 newItem.TypeSpecified = true;
                                 //look up income account
-                                QueryService<Intuit.Ipp.Data.Account> qq3 = new QueryService<Intuit.Ipp.Data.Account>(qboServiceContext);
-                                Intuit.Ipp.Data.Account account = qq3.ExecuteIdsQuery("Select * From Account Where Name='Sales of Product Income' StartPosition 1 MaxResults 1").FirstOrDefault();
+                                QueryService<Intuit.Ipp.Data.Account> accountQuery = new QueryService<Intuit.Ipp.Data.Account>(qboServiceContext);
+                                Intuit.Ipp.Data.Account account = accountQuery.ExecuteIdsQuery("Select * From Account Where Name='Sales of Product Income' StartPosition 1 MaxResults 1").FirstOrDefault();
                                 if (account == null)
                                 {
                                     //look up first account receivable account
-                                    account = qq3.ExecuteIdsQuery("Select * From Account Where AccountType='Accounts Receivable' StartPosition 1 MaxResults 1").FirstOrDefault();
+                                    account = accountQuery.ExecuteIdsQuery("Select * From Account Where AccountType='Accounts Receivable' StartPosition 1 MaxResults 1").FirstOrDefault();
                                 }
                                 newItem.IncomeAccountRef = new ReferenceType() { name = account.Name, Value = account.Id };
                                 //item to create
