@@ -29,13 +29,13 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// own table instead of the cached instance.
         /// </summary>
         public DataTable GetRoutesByAccount(int accountId, bool includeInactive) {
-            const string kTableName = "Route";
+            const string tableName = "Route";
             // The "ByAccount" tag keeps these keys apart from the other Route keys, which lead
             // with "ByRegionWarehouse".
-            var kRowKey            = new object[] {"ByAccount", accountId, includeInactive};
+            var queryParams = new object[] {"ByAccount", accountId, includeInactive};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataTable>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataTable>(tableName, queryParams).Copy();
 
             // Runs only on a cache miss. The client is disposed when the block ends, even if the
             // remote call throws. On a throw, nothing is stored.
@@ -43,7 +43,7 @@ namespace Cytatra.VendSys.WebServiceProxy {
                 var routes = endPoint.Proxy.GetRoutesByAccount(Credential, accountId, includeInactive);
                 // The table is stored before it is returned, so the next identical call is served
                 // locally.
-                QueryCache.Store(kTableName, kRowKey, routes);
+                QueryCache.Store(tableName, queryParams, routes);
                 return routes;
             }
         }
@@ -56,17 +56,17 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// entry.
         /// </summary>
         public DataTable GetRoutesByRegion(int regionId = 0, bool includeInactive = false, bool includeAll = false, bool includeNullRow = false) {
-            const string kTableName = "Route";
+            const string tableName = "Route";
             // The order of the key elements must match GetRoutesByRegionWarehouse for that sharing
             // to hold.
-            var kRowKey             = new object[] {"ByRegionWarehouse", regionId, 0, includeInactive, includeAll, includeNullRow, false};
+            var queryParams = new object[] {"ByRegionWarehouse", regionId, 0, includeInactive, includeAll, includeNullRow, false};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataTable>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataTable>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var routes = endPoint.Proxy.GetRoutesByRegion(Credential, regionId, includeInactive, includeAll, includeNullRow);
-                QueryCache.Store(kTableName, kRowKey, routes);
+                QueryCache.Store(tableName, queryParams, routes);
                 return routes;
             }
         }
@@ -76,15 +76,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// separate server call and a separate cache entry.
         /// </summary>
         public DataTable GetRoutesByRegionWarehouse(int regionId, int warehouseId, bool includeInactive, bool includeAll, bool includeNullRow, bool includeWarehouseOnly) {
-            const string kTableName = "Route";
-            var kRowKey             = new object[] {"ByRegionWarehouse", regionId, warehouseId, includeInactive, includeAll, includeNullRow, includeWarehouseOnly};
+            const string tableName = "Route";
+            var queryParams = new object[] {"ByRegionWarehouse", regionId, warehouseId, includeInactive, includeAll, includeNullRow, includeWarehouseOnly};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataTable>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataTable>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var routes = endPoint.Proxy.GetRoutesByRegionWarehouse(Credential, regionId, warehouseId, includeInactive, includeAll, includeNullRow, includeWarehouseOnly);
-                QueryCache.Store(kTableName, kRowKey, routes);
+                QueryCache.Store(tableName, queryParams, routes);
                 return routes;
             }
         }
@@ -95,17 +95,17 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// The cached value here is a DataSet rather than a DataTable.
         /// </summary>
         public DataSet GetRoutesByWarehouse(int warehouseId, bool includeInactive, bool includeAll) {
-            const string kTableName = "Route";
-            var kRowKey             = new object[] {"ByRegionWarehouse", warehouseId, includeInactive, includeAll};
+            const string tableName = "Route";
+            var queryParams = new object[] {"ByRegionWarehouse", warehouseId, includeInactive, includeAll};
 
             // Get<DataSet> must match the type stored under this key, which only this method
             // writes.
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var routes = endPoint.Proxy.GetRoutesByWarehouse(Credential, warehouseId, includeInactive, includeAll);
-                QueryCache.Store(kTableName, kRowKey, routes);
+                QueryCache.Store(tableName, queryParams, routes);
                 return routes;
             }
         }
@@ -133,15 +133,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// list.
         /// </summary>
         public DataSet GetSelectionMatrices() {
-            const string kTableName = "SelectionMatrix";
-            var          kRowKey    = new object[0];
+            const string tableName = "SelectionMatrix";
+            var queryParams = new object[0];
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var selectionMatrices = endPoint.Proxy.GetSelectionMatrices(Credential);
-                QueryCache.Store(kTableName, kRowKey, selectionMatrices);
+                QueryCache.Store(tableName, queryParams, selectionMatrices);
                 return selectionMatrices;
             }
         }
@@ -150,15 +150,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// The key is the model id alone, so each model gets its own cached selection table.
         /// </summary>
         public DataTable GetSelectionsForModel(int modelId) {
-            const string kTableName = "ModelSelection";
-            var          kRowKey    = new object[] {modelId};
+            const string tableName = "ModelSelection";
+            var queryParams = new object[] {modelId};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataTable>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataTable>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var selectionsForModel = endPoint.Proxy.GetSelectionsForModel(Credential, modelId);
-                QueryCache.Store(kTableName, kRowKey, selectionsForModel);
+                QueryCache.Store(tableName, queryParams, selectionsForModel);
                 return selectionsForModel;
             }
         }
@@ -249,15 +249,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// GetServiceTasksForModel(0, 0) share one cache entry.
         /// </summary>
         public DataSet GetServiceTasks(bool includeInactive) {
-            const string kTableName = "ServiceTask";
-            var          kRowKey    = new object[] {0, 0, includeInactive};
+            const string tableName = "ServiceTask";
+            var queryParams = new object[] {0, 0, includeInactive};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var tasks = endPoint.Proxy.GetServiceTasks(Credential, includeInactive);
-                QueryCache.Store(kTableName, kRowKey, tasks);
+                QueryCache.Store(tableName, queryParams, tasks);
                 return tasks;
             }
         }
@@ -267,15 +267,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// shape as in GetServiceTasks.
         /// </summary>
         public DataSet GetServiceTasksForModel(int modelId, int modelCategoryId) {
-            const string kTableName = "ServiceTask";
-            var          kRowKey = new object[] {modelId, modelCategoryId, false};
+            const string tableName = "ServiceTask";
+            var queryParams = new object[] {modelId, modelCategoryId, false};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var modelTasks = endPoint.Proxy.GetServiceTasksForModel(Credential, modelId, modelCategoryId);
-                QueryCache.Store(kTableName, kRowKey, modelTasks);
+                QueryCache.Store(tableName, queryParams, modelTasks);
                 return modelTasks;
             }
         }
@@ -285,15 +285,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// when it is false.
         /// </summary>
         public DataSet GetStates(bool includeAll = false) {
-            const string kTableName = "State";
-            var kRowKey = new object[] { includeAll};
+            const string tableName = "State";
+            var queryParams = new object[] { includeAll};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var states = endPoint.Proxy.GetStates(Credential, includeAll);
-                QueryCache.Store(kTableName, kRowKey, states);
+                QueryCache.Store(tableName, queryParams, states);
                 return states;
             }
         }
@@ -350,17 +350,17 @@ namespace Cytatra.VendSys.WebServiceProxy {
         }
 
         public DataTable GetSuppliers(int warehouseId, int regionId, bool includeInactive, bool includeNullRow, bool includeAll) {
-            const string kTableName = "Supplier";
+            const string tableName = "Supplier";
             // Key order follows the parameter order. includeNullRow comes before includeAll here,
             // whereas the remote call below receives them in the same order.
-            var          kRowKey    = new object[] {warehouseId, regionId, includeInactive, includeNullRow, includeAll};
+            var queryParams = new object[] {warehouseId, regionId, includeInactive, includeNullRow, includeAll};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataTable>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataTable>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var suppliers = endPoint.Proxy.GetSuppliers(Credential, warehouseId, regionId, includeInactive, includeNullRow, includeAll);
-                QueryCache.Store(kTableName, kRowKey, suppliers);
+                QueryCache.Store(tableName, queryParams, suppliers);
                 return suppliers;
             }
         }
@@ -385,15 +385,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// inactive-included lists.
         /// </summary>
         public DataSet GetTaxCodes(int regionId = 0, bool includeInactive = false) {
-            const string kTableName = "TaxCode";
-            var          kRowKey    = new object[] {regionId, includeInactive};
+            const string tableName = "TaxCode";
+            var queryParams = new object[] {regionId, includeInactive};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var taxCodes = endPoint.Proxy.GetTaxCodes(Credential, regionId, includeInactive);
-                QueryCache.Store(kTableName, kRowKey, taxCodes);
+                QueryCache.Store(tableName, queryParams, taxCodes);
                 return taxCodes;
             }
         }
@@ -403,15 +403,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// filters.
         /// </summary>
         public DataSet GetTimeZones() {
-            const string kTableName = "TimeZone";
-            var          kRowKey    = new object[0];
+            const string tableName = "TimeZone";
+            var queryParams = new object[0];
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var timeZones = endPoint.Proxy.GetTimeZones(Credential);
-                QueryCache.Store(kTableName, kRowKey, timeZones);
+                QueryCache.Store(tableName, queryParams, timeZones);
                 return timeZones;
             }
         }
@@ -426,15 +426,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// Separate entries are kept for each of the four flag combinations.
         /// </summary>
         public DataTable GetTransferTypes(bool includeAll, bool canBeConfirmedOnly) {
-            const string kTableName = "TransferType";
-            var          kRowKey    = new object[] {includeAll, canBeConfirmedOnly};
+            const string tableName = "TransferType";
+            var queryParams = new object[] {includeAll, canBeConfirmedOnly};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataTable>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataTable>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var transferTypes = endPoint.Proxy.GetTransferTypes(Credential, includeAll, canBeConfirmedOnly);
-                QueryCache.Store(kTableName, kRowKey, transferTypes);
+                QueryCache.Store(tableName, queryParams, transferTypes);
                 return transferTypes;
             }
         }
@@ -443,15 +443,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// There is one cache entry for all units of measure.
         /// </summary>
         public DataSet GetUnitsOfMeasure() {
-            const string kTableName = "UnitOfMeasure";
-            var          kRowKey    = new object[0];
+            const string tableName = "UnitOfMeasure";
+            var queryParams = new object[0];
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var unitsOfMeasure = endPoint.Proxy.GetUnitsOfMeasure(Credential);
-                QueryCache.Store(kTableName, kRowKey, unitsOfMeasure);
+                QueryCache.Store(tableName, queryParams, unitsOfMeasure);
 
                 return unitsOfMeasure;
             }
@@ -488,15 +488,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// change in any id or flag goes to the server.
         /// </summary>
         public DataSet GetWarehouseProducts(int warehouseId, int productCategoryId, int productGroupId, int nutritionalGroupId, bool onlyUsdaCompliantProducts, bool onlyFitPickSelectProducts) {
-            const string kTableName = "WarehouseProduct";
-            var          kRowKey = new object[] {warehouseId, productCategoryId, productGroupId, nutritionalGroupId, onlyUsdaCompliantProducts, onlyFitPickSelectProducts};
+            const string tableName = "WarehouseProduct";
+            var queryParams = new object[] {warehouseId, productCategoryId, productGroupId, nutritionalGroupId, onlyUsdaCompliantProducts, onlyFitPickSelectProducts};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var products = endPoint.Proxy.GetWarehouseProducts(Credential, warehouseId, productCategoryId, productGroupId, nutritionalGroupId, onlyUsdaCompliantProducts, onlyFitPickSelectProducts);
-                QueryCache.Store(kTableName, kRowKey, products);
+                QueryCache.Store(tableName, queryParams, products);
 
                 return products;
             }
@@ -523,17 +523,17 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// from either method serves both.
         /// </summary>
         public DataSet GetWarehouses(bool includeInactive, bool includeNullRow, bool includeAll) {
-            const string kTableName = "Warehouse";
-            var          kRowKey    = new object[] {0, includeInactive, includeNullRow, includeAll};
+            const string tableName = "Warehouse";
+            var queryParams = new object[] {0, includeInactive, includeNullRow, includeAll};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (GetVendSysServiceClient()) {
                 // Delegates to the region overload with region 0. That overload already checks and
                 // stores the same key, so the Store below writes the same entry again.
                 var warehouses = GetWarehouses(0, includeInactive, includeNullRow, includeAll);
-                QueryCache.Store(kTableName, kRowKey, warehouses);
+                QueryCache.Store(tableName, queryParams, warehouses);
 
                 return warehouses;
             }
@@ -543,15 +543,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// The key is the region id plus the three flags, in parameter order.
         /// </summary>
         public DataSet GetWarehouses(int regionId, bool includeInactive, bool includeNullRow, bool includeAll) {
-            const string kTableName = "Warehouse";
-            var          kRowKey    = new object[] {regionId, includeInactive, includeNullRow, includeAll};
+            const string tableName = "Warehouse";
+            var queryParams = new object[] {regionId, includeInactive, includeNullRow, includeAll};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var warehouses = endPoint.Proxy.GetWarehouses(Credential, regionId, includeInactive, includeNullRow, includeAll);
-                QueryCache.Store(kTableName, kRowKey, warehouses);
+                QueryCache.Store(tableName, queryParams, warehouses);
 
                 return warehouses;
             }
@@ -561,15 +561,15 @@ namespace Cytatra.VendSys.WebServiceProxy {
         /// There are no warehouse or region filters, so the two flags alone select the cache entry.
         /// </summary>
         public DataSet GetWarehouseSections(bool includeInactive, bool includeAll) {
-            const string kTableName = "WarehouseSection";
-            var          kRowKey    = new object[] {includeInactive, includeAll};
+            const string tableName = "WarehouseSection";
+            var queryParams = new object[] {includeInactive, includeAll};
 
-            if (QueryCache.Contains(kTableName, kRowKey))
-                return QueryCache.Get<DataSet>(kTableName, kRowKey).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
 
             using (var endPoint = GetVendSysServiceClient()) {
                 var sections = endPoint.Proxy.GetWarehouseSections(Credential, includeInactive, includeAll);
-                QueryCache.Store(kTableName, kRowKey, sections);
+                QueryCache.Store(tableName, queryParams, sections);
                 return sections;
             }
         }
