@@ -84,17 +84,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetAccountCategories(bool includeInactive = false, bool includeNullRow = false, bool includeAll = false)
         {
             const string tableName = "AccountCategory";
-            object[] indicies = { includeInactive, includeNullRow, includeAll };
+            object[] queryParams = { includeInactive, includeNullRow, includeAll };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetAccountCategories(Credential, includeInactive, includeNullRow, includeAll);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -102,17 +102,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetAccountClosedDays(int regionId, int warehouseId, int routeId, bool dateRangeOnly, DateTime fromDate, DateTime toDate)
         {
             const string tableName = "AccountClosedDay";
-            object[] indicies = { regionId, warehouseId, routeId, dateRangeOnly, fromDate, toDate };
+            object[] queryParams = { regionId, warehouseId, routeId, dateRangeOnly, fromDate, toDate };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetAccountClosedDays(Credential, regionId, warehouseId, routeId, dateRangeOnly, fromDate, toDate);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -120,17 +120,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetAccountPricingGroups(bool includeAll = false, bool includeInactive = false)
         {
             const string tableName = "AccountPricingGroup";
-            object[] indicies = { includeAll, includeInactive };
+            object[] queryParams = { includeAll, includeInactive };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetAccountPricingGroups(Credential, includeAll, includeInactive);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -146,17 +146,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataTable GetAccounts(bool includeInactive = false, bool includeNullRow = false)
         {
             const string tableName = "Account";
-            object[] indicies = { includeInactive, includeNullRow };
+            object[] queryParams = { includeInactive, includeNullRow };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataTable>(tableName, indicies).Copy();
+                return QueryCache.Get<DataTable>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetAccounts(Credential, includeInactive, includeNullRow);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -180,17 +180,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetAppRoles()
         {
             const string tableName = "AppRole";
-            object[] indicies = { };
+            object[] queryParams = { };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetAppRoles(Credential);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -214,17 +214,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetAssetOwners(bool includeInactive)
         {
             const string tableName = "AssetOwner";
-            object[] indicies = { includeInactive };
+            object[] queryParams = { includeInactive };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetAssetOwners(Credential, includeInactive);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -232,17 +232,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataTable GetAssetsByRouteAccount(int routeId, bool includeInactive, bool onlyRemoteMonitored, bool includeAll, int accountId, bool onlyAssetsWithMenu, int? locationId)
         {
             const string tableName = "AssetsByRoute";
-            object[] indicies = { routeId, includeInactive, onlyRemoteMonitored, includeAll, accountId, onlyAssetsWithMenu, locationId };
+            object[] queryParams = { routeId, includeInactive, onlyRemoteMonitored, includeAll, accountId, onlyAssetsWithMenu, locationId };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataTable>(tableName, indicies).Copy();
+                return QueryCache.Get<DataTable>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetAssetsByRouteAccount(Credential, routeId, includeInactive, onlyRemoteMonitored, includeAll, accountId, onlyAssetsWithMenu, locationId);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -338,17 +338,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetCompanyInfo()
         {
             const string tableName = "CompanyInfo";
-            object[] indicies = { };
+            object[] queryParams = { };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetCompanyInfo(Credential);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -388,17 +388,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetContainers()
         {
             const string tableName = "Container";
-            object[] indicies = { };
+            object[] queryParams = { };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetContainers(Credential);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -406,17 +406,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetCustomReports()
         {
             const string tableName = "CustomReport";
-            object[] indicies = { };
+            object[] queryParams = { };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetCustomReports(Credential);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }

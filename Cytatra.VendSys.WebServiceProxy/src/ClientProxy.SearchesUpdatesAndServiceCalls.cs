@@ -61,16 +61,16 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet SearchAccounts(string searchCriteria, bool includeInactive)
         {
             const string tableName = "SearchAccount";
-            object[] indicies = { searchCriteria, includeInactive };
+            object[] queryParams = { searchCriteria, includeInactive };
 
-            if (QueryCache.Contains(tableName, indicies))
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             else
             {
                 using (var client = GetVendSysServiceClient())
                 {
                     var ds = client.Proxy.SearchAccounts(Credential, searchCriteria, includeInactive);
-                    QueryCache.Store(tableName, indicies, ds);
+                    QueryCache.Store(tableName, queryParams, ds);
                     return ds;
                 }
             }
@@ -79,16 +79,16 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet SearchAssets(string searchCriteria, bool includeInactive)
         {
             const string tableName = "SearchAsset";
-            object[] indicies = { searchCriteria, includeInactive };
+            object[] queryParams = { searchCriteria, includeInactive };
 
-            if (QueryCache.Contains(tableName, indicies))
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             else
             {
                 using (var client = GetVendSysServiceClient())
                 {
                     var ds = client.Proxy.SearchAssets(Credential, searchCriteria, includeInactive);
-                    QueryCache.Store(tableName, indicies, ds);
+                    QueryCache.Store(tableName, queryParams, ds);
                     return ds;
                 }
             }
@@ -97,16 +97,16 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet SearchProducts(string searchTerms, bool includeInactive, bool onlyCommissary, bool onlyRecipe)
         {
             const string tableName = "SearchProduct";
-            object[] indicies = { searchTerms, includeInactive, onlyCommissary, onlyRecipe };
+            object[] queryParams = { searchTerms, includeInactive, onlyCommissary, onlyRecipe };
 
-            if (QueryCache.Contains(tableName, indicies))
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             else
             {
                 using (var client = GetVendSysServiceClient())
                 {
                     var ds = client.Proxy.SearchProducts(Credential, searchTerms, includeInactive, onlyCommissary, onlyRecipe);
-                    QueryCache.Store(tableName, indicies, ds);
+                    QueryCache.Store(tableName, queryParams, ds);
                     return ds;
                 }
             }
@@ -115,16 +115,16 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet SearchRegions(string searchCriteria, bool includeInactive)
         {
             const string tableName = "SearchRegion";
-            object[] indicies = { searchCriteria, includeInactive };
+            object[] queryParams = { searchCriteria, includeInactive };
 
-            if (QueryCache.Contains(tableName, indicies))
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             else
             {
                 using (var client = GetVendSysServiceClient())
                 {
                     var ds = client.Proxy.SearchRegions(Credential, searchCriteria, includeInactive);
-                    QueryCache.Store(tableName, indicies, ds);
+                    QueryCache.Store(tableName, queryParams, ds);
                     return ds;
                 }
             }
@@ -133,16 +133,16 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet SearchUsers(string searchCriteria, bool includeInactive)
         {
             const string tableName = "SearchUser";
-            object[] indicies = { searchCriteria, includeInactive };
+            object[] queryParams = { searchCriteria, includeInactive };
 
-            if (QueryCache.Contains(tableName, indicies))
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+            if (QueryCache.Contains(tableName, queryParams))
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             else
             {
                 using (var client = GetVendSysServiceClient())
                 {
                     var ds = client.Proxy.SearchUsers(Credential, searchCriteria, includeInactive);
-                    QueryCache.Store(tableName, indicies, ds);
+                    QueryCache.Store(tableName, queryParams, ds);
                     return ds;
                 }
             }
@@ -212,17 +212,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public RouteServiceRuleModel GetRouteServiceRules(int routeId)
         {
             const string tableName = "RouteServiceRule";
-            object[] indicies = { routeId };
+            object[] queryParams = { routeId };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<RouteServiceRuleModel>(tableName, indicies).Clone();
+                return QueryCache.Get<RouteServiceRuleModel>(tableName, queryParams).Clone();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetRouteServiceRules(Credential, routeId);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -262,17 +262,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataTable GetCashVarianceTypes(bool includeInactive)
         {
             const string tableName = "CashVarianceType";
-            object[] indicies = { includeInactive };
+            object[] queryParams = { includeInactive };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataTable>(tableName, indicies).Copy();
+                return QueryCache.Get<DataTable>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetCashVarianceTypes(Credential, includeInactive);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -396,17 +396,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetServiceCallStatuses()
         {
             const string tableName = "ServiceCallStatus";
-            var indicies = new object[] {};
+            var queryParams = new object[] {};
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetServiceCallStatuses(Credential);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -414,17 +414,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetServiceCallCauses(int serviceCallComplaintId, bool includeInactive)
         {
             const string tableName = "ServiceCallCause";
-            object[] indicies = { serviceCallComplaintId, includeInactive };
+            object[] queryParams = { serviceCallComplaintId, includeInactive };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetServiceCallCauses(Credential, serviceCallComplaintId, includeInactive);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -432,17 +432,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetServiceCallCorrections(int serviceCallCauseId, bool includeInactive)
         {
             const string tableName = "ServiceCallCorrection";
-            object[] indicies = { serviceCallCauseId, includeInactive };
+            object[] queryParams = { serviceCallCauseId, includeInactive };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetServiceCallCorrections(Credential, serviceCallCauseId, includeInactive);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -466,18 +466,18 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetUsersWithFlags(bool isTechnician, bool includeNull, bool isRouteSupervisor, bool includeAll)
         {
             const string tableName = "UsersWithFlags";
-            object[] indicies = { isTechnician, includeNull, isRouteSupervisor, includeAll };
+            object[] queryParams = { isTechnician, includeNull, isRouteSupervisor, includeAll };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetUsersWithFlags(Credential, isTechnician, includeNull, isRouteSupervisor,
                                 includeAll);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -532,17 +532,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetAssetStatuses(bool includeInactive, bool includeAll)
         {
             const string tableName = "AssetStatus";
-            object[] indicies = { includeInactive, includeAll };
+            object[] queryParams = { includeInactive, includeAll };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetAssetStatuses(Credential, includeInactive, includeAll);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -584,17 +584,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetDeliveryTypes()
         {
             const string tableName = "DeliveryType";
-            object[] indicies = { };
+            object[] queryParams = { };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetDeliveryTypes(Credential);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -602,17 +602,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetPriceTypes()
         {
             const string tableName = "PriceType";
-            object[] indicies = { };
+            object[] queryParams = { };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetPriceTypes(Credential);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
@@ -620,17 +620,17 @@ namespace Cytatra.VendSys.WebServiceProxy
         public DataSet GetAccountAutoRenews()
         {
             const string tableName = "AccountAutoRenew";
-            object[] indicies = { };
+            object[] queryParams = { };
 
-            if (QueryCache.Contains(tableName, indicies))
+            if (QueryCache.Contains(tableName, queryParams))
             {
-                return QueryCache.Get<DataSet>(tableName, indicies).Copy();
+                return QueryCache.Get<DataSet>(tableName, queryParams).Copy();
             }
 
             using (var client = GetVendSysServiceClient())
             {
                 var result = client.Proxy.GetAccountAutoRenews(Credential);
-                QueryCache.Store(tableName, indicies, result);
+                QueryCache.Store(tableName, queryParams, result);
                 return result;
             }
         }
