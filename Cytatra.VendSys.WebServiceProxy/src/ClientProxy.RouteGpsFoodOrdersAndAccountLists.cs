@@ -711,9 +711,9 @@ namespace Cytatra.VendSys.WebServiceProxy
         public decimal GetSalesInvoiceTax(int invTransferId)
         {
             decimal res = 0;
-            var tbl = this.GetSalesInvoice(invTransferId, true);
+            var salesInvoice = this.GetSalesInvoice(invTransferId, true);
             // The DataSet must contain at least two tables, or indexing Tables[1] throws.
-            var rows = tbl.Tables[1].Rows;
+            var rows = salesInvoice.Tables[1].Rows;
             foreach (DataRow r in rows)
             {
                 if (!r.IsNull("ItemNumber"))
