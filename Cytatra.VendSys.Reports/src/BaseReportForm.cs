@@ -1360,9 +1360,7 @@ namespace Cytatra.VendSys.Reports
             string[] streamIds;
             Warning[] warnings;
 
-            byte[] bytes = reportViewer.LocalReport.Render("PDF", null, out mimeType, out encoding, out extension, out streamIds, out warnings);
-
-            return bytes;
+            return reportViewer.LocalReport.Render("PDF", null, out mimeType, out encoding, out extension, out streamIds, out warnings);
         }
     }
 }
