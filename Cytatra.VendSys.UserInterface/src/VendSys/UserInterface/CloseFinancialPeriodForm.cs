@@ -37,7 +37,7 @@ namespace Cytatra.VendSys.UserInterface
 		{
 			WebServiceProxy.ClientProxy.Instance.PerformOperation(() =>
 			{
-				Data = WebServiceProxy.ClientProxy.Instance.GetPreviousPeriod(1);
+				Data = WebServiceProxy.ClientProxy.Instance.GetPreviousPeriod((int)PeriodType.Monthly);
 				Binder.BindDateTimeEditor(dtpFromDate, Data.Tables[0], "FromDate", true);
 				Binder.BindDateTimeEditor(dtpToDate, Data.Tables[0], "ToDate", true);
 				Binder.BindTextEditor(txtDescription, Data.Tables[0], "Description");
@@ -88,7 +88,7 @@ namespace Cytatra.VendSys.UserInterface
 			{
 				// The first call passes a step limit of 0. Its result gives TotalSteps, the first
 				// NextStep, and PeriodId for the new period.
-				result = WebServiceProxy.ClientProxy.Instance.CloseFinancialPeriod(dtpToDate.Date, txtDescription.Text, dtpFromDate.Date, 1,
+				result = WebServiceProxy.ClientProxy.Instance.CloseFinancialPeriod(dtpToDate.Date, txtDescription.Text, dtpFromDate.Date, (int)PeriodType.Monthly,
 					maxStepsPerCall);
 
 				// One extra slot lets the bar reach the final step number. For example, TotalSteps
@@ -101,7 +101,7 @@ namespace Cytatra.VendSys.UserInterface
 
 					// Each call resumes at the step and timeout returned by the previous call. The
 					// same dates, description and period type must be sent every time.
-					result = WebServiceProxy.ClientProxy.Instance.CloseFinancialPeriod(dtpToDate.Date, txtDescription.Text, dtpFromDate.Date, 1,
+					result = WebServiceProxy.ClientProxy.Instance.CloseFinancialPeriod(dtpToDate.Date, txtDescription.Text, dtpFromDate.Date, (int)PeriodType.Monthly,
 						result.NextStep, result.Timeout);
 
 					// The loop stops when the server returns no next step or a step beyond

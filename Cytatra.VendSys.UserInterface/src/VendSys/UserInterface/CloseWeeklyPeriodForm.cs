@@ -47,7 +47,7 @@ namespace Cytatra.VendSys.UserInterface
 		{
 			WebServiceProxy.ClientProxy.Instance.PerformOperation(() =>
 			{
-				Data = WebServiceProxy.ClientProxy.Instance.GetPreviousPeriod(2);
+				Data = WebServiceProxy.ClientProxy.Instance.GetPreviousPeriod((int)PeriodType.Weekly);
 				Binder.BindDateTimeEditor(dtpFromDate, Data.Tables[0], "FromDate", true);
 				Binder.BindDateTimeEditor(dtpToDate, Data.Tables[0], "ToDate", true);
 				Binder.BindTextEditor(txtDescription, Data.Tables[0], "Description");
@@ -98,7 +98,7 @@ namespace Cytatra.VendSys.UserInterface
 			{
 				// The first call, with a step limit of 0, returns TotalSteps, the first NextStep,
 				// and the PeriodId of the new period.
-				result = WebServiceProxy.ClientProxy.Instance.CloseFinancialPeriod(dtpToDate.Date, txtDescription.Text, dtpFromDate.Date, 2,
+				result = WebServiceProxy.ClientProxy.Instance.CloseFinancialPeriod(dtpToDate.Date, txtDescription.Text, dtpFromDate.Date, (int)PeriodType.Weekly,
 					maxStepsPerCall);
 
 				// The extra slot lets the final step fit in the bar. For example, TotalSteps 4
@@ -111,7 +111,7 @@ namespace Cytatra.VendSys.UserInterface
 
 					// Each call continues from the NextStep and Timeout returned by the previous
 					// call. The other arguments must be the same as in the first call.
-					result = WebServiceProxy.ClientProxy.Instance.CloseFinancialPeriod(dtpToDate.Date, txtDescription.Text, dtpFromDate.Date, 2,
+					result = WebServiceProxy.ClientProxy.Instance.CloseFinancialPeriod(dtpToDate.Date, txtDescription.Text, dtpFromDate.Date, (int)PeriodType.Weekly,
 						result.NextStep, result.Timeout);
 
 					// The loop ends when NextStep is null or greater than TotalSteps.
