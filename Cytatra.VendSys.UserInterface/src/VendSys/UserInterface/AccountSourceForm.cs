@@ -76,13 +76,13 @@ namespace Cytatra.VendSys.UserInterface
             }, this.Cursor, "Error loading account sources");
         }
 
-        private void gridAccountCategories_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+        private void gridAccountSources_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
             GridHelper.HideIDColumns(e.Layout);
             GridHelper.AutoSizeGrid(this.gridAccountSources, PerformAutoSizeType.VisibleRows);
         }
 
-        private void gridAccountCategories_AfterRowActivate(object sender, EventArgs e)
+        private void gridAccountSources_AfterRowActivate(object sender, EventArgs e)
         {
             if (this.gridAccountSources.ActiveRow != null)
             {
@@ -226,7 +226,7 @@ namespace Cytatra.VendSys.UserInterface
             this.txtDescription.Focus();
         }
 
-        private void gridAccountCategories_BeforeEnterEditMode(object sender, CancelEventArgs e)
+        private void gridAccountSources_BeforeEnterEditMode(object sender, CancelEventArgs e)
         {
             // Cells are never edited in the grid; all edits go through the editors below it.
             e.Cancel = true;
@@ -374,8 +374,8 @@ namespace Cytatra.VendSys.UserInterface
             this.gridAccountSources.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToLastItem;
             this.gridAccountSources.DisplayLayout.ScrollStyle = ScrollStyle.Immediate;
             this.gridAccountSources.Name = "gridAccountSources";
-            this.gridAccountSources.InitializeLayout += new InitializeLayoutEventHandler(this.gridAccountCategories_InitializeLayout);
-            this.gridAccountSources.AfterRowActivate += new EventHandler(this.gridAccountCategories_AfterRowActivate);
+            this.gridAccountSources.InitializeLayout += new InitializeLayoutEventHandler(this.gridAccountSources_InitializeLayout);
+            this.gridAccountSources.AfterRowActivate += new EventHandler(this.gridAccountSources_AfterRowActivate);
             // 
             // txtDescription
             // 

@@ -78,7 +78,7 @@ namespace Cytatra.VendSys.UserInterface
             dtpConnectTime.SelectAll();
         }
 
-        private void ultraButton1_Click(object sender, EventArgs e)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             if (dtpConnectTime.IsDateValid)
             {
@@ -209,7 +209,7 @@ namespace Cytatra.VendSys.UserInterface
             // 
             resources.ApplyResources(this.btnSave, "btnSave");
             this.btnSave.Name = "btnSave";
-            this.btnSave.Click += new System.EventHandler(this.ultraButton1_Click);
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnCancel
             // 
