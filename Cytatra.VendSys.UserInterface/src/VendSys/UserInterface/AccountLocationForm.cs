@@ -137,8 +137,8 @@ namespace Cytatra.VendSys.UserInterface
                 errorMessage.AppendLine();
                 errorMessage.AppendLine();
 
-                foreach (DataRow errorRows in rowsWithErrors)
-                    errorMessage.AppendLine(errorRows["Description"].ToString());
+                foreach (DataRow errorRow in rowsWithErrors)
+                    errorMessage.AppendLine(errorRow["Description"].ToString());
 
                 MessageBox.Show(this, errorMessage.ToString(), "Validation error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 

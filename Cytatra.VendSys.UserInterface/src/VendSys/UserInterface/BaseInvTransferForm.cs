@@ -695,28 +695,28 @@ namespace Cytatra.VendSys.UserInterface
             // Each product gets its own value list, named ProductPackage plus the product id. Rows
             // of the same product share that list, and rebuilding it for one row refreshes it for
             // all of them.
-            var product = row.Cells["ProductPackageId"];
-            int productId = (int)product.Row.Cells["Id"].Value;
+            var packageCell = row.Cells["ProductPackageId"];
+            int productId = (int)packageCell.Row.Cells["Id"].Value;
             ValueList vList = null;
             string listName = string.Format("ProductPackage{0}", productId);
 
             // Do this so that each product has its own valuelist.
-            if (product.ValueList == null)
+            if (packageCell.ValueList == null)
             {
-                if (product.Band.Layout.ValueLists.Exists(listName))
+                if (packageCell.Band.Layout.ValueLists.Exists(listName))
                 {
-                    vList = product.Band.Layout.ValueLists[listName];
+                    vList = packageCell.Band.Layout.ValueLists[listName];
                 }
                 else
                 {
-                    vList = product.Band.Layout.ValueLists.Add(listName);
+                    vList = packageCell.Band.Layout.ValueLists.Add(listName);
                 }
                 vList.SortStyle = ValueListSortStyle.Ascending;
-                product.ValueList = vList;
+                packageCell.ValueList = vList;
             }
             else
             {
-                vList = (ValueList)product.ValueList;
+                vList = (ValueList)packageCell.ValueList;
             }
             // The list is cleared before refilling, so calling this again does not add the same
             // items twice.

@@ -11,7 +11,7 @@ namespace Cytatra.VendSys.UserInterface
 {
     public partial class CashBagsForm : Form
     {
-        DataTable dtMachines;
+        DataTable dtCashBags;
 
         int routeId = 0;
        int warehouseId = 0;
@@ -156,19 +156,19 @@ namespace Cytatra.VendSys.UserInterface
                 // A reload discards unsaved barcode edits, so Save and Cancel are switched off.
                 EnableButtons(false);
 
-                dtMachines = ClientProxy.Instance.GetCashBags(cmbRoute.RouteId, false, false);
+                dtCashBags = ClientProxy.Instance.GetCashBags(cmbRoute.RouteId, false, false);
                 // Release? exists only on the client, for ticking bags to release, and is added
                 // only when the returned table lacks it. Its default of false keeps the bool cast
                 // in ReleaseCashBags from meeting an empty value.
-                if(!dtMachines.Columns.Contains("Release?"))
+                if(!dtCashBags.Columns.Contains("Release?"))
                 {
                     DataColumn col = new DataColumn("Release?", typeof(bool));
                     col.DefaultValue = false;
-                    dtMachines.Columns.Add(col);
+                    dtCashBags.Columns.Add(col);
                 }
                 btnRelease.Enabled = true;
 
-                gridCashBags.DataSource = dtMachines;
+                gridCashBags.DataSource = dtCashBags;
                 gridCashBags.Enabled = true;
             }, this.Cursor, "Error loading cash bags");
         }
@@ -182,7 +182,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             List<DataRow> rowsToRelease = new List<DataRow>();
 
-            foreach (DataRow row in dtMachines?.Rows)
+            foreach (DataRow row in dtCashBags?.Rows)
             {
                 if((bool)row["Release?"])
                 {
@@ -289,7 +289,7 @@ namespace Cytatra.VendSys.UserInterface
             StringBuilder xml = new StringBuilder("<root>");
 
             // Every modified row is sent, whatever column changed, each with its current barcode.
-            DataTable changes = dtMachines.GetChanges();
+            DataTable changes = dtCashBags.GetChanges();
 
             foreach (DataRow row in changes.Rows)
             {
@@ -308,7 +308,7 @@ namespace Cytatra.VendSys.UserInterface
                 ClientProxy.Instance.SaveCashBagBarcodes(cmbRoute.RouteId, xml.ToString());
                 // Changes are accepted only after the save succeeds, so the next GetChanges holds
                 // only later edits. On failure the edits stay pending and can be saved again.
-                dtMachines.AcceptChanges();
+                dtCashBags.AcceptChanges();
                 EnableButtons(false);
             }
             catch (Exception x)
@@ -324,7 +324,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 // RejectChanges reverts every column since the last accept, Release? ticks
                 // included.
-                dtMachines.RejectChanges();
+                dtCashBags.RejectChanges();
                 gridCashBags.Refresh();
                 EnableButtons(false);
             }
@@ -389,7 +389,7 @@ namespace Cytatra.VendSys.UserInterface
 
         private void lnkAll_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            foreach(DataRow row in dtMachines.Rows)
+            foreach(DataRow row in dtCashBags.Rows)
             {
                 // Ticks only assigned bags, matching the rule in BeforeCellActivate.
                 if(row.Field<int?>("RestockId") != null)
@@ -401,7 +401,7 @@ namespace Cytatra.VendSys.UserInterface
 
         private void lnkNone_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            foreach (DataRow row in dtMachines.Rows)
+            foreach (DataRow row in dtCashBags.Rows)
             {
                 // Clears the tick on every row, assigned or not.
                 row["Release?"] = false;

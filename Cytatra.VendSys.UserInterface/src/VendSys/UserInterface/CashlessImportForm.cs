@@ -526,16 +526,16 @@ namespace Cytatra.VendSys.UserInterface
 
         private void grid_InitializeRow(object sender, InitializeRowEventArgs e)
         {
-            var cv = (CashlessImport)e.Row.ListObject;
+            var cashlessImport = (CashlessImport)e.Row.ListObject;
 
-            if (cv.IsApplied)
+            if (cashlessImport.IsApplied)
                 e.Row.Cells["IsApplied"].Appearance.ImageBackground = Properties.Resources.tick_16;
 
             // bold net amount
             e.Row.Cells["NetAmount"].Appearance.FontData.Bold = Infragistics.Win.DefaultableBoolean.True;
 
             // red if no restock available
-            if (cv.RestockId.HasValue == false)
+            if (cashlessImport.RestockId.HasValue == false)
             {
                 e.Row.Appearance.BackColor = System.Drawing.Color.Red;
                 e.Row.Appearance.BackColorAlpha = Infragistics.Win.Alpha.Opaque;

@@ -72,8 +72,8 @@ namespace Cytatra.VendSys.UserInterface
 
         private void LoadIntegrators()
         {
-            var intigrators = IntegratorFactory.GetIntegrators();
-            Binder.LoadComboEditor(cmbIntegrator, intigrators, "Name", "Name");
+            var integrators = IntegratorFactory.GetIntegrators();
+            Binder.LoadComboEditor(cmbIntegrator, integrators, "Name", "Name");
             if (cmbIntegrator.Items.Count > 0)
                 cmbIntegrator.SelectedIndex = 0;
         }
