@@ -145,7 +145,7 @@ namespace Cytatra.VendSys.UserInterface
             if (!Validator.ValidateUltraTextBoxNotEmpty(txtDescription, "Description is required")) return false;
             // A brand cannot be its own parent. A new brand still has Id 0, so the check only
             // applies once the brand has been saved.
-            if (selectedBrand.Parent_BrandId != null && selectedBrand.Id == (int)selectedBrand.Parent_BrandId)
+            if (selectedBrand.Parent_BrandId != null && selectedBrand.Id == selectedBrand.Parent_BrandId)
             {
                 Validator.ShowValidationMessage("Parent brand cannot reference itself");
                 return false;
