@@ -46,14 +46,12 @@ namespace Cytatra.VendSys.UserInterface
 
         private void LoadPORequirements()
         {
-            List<PORequirementModel> list = Instance.GetPORequirements();
-            Binder.LoadComboEditor(cmbPORequirementId, list, "Id", "Description");
+            Binder.LoadComboEditor(cmbPORequirementId, Instance.GetPORequirements(), "Id", "Description");
         }
 
         private void LoadOrderingRestrictions()
         {
-            List<OrderingRestriction> list = Instance.GetOrderingRestrictions();
-            Binder.LoadComboEditor(cmbOrderingRestriction, list, "Id", "Description");
+            Binder.LoadComboEditor(cmbOrderingRestriction, Instance.GetOrderingRestrictions(), "Id", "Description");
             // DropDownList style limits the user to picking from the list.
             cmbOrderingRestriction.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
         }

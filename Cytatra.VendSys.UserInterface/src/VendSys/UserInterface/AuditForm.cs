@@ -43,8 +43,7 @@ namespace Cytatra.VendSys.UserInterface
             var records = new List<AuditModel>();
             foreach (var r in requests)
             {
-                var moreRecords = ClientProxy.Instance.GetAudit(r);
-                records.AddRange(moreRecords);
+                records.AddRange(ClientProxy.Instance.GetAudit(r));
             }
 
             // Results from separate requests arrive in request order, so the merged list is sorted

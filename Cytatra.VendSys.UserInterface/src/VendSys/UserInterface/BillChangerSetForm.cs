@@ -251,8 +251,7 @@ namespace Cytatra.VendSys.UserInterface
 		{
 			// This handler clears the IsBinding flag set in BeforeRowActivate, once the coin grid
 			// has been rebound to the newly active set.
-			BillChangerSetModel model = (BillChangerSetModel)billChangerSetsGrid.ActiveRow.ListObject;
-			coinsGrid.DataSource = model.CoinAmounts;
+			coinsGrid.DataSource = ((BillChangerSetModel)billChangerSetsGrid.ActiveRow.ListObject).CoinAmounts;
 
 			IsBinding = false;
 			EnterViewMode();
@@ -262,9 +261,7 @@ namespace Cytatra.VendSys.UserInterface
 		{
 			get
 			{
-				BillChangerSetModel model = (BillChangerSetModel)billChangerSetsGrid.ActiveRow.ListObject;
-
-				return model.Id;
+				return ((BillChangerSetModel)billChangerSetsGrid.ActiveRow.ListObject).Id;
 			}
 		}
 
