@@ -180,7 +180,7 @@ namespace Cytatra.VendSys.UserInterface
             return new List<ReportParameter>
             {
                 new ReportParameter("HideSensitiveData", chkHideSensitiveData.Checked.ToString()),
-                new ReportParameter("Location", cmbLocation.Text.ToString() == "0" ? "(All)" : cmbLocation.Text.ToString())
+                new ReportParameter("Location", cmbLocation.Text == "0" ? "(All)" : cmbLocation.Text)
             };
         }
 
