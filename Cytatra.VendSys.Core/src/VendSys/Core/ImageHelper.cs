@@ -27,9 +27,9 @@ namespace Cytatra.VendSys.Core
 			// Scaling uses whichever side of the destination constrains the image most,
 			// so the image always fits inside the destination.
 			if (dest.Height * source.Width > dest.Width * source.Height)
-				scale = ((float)(dest.Width)) / ((float)(source.Width));
+				scale = dest.Width / source.Width;
 			else
-				scale = ((float)(dest.Height)) / ((float)(source.Height));
+				scale = dest.Height / source.Height;
 
 			int destXoffset = padding;
 			int destYoffset = padding;
@@ -54,8 +54,8 @@ namespace Cytatra.VendSys.Core
 			g.DrawImage(source,
 				dest.Left + destYoffset,
 				dest.Top + destXoffset,
-				(float)destWidth,
-				(float)destHeight);
+				destWidth,
+				destHeight);
 		}
 
 		/// <summary>

@@ -67,8 +67,8 @@ namespace Cytatra.VendSys.Core
             float scaleFactor = ((((float)pageImageArea.Width /
                 (float)pageImageArea.Height) > (imageBounds.Width 
                 / imageBounds.Height)) ? ((float)pageImageArea.Height
-                / (float)imageBounds.Height) : ((float)pageImageArea.Width / 
-                (float)imageBounds.Width));
+                / imageBounds.Height) : ((float)pageImageArea.Width / 
+                imageBounds.Width));
 
             // Calculate scaled width and height.
             float scaledWidth = imageBounds.Width * scaleFactor;

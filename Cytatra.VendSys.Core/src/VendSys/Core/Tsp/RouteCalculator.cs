@@ -114,7 +114,7 @@ namespace Cytatra.VendSys.Core.Tsp {
                     // stop is whichever neighbour is not the one just left, which walks the cycle
                     // in one direction.
                     var prevStart = 0;
-                    var nextEnd = (int)this.bestTour[0].Connection1;
+                    var nextEnd = this.bestTour[0].Connection1;
                     for (int i = 0; i < this.bestTour.Count; i++) {
                         newMapRoute.Points.AddRange(cacheTemp[prevStart][nextEnd].Route.Points);
 
@@ -130,10 +130,10 @@ namespace Cytatra.VendSys.Core.Tsp {
                         // Connection2 instead.
                         if (prevStart != this.bestTour[nextEnd].Connection1) {
                             prevStart = nextEnd;
-                            nextEnd = (int)this.bestTour[nextEnd].Connection1;
+                            nextEnd = this.bestTour[nextEnd].Connection1;
                         } else {
                             prevStart = nextEnd;
-                            nextEnd = (int)this.bestTour[nextEnd].Connection2;
+                            nextEnd = this.bestTour[nextEnd].Connection2;
                         }
                     }
 
