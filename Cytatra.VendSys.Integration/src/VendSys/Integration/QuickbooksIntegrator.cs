@@ -564,11 +564,11 @@ namespace Cytatra.VendSys.Integration
 
             invoiceAdd.PONumber.SetValue(drRecord.Field<string>("PONumber"));
 
-            object taxCodeObj = Security.GetSetting("Quickbooks.sales.tax.item");
+            string taxCode = Security.GetSetting("Quickbooks.sales.tax.item");
 
-            if (taxCodeObj != null)
+            if (taxCode != null)
             {
-                invoiceAdd.ItemSalesTaxRef.FullName.SetValue((string)taxCodeObj);
+                invoiceAdd.ItemSalesTaxRef.FullName.SetValue(taxCode);
             }
 
             object useSalesRepObj = Security.GetSetting("Quickbooks.route.salesperson");
@@ -676,7 +676,7 @@ namespace Cytatra.VendSys.Integration
                 orCreditMemoLineAdd.CreditMemoLineAdd.ItemRef.FullName.SetValue(drDetail.Field<string>("Item"));
                 orCreditMemoLineAdd.CreditMemoLineAdd.Desc.SetValue(drDetail.Field<string>("Description"));
                 // A null Qty becomes a quantity of 1.
-                orCreditMemoLineAdd.CreditMemoLineAdd.Quantity.SetValue(drDetail.Field<int?>("Qty").HasValue ? (double)drDetail.Field<int>("Qty") : (double)1);
+                orCreditMemoLineAdd.CreditMemoLineAdd.Quantity.SetValue(drDetail.Field<int?>("Qty").HasValue ? (double)drDetail.Field<int>("Qty") : 1);
                 orCreditMemoLineAdd.CreditMemoLineAdd.Amount.SetValue(Convert.ToDouble(drDetail["Amount"]));
 
                 double tax = Convert.ToDouble(drDetail["Tax"]);
@@ -756,7 +756,7 @@ namespace Cytatra.VendSys.Integration
                 orItemLineAdd.ItemLineAdd.ItemRef.FullName.SetValue(drDetail.Field<string>("Item"));
                 orItemLineAdd.ItemLineAdd.Desc.SetValue(drDetail.Field<string>("Description"));
                 // A null Qty becomes a quantity of 1, the same as on credit memo lines.
-                orItemLineAdd.ItemLineAdd.Quantity.SetValue(drDetail.Field<int?>("Qty").HasValue ? (double)drDetail.Field<int>("Qty") : (double)1);
+                orItemLineAdd.ItemLineAdd.Quantity.SetValue(drDetail.Field<int?>("Qty").HasValue ? (double)drDetail.Field<int>("Qty") : 1);
                 orItemLineAdd.ItemLineAdd.Amount.SetValue(Convert.ToDouble(drDetail["Amount"]));
 
                 double tax = Convert.ToDouble(drDetail["Tax"]);
