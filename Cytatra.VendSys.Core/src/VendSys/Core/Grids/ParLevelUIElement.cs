@@ -37,8 +37,7 @@ namespace Cytatra.VendSys.Core.Grids
             this.optimumParCol = Color.Green;
             this.redFillBrush = sharedRedFillBrush;
             this.greenFillBrush = sharedGreenFillBrush;
-            Rectangle rect = new Rectangle(objCellUIEl.Rect.X, objCellUIEl.Rect.Y, objCellUIEl.Rect.Width, objCellUIEl.Rect.Height);
-            this.Rect = rect;
+            this.Rect = new Rectangle(objCellUIEl.Rect.X, objCellUIEl.Rect.Y, objCellUIEl.Rect.Width, objCellUIEl.Rect.Height);
         }
 
         protected override void DrawForeground(ref UIElementDrawParams drawParams)

@@ -162,13 +162,12 @@ namespace Cytatra.VendSys.Core.Tsp {
                 newMapRoute.Points.AddRange(route.Points);
 
                 var routeLeg = new RouteLeg(stops[i], stops[(i + 1) % stops.Count], route);
-                var s = stops[i];
-                s.DistanceKm = routeLeg.Distance;
-                s.Time = routeLeg.Time;
-                s.Route = routeLeg.Route;
+                start.DistanceKm = routeLeg.Distance;
+                start.Time = routeLeg.Time;
+                start.Route = routeLeg.Route;
                 // The end address is the next stop's address, as set above.
-                s.EndAddress = end.FullAddress;
-                newStops.Add(s);
+                start.EndAddress = end.FullAddress;
+                newStops.Add(start);
 
                 // The lock is static, so it is shared by all calculators that may write to the
                 // same cache.
@@ -320,8 +319,7 @@ namespace Cytatra.VendSys.Core.Tsp {
                 }
                 permutation.Add(0);
 
-                var count = permutation.Count();
-                var length = count;
+                var length = permutation.Count();
                 var perms = Permute(permutation, length);
                 IEnumerable<int> quickest = null;
                 var qd = double.PositiveInfinity;

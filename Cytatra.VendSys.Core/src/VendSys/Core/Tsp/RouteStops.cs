@@ -142,8 +142,7 @@ namespace Cytatra.VendSys.Core.Tsp
                                 dupStop.DistanceKm = dupStop.Route.Distance;
 
                                 // Set the stop's driving directions details
-                                RouteLeg report = new RouteLeg(dupStop, this[i], dupStop.Route);
-                                dupStop.Time = report.Time;
+                                dupStop.Time = new RouteLeg(dupStop, this[i], dupStop.Route).Time;
 
                                 // Remember this route
                                 if (dupStop.Route != null && dupStop.Route.Name != "Route not found" && !string.IsNullOrEmpty(dupStop.Route.Duration) && !string.IsNullOrEmpty(pair.Start) && !string.IsNullOrEmpty(pair.End))
