@@ -40,20 +40,18 @@ namespace Cytatra.VendSys.Core
 
 			if (dest.Width * source.Height > dest.Height * source.Width)
 			{
-				destXoffset = padding;
-				destYoffset = (int)(dest.Width / 2) - (destWidth / 2);
+				destYoffset = padding;
+				destXoffset = (int)(dest.Width / 2) - (destWidth / 2);
 			}
 			else
 			{
-				destXoffset = (int)(dest.Height / 2) - (destHeight / 2);
-				destYoffset = padding;
+				destYoffset = (int)(dest.Height / 2) - (destHeight / 2);
+				destXoffset = padding;
 			}
 
-			// The Y offset is added to Left and the X offset to Top. Changing either alone moves
-			// the centering onto the wrong axis.
 			g.DrawImage(source,
-				dest.Left + destYoffset,
-				dest.Top + destXoffset,
+				dest.Left + destXoffset,
+				dest.Top + destYoffset,
 				destWidth,
 				destHeight);
 		}

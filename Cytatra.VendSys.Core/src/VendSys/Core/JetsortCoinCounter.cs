@@ -223,26 +223,26 @@ namespace Cytatra.VendSys.Core
 		/// <summary>
 		/// Int Safe Parser
 		/// </summary>
-		/// <param name="temp"></param>
+		/// <param name="text"></param>
 		/// <returns></returns>
-		private int SafeIntParse(string temp)
+		private int SafeIntParse(string text)
 		{
 			int ti = -1;
 			// A failed parse gives 0, not -1, because TryParse overwrites its out value.
-			Int32.TryParse(temp, out ti);
+			Int32.TryParse(text, out ti);
 			return ti;
 		}
 
 		/// <summary>
 		/// Decimal Safe Parser
 		/// </summary>
-		/// <param name="temp"></param>
+		/// <param name="text"></param>
 		/// <returns></returns>
-		private decimal SafeDecimalParse(string temp)
+		private decimal SafeDecimalParse(string text)
 		{
 			decimal td = Decimal.MinValue;
 			// A failed parse gives 0, not MinValue, because TryParse overwrites its out value.
-			Decimal.TryParse(temp, out td);
+			Decimal.TryParse(text, out td);
 			return td;
 		}
 		#endregion

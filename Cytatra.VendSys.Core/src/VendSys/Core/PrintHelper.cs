@@ -79,13 +79,13 @@ namespace Cytatra.VendSys.Core
 
             //see in here to calculate center page horizontally/vertically:
             //http://www.codeproject.com/KB/GDI-plus/PrintingImageInChunks.aspx
-            Single xx = (pageImageArea.Width / 2) - (scaledWidth / 2);
+            Single x = (pageImageArea.Width / 2) - (scaledWidth / 2);
             // The margin width and height are halved in integer division before the float
             // subtraction, so an odd size loses half a unit; 650x900 with a 650x325 image gives x
             // 0, y 287.5.
-            Single yy = (pageImageArea.Height / 2) - (scaledHeight / 2);
+            Single y = (pageImageArea.Height / 2) - (scaledHeight / 2);
             
-            RectangleF pageArea = new RectangleF(xx, yy, scaledWidth, scaledHeight);
+            RectangleF pageArea = new RectangleF(x, y, scaledWidth, scaledHeight);
 
             // Draw the image into the page area.
             e.Graphics.DrawImage(printImage, pageArea);

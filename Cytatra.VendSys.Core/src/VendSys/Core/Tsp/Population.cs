@@ -32,7 +32,7 @@ namespace Cytatra.VendSys.Core.Tsp
                 Tour t = new Tour(stopList.Count);
                 int first = 0;
                 int previous = first;
-                int temp;
+                int next;
 
                 // Select a route to any other stop from the current stop
                 for (int j = 0; j < stopList.Count - 1; j++)
@@ -40,24 +40,24 @@ namespace Cytatra.VendSys.Core.Tsp
                     //First try one of its closest stops - this should halve the amount of cross over required when genetic algorithm is running.
                     if (rand.Next(100) < chanceToUseCloseStop && stopList[previous].CloseStops.Count > 0)
                     {
-                        temp = stopList[previous].CloseStops[rand.Next(stopList[previous].CloseStops.Count)];
-                        if (t[temp].Connection2 != -1 || temp == previous)
+                        next = stopList[previous].CloseStops[rand.Next(stopList[previous].CloseStops.Count)];
+                        if (t[next].Connection2 != -1 || next == previous)
                         {
-                            temp = rand.Next(stopList.Count);
+                            next = rand.Next(stopList.Count);
                         }
                     }
                     else
                     {
-                        temp = rand.Next(stopList.Count);
+                        next = rand.Next(stopList.Count);
                     }
 
                     // Connection2 of -1 marks a stop with no successor yet. A used or repeated
                     // stop is drawn again, so the step repeats until an unused stop comes up.
-                    if (t[temp].Connection2 == -1 && temp != previous)
+                    if (t[next].Connection2 == -1 && next != previous)
                     {
-                        t[previous].Connection2 = temp;
-                        t[temp].Connection1 = previous;
-                        previous = temp;
+                        t[previous].Connection2 = next;
+                        t[next].Connection1 = previous;
+                        previous = next;
                     }
                     else
                     {

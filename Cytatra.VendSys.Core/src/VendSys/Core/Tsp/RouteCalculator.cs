@@ -322,7 +322,7 @@ namespace Cytatra.VendSys.Core.Tsp {
                 var length = permutation.Count();
                 var perms = Permute(permutation, length);
                 IEnumerable<int> quickest = null;
-                var qd = double.PositiveInfinity;
+                var quickestDistance = double.PositiveInfinity;
                 var progress = 0d;
 
                 foreach (var perm in perms) {
@@ -352,12 +352,12 @@ namespace Cytatra.VendSys.Core.Tsp {
 
                         // Stops summing once the partial total exceeds the best so far, since that
                         // permutation can no longer win.
-                        if (d > qd) {
+                        if (d > quickestDistance) {
                             break;
                         }
                     }
-                    if (ok && d < qd) {
-                        qd = d;
+                    if (ok && d < quickestDistance) {
+                        quickestDistance = d;
                         quickest = perm;
                     }
                     progress++;

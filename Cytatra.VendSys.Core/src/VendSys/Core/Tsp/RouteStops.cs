@@ -30,7 +30,7 @@ namespace Cytatra.VendSys.Core.Tsp
             mapRoutes = new Dictionary<int, List<RouteStop>>();
 
             WaitHandle[] waitHandles = new WaitHandle[this.Count];
-            List<GetRoutesParameter> gpts = new List<GetRoutesParameter>();
+            List<GetRoutesParameter> parameters = new List<GetRoutesParameter>();
 
             // For each route stop
             for (int i = 0; i < this.Count; i++)
@@ -43,8 +43,8 @@ namespace Cytatra.VendSys.Core.Tsp
                 // Kick off a new thread to get its distances to all other route stops
                 AutoResetEvent waitHandle = new AutoResetEvent(false);
                 waitHandles[i] = waitHandle;
-                gpts.Add(new GetRoutesParameter() { Stop = startStop, MapRoutes = mapRoutes, Index = i, RouteFoundEvent = waitHandle, CachedRoutes = cachedRoutes, OnApiRequested = onApiRequested });
-                System.Threading.ThreadPool.QueueUserWorkItem(this.GetRoutesToOtherStops, gpts[i]);
+                parameters.Add(new GetRoutesParameter() { Stop = startStop, MapRoutes = mapRoutes, Index = i, RouteFoundEvent = waitHandle, CachedRoutes = cachedRoutes, OnApiRequested = onApiRequested });
+                System.Threading.ThreadPool.QueueUserWorkItem(this.GetRoutesToOtherStops, parameters[i]);
             }
             // Workers are not stopped on timeout and may keep calling the route service after this
             // throws.
@@ -69,11 +69,11 @@ namespace Cytatra.VendSys.Core.Tsp
                 throw new TimeoutException(Strings.TimeoutGettingDrivingRoute);
             }
 
-            foreach (GetRoutesParameter gpt in gpts)
+            foreach (GetRoutesParameter parameter in parameters)
             {
-                if (gpt.Error != null)
+                if (parameter.Error != null)
                 {
-                    throw new InvalidOperationException(gpt.Error.Message, gpt.Error);
+                    throw new InvalidOperationException(parameter.Error.Message, parameter.Error);
                 }
             }
 
@@ -104,7 +104,7 @@ namespace Cytatra.VendSys.Core.Tsp
         }
         private void GetRoutesToOtherStops(object state)
         {
-            GetRoutesParameter rtp = (GetRoutesParameter)state;
+            GetRoutesParameter parameter = (GetRoutesParameter)state;
             try
             {
                 List<RouteStop> stops = new List<RouteStop>();
@@ -113,7 +113,7 @@ namespace Cytatra.VendSys.Core.Tsp
                 for (int i = 0; i < this.Count; i++)
                 {
                     // Create new copy of stop
-                    RouteStop dupStop = new RouteStop(rtp.Stop) { EndAddress = this[i].FullAddress, Route = new MapRoute(new List<PointLatLng>(), "")};
+                    RouteStop dupStop = new RouteStop(parameter.Stop) { EndAddress = this[i].FullAddress, Route = new MapRoute(new List<PointLatLng>(), "")};
 
                     // ... unless its the same address, which can happen if the start of the bus route is at a stop,
                     // or if the dispatch point and the stop are at the same address
@@ -130,15 +130,15 @@ namespace Cytatra.VendSys.Core.Tsp
                         lock (cachedRoutesLock)
                         {
                             // Maybe we have found this route before - if so its in the stops routes cache
-                            if (rtp.CachedRoutes.ContainsKey(pair))
+                            if (parameter.CachedRoutes.ContainsKey(pair))
                             {
-                                dupStop.Route = rtp.CachedRoutes[pair];
+                                dupStop.Route = parameter.CachedRoutes[pair];
                                 dupStop.DistanceKm = dupStop.Route.Distance;
                                 dupStop.Time = new RouteLeg(dupStop, this[i], dupStop.Route).Time;
                             }
                             else // Never seen this route before
                             {
-                                dupStop.Route = GMapHelper.FindRoute(dupStop.Location, this[i].Location, dupStop.FullAddress, this[i].FullAddress, rtp.OnApiRequested);
+                                dupStop.Route = GMapHelper.FindRoute(dupStop.Location, this[i].Location, dupStop.FullAddress, this[i].FullAddress, parameter.OnApiRequested);
                                 dupStop.DistanceKm = dupStop.Route.Distance;
 
                                 // Set the stop's driving directions details
@@ -149,7 +149,7 @@ namespace Cytatra.VendSys.Core.Tsp
                                 {
                                     // Only found routes with a duration and both addresses are
                                     // cached. Failed lookups are tried again on the next call.
-                                    rtp.CachedRoutes.Add(pair, dupStop.Route, false);
+                                    parameter.CachedRoutes.Add(pair, dupStop.Route, false);
                                 }
                             }
                         }
@@ -160,7 +160,7 @@ namespace Cytatra.VendSys.Core.Tsp
                     }
 
                     // Remember the distance to the other route
-                    rtp.Stop.Distances.Add(dupStop.Route.Distance);
+                    parameter.Stop.Distances.Add(dupStop.Route.Distance);
 
                     // Create a stop to this stop, its not really a stop its just a driving route to another stop
                     stops.Add(dupStop);
@@ -170,7 +170,7 @@ namespace Cytatra.VendSys.Core.Tsp
                 lock (threadLockObject)
                 {
                     // Associate this list of route details to a stop
-                    rtp.MapRoutes.Add(rtp.Index, stops);
+                    parameter.MapRoutes.Add(parameter.Index, stops);
                 }
             }
             catch (System.Threading.ThreadAbortException)
@@ -178,7 +178,7 @@ namespace Cytatra.VendSys.Core.Tsp
             }
             catch (Exception ex)
             {
-                rtp.Error = ex;
+                parameter.Error = ex;
             }
             finally
             {
@@ -186,7 +186,7 @@ namespace Cytatra.VendSys.Core.Tsp
                 // stop then has no entry in mapRoutes.
                 try
                 {
-                    rtp.RouteFoundEvent.Set();
+                    parameter.RouteFoundEvent.Set();
                 }
                 catch (ObjectDisposedException)
                 {
