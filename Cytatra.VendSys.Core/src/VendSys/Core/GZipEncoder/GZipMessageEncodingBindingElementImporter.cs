@@ -26,7 +26,7 @@ namespace Cytatra.VendSys.Core.GZipEncoder
 			ICollection<XmlElement> bindingAssertions = context.GetBindingAssertions();
 			foreach (XmlElement current in bindingAssertions)
 			{
-				if (current.NamespaceURI == "http://schemas.microsoft.com/ws/06/2004/mspolicy/netgzip1" && current.LocalName == "GZipEncoding")
+				if (current.NamespaceURI == GZipMessageEncodingPolicyConstants.GZipEncodingNamespace && current.LocalName == GZipMessageEncodingPolicyConstants.GZipEncodingName)
 				{
 					// Removing the assertion marks it as handled; the loop must break right after,
 					// since the collection was just modified.
