@@ -28,7 +28,7 @@ namespace Cytatra.QuameZo.Core
         public static char[] ADDRESS_SEPERATOR = new char[] { ';', ',' };
 
         private string server;
-        private int port = 25;
+        private int port = DEFAULT_PORT;
         private string username;
         private string password;
         private string domain;
