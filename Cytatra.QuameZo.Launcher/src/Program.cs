@@ -44,9 +44,6 @@ namespace Cytatra.QuameZo.Launcher
                     SetApplicationSetting("applicationDirectory", newLaunchDir);
                     WriteLog("Setting applicationDirectory to " + newLaunchDir);
                 }
-                // Get the base directory
-                string appPath = AppDomain.CurrentDomain.BaseDirectory;
-
                 // Read the executable from the configuration
                 string launchFilename = GetApplicationSetting("applicationFilename");
 
@@ -54,7 +51,7 @@ namespace Cytatra.QuameZo.Launcher
                 string launchDirSetting = GetApplicationSetting("applicationDirectory");
 
                 // Combine the base directory with the configured directory
-                launchDir = Path.Combine(appPath, launchDirSetting);
+                launchDir = Path.Combine(AppPath, launchDirSetting);
 
                 WriteLog("applicationFilename = " + launchFilename);
                 WriteLog("applicationDirectory = " + launchDirSetting);
@@ -77,7 +74,7 @@ namespace Cytatra.QuameZo.Launcher
                     // Only the immediate subfolders are searched, in the order GetDirectories
                     // returns them, and the first QuameZo.exe found wins. The configured file
                     // name is not used for this search.
-                    foreach (string applicationFolder in Directory.GetDirectories(appPath))
+                    foreach (string applicationFolder in Directory.GetDirectories(AppPath))
                     {
                         var searchResults = Directory.GetFiles(applicationFolder, "QuameZo.exe");
 
@@ -86,11 +83,11 @@ namespace Cytatra.QuameZo.Launcher
                             WriteLog("Found QuameZo.exe at " + foundFile);
                             
                             launchFile = foundFile;
-                            // GetDirectories returns full paths starting with appPath, so this
+                            // GetDirectories returns full paths starting with AppPath, so this
                             // keeps only the part after it. BaseDirectory normally ends with a
                             // separator, so "C:\App\" and "C:\App\Bin" give "Bin", which
                             // Path.Combine later joins back onto the base directory.
-                            executableDir = applicationFolder.Substring(appPath.Length);
+                            executableDir = applicationFolder.Substring(AppPath.Length);
 
                             foundExecutable = true;
                             break;
@@ -165,12 +162,9 @@ namespace Cytatra.QuameZo.Launcher
         {
             // Load the exe.config
             XmlDocument doc = new XmlDocument();
-            
-            // Get the base directory
-            string appPath = AppDomain.CurrentDomain.BaseDirectory;
 
             // Build the source file
-            string sourceFile = Path.Combine(appPath, "Launcher.exe.config");
+            string sourceFile = Path.Combine(AppPath, "Launcher.exe.config");
 
             // Load it
             doc.Load(sourceFile);
@@ -190,12 +184,9 @@ namespace Cytatra.QuameZo.Launcher
         {
             // Load the exe.config
             XmlDocument doc = new XmlDocument();
-            
-            // Get the base directory
-            string appPath = AppDomain.CurrentDomain.BaseDirectory;
 
             // Build the source file
-            string sourceFile = Path.Combine(appPath, "Launcher.exe.config");
+            string sourceFile = Path.Combine(AppPath, "Launcher.exe.config");
             
             // Load it
             doc.Load(sourceFile);
