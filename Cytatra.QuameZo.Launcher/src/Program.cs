@@ -168,9 +168,9 @@ namespace Cytatra.QuameZo.Launcher
 
             // Load it
             doc.Load(sourceFile);
-            var q = $@"//configuration/userSettings/Launcher.Properties.Settings/setting[@name='{setting}']/value";
+            var xpath = $@"//configuration/userSettings/Launcher.Properties.Settings/setting[@name='{setting}']/value";
             // Replace the setting value with the new value
-            doc.SelectSingleNode(q).InnerText = newValue;
+            doc.SelectSingleNode(xpath).InnerText = newValue;
 
             // Save and close the document
             doc.Save(sourceFile);
@@ -192,8 +192,8 @@ namespace Cytatra.QuameZo.Launcher
             doc.Load(sourceFile);
             
             // And return the value
-            var q = $@"//configuration/userSettings/Launcher.Properties.Settings/setting[@name='{setting}']/value";
-            return doc.SelectSingleNode(q).InnerText;
+            var xpath = $@"//configuration/userSettings/Launcher.Properties.Settings/setting[@name='{setting}']/value";
+            return doc.SelectSingleNode(xpath).InnerText;
         }
     }
 }
