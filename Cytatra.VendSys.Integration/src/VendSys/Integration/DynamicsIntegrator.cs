@@ -278,12 +278,12 @@ namespace Cytatra.VendSys.Integration
 
 		private string Serialize(eConnectType ec)
 		{
-			System.Text.StringBuilder sw = new System.Text.StringBuilder();
-			StringWriter writer = new System.IO.StringWriter(sw);
+			System.Text.StringBuilder builder = new System.Text.StringBuilder();
+			StringWriter writer = new System.IO.StringWriter(builder);
 			XmlSerializer valueXmlSerializer = new XmlSerializer(typeof(eConnectType));
 			valueXmlSerializer.Serialize(writer, ec);
 			writer.Close();
-			return sw.ToString();
+			return builder.ToString();
 		}
 
 		/// <summary>
