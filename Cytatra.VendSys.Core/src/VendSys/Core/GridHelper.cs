@@ -349,14 +349,6 @@ namespace Cytatra.VendSys.Core
 		/// </summary>
 		public static void KeepNamedColumns(this UltraGrid grid, params string[] colNames)
 		{
-			Dictionary<string, string> lookup = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-			foreach (string s in colNames)
-			{
-				if (!lookup.ContainsKey(s))
-				{
-					lookup.Add(s, s);
-				}
-			}
 			foreach (UltraGridBand band in grid.DisplayLayout.Bands)
 			{
 				KeepNamedColumnsInBand(band, colNames);
