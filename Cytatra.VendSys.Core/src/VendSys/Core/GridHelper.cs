@@ -805,7 +805,7 @@ namespace Cytatra.VendSys.Core
 
 		public static void AutoSizeBandCustom(UltraGridRow firstRow, bool includeHeaders)
 		{
-			PerfTimer t1 = new PerfTimer("AutoSizeBandCustom " + firstRow.Band.Layout.Grid.Name, true);
+			PerfTimer timer = new PerfTimer("AutoSizeBandCustom " + firstRow.Band.Layout.Grid.Name, true);
 
 			Dictionary<string, float> colWidths = new Dictionary<string, float>();
 			UltraGridBand band = firstRow.Band;
@@ -876,7 +876,7 @@ namespace Cytatra.VendSys.Core
 			}
 
 			graph.Dispose();
-			t1.Stop();
+			timer.Stop();
 		}
 
 		public static void ShowGridTotals(UltraGrid grid, bool showDollarSigns)
@@ -1065,8 +1065,8 @@ namespace Cytatra.VendSys.Core
 			UltraGridRow row, string columnName, DataTable dtSource,
 			string valueMember, string displayMember, string filterExpression)
 		{
-			UltraGridCell c = row.Cells[columnName];
-			DataRow[] r = dtSource.Select(filterExpression);
+			UltraGridCell cell = row.Cells[columnName];
+			DataRow[] sourceRows = dtSource.Select(filterExpression);
 
 			ValueList list;
 			// The key is the column name followed by the row index, so "Product" on row 12 gives
@@ -1084,13 +1084,13 @@ namespace Cytatra.VendSys.Core
 			list.SortStyle = ValueListSortStyle.Ascending;
 			// The cell keeps the shared list object, which is cleared and refilled below; a cell
 			// already showing it sees the new items at once.
-			c.ValueList = list;
-			c.Style = ColumnStyle.DropDownValidate;
+			cell.ValueList = list;
+			cell.Style = ColumnStyle.DropDownValidate;
 			list.ValueListItems.Clear();
 			list.MaxDropDownItems = 50;
-			foreach( DataRow row2 in r )
+			foreach( DataRow sourceRow in sourceRows )
 			{
-				list.ValueListItems.Add(row2[valueMember], row2[displayMember].ToString());
+				list.ValueListItems.Add(sourceRow[valueMember], sourceRow[displayMember].ToString());
 			}
 			return list;
 		}
@@ -1249,55 +1249,55 @@ namespace Cytatra.VendSys.Core
 			}
 
 			bool color = false;
-			T eval2 = default(T);
+			T compareValue = default(T);
 
 			if (compareType != CompareType.NotNull)
 			{
 				// A direct cast, so compareCell must hold a boxed T. A DBNull or a value of
 				// another type, such as int where T is decimal, throws InvalidCastException.
-				eval2 = (T)compareCell.Value;
+				compareValue = (T)compareCell.Value;
 			}
 
 			switch( compareType )
 			{
 				case CompareType.Equal:
-					if( eval2.CompareTo(value1) == 0 )
+					if( compareValue.CompareTo(value1) == 0 )
 						color = true;
 					break;
 
 				case CompareType.NotEqual:
-					if( eval2.CompareTo(value1) != 0 )
+					if( compareValue.CompareTo(value1) != 0 )
 						color = true;
 
 					break;
 
 				case CompareType.GreaterThan:
-					if( eval2.CompareTo(value1) > 0 )
+					if( compareValue.CompareTo(value1) > 0 )
 						color = true;
 
 					break;
 
 				case CompareType.GreaterThanOrEqual:
-					if( eval2.CompareTo(value1) >= 0 )
+					if( compareValue.CompareTo(value1) >= 0 )
 						color = true;
 
 					break;
 
 				case CompareType.LessThan:
-					if( eval2.CompareTo(value1) < 0 )
+					if( compareValue.CompareTo(value1) < 0 )
 						color = true;
 
 					break;
 
 				case CompareType.LessThanOrEqual:
-					if( eval2.CompareTo(value1) <= 0 )
+					if( compareValue.CompareTo(value1) <= 0 )
 						color = true;
 
 					break;
 
 				// Inclusive at both ends: with value1 5 and value2 10, both 5 and 10 are coloured.
 				case CompareType.Between:
-					if( eval2.CompareTo(value1) >= 0 && eval2.CompareTo(value2) <= 0 )
+					if( compareValue.CompareTo(value1) >= 0 && compareValue.CompareTo(value2) <= 0 )
 						color = true;
 
 					break;
@@ -1310,7 +1310,7 @@ namespace Cytatra.VendSys.Core
 
 				// Nothing entered: the compared value is zero.
 				case CompareType.Empty:
-					if( eval2.CompareTo(default(T)) == 0 )
+					if( compareValue.CompareTo(default(T)) == 0 )
 						color = true;
 
 					break;
@@ -1448,52 +1448,52 @@ namespace Cytatra.VendSys.Core
 				return;
 
 			bool color = false;
-			T eval2 = default(T);
+			T compareValue = default(T);
 
 			if (compareType != CompareType.NotNull)
 			{
-				eval2 = (T)compareCell.Value;
+				compareValue = (T)compareCell.Value;
 			}
 
 			switch (compareType)
 			{
 				case CompareType.Equal:
-					if (eval2.CompareTo(value1) == 0)
+					if (compareValue.CompareTo(value1) == 0)
 						color = true;
 					break;
 
 				case CompareType.NotEqual:
-					if (eval2.CompareTo(value1) != 0)
+					if (compareValue.CompareTo(value1) != 0)
 						color = true;
 
 					break;
 
 				case CompareType.GreaterThan:
-					if (eval2.CompareTo(value1) > 0)
+					if (compareValue.CompareTo(value1) > 0)
 						color = true;
 
 					break;
 
 				case CompareType.GreaterThanOrEqual:
-					if (eval2.CompareTo(value1) >= 0)
+					if (compareValue.CompareTo(value1) >= 0)
 						color = true;
 
 					break;
 
 				case CompareType.LessThan:
-					if (eval2.CompareTo(value1) < 0)
+					if (compareValue.CompareTo(value1) < 0)
 						color = true;
 
 					break;
 
 				case CompareType.LessThanOrEqual:
-					if (eval2.CompareTo(value1) <= 0)
+					if (compareValue.CompareTo(value1) <= 0)
 						color = true;
 
 					break;
 
 				case CompareType.Between:
-					if (eval2.CompareTo(value1) >= 0 && eval2.CompareTo(value2) <= 0)
+					if (compareValue.CompareTo(value1) >= 0 && compareValue.CompareTo(value2) <= 0)
 						color = true;
 
 					break;
