@@ -157,12 +157,12 @@ namespace Cytatra.VendSys.Core.Geocoding
         {
             // Uses 1.61 as the factor, so 100 km gives about 62.11 miles. ConvertMilestoKm uses
             // the same factor, so the two convert back and forth exactly.
-            return kilometers / (double)1.61;
+            return kilometers / 1.61;
         }
 
         public static double ConvertMilestoKm(double miles)
         {
-            return miles * (double)1.61;
+            return miles * 1.61;
         }
 
         /// <summary>
