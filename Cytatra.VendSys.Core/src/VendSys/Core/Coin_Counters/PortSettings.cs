@@ -68,13 +68,13 @@ namespace Cytatra.VendSys.Core.Coin_Counters
             {
                 try
                 {
-                    string comPort = RegHelper.GetCreateString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "ComPort", "COM1");
-                    string bitsPerSecond = RegHelper.GetCreateString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "BitsPerSecond", "9600");
-                    string dataBits = RegHelper.GetCreateString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "DataBits", "8");
-                    string parity = RegHelper.GetCreateString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "Parity", "None");
-                    string stopBits = RegHelper.GetCreateString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "StopBits", "One");
-                    string flowControl = RegHelper.GetCreateString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "FlowControl", "None");
-                    bool noAcknowledgement = RegHelper.GetCreateBoolean("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "NoAcknowledgement", false);
+                    string comPort = RegHelper.GetCreateString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "ComPort", "COM1");
+                    string bitsPerSecond = RegHelper.GetCreateString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "BitsPerSecond", "9600");
+                    string dataBits = RegHelper.GetCreateString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "DataBits", "8");
+                    string parity = RegHelper.GetCreateString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "Parity", "None");
+                    string stopBits = RegHelper.GetCreateString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "StopBits", "One");
+                    string flowControl = RegHelper.GetCreateString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "FlowControl", "None");
+                    bool noAcknowledgement = RegHelper.GetCreateBoolean(RegHelper.HKCU, COIN_COUNTER_REGKEY, "NoAcknowledgement", false);
 
                     // Values stay as strings and nothing here checks that they form a valid serial
                     // port setup.
@@ -97,14 +97,14 @@ namespace Cytatra.VendSys.Core.Coin_Counters
             // stay saved and false is returned. A null settings argument also ends here.
             try
             {
-                RegHelper.SetString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "ComPort", settings.ComPort);
-                RegHelper.SetString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "BitsPerSecond", settings.BitsPerSecond);
-                RegHelper.SetString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "DataBits", settings.DataBits);
-                RegHelper.SetString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "Parity", settings.Parity);
-                RegHelper.SetString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "StopBits", settings.StopBits);
-                RegHelper.SetString("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "FlowControl", settings.FlowControl);
+                RegHelper.SetString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "ComPort", settings.ComPort);
+                RegHelper.SetString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "BitsPerSecond", settings.BitsPerSecond);
+                RegHelper.SetString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "DataBits", settings.DataBits);
+                RegHelper.SetString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "Parity", settings.Parity);
+                RegHelper.SetString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "StopBits", settings.StopBits);
+                RegHelper.SetString(RegHelper.HKCU, COIN_COUNTER_REGKEY, "FlowControl", settings.FlowControl);
 
-                RegHelper.SetBoolean("HKEY_CURRENT_USER", COIN_COUNTER_REGKEY, "NoAcknowledgement", settings.NoAcknowledgement);
+                RegHelper.SetBoolean(RegHelper.HKCU, COIN_COUNTER_REGKEY, "NoAcknowledgement", settings.NoAcknowledgement);
                 
                 // True is returned only after all seven values have been written.
                 return true;
