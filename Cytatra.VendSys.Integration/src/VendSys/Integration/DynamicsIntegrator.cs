@@ -558,8 +558,8 @@ namespace Cytatra.VendSys.Integration
 				TDTTXSLS = MathHelper.Round(taxableSubtotal, DECIMAL_PLACES),
 				TDTTXSLSSpecified = true
 			};
-			tax.FRTTXAMT = (decimal)0.0;
-			tax.MSCTXAMT = (decimal)0.0;
+			tax.FRTTXAMT = 0m;
+			tax.MSCTXAMT = 0m;
 			tax.SOPTYPE = taSopHdr.SOPTYPE;
 			tax.SOPNUMBE = taSopHdr.SOPNUMBE;
 			tax.CUSTNMBR = customerId.Length > 20 ? customerId.Substring(0, 20) : customerId;
@@ -571,8 +571,8 @@ namespace Cytatra.VendSys.Integration
 			taSopHdr.TAXAMNT = MathHelper.Round(taxTotal, DECIMAL_PLACES);
 			taSopHdr.TAXSCHID = OCS_TAX_SCHEDULE;
 
-			taSopHdr.FRTTXAMT = (decimal)0.0;
-			taSopHdr.MSCTXAMT = (decimal)0.0;
+			taSopHdr.FRTTXAMT = 0m;
+			taSopHdr.MSCTXAMT = 0m;
 
 			// For example a subtotal of 100.00 and tax of 8.25 give a document amount of 108.25.
 			decimal docTotal = subtotal + taxTotal;
