@@ -248,14 +248,14 @@ namespace Cytatra.VendSys.Integration
 				RQeConnectOutType[] outTypes = new[] { requestType };
 				econnectRequest.RQeConnectOutType = outTypes;
 
-				MemoryStream writer = new MemoryStream();
+				MemoryStream stream = new MemoryStream();
 				XmlSerializer XmlSer = new XmlSerializer(econnectRequest.GetType());
-				XmlSer.Serialize(writer, econnectRequest);
-				writer.Position = 0;
+				XmlSer.Serialize(stream, econnectRequest);
+				stream.Position = 0;
 
-				XmlTextReader XmlSer2 = new XmlTextReader(writer);
+				XmlTextReader reader = new XmlTextReader(stream);
 				XmlDocument XmlDoc = new XmlDocument();
-				XmlDoc.Load(XmlSer2);
+				XmlDoc.Load(reader);
 				eConnectMethods eConnectMethods = new eConnectMethods();
 				string response = eConnectMethods.eConnect_Requester(ConnectionString,
 					EnumTypes.ConnectionStringType.SqlClient, XmlDoc.OuterXml);
