@@ -17,8 +17,6 @@ namespace Cytatra.VendSys.Core
 		// End of transmission: CR, LF, ETX
 		static string JETSORT_END = new string(new char[] { '\r', '\n', '\u0003' });
 
-		const string temp = null;
-
 		const string BATCH = "BATCH";						// End of batch/day summary
 		const string DAY = "DAY";
 		const string SUBBATCH = "SUB-BATCH";
@@ -42,7 +40,7 @@ namespace Cytatra.VendSys.Core
 		/// </summary>
 		public void Parse(string message, ref CoinCounterMessage ccMsg, ref string lastId, ref SerialPort sp, bool sendAck)
 		{
-			int startIndex = 0, t = 0, parserstep = 0;
+			int startIndex = 0, parserstep = 0;
 			bool fillData = false,  sendAckEndOfBatch = false;
 
 			try
