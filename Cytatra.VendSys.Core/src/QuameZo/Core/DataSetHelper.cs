@@ -43,13 +43,13 @@ namespace Cytatra.QuameZo.Core
 
                 // The filter puts the key straight into the expression without quotes, so only
                 // numeric row keys filter correctly.
-                foreach (DataRow dr2 in dataSet.Tables[tableName].Select(string.Format("{0} = {1}", rowName, dr[rowKey])))
+                foreach (DataRow linkRow in dataSet.Tables[tableName].Select(string.Format("{0} = {1}", rowName, dr[rowKey])))
                 {
-                    if (dr2[columnName] != DBNull.Value)
+                    if (linkRow[columnName] != DBNull.Value)
                     {
                         // A link to a column key absent from columnTable gives a null column and
                         // throws here.
-                        int ordinal = dt.Columns[dr2[columnName].ToString()].Ordinal;
+                        int ordinal = dt.Columns[linkRow[columnName].ToString()].Ordinal;
                         newDR[ordinal] = true;
                     }
                 }
@@ -111,12 +111,12 @@ namespace Cytatra.QuameZo.Core
                 }
                 newDR[rowDescription] = dr[rowDescription];
 
-                foreach (DataRow dr2 in ds.Tables[tableName].Select(string.Format("{0} = {1}", rowName, dr[rowKey])))
+                foreach (DataRow linkRow in ds.Tables[tableName].Select(string.Format("{0} = {1}", rowName, dr[rowKey])))
                 {
-                    if (dr2[colName] != DBNull.Value)
+                    if (linkRow[colName] != DBNull.Value)
                     {
-                        int ordinal = dt.Columns[dr2[colName].ToString()].Ordinal;
-                        newDR[ordinal] = dr2[valueColumn];
+                        int ordinal = dt.Columns[linkRow[colName].ToString()].Ordinal;
+                        newDR[ordinal] = linkRow[valueColumn];
                     }
                 }
 

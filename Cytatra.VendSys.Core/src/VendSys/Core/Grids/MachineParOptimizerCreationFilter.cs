@@ -58,8 +58,8 @@ namespace Cytatra.VendSys.Core.Grids
                     int spoilLevel = Convert.ToInt32( NullIfDBNull( objCell.Row.Cells[spoilLevelCol].Value ) );
                     int capacity = Convert.ToInt32( NullIfDBNull( objCell.Row.Cells[capacityCol].Value ) );
 
-                    ParLevelUIElement obj = new ParLevelUIElement(objCellUIEl, salesPerVisit, sellout, currentPar, optimumPar, spoilLevel, capacity);
-                    parent.ChildElements.Add(obj);
+                    ParLevelUIElement parLevelElement = new ParLevelUIElement(objCellUIEl, salesPerVisit, sellout, currentPar, optimumPar, spoilLevel, capacity);
+                    parent.ChildElements.Add(parLevelElement);
                 }
             }
         }

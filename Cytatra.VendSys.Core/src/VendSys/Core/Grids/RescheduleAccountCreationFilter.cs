@@ -20,8 +20,8 @@ namespace Cytatra.VendSys.Core.Grids
 				DataRowView drView = (DataRowView)appointmentUIElement.Appointment.BindingListObject;
 				System.DateTime connectTime = appointmentUIElement.Appointment.StartDateTime;
 				string subject = appointmentUIElement.Appointment.Subject; // Get subject of Appointment
-				ScheduledStopUIElement connectionObj = new ScheduledStopUIElement(appointmentUIElement, connectTime, subject); // Create element in parent appointment
-				parent.ChildElements.Add(connectionObj);
+				ScheduledStopUIElement stopElement = new ScheduledStopUIElement(appointmentUIElement, connectTime, subject); // Create element in parent appointment
+				parent.ChildElements.Add(stopElement);
 			}
 		}
 
