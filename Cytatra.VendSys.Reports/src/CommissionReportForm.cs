@@ -250,7 +250,7 @@ namespace Cytatra.VendSys.Reports
                     // The check data is fetched a second time with the ForCheckPrinting format. It
                     // is independent of the on-screen dataset, so it reflects the server's data at
                     // the moment of printing.
-                    var printReport = new CommissionReport((DataSet)GetCommissionReport(true), Cytatra.VendSys.Core.Security.Company.Logo, true);
+                    var printReport = new CommissionReport(GetCommissionReport(true), Cytatra.VendSys.Core.Security.Company.Logo, true);
 
                     var report = CommissionCheckReport.Create(
                         printReport.LineItems,
@@ -1180,8 +1180,8 @@ namespace Cytatra.VendSys.Reports
         /// </summary>
         protected override object GetReportData()
         {
-            reportData = (DataSet)GetCommissionReport(false);
-            commissionReport = new CommissionReport((DataSet)reportData, Cytatra.VendSys.Core.Security.Company.Logo, false);
+            reportData = GetCommissionReport(false);
+            commissionReport = new CommissionReport(reportData, Cytatra.VendSys.Core.Security.Company.Logo, false);
             return commissionReport.LineItems;
         }
 

@@ -281,7 +281,7 @@ namespace Cytatra.VendSys.Reports
             // region, routes follow warehouse, machines follow route and account, locations follow
             // account, and products follow product group. Each Refresh reads the parent combo's
             // current value, so a parent must be loaded before its children.
-            RefreshProductGroups((int)cmbProductCategory.ProductCategoryId);
+            RefreshProductGroups(cmbProductCategory.ProductCategoryId);
             RefreshProducts(cmbProductGroup.ProductGroupId);
             RefreshLocations();
             

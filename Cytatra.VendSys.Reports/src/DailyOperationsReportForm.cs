@@ -214,7 +214,7 @@ namespace Cytatra.VendSys.Reports
         /// </summary>
         private void LoadWarehouses()
         {
-            ClientProxy.Instance.PerformOperation((MethodInvoker)delegate
+            ClientProxy.Instance.PerformOperation(delegate
             {
                 this.cmbWarehouse.Load(0, false, false, false);
                 this.cmbWarehouse.SelectSingleRecord();

@@ -40,7 +40,7 @@ namespace Cytatra.VendSys.Reports
 
         void FoodBlankOrderReportForm_Load(object sender, EventArgs e)
         {
-            ((BaseAutoSuggestComboBox)this.cmbWarehouse).LoadCombo();
+            this.cmbWarehouse.LoadCombo();
         }
 
         void cmbWarehouse_ValueChanged(object sender, EventArgs e)

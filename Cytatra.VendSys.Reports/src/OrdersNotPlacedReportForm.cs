@@ -99,8 +99,8 @@ namespace Cytatra.VendSys.Reports
             // nudWeeks has a minimum of 1, so weeks is never zero here.
             weeks = (int)nudWeeks.Value;
             date = dtpScheduledDeliveryDate.Date;
-            warehouse = cmbWarehouse.Text.ToString();
-            route = cmbRoute.Text.ToString();
+            warehouse = cmbWarehouse.Text;
+            route = cmbRoute.Text;
             model = ClientProxy.Instance.GetOrdersNotPlaced(weeks, date, cmbWarehouse.WarehouseId, cmbRoute.RouteId);
             return model.ToList();
         }

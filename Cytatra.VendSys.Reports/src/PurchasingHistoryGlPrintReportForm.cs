@@ -233,7 +233,7 @@ namespace Cytatra.VendSys.Reports
                 new ReportParameter("IsSingleInvoice", isSingleInvoice.ToString().ToLower()),
                 new ReportParameter("VendSysInvoiceNumber", vendSysInvoiceNumber),
                 new ReportParameter("SupplierInvoiceNumber", supplierInvoiceNumber),
-                new ReportParameter("ShowProductDetail", showProductDetail.ToString().ToString().ToLower()),
+                new ReportParameter("ShowProductDetail", showProductDetail.ToString().ToLower()),
                 new ReportParameter("Supplier", isSingleInvoice ? supplier : cmbSupplier.SupplierName),
                 new ReportParameter("Warehouse",this.cmbWarehouse.Text),
                 new ReportParameter("Region",this.cmbRegion.Description),
