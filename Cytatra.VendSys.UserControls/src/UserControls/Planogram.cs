@@ -464,7 +464,7 @@ namespace Cytatra.VendSys.UserControls
 
 		private DataRow GetLaneByTrayLane(int tray, int lane, int laneType)
 		{
-			DataRow[] drs = this.lanes.Table.Select(string.Format("Tray = {0} and Lane = {1} and LaneType = {2}", (int)tray, lane, laneType));
+			DataRow[] drs = this.lanes.Table.Select(string.Format("Tray = {0} and Lane = {1} and LaneType = {2}", tray, lane, laneType));
 			if (drs.Length > 0)
 				return drs[0];
 			else
@@ -742,7 +742,7 @@ namespace Cytatra.VendSys.UserControls
 					dr["Lane"] = lane;
 					dr["IsNewLane"] = false;
 					dr["IsDeletedLane"] = false;
-					dr["LaneCode"] = (string)dr["LaneIndex"].ToString();
+					dr["LaneCode"] = dr["LaneIndex"].ToString();
 					dtLanes.Rows.Add(dr);
 				}
 			}
@@ -1884,7 +1884,7 @@ namespace Cytatra.VendSys.UserControls
 				// Enabled, and a missing value counts as disabled. So enabling a disabled lane, or
 				// setting its capacity, first zeroes both Par and NewPar. Par edits on a disabled
 				// lane are skipped.
-				if (!(bool)(dr.Field<bool?>("NewEnabled") ?? dr.Field<bool?>("Enabled") ?? false))
+				if (!(dr.Field<bool?>("NewEnabled") ?? dr.Field<bool?>("Enabled") ?? false))
 				{
 					if (newValueColumn == "NewMaximum" || newValueColumn == "NewEnabled")
 					{
@@ -1952,7 +1952,7 @@ namespace Cytatra.VendSys.UserControls
 						else if (newValue is Int16)
 							dr[newValueColumn] = Math.Max(((Int16)currentNewVal) + ((Int16)newValue), (Int16)0);
 						else if (newValue is Int32)
-							dr[newValueColumn] = Math.Max(((Int32)currentNewVal) + ((Int32)newValue), (int)0);
+							dr[newValueColumn] = Math.Max(((Int32)currentNewVal) + ((Int32)newValue), 0);
 					}
 					else if (currentVal != DBNull.Value)
 					{
@@ -1961,7 +1961,7 @@ namespace Cytatra.VendSys.UserControls
 						else if (newValue is Int16)
 							dr[newValueColumn] = Math.Max(((Int16)currentVal) + ((Int16)newValue), (Int16)0);
 						else if (newValue is Int32)
-							dr[newValueColumn] = Math.Max(((Int32)currentVal) + ((Int32)newValue), (int)0);
+							dr[newValueColumn] = Math.Max(((Int32)currentVal) + ((Int32)newValue), 0);
 					}
 					else
 						dr[newValueColumn] = newValue;

@@ -191,7 +191,7 @@ namespace Cytatra.VendSys.UserControls
                             {
                                 // Example: Row 2, Col 3 lands in rows[1].Columns[2]. These are the
                                 // column objects the row views hold; a Row or Col below 1 throws.
-                                rows[(int)(item.Row - 1)].Columns[(int)(item.Col - 1)].Products.Add(
+                                rows[item.Row - 1].Columns[item.Col - 1].Products.Add(
                                         new Model.MachineLanePosition.ProductPositionProduct()
                                         {
                                             ProductId = item.ProductId,
