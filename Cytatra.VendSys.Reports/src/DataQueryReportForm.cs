@@ -261,8 +261,6 @@ namespace Cytatra.VendSys.Reports
             GridHelper.FormatGridColumns(reportGrid, false);
             GridHelper.FormatGridAlignment(reportGrid);
 
-            var band = e.Layout.Bands[0];
-
             // Sizing uses only the visible rows, which keeps large result sets from being measured
             // in full.
             GridHelper.AutoSizeGrid(reportGrid, PerformAutoSizeType.VisibleRows, true);

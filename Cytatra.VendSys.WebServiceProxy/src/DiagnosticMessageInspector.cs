@@ -75,8 +75,6 @@ namespace Cytatra.VendSys.WebServiceProxy
         /// </summary>
         private static long CalculateSize(ref Message message)
         {
-            DateTime start = DateTime.Now;
-
             // Int32.MaxValue puts no practical cap on the buffered size.
             var buffer = message.CreateBufferedCopy(Int32.MaxValue);
             message = buffer.CreateMessage();

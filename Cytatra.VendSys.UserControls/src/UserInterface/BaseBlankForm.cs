@@ -74,8 +74,6 @@ namespace Cytatra.VendSys.UserInterface
 
             // Restore the window state of last left.
             RestoreWindowState();
-
-            bool b = this.DesignMode;
         }
 
         protected override void OnClosing(CancelEventArgs e)

@@ -29,8 +29,6 @@ namespace Cytatra.VendSys.UserControls.Widgets
             // The designer creates the chart hidden, so it appears only once data is bound.
             barChart.Visible = true;
 
-            var colorPallet = barChart.BarChart;
-
             // When off, the designer's chart type is kept.
             if (Model.Use3DChart)
             {
