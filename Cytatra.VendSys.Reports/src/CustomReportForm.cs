@@ -109,27 +109,27 @@ namespace Cytatra.VendSys.Reports
             {
                 try
                 {
-                    CustomReportParameterControl paramenterControl = this.CreateControlForParameter(reportParameterRows[i]);
-                    paramenterControl.OnParameterValueChanged += parameterControl_OnParameterValueChanged;
+                    CustomReportParameterControl parameterControl = this.CreateControlForParameter(reportParameterRows[i]);
+                    parameterControl.OnParameterValueChanged += parameterControl_OnParameterValueChanged;
                     // Parameters are keyed by Description, so two parameters with the same
                     // description make Add throw. The catch below shows the error and leaves that
                     // row empty, and the rest still load.
-                    reportParameters.Add(paramenterControl.Description, paramenterControl);
+                    reportParameters.Add(parameterControl.Description, parameterControl);
 
                     Infragistics.Win.Misc.UltraLabel parameterLabel = new Infragistics.Win.Misc.UltraLabel();
-                    parameterLabel.Text = paramenterControl.Description + ":";
+                    parameterLabel.Text = parameterControl.Description + ":";
                     parameterLabel.Dock = DockStyle.Fill;
                     parameterLabel.Appearance.TextHAlign = Infragistics.Win.HAlign.Right;
                     parameterLabel.Appearance.TextVAlign = Infragistics.Win.VAlign.Middle;
                     tableLayoutParameters.Controls.Add(parameterLabel, 0, i);
-                    SizeF textSize = graphicsHandle.MeasureString(paramenterControl.Description, parameterLabel.Font);
+                    SizeF textSize = graphicsHandle.MeasureString(parameterControl.Description, parameterLabel.Font);
                     if (textSize.Width > maxParameterTextSize.Width)
                     {
                         maxParameterTextSize = textSize;
                     }
 
-                    tableLayoutParameters.Controls.Add(paramenterControl.Control, 1, i);
-                    paramenterControl.Control.Width = PARAMETER_CONTROL_WIDTH;
+                    tableLayoutParameters.Controls.Add(parameterControl.Control, 1, i);
+                    parameterControl.Control.Width = PARAMETER_CONTROL_WIDTH;
                     // Sets a height only for rows that already have a RowStyle; rows beyond the
                     // existing styles keep the layout's default sizing.
                     if (tableLayoutParameters.RowStyles.Count > i)

@@ -429,7 +429,7 @@ namespace Cytatra.VendSys.Reports
         /// </summary>
         protected override void PrintGrid()
         {
-            var prd = new CustomSalesReport
+            var report = new CustomSalesReport
             {
                 // Filters
                 Group1 = group1,
@@ -469,9 +469,9 @@ namespace Cytatra.VendSys.Reports
             };
 
             //Lineitems
-            prd.SetLineItems(reportData);
+            report.SetLineItems(reportData);
 
-            var frm = new CustomSalesReportPrintForm(prd) { MdiParent = MdiParent };
+            var frm = new CustomSalesReportPrintForm(report) { MdiParent = MdiParent };
             frm.Show();
         }
         #endregion 

@@ -53,9 +53,9 @@ namespace Cytatra.VendSys.Reports
 
             // A disabled "|" item serves as a divider between the base toolbar items and the
             // right-aligned buttons added here.
-            var seperator = this.ToolStrip.Items.Add("|");
-            seperator.Enabled = false;
-            seperator.Alignment = ToolStripItemAlignment.Right;
+            var separator = this.ToolStrip.Items.Add("|");
+            separator.Enabled = false;
+            separator.Alignment = ToolStripItemAlignment.Right;
 
             // Every drill-down button starts disabled. They are enabled only by
             // UpdateToolbarButtons once a row is active.
@@ -107,8 +107,8 @@ namespace Cytatra.VendSys.Reports
             var photoCount = 0;
             var parentId = 0;
             int? restockId = null;
-            string fileName = null;
-            var router = string.Empty;
+            string assetNumber = null;
+            var routeName = string.Empty;
             var afterString = string.Empty;
 
             // Get the current active row
@@ -120,8 +120,8 @@ namespace Cytatra.VendSys.Reports
                 // Get photo count, id, serial #
                 photoCount = (int)this.reportGrid.ActiveRow.Cells["PhotoCount"].Value;
                 parentId = (int)this.reportGrid.ActiveRow.Cells["Id"].Value;
-                router = (string)this.reportGrid.ActiveRow.Cells["Route"].Value;
-                afterString = $"for Route {router} on {this.date.Date:ddd MM/dd}";
+                routeName = (string)this.reportGrid.ActiveRow.Cells["Route"].Value;
+                afterString = $"for Route {routeName} on {this.date.Date:ddd MM/dd}";
             }
             else if ( // The Restock grid is active
                 this.reportGrid.ActiveRow != null
@@ -133,17 +133,17 @@ namespace Cytatra.VendSys.Reports
                 // The route id and route name come from the parent route row, because restock rows
                 // sit directly under it.
                 parentId = (int)this.reportGrid.ActiveRow.ParentRow.Cells["Id"].Value;
-                router = (string)this.reportGrid.ActiveRow.ParentRow.Cells["Route"].Value;
+                routeName = (string)this.reportGrid.ActiveRow.ParentRow.Cells["Route"].Value;
                 restockId = (int)this.reportGrid.ActiveRow.Cells["RestockId"].Value;
-                fileName = (string)this.reportGrid.ActiveRow.Cells["Asset #"].Value;
-                afterString = $"for asset {fileName} on {this.date.Date:ddd MM/dd}";
+                assetNumber = (string)this.reportGrid.ActiveRow.Cells["Asset #"].Value;
+                afterString = $"for asset {assetNumber} on {this.date.Date:ddd MM/dd}";
             }
 
             // The viewer is only opened when there is at least one photo.
             if (photoCount > 0)
             {
                 var form = new ViewPhotosForm(parentId, this.date.Date, restockId,
-                    fileName, afterString)
+                    assetNumber, afterString)
                 {
                     MdiParent = this.MdiParent
                 };

@@ -11,10 +11,10 @@ namespace Cytatra.VendSys.Reports
         {
             // Table 1 must have at least one row; its first row is shared by every line item, and
             // an empty table throws here.
-            var paydayDR = ds.Tables[1].Rows[0];
+            var totalsRow = ds.Tables[1].Rows[0];
             foreach (DataRow r in ds.Tables[0].Rows)
             {
-                LineItems.Add(new ServiceCardDetailReportLineItem(r, paydayDR));
+                LineItems.Add(new ServiceCardDetailReportLineItem(r, totalsRow));
             }
         }
     }
