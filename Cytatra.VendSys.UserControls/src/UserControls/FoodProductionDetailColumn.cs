@@ -146,9 +146,9 @@ namespace Cytatra.VendSys.UserControls
                     {
                         // Same line: move the item to the hit row's index. SetOrder then renumbers
                         // every row, so no order value is set here.
-                        var mem = (FoodProductionDetailModel)droppedRow.ListObject;
-                        _model.FoodProductionDetails.Remove(mem);
-                        _model.FoodProductionDetails.Insert(row, mem);
+                        var detail = (FoodProductionDetailModel)droppedRow.ListObject;
+                        _model.FoodProductionDetails.Remove(detail);
+                        _model.FoodProductionDetails.Insert(row, detail);
                         // Rather than drag and drop, you can just as easily drag and move it. hitRow.index works in both cases. Here the above
                         // situation does not apply. Hence the use of row (hitRow.index).
                     }

@@ -74,11 +74,11 @@ namespace Cytatra.VendSys.UserControls
         /// @selectedProductId: If this cell contains a product ID that matches this,
         /// highlight this cell as the selected cell
         /// </summary>
-        public ProductPositionRowView(ProductPositionRow row, int selectedPrductId) : this(row)
+        public ProductPositionRowView(ProductPositionRow row, int selectedProductId) : this(row)
         {
             // int.MaxValue means no highlight, so passing it acts like the one-argument
             // constructor.
-            SelectedProductId = selectedPrductId;
+            SelectedProductId = selectedProductId;
         }
         /// <summary>
         /// Clears the products in all columns of this row

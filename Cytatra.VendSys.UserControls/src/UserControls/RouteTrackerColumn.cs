@@ -234,9 +234,9 @@ namespace Cytatra.VendSys.UserControls
             // The order and invoice dialog opens only for visits with at least one order.
             if (visitModel.Orders.Count > 0)
             {
-                using (var linker = new RouteTrackerColumnOrderInvoiceDialog(visitModel))
+                using (var dialog = new RouteTrackerColumnOrderInvoiceDialog(visitModel))
                 {
-                    linker.ShowDialog(this);
+                    dialog.ShowDialog(this);
                 }
             }
         }
