@@ -2922,7 +2922,7 @@ namespace Cytatra.VendSys.UserControls
 
 			// Only rows whose LaneType is 1 are copied. The source rows are matched by tray and
 			// lane, not by index.
-			foreach (DataRow dr in dtLanes.Select("LaneType = 1"))
+			foreach (DataRow dr in dtLanes.Select(string.Format("LaneType = {0}", (int)LaneType.SelectionMatrix)))
 			{
 				if (this.cancelPlanogramUpdate)
 					break;
