@@ -30,8 +30,7 @@ namespace Cytatra.VendSys.WebServiceProxy
 
         protected override object CreateBehavior()
         {
-            var z = new HttpAcceptEncodingEndpointBehavior();
-            return z;
+            return new HttpAcceptEncodingEndpointBehavior();
         }
 
         #endregion

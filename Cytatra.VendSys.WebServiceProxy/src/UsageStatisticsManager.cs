@@ -126,8 +126,7 @@ namespace Cytatra.VendSys.WebServiceProxy
                     {
                         String usageStatsXml = BuildUsageStatsXml();
                         
-                        var client = ClientProxy.Instance;
-                        client.UpdateUsageStatistics(usageStatsXml);             
+                        ClientProxy.Instance.UpdateUsageStatistics(usageStatsXml);             
 
                         // The counts are only cleared after a successful upload; if the call
                         // throws, they are kept for the next try.
