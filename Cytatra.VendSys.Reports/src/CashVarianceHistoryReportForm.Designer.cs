@@ -364,7 +364,7 @@ namespace Cytatra.VendSys.Reports
             // 
             resources.ApplyResources(this, "$this");
             this.Name = "CashVarianceHistoryReportForm";
-            this.Load += new System.EventHandler(this.CashVarianceReportForm_Load);
+            this.Load += new System.EventHandler(this.CashVarianceHistoryReportForm_Load);
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
             this.fillPanel.ResumeLayout(false);

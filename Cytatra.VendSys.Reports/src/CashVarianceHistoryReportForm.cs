@@ -36,7 +36,7 @@ namespace Cytatra.VendSys.Reports
         #endregion
 
         #region Event Handlers --------------------------------------------------------------------------------------------
-        private void CashVarianceReportForm_Load(object sender, EventArgs e)
+        private void CashVarianceHistoryReportForm_Load(object sender, EventArgs e)
         {
             LoadRegions();
             // Warehouse and route start on the single record or on all, before any region triggers

@@ -126,7 +126,7 @@ namespace Cytatra.VendSys.Reports
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "PrintMicroMarketPlanogramForm";
-            this.Load += new System.EventHandler(this.PrintFoodPlanogramForm_Load);
+            this.Load += new System.EventHandler(this.PrintMicroMarketPlanogramForm_Load);
             this.fillPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.reportGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.printMicroMarketPlanogramModelBindingSource)).EndInit();

@@ -43,7 +43,7 @@ namespace Cytatra.VendSys.Reports
             this.InitializeComponent();
         }
 
-        private void PrintFoodPlanogramForm_Load(object sender, EventArgs e)
+        private void PrintMicroMarketPlanogramForm_Load(object sender, EventArgs e)
         {
             // Criteria are marked valid up front because everything the report needs came in
             // through the constructor.

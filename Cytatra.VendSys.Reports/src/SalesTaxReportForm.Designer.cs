@@ -345,7 +345,7 @@ namespace Cytatra.VendSys.Reports
             // 
             resources.ApplyResources(this, "$this");
             this.Name = "SalesTaxReportForm";
-            this.Load += new System.EventHandler(this.MachineProfitReportForm_Load);
+            this.Load += new System.EventHandler(this.SalesTaxReportForm_Load);
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
             this.fillPanel.ResumeLayout(false);

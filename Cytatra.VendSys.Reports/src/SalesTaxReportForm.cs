@@ -16,7 +16,7 @@ namespace Cytatra.VendSys.Reports
             InitializeComponent();
         }
 
-        private void MachineProfitReportForm_Load(object sender, EventArgs e)
+        private void SalesTaxReportForm_Load(object sender, EventArgs e)
         {
             // Regions load before states and interface setup, so the region ValueChanged cascade
             // runs while the form is loading.
