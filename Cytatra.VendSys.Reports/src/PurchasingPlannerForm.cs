@@ -189,7 +189,7 @@ namespace Cytatra.VendSys.Reports
 
         #region Axapta Item Filters
 
-        private void productCategoryComboEditor1_ValueChanged(object sender, EventArgs e)
+        private void productCategoryCombo_ValueChanged(object sender, EventArgs e)
         {
             // Changing the category disables and clears the group and product filters so a group
             // or product from another category can't stay selected.
@@ -925,7 +925,7 @@ namespace Cytatra.VendSys.Reports
             this.productCategoryCombo.LoadOnDemand = false;
             resources.ApplyResources(this.productCategoryCombo, "productCategoryCombo");
             this.productCategoryCombo.Name = "productCategoryCombo";
-            this.productCategoryCombo.ValueChanged += new System.EventHandler(this.productCategoryComboEditor1_ValueChanged);
+            this.productCategoryCombo.ValueChanged += new System.EventHandler(this.productCategoryCombo_ValueChanged);
             // 
             // chkUseWarehousePar
             // 
