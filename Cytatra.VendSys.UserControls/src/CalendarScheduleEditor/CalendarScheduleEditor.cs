@@ -573,19 +573,19 @@ namespace CalendarScheduleEditor
     private int GetTransposedDayIndex(string schedule, DateTime transposeDate)
     {
       // Whole days from transposeDate to startDate; fractions are truncated.
-      int daysSinceTransposeQnosticDate = (int)this.startDate.Subtract(transposeDate).TotalDays;
+      int daysSinceTransposeDate = (int)this.startDate.Subtract(transposeDate).TotalDays;
       if (this.schedule.Length == 0)
       {
         this.transposeDayIndex = 0;
       }
-      else if (daysSinceTransposeQnosticDate < this.schedule.Length)
+      else if (daysSinceTransposeDate < this.schedule.Length)
       {
-        this.transposeDayIndex = daysSinceTransposeQnosticDate;
+        this.transposeDayIndex = daysSinceTransposeDate;
       }
       else
       {
         // 30 days into a 14-day schedule gives index 2.
-        this.transposeDayIndex = daysSinceTransposeQnosticDate % this.schedule.Length;  // Take holds into account
+        this.transposeDayIndex = daysSinceTransposeDate % this.schedule.Length;  // Take holds into account
       }
       return this.transposeDayIndex;
     }
