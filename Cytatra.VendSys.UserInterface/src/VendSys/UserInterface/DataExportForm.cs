@@ -123,7 +123,6 @@ namespace Cytatra.VendSys.UserInterface
             // queried then.
             if (IsDisposed || Disposing) return;
                 
-            //REIM-28 Modified the condition for Warehouse not null check
             if (cmbPeriod.SelectedItem != null && cmbPeriod.PeriodId != 0 && cmbRegion.SelectedItem != null && cmbExportType.SelectedItem != null && cmbWarehouse.SelectedItem != null)
             {
                 // A fixed list while batches are available. In the other branch DropDown is used
@@ -132,7 +131,6 @@ namespace Cytatra.VendSys.UserInterface
                 ClientProxy.Instance.PerformOperation(delegate
                 {
                     int exportTypeId = (int) ((IExport) cmbExportType.SelectedItem.ListObject).ExportType;
-                    //REIM-28 Added selected warehouse Id.
                     int selectedRegionId = (int) cmbRegion.Value, selectedWarehouseId = (int)cmbWarehouse.Value;
                     // Batches are filtered by export type, region, period and warehouse. A change
                     // to any of these refreshes the list.
@@ -239,7 +237,6 @@ namespace Cytatra.VendSys.UserInterface
             IExport export = (IExport) cmbExportType.SelectedItem.ListObject;
             int exportBatchId = (int) cmbBatch.Value;
             int regionId = (int) cmbRegion.Value;
-            //REIM-28 Get the current warehouseId
             int warehouseId = (int) cmbWarehouse.Value;
             int periodId = cmbPeriod.PeriodId;
             bool autoGenerateBatchNumber = chkAutogenerateBatchNumber.Checked;
@@ -251,7 +248,6 @@ namespace Cytatra.VendSys.UserInterface
                 // Unbind first so a failed load does not leave the previous batch's rows on
                 // screen.
                 grid.DataSource = null;
-				//REIM-28 Changed GetExportData call to set the nullable warehouseId value
                 export.GetExportData(exportBatchId, autoGenerateBatchNumber, batchNumber, regionId, periodId, warehouseId);
 
                 // If batch was new then update batch selection.
