@@ -169,10 +169,10 @@ namespace Cytatra.VendSys.UserInterface
       if (detailModel.IsSelected)
       {
         //only fire the value change event if left mouse is clicked on the line item
-        ucFoodProductionEditor.Value = (FoodProductionDetailModel)sender;
+        ucFoodProductionEditor.Value = detailModel;
 
         //bind food detail to grid
-        gridFoodOrders.DataSource = ((FoodProductionDetailModel)sender).FoodOrderDetails;
+        gridFoodOrders.DataSource = detailModel.FoodOrderDetails;
       }
 
       // Every column is refreshed, so they all reflect the included state of the same product and

@@ -477,7 +477,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             // The Region column is never editable. Without edit permission, no region cell can be
             // activated at all.
-            if (!Security.HasPermission(Permission.InvGLCode_Edit) || (string)e.Cell.Column.Key == "Region")
+            if (!Security.HasPermission(Permission.InvGLCode_Edit) || e.Cell.Column.Key == "Region")
             {
                 e.Cancel = true;
             }

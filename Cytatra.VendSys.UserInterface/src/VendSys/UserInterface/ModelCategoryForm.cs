@@ -185,7 +185,7 @@ namespace Cytatra.VendSys.UserInterface
                         this.Cursor = Cursors.WaitCursor;
                         // Id 0 marks the record as new for SaveModelCategory; the id it returns
                         // replaces this after saving.
-                        this.modelCategoryId = (int)key;
+                        this.modelCategoryId = keyVal;
                         DataTable dt = this.Data.Tables[0];
                         DataRow dr = dt.NewRow();
                         dr["Id"] = 0;
