@@ -260,7 +260,6 @@ namespace Cytatra.VendSys.UserInterface
 				GridHelper.SetCellForeColor(e.Row.Cells["Requisitioned"], e.Row.Cells["RequisitionedExpired"], GridHelper.CompareType.Equal, true, System.Drawing.Color.Red);
 				GridHelper.SetCellForeColor(e.Row.Cells["OnTruck"], e.Row.Cells["OnTruckExpired"], GridHelper.CompareType.Equal, true, System.Drawing.Color.Red);
 				GridHelper.SetCellForeColor(e.Row.Cells["InMachine"], e.Row.Cells["InMachineExpired"], GridHelper.CompareType.Equal, true, System.Drawing.Color.Red);
-				FoodItemSummaryModel item = (FoodItemSummaryModel) e.Row.ListObject;
 				// The Expired cell turns red when it is greater than zero.
 				GridHelper.SetCellForeColor(e.Row.Cells["Expired"], GridHelper.CompareType.GreaterThan, 0, System.Drawing.Color.Red);
 			}

@@ -1034,7 +1034,6 @@ namespace Cytatra.VendSys.UserInterface
                     e.Cancel = true;
                     return;
                 }
-                var valueList = e.Cell.ValueList;
                  
             }
             else

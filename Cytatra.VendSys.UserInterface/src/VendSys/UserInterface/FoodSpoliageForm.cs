@@ -181,9 +181,7 @@ namespace Cytatra.VendSys.UserInterface
             };
 
 
-            var warehouseService = ClientProxy.Instance;
-
-            this.model = warehouseService.GetFoodSpoilageReport(request);
+            this.model = ClientProxy.Instance.GetFoodSpoilageReport(request);
 
             this.PrintReportButton.Enabled = true;
 
