@@ -162,7 +162,7 @@ namespace Cytatra.VendSys.UserInterface
                 }
                 if (cmbSupplier.SupplierId == 0)
                 {
-                    createOrderItem.Enabled = false; ;
+                    createOrderItem.Enabled = false;
                 }
             }
             else

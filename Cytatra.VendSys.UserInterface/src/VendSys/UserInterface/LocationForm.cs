@@ -327,8 +327,8 @@ namespace Cytatra.VendSys.UserInterface
 
             dtpStartDate.Enabled = setEnabled;
             dtpEndDate.Enabled = setEnabled;
-            cmbSalesRep.Enabled = setEnabled; ;
-            cmbSalesRepManager.Enabled = setEnabled; ;
+            cmbSalesRep.Enabled = setEnabled;
+            cmbSalesRepManager.Enabled = setEnabled;
             cmbDefaultInvTransferCategory.Enabled = setEnabled;
 
             chkPONumberRequired.Enabled = setEnabled;

@@ -299,7 +299,7 @@ namespace Cytatra.VendSys.UserInterface
                             buttonCell.Hidden = false;
                             buttonCell.Style = ColumnStyle.Image;
                             // The first image in the list is the check mark shown after a save.
-                            buttonCell.Appearance.ImageBackground = this.gridImages.Images[0]; ;
+                            buttonCell.Appearance.ImageBackground = this.gridImages.Images[0];
                             buttonCell.Appearance.ImageBackgroundStyle = ImageBackgroundStyle.Centered;
                         }
                         else
@@ -336,7 +336,7 @@ namespace Cytatra.VendSys.UserInterface
                         {
                             buttonCell.Hidden = false;
                             buttonCell.Style = ColumnStyle.Image;
-                            buttonCell.Appearance.ImageBackground = this.gridImages.Images[0]; ;
+                            buttonCell.Appearance.ImageBackground = this.gridImages.Images[0];
                             buttonCell.Appearance.ImageBackgroundStyle = ImageBackgroundStyle.Centered;
                         }
                         else
