@@ -194,7 +194,7 @@ namespace Cytatra.VendSys.UserInterface
                     row["ShowOnAdjustment"] = false;
                     // Every new row needs a type so that cmbInvGLCodeType passes validation. The
                     // value 1 is the Product type, as the existing note says.
-                    row["InvGLCodeTypeId"] = 1; // default to Product -- currently only offered option anyway.
+                    row["InvGLCodeTypeId"] = (int)Model.Enums.InvGLCodeType.Standard; // default to Product -- currently only offered option anyway.
                     row["IsTaxable"] = false;
                     row["IsBasedOnPercentOfSales"] = false;
                     row["AllowCostAdjustments"] = false;
