@@ -251,7 +251,7 @@ namespace Cytatra.VendSys.UserInterface
             }
         }
 
-        private void AssignDocument(int documentImportId, int invTransferId, UltraGridRow row, UltraListViewItem doc)
+        private void AssignDocument(int documentImportId, int invTransferId, UltraGridRow row, UltraListViewItem documentItem)
         {
             ClientProxy.TryCatch(
                 () =>
@@ -262,7 +262,7 @@ namespace Cytatra.VendSys.UserInterface
                     // AssignDocumentImport returns. If the service call throws, TryCatch reports
                     // the error and the screen stays unchanged.
                     row.Cells["Documents"].Value = (int)row.Cells["Documents"].Value + 1;
-                    lstDocuments.Items.Remove(doc);
+                    lstDocuments.Items.Remove(documentItem);
                 },
                 Cursor,
                 Strings.ErrorAssigningDocumentImport);

@@ -674,27 +674,27 @@ namespace Cytatra.VendSys.UserInterface
 
         private void gridCash_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            var currentRow = this.gridCash.Rows[e.RowIndex];
+            var gridRow = this.gridCash.Rows[e.RowIndex];
 
-            var rowView = (DataRowView)currentRow.DataBoundItem;
+            var rowView = (DataRowView)gridRow.DataBoundItem;
             
             if (rowView != null)
             {
                 if (!rowView.Row.IsNull("Counted"))
                 {
-                    currentRow.DefaultCellStyle.BackColor = Color.FromArgb(225, 245, 225);
+                    gridRow.DefaultCellStyle.BackColor = Color.FromArgb(225, 245, 225);
                 }
 
                 // Red is checked after green, so a counted row with a save error shows red.
                 // Field<string> returns null for DBNull, which counts as no error.
                 if (!string.IsNullOrEmpty(rowView.Row.Field<string>("Error")))
                 {
-                    currentRow.DefaultCellStyle.BackColor = Color.FromArgb(245, 225, 225);
+                    gridRow.DefaultCellStyle.BackColor = Color.FromArgb(245, 225, 225);
                 }
 
                 if (rowView.Row.IsNull("Counted") && string.IsNullOrEmpty(rowView.Row.Field<string>("Error")))
                 {
-                    currentRow.DefaultCellStyle.BackColor = Color.Empty;
+                    gridRow.DefaultCellStyle.BackColor = Color.Empty;
                 }
             }
         }

@@ -336,8 +336,8 @@ namespace Cytatra.VendSys.UserInterface
 				// Scan product barcodes.
 				FoodItemDetailModel item = (FoodItemDetailModel) e.Row.ListObject;
 				// The parent summary supplies the group and product for the scan dialog.
-				FoodItemSummaryModel itemSummary = (FoodItemSummaryModel) e.Row.ParentRow.ListObject;
-				ScanFoodBarcodesForm scanBarcodes = new ScanFoodBarcodesForm(itemSummary.Group, itemSummary.Product, item);
+				FoodItemSummaryModel summary = (FoodItemSummaryModel) e.Row.ParentRow.ListObject;
+				ScanFoodBarcodesForm scanBarcodes = new ScanFoodBarcodesForm(summary.Group, summary.Product, item);
 				scanBarcodes.ShowDialog(this);
 
 				// Refresh the data if a product was changed.

@@ -149,9 +149,9 @@ namespace Cytatra.VendSys.UserInterface
         {
             // Filters the shared model.Orders list. The grid edits those same order objects, so
             // edits are kept when the user switches product.
-            var orders = model.Orders.Where(o => o.ProductId == productId).ToList();
+            var productOrders = model.Orders.Where(o => o.ProductId == productId).ToList();
 
-            gridOrders.DataSource = orders;
+            gridOrders.DataSource = productOrders;
         }
 
 

@@ -185,13 +185,13 @@ namespace Cytatra.VendSys.UserInterface
 
         private void createOrderItem_Click(object sender, EventArgs e)
         {
-            PurchasingPlannerModel model = new PurchasingPlannerModel();
-            model.DeliveryDate = dtpDeliveryDate.Date;
-            model.NextDeliveryDate = dtpNextDeliveryDate.Date;
-            model.SupplierId = cmbSupplier.SupplierId;
-            model.WarehouseId = cmbWarehouse.WarehouseId;
+            PurchasingPlannerModel plannerModel = new PurchasingPlannerModel();
+            plannerModel.DeliveryDate = dtpDeliveryDate.Date;
+            plannerModel.NextDeliveryDate = dtpNextDeliveryDate.Date;
+            plannerModel.SupplierId = cmbSupplier.SupplierId;
+            plannerModel.WarehouseId = cmbWarehouse.WarehouseId;
 
-            model.LineItems = new List<PurchasingPlannerLineItemModel>();
+            plannerModel.LineItems = new List<PurchasingPlannerLineItemModel>();
 
             // Line items come from the last loaded report rows, not from the orders passed to the
             // constructor.
@@ -202,10 +202,10 @@ namespace Cytatra.VendSys.UserInterface
                 // Qty3 is rounded up so the order never falls short of the total, e.g. 2.1 becomes
                 // 3 and 4.0 stays 4.
                 poim.OrderQty = (int)Math.Ceiling(foim.Qty3);
-                model.LineItems.Add(poim);
+                plannerModel.LineItems.Add(poim);
             }
 
-            EventBroker.FireEvent(EventType.NewPurchaseOrder, new EventParameter(this, model));
+            EventBroker.FireEvent(EventType.NewPurchaseOrder, new EventParameter(this, plannerModel));
         }
 
         #endregion
