@@ -63,22 +63,22 @@ namespace Cytatra.VendSys.UserInterface
 
         private void gridSales_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
-            var dispLayout = e.Layout.Bands[0];
+            var band = e.Layout.Bands[0];
 
             GridHelper.HideIDColumns(e.Layout);
             GridHelper.FormatGridAlignment(gridSales);
             GridHelper.FormatGridColumns(gridSales);
 
             // Columns are looked up by the names in the DataSet returned from GetConnectionSales.
-            GridHelper.RenameColumn(dispLayout, "LaneCode", "Lane");
-            GridHelper.SetColumnFixedWidth(dispLayout, "LaneCode");
-            GridHelper.SetColumnFixedWidth(dispLayout, "Cost");
-            GridHelper.SetColumnFixedWidth(dispLayout, "Price");
-            GridHelper.SetColumnFixedWidth(dispLayout, "Qty");
-            GridHelper.SetColumnMinWidth(dispLayout, "Product", Infragistics.Win.UltraWinGrid.PerformAutoSizeType.AllRowsInBand, true);
-            GridHelper.SetColumnFixedWidth(dispLayout, "Original Qty");
-            GridHelper.SetColumnFixedWidth(dispLayout, "Last Edit");
-            GridHelper.SetColumnFixedWidth(dispLayout, "User Name");
+            GridHelper.RenameColumn(band, "LaneCode", "Lane");
+            GridHelper.SetColumnFixedWidth(band, "LaneCode");
+            GridHelper.SetColumnFixedWidth(band, "Cost");
+            GridHelper.SetColumnFixedWidth(band, "Price");
+            GridHelper.SetColumnFixedWidth(band, "Qty");
+            GridHelper.SetColumnMinWidth(band, "Product", Infragistics.Win.UltraWinGrid.PerformAutoSizeType.AllRowsInBand, true);
+            GridHelper.SetColumnFixedWidth(band, "Original Qty");
+            GridHelper.SetColumnFixedWidth(band, "Last Edit");
+            GridHelper.SetColumnFixedWidth(band, "User Name");
 
             GridHelper.AutoSizeGrid(gridSales, Infragistics.Win.UltraWinGrid.PerformAutoSizeType.AllRowsInBand);
         }
@@ -112,20 +112,20 @@ namespace Cytatra.VendSys.UserInterface
 
             if (dsSales != null && dsSales.HasChanges())
             {
-                var datChanges = dsSales.GetChanges();
+                var changes = dsSales.GetChanges();
 
                 // Only the first table's changed rows are sent.
-                if (datChanges.Tables.Count > 0)
+                if (changes.Tables.Count > 0)
                 {
-                    var dvr = datChanges.Tables[0].Rows.GetEnumerator();
+                    var rowEnumerator = changes.Tables[0].Rows.GetEnumerator();
 
-                    using (dvr as IDisposable)
+                    using (rowEnumerator as IDisposable)
                     {
-                        while (dvr.MoveNext())
+                        while (rowEnumerator.MoveNext())
                         {
                             // dr is declared inside the loop, so each delegate captures the row
                             // from its own iteration.
-                            var dr = (DataRow)dvr.Current;
+                            var dr = (DataRow)rowEnumerator.Current;
                             var saved = false;
 
                             ClientProxy.Instance.PerformOperation(

@@ -861,7 +861,7 @@ namespace Cytatra.VendSys.UserInterface
                 // Does this coin counter label c have a valid value?
                 if (ccMsg.LabelC != string.Empty)
                 {
-                    int svcId = 0;
+                    int labelNumber = 0;
 
                     // A null LabelC gets past the outer test and lands here as "Label C blank".
                     // Only an empty string takes the current-row branch.
@@ -885,10 +885,10 @@ namespace Cytatra.VendSys.UserInterface
                             // A numeric label is tried against Bag # before Svc ID, so the bag
                             // wins when both match. For example, "1042" fills the row with Bag #
                             // 1042 even if another row has Svc ID 1042.
-                            if (int.TryParse(ccMsg.LabelC, out svcId))
+                            if (int.TryParse(ccMsg.LabelC, out labelNumber))
                             {
-                                var matchingRows = this.dtCash.Select(string.Format("[Svc ID] = {0}", svcId));
-                                var matchingBags = this.dtCash.Select(string.Format("[Bag #] = {0}", svcId));
+                                var matchingRows = this.dtCash.Select(string.Format("[Svc ID] = {0}", labelNumber));
+                                var matchingBags = this.dtCash.Select(string.Format("[Bag #] = {0}", labelNumber));
 
                                 if (matchingBags.Length > 0)
                                 {

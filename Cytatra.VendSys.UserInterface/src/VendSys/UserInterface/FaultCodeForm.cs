@@ -155,9 +155,9 @@ namespace Cytatra.VendSys.UserInterface
 
         private void gridFaultCodes_BeforeCellActivate(object sender, CancelableCellEventArgs e)
         {
-            var col = new List<string> { "CreateServiceCall", "SendSms" };
+            var editableColumns = new List<string> { "CreateServiceCall", "SendSms" };
             // Only the two flag columns can be activated; every other cell is read-only.
-            if (!col.Contains(e.Cell.Column.Key))
+            if (!editableColumns.Contains(e.Cell.Column.Key))
             {
                 e.Cancel = true;
             }

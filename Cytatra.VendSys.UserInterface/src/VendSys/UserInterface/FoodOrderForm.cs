@@ -1018,18 +1018,18 @@ namespace Cytatra.VendSys.UserInterface
         private void gridOrderDetails_BeforeCellActivate(object sender, CancelableCellEventArgs e)
         {
 
-            string sellFor = "AdjustedQty";
+            string quantityColumn = "AdjustedQty";
             // Quantities go into OrderQty while the order has no ID and into AdjustedQty once it
             // is saved. That one column is the only quantity cell that can be activated.
             if (orderId == null)
-                sellFor = "OrderQty";
+                quantityColumn = "OrderQty";
             // On the add row only the product, its number, and the quantity cell can be entered.
             if (e.Cell.Row.IsAddRow)
             {
                 if (
                     e.Cell.Column.Key != "Product" &&
                     e.Cell.Column.Key != "Number" &&
-                    e.Cell.Column.Key != sellFor)
+                    e.Cell.Column.Key != quantityColumn)
                 {
                     e.Cancel = true;
                     return;
@@ -1053,7 +1053,7 @@ namespace Cytatra.VendSys.UserInterface
             }
 
             else
-            if (e.Cell.Row.IsDataRow && e.Cell.Column.Key != sellFor && !e.Cell.Row.IsAddRow)
+            if (e.Cell.Row.IsDataRow && e.Cell.Column.Key != quantityColumn && !e.Cell.Row.IsAddRow)
             {
                 e.Cancel = true;
             }
@@ -1100,9 +1100,9 @@ namespace Cytatra.VendSys.UserInterface
             if (e.Cell.ValueList != null && e.Cell.ValueList.SelectedItemIndex >= 0)
                 gridOrderDetails.PerformAction(UltraGridAction.ExitEditMode); 
             var rowindex = gridOrderDetails.ActiveRow.Index;
-            string sellFor = "AdjustedQty";
+            string quantityColumn = "AdjustedQty";
             if (orderId == null)
-                sellFor = "OrderQty";
+                quantityColumn = "OrderQty";
             var foodOrderDetail = e.Cell.Row.ListObject as FoodOrderDetailModel;
             // Choosing the "Other..." entry opens a product search. The row is removed from the
             // list first and only added back when a product is picked, so cancelling the search
@@ -1142,7 +1142,7 @@ namespace Cytatra.VendSys.UserInterface
             // amount can be typed next.
             if (gridOrderDetails.ActiveRow != null)
             {
-                gridOrderDetails.ActiveCell = gridOrderDetails.ActiveRow.Cells[sellFor];
+                gridOrderDetails.ActiveCell = gridOrderDetails.ActiveRow.Cells[quantityColumn];
                 gridOrderDetails.PerformAction(UltraGridAction.EnterEditMode); 
             }
 

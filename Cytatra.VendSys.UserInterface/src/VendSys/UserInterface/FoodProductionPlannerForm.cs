@@ -363,25 +363,25 @@ namespace Cytatra.VendSys.UserInterface
     private void PrintProductionPlanner()
     {
       List<FoodProductionLineItemModel> plannerPrintModel = new List<FoodProductionLineItemModel>();
-      foreach (FoodProductionModel detail in model)
+      foreach (FoodProductionModel line in model)
       {
         // Only included items are printed; excluded ones never reach the print form.
-        foreach (FoodProductionDetailModel itm in detail.FoodProductionDetails.Where(f => f.Include == true))
+        foreach (FoodProductionDetailModel item in line.FoodProductionDetails.Where(f => f.Include == true))
         {
           plannerPrintModel.Add(new FoodProductionLineItemModel()
           {
-            FoodProductionLineId = detail.FoodProductionLineId,
-            FoodProductionLineDescription = detail.FoodProductionLineDescription,
-            ProductionDate = detail.ProductionDate,
-            Product = itm.ProductDescription,
-            Allergens = itm.Allergens,
-            Qty = itm.Qty,
-            ProductionOrder = itm.ProductionOrder,
-            UseByDate = ((object)itm.UseByDate == DBNull.Value) ? "" : itm.UseByDate.ToString(),
-            ProductNumber = itm.ProductNumber,
-            PriceCode = itm.PriceCode,
-            Price = itm.Price,
-            Baskets = itm.Baskets
+            FoodProductionLineId = line.FoodProductionLineId,
+            FoodProductionLineDescription = line.FoodProductionLineDescription,
+            ProductionDate = line.ProductionDate,
+            Product = item.ProductDescription,
+            Allergens = item.Allergens,
+            Qty = item.Qty,
+            ProductionOrder = item.ProductionOrder,
+            UseByDate = ((object)item.UseByDate == DBNull.Value) ? "" : item.UseByDate.ToString(),
+            ProductNumber = item.ProductNumber,
+            PriceCode = item.PriceCode,
+            Price = item.Price,
+            Baskets = item.Baskets
           });
         }
       }

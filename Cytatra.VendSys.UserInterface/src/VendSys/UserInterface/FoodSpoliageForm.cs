@@ -214,27 +214,27 @@ namespace Cytatra.VendSys.UserInterface
             // The grid shows three levels: band 0 is the top level, band 1 is the route level and
             // band 2 is the machine level. Each level gets the same quantity and money header
             // renames so the columns line up when sizing is synchronized.
-            var brand = e.Layout.Bands[0];
-            GridHelper.HideColumnIfExists(brand, "RouteId");
-            GridHelper.RenameColumnIfExists(brand, "OrderQty", "Order \nQty");
-            GridHelper.RenameColumnIfExists(brand, "AdjustedQty", "Adjusted \nQty");
-            GridHelper.RenameColumnIfExists(brand, "UnitsSold", "Sales \nQty");
-            GridHelper.RenameColumnIfExists(brand, "Fills", "Fills \nQty");
-            GridHelper.RenameColumnIfExists(brand, "Waste", "Waste \nQty"); 
-            GridHelper.RenameColumnIfExists(brand, "ValueSold", "Sales \n$");
-            GridHelper.RenameColumnIfExists(brand, "CostSold", "Cost \n$");
-            GridHelper.RenameColumnIfExists(brand, "WasteCost", "Waste \n$");
-            GridHelper.RenameColumnIfExists(brand, "MarginValue", "Margin \n$");
-            GridHelper.RenameColumnIfExists(brand, "MarginPercent", "Margin \n%");
-            GridHelper.RenameColumnIfExists(brand, "WastePercent", "Waste \n%");
-            GridHelper.RenameColumnIfExists(brand, "Services", "# \nSvc");
+            var topBand = e.Layout.Bands[0];
+            GridHelper.HideColumnIfExists(topBand, "RouteId");
+            GridHelper.RenameColumnIfExists(topBand, "OrderQty", "Order \nQty");
+            GridHelper.RenameColumnIfExists(topBand, "AdjustedQty", "Adjusted \nQty");
+            GridHelper.RenameColumnIfExists(topBand, "UnitsSold", "Sales \nQty");
+            GridHelper.RenameColumnIfExists(topBand, "Fills", "Fills \nQty");
+            GridHelper.RenameColumnIfExists(topBand, "Waste", "Waste \nQty"); 
+            GridHelper.RenameColumnIfExists(topBand, "ValueSold", "Sales \n$");
+            GridHelper.RenameColumnIfExists(topBand, "CostSold", "Cost \n$");
+            GridHelper.RenameColumnIfExists(topBand, "WasteCost", "Waste \n$");
+            GridHelper.RenameColumnIfExists(topBand, "MarginValue", "Margin \n$");
+            GridHelper.RenameColumnIfExists(topBand, "MarginPercent", "Margin \n%");
+            GridHelper.RenameColumnIfExists(topBand, "WastePercent", "Waste \n%");
+            GridHelper.RenameColumnIfExists(topBand, "Services", "# \nSvc");
 
-            brand.Override.AllowColSizing = AllowColSizing.Synchronized;
-            brand.Override.ColumnAutoSizeMode = ColumnAutoSizeMode.SiblingRowsOnly;
-            brand.PerformAutoResizeColumns(false, PerformAutoSizeType.VisibleRows);
+            topBand.Override.AllowColSizing = AllowColSizing.Synchronized;
+            topBand.Override.ColumnAutoSizeMode = ColumnAutoSizeMode.SiblingRowsOnly;
+            topBand.PerformAutoResizeColumns(false, PerformAutoSizeType.VisibleRows);
             // Two header lines are needed because the renamed captions contain a line break, as in
             // "Order \nQty".
-            brand.ColHeaderLines = 2;
+            topBand.ColHeaderLines = 2;
 
             var route = e.Layout.Bands[1];
             GridHelper.HideColumnIfExists(route, "AssetId");

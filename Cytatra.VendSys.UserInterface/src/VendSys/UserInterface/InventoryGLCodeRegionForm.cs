@@ -80,7 +80,7 @@ namespace Cytatra.VendSys.UserInterface
                 Data = ClientProxy.Instance.GetInvGLCodes(chkIncludeInactive.Checked, false);
 
                 DataTable dt = Data.Tables[0];
-                DataTable lt = Data.Tables[1];
+                DataTable glCodeTypes = Data.Tables[1];
 
                 //bind the main gridview
                 gridGLCodes.DataSource = dt;
@@ -91,7 +91,7 @@ namespace Cytatra.VendSys.UserInterface
                 Binder.BindCheckEditor(chkShowOnPurchases, dt, "ShowOnPurchaseInvoice");
                 Binder.BindCheckEditor(chkShowOnSales, dt, "ShowOnSalesInvoice");
                 Binder.BindCheckEditor(chkShowOnAdjustments, dt, "ShowOnAdjustment");
-                Binder.LoadAndBindComboEditor(cmbInvGLCodeType, lt, "Id", "Description", dt, "InvGLCodeTypeId", true);
+                Binder.LoadAndBindComboEditor(cmbInvGLCodeType, glCodeTypes, "Id", "Description", dt, "InvGLCodeTypeId", true);
                 Binder.BindCheckEditor(chkIsTaxable, dt, "IsTaxable");
                 Binder.BindCheckEditor(chkIsBasedOnPercentOfSales, dt, "IsBasedOnPercentOfSales");
                 Binder.BindCheckEditor(chkAllowCostAdjustments, dt, "AllowCostAdjustments");

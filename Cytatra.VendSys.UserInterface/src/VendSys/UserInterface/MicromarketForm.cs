@@ -243,13 +243,13 @@ namespace Cytatra.VendSys.UserInterface
 
       for (int i = 0; i < markets.Count(); i++)
       {
-        Market markt = this.markets[i];
+        Market market = this.markets[i];
 
         // When inactive markets are hidden, a market saved as inactive, for example by a delete,
         // is dropped from the visible list.
-        if (!this.chkIncludeInactive.Checked && markt.Active == false)
+        if (!this.chkIncludeInactive.Checked && market.Active == false)
         {
-          markets.Remove(markt);
+          markets.Remove(market);
         }
       }
 
@@ -270,7 +270,7 @@ namespace Cytatra.VendSys.UserInterface
       {
         try
         {
-          Market markt = new Market
+          Market market = new Market
           {
             Id = 0,
             MarketNumber = string.Empty,
@@ -280,7 +280,7 @@ namespace Cytatra.VendSys.UserInterface
             Assets = new BindingList<MarketAsset>() 
           };
 
-          markets.Add(markt);
+          markets.Add(market);
           // The new market was appended last; its row is found by that list index, as the grid
           // may be sorted. Activation runs AfterRowActivate, which enters view mode, so the
           // number, account and location editors are enabled only after this line.
@@ -393,8 +393,8 @@ namespace Cytatra.VendSys.UserInterface
     {
       // This assumes every asset row holds an int in its AssetId cell. It raises an event to open
       // that asset's record.
-      int AssetId = (int)e.Cell.Row.Cells["AssetId"].Value;
-      EventBroker.FireEvent(EventType.OpenAsset, new EventParameter(this, AssetId));
+      int assetId = (int)e.Cell.Row.Cells["AssetId"].Value;
+      EventBroker.FireEvent(EventType.OpenAsset, new EventParameter(this, assetId));
     }
     
     private void grdMicromarkets_BeforeCellActivate(object sender, CancelableCellEventArgs e)
