@@ -646,14 +646,14 @@ namespace Cytatra.VendSys.UserInterface
             {
                 var compInfo = compInfoTable.Rows[0];
 
-                var ur = Security.Company;
+                var companyModel = Security.Company;
                 // The name comes from the local license, not from the server row.
-                ur.CompanyName = ci.CompanyName;
-                ur.Address1 = compInfo.Field<string>("Address1");
-                ur.Address2 = compInfo.Field<string>("Address2");
-                ur.City = compInfo.Field<string>("City");
-                ur.State = compInfo.Field<string>("State");
-                ur.Zipcode = compInfo.Field<string>("Zipcode");
+                companyModel.CompanyName = ci.CompanyName;
+                companyModel.Address1 = compInfo.Field<string>("Address1");
+                companyModel.Address2 = compInfo.Field<string>("Address2");
+                companyModel.City = compInfo.Field<string>("City");
+                companyModel.State = compInfo.Field<string>("State");
+                companyModel.Zipcode = compInfo.Field<string>("Zipcode");
                 
                 if (!compInfo.IsNull("Logo"))
                 {
@@ -661,7 +661,7 @@ namespace Cytatra.VendSys.UserInterface
                     // The MemoryStream is left open because GDI+ needs the source stream for the
                     // whole life of an Image created from it.
                     Security.Logo = Image.FromStream(new MemoryStream(logoBytes));
-                    ur.Logo = logoBytes;
+                    companyModel.Logo = logoBytes;
                 }
 
                 // Each Contains check lets a server whose schema lacks these columns still log in.
@@ -669,74 +669,74 @@ namespace Cytatra.VendSys.UserInterface
                 // without checking. Non-nullable Field<T> calls throw if the value is DBNull.
                 if (compInfo.Table.Columns.Contains("EmailServer"))
                 {
-                    ur.EmailServer = compInfo.Field<string>("EmailServer");
-                    ur.EmailPort = compInfo.Field<int>("EmailPort");
-                    ur.EmailUsername = compInfo.Field<string>("EmailUsername");
-                    ur.EmailPassword = compInfo.Field<string>("EmailPassword");
-                    ur.EmailDomain = compInfo.Field<string>("EmailDomain");
-                    ur.EmailUseSsl = compInfo.Field<bool>("EmailUseSsl");
-                    ur.EmailCcAll = compInfo.Field<string>("EmailCcAll");
+                    companyModel.EmailServer = compInfo.Field<string>("EmailServer");
+                    companyModel.EmailPort = compInfo.Field<int>("EmailPort");
+                    companyModel.EmailUsername = compInfo.Field<string>("EmailUsername");
+                    companyModel.EmailPassword = compInfo.Field<string>("EmailPassword");
+                    companyModel.EmailDomain = compInfo.Field<string>("EmailDomain");
+                    companyModel.EmailUseSsl = compInfo.Field<bool>("EmailUseSsl");
+                    companyModel.EmailCcAll = compInfo.Field<string>("EmailCcAll");
                 }
 
                 if (compInfo.Table.Columns.Contains("SalesInvoiceReplyEmail"))
-                    ur.SalesInvoiceReplyEmail = compInfo.Field<string>("SalesInvoiceReplyEmail");
+                    companyModel.SalesInvoiceReplyEmail = compInfo.Field<string>("SalesInvoiceReplyEmail");
 
                 if (compInfo.Table.Columns.Contains("SalesInvoiceMessage"))
-                    ur.SalesInvoiceMessage = compInfo.Field<string>("SalesInvoiceMessage");
+                    companyModel.SalesInvoiceMessage = compInfo.Field<string>("SalesInvoiceMessage");
 
                 if (compInfo.Table.Columns.Contains("DefaultPlanogramType"))
                 {
-                    ur.DefaultPlanogramType = compInfo.Field<int>("DefaultPlanogramType");
-                    ur.Royalty = compInfo.Field<decimal>("Royalty");
-                    ur.ShowCommissionDeductions = compInfo.Field<bool>("ShowCommissionDeductions");
-                    ur.PrekitAllowOverpicking = compInfo.Field<bool>("PrekitAllowOverpicking");
-                    ur.PrekitForecastAlpha = compInfo.Field<decimal>("PrekitForecastAlpha");
-                    ur.PurchaseOrderSendEmail = compInfo.Field<string>("PurchaseOrderSendEmail");
-                    ur.StartingWeekday = compInfo.Field<byte>("StartingWeekday");
-                    ur.UseWarehouseAddressOnSalesInvoices = compInfo.Field<bool>("UseWarehouseAddressOnSalesInvoices");
-                    ur.SalesOrderEmail = compInfo.Field<string>("SalesOrderEmail");
-                    ur.EmailDriverSalesOrders = compInfo.Field<bool>("EmailDriverSalesOrders");
-                    ur.AutocreateInvoicesFromLightSpeed = compInfo.Field<bool>("AutocreateInvoicesFromLightSpeed");
-                    ur.AutoqueryQuickBooksAR = compInfo.Field<bool>("AutoqueryQuickBooksAR");
+                    companyModel.DefaultPlanogramType = compInfo.Field<int>("DefaultPlanogramType");
+                    companyModel.Royalty = compInfo.Field<decimal>("Royalty");
+                    companyModel.ShowCommissionDeductions = compInfo.Field<bool>("ShowCommissionDeductions");
+                    companyModel.PrekitAllowOverpicking = compInfo.Field<bool>("PrekitAllowOverpicking");
+                    companyModel.PrekitForecastAlpha = compInfo.Field<decimal>("PrekitForecastAlpha");
+                    companyModel.PurchaseOrderSendEmail = compInfo.Field<string>("PurchaseOrderSendEmail");
+                    companyModel.StartingWeekday = compInfo.Field<byte>("StartingWeekday");
+                    companyModel.UseWarehouseAddressOnSalesInvoices = compInfo.Field<bool>("UseWarehouseAddressOnSalesInvoices");
+                    companyModel.SalesOrderEmail = compInfo.Field<string>("SalesOrderEmail");
+                    companyModel.EmailDriverSalesOrders = compInfo.Field<bool>("EmailDriverSalesOrders");
+                    companyModel.AutocreateInvoicesFromLightSpeed = compInfo.Field<bool>("AutocreateInvoicesFromLightSpeed");
+                    companyModel.AutoqueryQuickBooksAR = compInfo.Field<bool>("AutoqueryQuickBooksAR");
                 }
                 if (compInfo.Table.Columns.Contains("AlertNoSaleItemDays"))
-                    ur.AlertNoSaleItemDays = compInfo.Field<int>("AlertNoSaleItemDays");
+                    companyModel.AlertNoSaleItemDays = compInfo.Field<int>("AlertNoSaleItemDays");
 
                 if (compInfo.Table.Columns.Contains("AlertItemSoldoutLastServices"))
-                    ur.AlertItemSoldoutLastServices = compInfo.Field<int>("AlertItemSoldoutLastServices");
+                    companyModel.AlertItemSoldoutLastServices = compInfo.Field<int>("AlertItemSoldoutLastServices");
 
                 if (compInfo.Table.Columns.Contains("RequireRouteForSalesInvoices"))
-                    ur.RequireRouteForSalesInvoices = compInfo.Field<bool>("RequireRouteForSalesInvoices");
+                    companyModel.RequireRouteForSalesInvoices = compInfo.Field<bool>("RequireRouteForSalesInvoices");
 
                 if (compInfo.Table.Columns.Contains("RequireInventoryCategory"))
-                    ur.RequireInventoryCategory = compInfo.Field<bool>("RequireInventoryCategory");
+                    companyModel.RequireInventoryCategory = compInfo.Field<bool>("RequireInventoryCategory");
 
                 if (compInfo.Table.Columns.Contains("BlueWorldOperatorCode"))
-                    ur.BlueWorldOperatorCode = compInfo.Field<string>("BlueWorldOperatorCode");
+                    companyModel.BlueWorldOperatorCode = compInfo.Field<string>("BlueWorldOperatorCode");
 
                 if (compInfo.Table.Columns.Contains("CountCouponsAsBills"))
-                    ur.CountCouponsAsBills = compInfo.Field<bool>("CountCouponsAsBills");
+                    companyModel.CountCouponsAsBills = compInfo.Field<bool>("CountCouponsAsBills");
 
                 if (compInfo.Table.Columns.Contains("HidePaymentInfoOnInvoices"))
-                    ur.HidePaymentInfoOnInvoices = compInfo.Field<bool>("HidePaymentInfoOnInvoices");
+                    companyModel.HidePaymentInfoOnInvoices = compInfo.Field<bool>("HidePaymentInfoOnInvoices");
 
                 if (compInfo.Table.Columns.Contains("DefaultTaxGroupId"))
-                    ur.DefaultTaxGroupId = compInfo.Field<int?>("DefaultTaxGroupId");
+                    companyModel.DefaultTaxGroupId = compInfo.Field<int?>("DefaultTaxGroupId");
 
                 if (compInfo.Table.Columns.Contains("PickSheetSortBy"))
-                    ur.PickSheetSortBy = compInfo.Field<int>("PickSheetSortBy");
+                    companyModel.PickSheetSortBy = compInfo.Field<int>("PickSheetSortBy");
                 
                 if (compInfo.Table.Columns.Contains("OfficeEmailForDriverNotes"))
-                    ur.OfficeEmailForDriverNotes = compInfo.Field<string>("OfficeEmailForDriverNotes");
+                    companyModel.OfficeEmailForDriverNotes = compInfo.Field<string>("OfficeEmailForDriverNotes");
 
                 if (compInfo.Table.Columns.Contains("ZeroQuantityLineItemsOnSales"))
-                    ur.ZeroQuantityLineItemsOnSales = compInfo.Field<bool>("ZeroQuantityLineItemsOnSales");
+                    companyModel.ZeroQuantityLineItemsOnSales = compInfo.Field<bool>("ZeroQuantityLineItemsOnSales");
 
                 if (compInfo.Table.Columns.Contains("DefaultPurchasingPlannerWeeks"))
-                    ur.DefaultPurchasingPlannerWeeks = compInfo.Field<int>("DefaultPurchasingPlannerWeeks");
+                    companyModel.DefaultPurchasingPlannerWeeks = compInfo.Field<int>("DefaultPurchasingPlannerWeeks");
 
                 if (compInfo.Table.Columns.Contains("BillRentalsByLocation"))
-                    ur.BillRentalsByLocation = compInfo.Field<bool>("BillRentalsByLocation");
+                    companyModel.BillRentalsByLocation = compInfo.Field<bool>("BillRentalsByLocation");
             }
 
             //save username in registry
