@@ -102,54 +102,54 @@ namespace Cytatra.VendSys.UserInterface
             base.ReportLoaded();
 
             // add action column (so that the user can take action on it)
-            var machinesBand = this.reportGrid.DisplayLayout.Bands[1];
+            var productBand = this.reportGrid.DisplayLayout.Bands[1];
             // Band 1 holds products and band 2 holds lanes, matching the layout in
             // ReportGridInitializeLayout.
-            var actionBand = this.reportGrid.DisplayLayout.Bands[2];
+            var laneBand = this.reportGrid.DisplayLayout.Bands[2];
 
             // add action column to first band (if not already there)
-            if (!machinesBand.Columns.Exists("Action"))
+            if (!productBand.Columns.Exists("Action"))
             {
                 // ReportLoaded runs on every report load and the added columns survive. Existing
                 // columns are only unhidden, which avoids a duplicate-key add.
-                var machinesBandActionColumn = machinesBand.Columns.Add("Action");
-                machinesBandActionColumn.Style = ColumnStyle.Button;
-                machinesBandActionColumn.ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.Always;
-                machinesBandActionColumn.CellAppearance.TextHAlign = HAlign.Center;
+                var productActionColumn = productBand.Columns.Add("Action");
+                productActionColumn.Style = ColumnStyle.Button;
+                productActionColumn.ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.Always;
+                productActionColumn.CellAppearance.TextHAlign = HAlign.Center;
 
-                machinesBand.SetColumnFixedWidth("Action", 40);
+                productBand.SetColumnFixedWidth("Action", 40);
             }
             else
             {
-                machinesBand.Columns["Action"].Hidden = false;
+                productBand.Columns["Action"].Hidden = false;
             }
             
             // add graphic par column
-            if (!actionBand.Columns.Exists("GraphicPar"))
+            if (!laneBand.Columns.Exists("GraphicPar"))
             {
-                var graphicalParColumn = actionBand.Columns.Add("GraphicPar", "Visual");
+                var graphicalParColumn = laneBand.Columns.Add("GraphicPar", "Visual");
                 graphicalParColumn.Header.Appearance.TextHAlign = HAlign.Center;
 
-                actionBand.SetColumnFixedWidth("GraphicPar", 80);
+                laneBand.SetColumnFixedWidth("GraphicPar", 80);
             }
             else
             {
-                actionBand.Columns["GraphicPar"].Hidden = false;
+                laneBand.Columns["GraphicPar"].Hidden = false;
             }
 
             // add action column (so that the user can take action on it)
-            if (!actionBand.Columns.Exists("Action"))
+            if (!laneBand.Columns.Exists("Action"))
             {
-                var actionColumn = actionBand.Columns.Add("Action");
-                actionColumn.Style = ColumnStyle.Button;
-                actionColumn.ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.Always;
-                actionColumn.CellAppearance.TextHAlign = HAlign.Center;
+                var laneActionColumn = laneBand.Columns.Add("Action");
+                laneActionColumn.Style = ColumnStyle.Button;
+                laneActionColumn.ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.Always;
+                laneActionColumn.CellAppearance.TextHAlign = HAlign.Center;
 
-                actionBand.SetColumnFixedWidth("Action", 40);
+                laneBand.SetColumnFixedWidth("Action", 40);
             }
             else
             {
-                actionBand.Columns["Action"].Hidden = false;
+                laneBand.Columns["Action"].Hidden = false;
             }
 
             // attach creation filter to gridview (if not already there)
@@ -157,11 +157,11 @@ namespace Cytatra.VendSys.UserInterface
             {
                 // The filter is created once and kept across report reloads. It holds the lane
                 // band's column collection from the first load.
-                this.reportGrid.CreationFilter = new MachineParOptimizerCreationFilter(actionBand.Columns);
+                this.reportGrid.CreationFilter = new MachineParOptimizerCreationFilter(laneBand.Columns);
             }
 
             // move note column to the end
-            actionBand.Columns["Note"].Header.VisiblePosition = actionBand.Columns.Count;
+            laneBand.Columns["Note"].Header.VisiblePosition = laneBand.Columns.Count;
         }
 
         protected override object GetReportData()
