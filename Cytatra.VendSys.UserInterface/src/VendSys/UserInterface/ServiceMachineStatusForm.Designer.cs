@@ -8,9 +8,9 @@ namespace Cytatra.VendSys.UserInterface
         private System.Collections.Generic.List<System.Data.DataRow> services;
         private System.Collections.Generic.List<System.Data.DataSet> groupDataSets;
         private System.Collections.Generic.List<System.Data.DataSet> skuDataSets;
-        private bool excludeMachinesWithOpenServices; //Item #835
-        private bool reprintServices; //Item #835
-        private bool deletePendingRestocks; //Item #843
+        private bool excludeMachinesWithOpenServices;
+        private bool reprintServices;
+        private bool deletePendingRestocks;
         private System.Threading.Thread workerThread;
         private bool includeOnlyFoodMenuMachines;
         private int servicesCreated = 0;
@@ -58,13 +58,13 @@ namespace Cytatra.VendSys.UserInterface
             this.services = services;
             this.groupDataSets = groupDataSets;
             this.skuDataSets = skuDataSets;
-            this.excludeMachinesWithOpenServices = excludeMachinesWithOpenServices; //Item #835
-            this.reprintServices = reprintServices; //Item #835
-            this.deletePendingRestocks = deletePendingRestocks; //Item #843
+            this.excludeMachinesWithOpenServices = excludeMachinesWithOpenServices;
+            this.reprintServices = reprintServices;
+            this.deletePendingRestocks = deletePendingRestocks;
             this.includeOnlyFoodMenuMachines = includeOnlyFoodItems;
             this.assignServiceRoutes = assignServiceRoutes;
-            this.excludeVendingMachines = excludeVendingMachines; //Item #1171
-            this.excludeMicromarkets = excludeMicromarkets; //Item #1171
+            this.excludeVendingMachines = excludeVendingMachines;
+            this.excludeMicromarkets = excludeMicromarkets;
         }
 
         /// <summary>
@@ -112,16 +112,14 @@ namespace Cytatra.VendSys.UserInterface
                 {
                     try
                     {
-                        // Item #835 Unless user wants to reprint service.
+                        // Unless user wants to reprint service.
                         if (service.IsNull("RestockId") || this.reprintServices)
                         {
 
-                            //Item #819
                             if (service.Field<int>("PlanogramType") != 5
                                 && this.includeOnlyFoodMenuMachines)
                                 continue;
 
-                                //Item #1171
                             string modelClass = service["ModelClassId"].ToString();
                             bool isMicromarket = service.Field<bool>("IsMicromarket");
                             if (this.excludeVendingMachines && modelClass == Model.Enums.ModelClasses.VendingMachine && !isMicromarket)
@@ -130,7 +128,7 @@ namespace Cytatra.VendSys.UserInterface
                                 continue;
 
                             this.SetStatus(string.Format("Generating service for machine {0} {1} on account {2} ({3}) ...", service["Asset"].ToString(), service["Model"].ToString(), service["Account"].ToString(), service["Location"].ToString()));
-                            bool serviced = this.controller.ServiceMachine(service, ref this.groupDataSets, ref this.skuDataSets, ref this.servicesCreated, this.excludeMachinesWithOpenServices, this.reprintServices, this.deletePendingRestocks); //Item #835
+                            bool serviced = this.controller.ServiceMachine(service, ref this.groupDataSets, ref this.skuDataSets, ref this.servicesCreated, this.excludeMachinesWithOpenServices, this.reprintServices, this.deletePendingRestocks);
                             this.IncrementProgressBar();
                             if (!serviced)
                                 break;
