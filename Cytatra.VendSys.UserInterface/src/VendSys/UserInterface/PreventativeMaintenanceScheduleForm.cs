@@ -231,7 +231,7 @@ namespace Cytatra.VendSys.UserInterface
             // With no warehouse selected, routes are loaded with warehouse 0.
             if (cmbWarehouse.SelectedItem != null)
             {
-                cmbRoute.LoadFromWarehouse((int)cmbWarehouse.WarehouseId, false, true);
+                cmbRoute.LoadFromWarehouse(cmbWarehouse.WarehouseId, false, true);
                 cmbRoute.SelectSingleRecordOrAll();
             }
             else

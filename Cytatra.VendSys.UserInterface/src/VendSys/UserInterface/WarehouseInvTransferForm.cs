@@ -1533,7 +1533,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 // The section selector is shown only when the chosen warehouse has inventory
                 // sections. ValidateRecord requires a section only while it is visible.
-                var hasSections = (bool)((DataRowView)cmbWarehouse.SelectedItem.ListObject).Row.Field<bool>("HasInventorySections");
+                var hasSections = ((DataRowView)cmbWarehouse.SelectedItem.ListObject).Row.Field<bool>("HasInventorySections");
                 this.lblWarehouseSection.Visible = hasSections;
                 this.cmbWarehouseSection.Visible = hasSections;
             }

@@ -669,7 +669,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
             // unit cost  derived from
             // total amount of purchase invoice , divided by associated qty
-            return (decimal)(viewModel.ExtendedCost.GetValueOrDefault() / qtyValue);
+            return viewModel.ExtendedCost.GetValueOrDefault() / qtyValue;
         }
 
         /// <summary>

@@ -2403,7 +2403,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 		private void ShowMap()
 		{
 			RouteServiceMapForm routeMap = new RouteServiceMapForm();
-			routeMap.Init(Route, RouteStops, (int)selectedRouteId, RouteName, ServiceDate, !routeTripSaved, new List<string>(), new RouteTripsModel.TripsModel() { RouteTripId = (int?)routeTripId });
+			routeMap.Init(Route, RouteStops, (int)selectedRouteId, RouteName, ServiceDate, !routeTripSaved, new List<string>(), new RouteTripsModel.TripsModel() { RouteTripId = routeTripId });
 			// Reset before the dialog so that only a save inside the map form, which sets this
 			// flag through TripSaved, triggers the refresh below.
 			routeTripSaved = false;

@@ -635,7 +635,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
             if (model.TransferType == TransferType.RouteInventoryCheck )
             {
-                view.RouteCombo.Value = (int?)model.Source_RouteId;
+                view.RouteCombo.Value = model.Source_RouteId;
             }
             else
             {
