@@ -84,8 +84,6 @@ namespace Cytatra.VendSys.UserInterface {
             // to build the checkbox columns.
             gridRouteMenus.DataSource = null;
 
-            UltraGridBand band = gridRouteMenus.DisplayLayout.Bands[0];
-
             gridRouteMenus.DataSource = model.Routes;
 
             EnterViewMode();

@@ -323,11 +323,6 @@ namespace Cytatra.VendSys.UserInterface
             DataTable invTransfer = Data.Tables["InvTransfer"];
             DataTable productCategories = Data.Tables["ProductCategory"];
             DataTable products = Data.Tables["Product"];
-            DataTable productPackages = Data.Tables["ProductPackage"];
-            DataTable sources = Data.Tables["Source"];
-            DataTable destinations = Data.Tables["Destination"];
-            DataTable allowedTransferTypes = Data.Tables["TransferType"];
-            DataTable allowedTransferStatus = Data.Tables["TransferStatus"];
             DataTable warehouseSections = Data.Tables["WarehouseSection"];
             DataTable invTransferCategories = Data.Tables["InvTransferCategory"];
 

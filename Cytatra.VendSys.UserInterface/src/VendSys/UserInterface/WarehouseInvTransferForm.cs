@@ -565,11 +565,9 @@ namespace Cytatra.VendSys.UserInterface
             var invTransfer = Data.Tables["InvTransfer"];
             var categories = Data.Tables["ProductCategory"];
             var products = Data.Tables["Product"];
-            var packages = Data.Tables["ProductPackage"];
             var destinations = Data.Tables["Destinations"];
             var types = Data.Tables["TransferType"];
             var sections = Data.Tables["WarehouseSection"];
-            var invTransferCategories = Data.Tables["InvTransferCategory"];
 
             // The extra columns are added only once. A repeated load merges into a table that
             // already has them, and adding them again would throw a duplicate column error.
@@ -983,7 +981,6 @@ namespace Cytatra.VendSys.UserInterface
 
         protected override void GridDetailBeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e)
         {
-            var row = e.Cell.Row;
             var column = e.Cell.Column.Key;
 
             if (column.CompareTo(qtyColumnName) == 0)
