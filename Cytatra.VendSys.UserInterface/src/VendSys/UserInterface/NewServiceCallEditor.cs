@@ -326,7 +326,7 @@ namespace Cytatra.VendSys.UserInterface
                 AssetId = AssetId == 0 ? null : (object)AssetId,
                 CallReason = CallReason,
                 IncidentDate = DateTime.Today,
-                ServiceCallStatusId = 1,
+                ServiceCallStatusId = (int)ServiceCallStatus.Open,
                 FollowUpDateTime = null,
                 WarehouseId = WarehouseId == 0 ? (int?)null :  WarehouseId
             };

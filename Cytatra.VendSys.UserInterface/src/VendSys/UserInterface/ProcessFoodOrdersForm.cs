@@ -165,7 +165,7 @@ namespace Cytatra.VendSys.UserInterface
                                 // The new order is marked Open on the client so the grid and the
                                 // Select Open link treat it like a loaded open order without
                                 // reloading from the server.
-                                order.FoodOrderStatusId = 1;
+                                order.FoodOrderStatusId = (int)FoodOrderStatus.Open;
                                 order.Status = "Open";
                             }
                             UpdateButtons();

@@ -116,7 +116,7 @@ namespace Cytatra.VendSys.UserInterface
                         if (service.IsNull("RestockId") || this.reprintServices)
                         {
 
-                            if (service.Field<int>("PlanogramType") != 5
+                            if (service.Field<int>("PlanogramType") != (int)Model.Enums.PlanogramType.FoodMenu
                                 && this.includeOnlyFoodMenuMachines)
                                 continue;
 
