@@ -375,9 +375,9 @@ namespace Cytatra.VendSys.UserInterface
             }
 
             List<string[]> dates = new List<string[]>();
-            DateTime tmpDate = dtpToDate.Date;
+            DateTime toDate = dtpToDate.Date;
 
-            for (DateTime date = dtpFromDate.Date; date <= tmpDate; date = date.AddDays(1))
+            for (DateTime date = dtpFromDate.Date; date <= toDate; date = date.AddDays(1))
             {
                 // The column key is the short date string, and SetDates and ClickCell turn it back
                 // into a date with DateTime.Parse. Key format and parse culture must therefore

@@ -26,7 +26,7 @@ namespace Cytatra.VendSys.UserInterface
         private bool isDragging;
         private bool isMenuOpened;
         private DataSet dsRescheduleStops;
-        private DataTable dtScheduleBeforeDrapAndDrop;
+        private DataTable dtScheduleBeforeDragAndDrop;
         private System.ComponentModel.IContainer components;
         private Panel topPanel;
         private WarehouseCombo cmbWarehouse;
@@ -72,7 +72,7 @@ namespace Cytatra.VendSys.UserInterface
             this.warehouseId = warehouseId;
         }
  
-        private void RescheduleStsopsForm_Load(object sender, EventArgs e)
+        private void RescheduleStopsForm_Load(object sender, EventArgs e)
         {
             this.dateRange.FromDate = DateTime.Today;
             this.dateRange.ToDate = this.dateRange.FromDate.AddDays(14);
@@ -509,7 +509,7 @@ namespace Cytatra.VendSys.UserInterface
             }
             // Reset for both the success and failure paths. A reload follows, so the timeline
             // always reflects the server state after a drop.
-            this.dtScheduleBeforeDrapAndDrop = null;
+            this.dtScheduleBeforeDragAndDrop = null;
             this.ClearUpSelected();
             this.isDragging = false;
             this.TryLoadData();
@@ -682,14 +682,14 @@ namespace Cytatra.VendSys.UserInterface
             var resultText = new System.Text.StringBuilder();
             foreach (var app in this.selectedAppointments)
             {
-                string accountMinute = app.AccountName == app.Location ? app.Location : app.AccountName + "-" + app.Location;
+                string accountAndLocation = app.AccountName == app.Location ? app.Location : app.AccountName + "-" + app.Location;
                 if (forDateChange)
                 {
-                    resultText.AppendLine("Route [" + app.Route + "] " + app.VisitType + " for " + accountMinute);
+                    resultText.AppendLine("Route [" + app.Route + "] " + app.VisitType + " for " + accountAndLocation);
                 }
                 else
                 {
-                    resultText.AppendLine("'" + app.StartDate.ToShortDateString() + "' " + app.VisitType + " for " + accountMinute);
+                    resultText.AppendLine("'" + app.StartDate.ToShortDateString() + "' " + app.VisitType + " for " + accountAndLocation);
                 }
             }
  
@@ -699,11 +699,11 @@ namespace Cytatra.VendSys.UserInterface
         /// <summary>
         /// A duplicate is an existing row with the same account, location, visit type, target route
         /// and target date. The match uses the pre-drag snapshot, so it needs
-        /// dtScheduleBeforeDrapAndDrop to be set.
+        /// dtScheduleBeforeDragAndDrop to be set.
         /// </summary>
         private bool IsDuplicate(CalendarAppointment appointment, DateTime newDate, int newRouteId)
         {
-            var appointmentsInTargetRoute = this.dtScheduleBeforeDrapAndDrop.AsEnumerable().Where(r => r.Field<int>("AccountId") == appointment.AccountId && r.Field<string>("Location") == appointment.Location && r.Field<int>("RouteId") == newRouteId && r.Field<DateTime>("StartDate") == newDate).ToList();
+            var appointmentsInTargetRoute = this.dtScheduleBeforeDragAndDrop.AsEnumerable().Where(r => r.Field<int>("AccountId") == appointment.AccountId && r.Field<string>("Location") == appointment.Location && r.Field<int>("RouteId") == newRouteId && r.Field<DateTime>("StartDate") == newDate).ToList();
  
             return appointmentsInTargetRoute.FirstOrDefault(r => r.Field<int>("VisitTypeId") == appointment.VisitTypeId) != null;
         }
@@ -715,7 +715,7 @@ namespace Cytatra.VendSys.UserInterface
         /// </summary>
         private bool AnyDuplicatesByRoute(int newRouteId)
         {
-            var appointmentsInTargetRoute = this.dtScheduleBeforeDrapAndDrop.AsEnumerable().Where(r => r.Field<int>("RouteId") == newRouteId).ToList();
+            var appointmentsInTargetRoute = this.dtScheduleBeforeDragAndDrop.AsEnumerable().Where(r => r.Field<int>("RouteId") == newRouteId).ToList();
             foreach (var appointment in this.selectedAppointments)
             {
                 if (appointmentsInTargetRoute.FirstOrDefault(r => r.Field<int>("AccountId") == appointment.AccountId && r.Field<string>("Location") == appointment.Location && r.Field<int>("VisitTypeId") == appointment.VisitTypeId && r.Field<DateTime>("StartDate") == appointment.StartDate) != null)
@@ -733,7 +733,7 @@ namespace Cytatra.VendSys.UserInterface
         /// </summary>
         private bool AnyDuplicatesByDate(DateTime newDate)
         {
-            var appointmentsInTargetDate = this.dtScheduleBeforeDrapAndDrop.AsEnumerable().Where(r => r.Field<DateTime>("StartDate") == newDate).ToList();
+            var appointmentsInTargetDate = this.dtScheduleBeforeDragAndDrop.AsEnumerable().Where(r => r.Field<DateTime>("StartDate") == newDate).ToList();
             foreach (var appointment in this.selectedAppointments)
             {
                 if (appointmentsInTargetDate.FirstOrDefault(r => r.Field<int>("AccountId") == appointment.AccountId && r.Field<string>("Location") == appointment.Location && r.Field<int>("VisitTypeId") == appointment.VisitTypeId && r.Field<int>("RouteId") == appointment.RouteId) != null)
@@ -810,7 +810,7 @@ namespace Cytatra.VendSys.UserInterface
                 // Snapshot of the schedule rows taken at drag start. The duplicate checks read
                 // this copy. It is nulled after the drop or after a cancelled drop, so the checks
                 // must only run between BeforeDrag and the drop.
-                this.dtScheduleBeforeDrapAndDrop = dsRescheduleStops.Tables["ScheduleDay"].Copy();
+                this.dtScheduleBeforeDragAndDrop = dsRescheduleStops.Tables["ScheduleDay"].Copy();
             }
             
             if (e.Phase == AppointmentDragPhase.BeforeDrop)
@@ -837,7 +837,7 @@ namespace Cytatra.VendSys.UserInterface
                 }
                 e.Cancel = true;
                 this.isDragging = false;
-                this.dtScheduleBeforeDrapAndDrop = null;
+                this.dtScheduleBeforeDragAndDrop = null;
             }
  
         }
@@ -1519,7 +1519,7 @@ namespace Cytatra.VendSys.UserInterface
             this.Controls.Add(this.fillPanel);
             this.Controls.Add(this.topPanel);
             this.Name = "RescheduleStopsForm";
-            this.Load += new System.EventHandler(this.RescheduleStsopsForm_Load);
+            this.Load += new System.EventHandler(this.RescheduleStopsForm_Load);
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.uneDisplayedRows)).EndInit();

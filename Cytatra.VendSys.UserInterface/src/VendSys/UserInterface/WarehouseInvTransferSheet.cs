@@ -65,13 +65,13 @@ namespace Cytatra.VendSys.UserInterface
                     // Null cost and extended cost print as zero, while null invoiced and backorder
                     // quantities stay null.
                     decimal cost = product.Field<decimal?>("Cost") ?? 0.0m;
-                    decimal extday = product.Field<decimal?>("ExtendedCost") ?? 0.0m;
+                    decimal extendedCost = product.Field<decimal?>("ExtendedCost") ?? 0.0m;
 
                     LineItems.Add(new WarehouseInvTransferSheetLineItem(category, groupNumber,
                                                                         productNumber, description,
                                                                         package, deliveryQty,
                                                                         orderQty, invoicedQty, backorderQty,
-                                                                        cost, extday, logo, image));
+                                                                        cost, extendedCost, logo, image));
                 }
             }
 

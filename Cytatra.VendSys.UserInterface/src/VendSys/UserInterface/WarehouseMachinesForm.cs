@@ -47,13 +47,13 @@ namespace Cytatra.VendSys.UserInterface
 
         protected override void ReportGridInitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
-            UltraGridBand customerBound = e.Layout.Bands[0];
-            customerBound.SetColumnFixedWidths();
+            UltraGridBand band = e.Layout.Bands[0];
+            band.SetColumnFixedWidths();
             this.reportGrid.HideIDColumn();
             // Category and Model keep no width cap so long text can use the room left by the
             // fixed-width columns.
-            customerBound.Columns["Category"].ResetMaxWidth();
-            customerBound.Columns["Model"].ResetMaxWidth();
+            band.Columns["Category"].ResetMaxWidth();
+            band.Columns["Model"].ResetMaxWidth();
             base.ReportGridInitializeLayout(sender, e);
         }
 

@@ -350,16 +350,16 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 			suppressDynamicChanges = true;
 
 			// The settings are parsed with int.Parse, so a non-numeric stored setting throws here.
-			int maxALacie = int.Parse(Security.GetSetting("Max Cash In Machine", "1000"));
-			int incrementALacie = int.Parse(Security.GetSetting("Cash In Machine Increment", "20"));
+			int maxCashInMachine = int.Parse(Security.GetSetting("Max Cash In Machine", "1000"));
+			int cashInMachineIncrement = int.Parse(Security.GetSetting("Cash In Machine Increment", "20"));
 
 			view.UseDynamicScheduling = serviceRules.UseDynamicScheduling;
 			view.UseMachineFillPercent = serviceRules.UseMachineFillPercent;
 			view.MachineFillPercentNumericEditorValue = serviceRules.MachineFillPercent;
 			view.MachineFillPercentTrackBarValue = serviceRules.MachineFillPercent;
 			view.UseCashInMachine = serviceRules.UseCashInMachine;
-			view.MaxCashInMachine = maxALacie;
-			view.CashInMachineIncrement = incrementALacie;
+			view.MaxCashInMachine = maxCashInMachine;
+			view.CashInMachineIncrement = cashInMachineIncrement;
 			view.CashInMachineCurrencyEditorValue = serviceRules.CashInMachine;
 			view.CashInMachineTrackBarValue = serviceRules.CashInMachine;
 			view.UseMachineEmptyLanes = serviceRules.UseEmptyLanes;

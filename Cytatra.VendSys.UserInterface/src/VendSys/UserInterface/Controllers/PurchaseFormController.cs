@@ -1742,11 +1742,11 @@ namespace Cytatra.VendSys.UserInterface.Controllers
              var isInvoice = model.Id != 0 && model.TransferType != Model.Enums.TransferType.PurchaseOrder;
             view.PaidCheckboxVisible = isInvoice;
             view.PaymentDatePickerVisible = isInvoice;
-            var anPaymentDatePermission = isInvoice && Core.Security.HasPermission(Model.Enums.Permission.EditInvoicePaymentDate);
-            view.PaidCheckboxEnabled = anPaymentDatePermission;
-            view.PaymentDatePickerEnabled = view.PaidCheckboxChecked && anPaymentDatePermission;
-            view.UpdatePaymentDateButtonEnabled = anPaymentDatePermission;
-            view.UpdatePaymentDateButtonVisible = anPaymentDatePermission;
+            var canEditPaymentDate = isInvoice && Core.Security.HasPermission(Model.Enums.Permission.EditInvoicePaymentDate);
+            view.PaidCheckboxEnabled = canEditPaymentDate;
+            view.PaymentDatePickerEnabled = view.PaidCheckboxChecked && canEditPaymentDate;
+            view.UpdatePaymentDateButtonEnabled = canEditPaymentDate;
+            view.UpdatePaymentDateButtonVisible = canEditPaymentDate;
         }
 
         // Update the toolbar buttons.

@@ -18,7 +18,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
     public class StockCountFormController
     {
         static readonly string[] LOOKUP_COLUMNS = new[] { PRODUCT_NUMBER_COLUMN, PRODUCT_DESCRIPTION_COLUMN };
-        static readonly string[] ALLOWED_EDIT_COlUMNS = new[] { PRODUCT_PACKAGE_ID_COLUMN, PRODUCT_DESCRIPTION_COLUMN, PRODUCT_NUMBER_COLUMN, QTY_COLUMN, EACH_QTY_COLUMN, PRODUCT_TEMP_COLUMN, PRODUCT_LOT_COLUMN};
+        static readonly string[] ALLOWED_EDIT_COLUMNS = new[] { PRODUCT_PACKAGE_ID_COLUMN, PRODUCT_DESCRIPTION_COLUMN, PRODUCT_NUMBER_COLUMN, QTY_COLUMN, EACH_QTY_COLUMN, PRODUCT_TEMP_COLUMN, PRODUCT_LOT_COLUMN};
         const string PRODUCT_NUMBER_COLUMN = "Number";
         const string PRODUCT_DESCRIPTION_COLUMN = "Description";
         const string PRODUCT_PACKAGE_ID_COLUMN = "ProductPackageId";
@@ -253,7 +253,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             // Returns true to block editing. Only listed columns can be edited, and only when
             // CanEnter allows it. The product number and description of a row that is already
             // linked to a detail with a positive id cannot be changed.
-            if (ALLOWED_EDIT_COlUMNS.Contains(columnName) && CanEnter)
+            if (ALLOWED_EDIT_COLUMNS.Contains(columnName) && CanEnter)
             {
                 if (viewModel != null && viewModel.DetailRow != null && viewModel.InvTransferDetailId > 0)
                 {
