@@ -1827,8 +1827,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             }
             else
             {
-                var temp = existingTemporaryIds.Min((d) => d);
-                return temp - 1;
+                return existingTemporaryIds.Min((d) => d) - 1;
             }
         }
         #endregion
