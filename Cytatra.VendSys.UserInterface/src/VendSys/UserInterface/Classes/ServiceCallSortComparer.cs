@@ -18,24 +18,24 @@ namespace Cytatra.VendSys.UserInterface.Classes
         }
         public int Compare(object x, object y)
         {
-            Infragistics.Win.UltraWinGrid.UltraGridCell rowX = (Infragistics.Win.UltraWinGrid.UltraGridCell)x;
-            Infragistics.Win.UltraWinGrid.UltraGridCell rowY = (Infragistics.Win.UltraWinGrid.UltraGridCell)y;
+            Infragistics.Win.UltraWinGrid.UltraGridCell cellX = (Infragistics.Win.UltraWinGrid.UltraGridCell)x;
+            Infragistics.Win.UltraWinGrid.UltraGridCell cellY = (Infragistics.Win.UltraWinGrid.UltraGridCell)y;
 
             // Rows lacking the column sort before rows that have it; two rows lacking it compare
             // as equal.
-            if (rowX.Row.Cells["TimeElapsedInSeconds"] != null && rowY.Row.Cells["TimeElapsedInSeconds"] != null)
+            if (cellX.Row.Cells["TimeElapsedInSeconds"] != null && cellY.Row.Cells["TimeElapsedInSeconds"] != null)
             {
                 // The cast needs a boxed long; a null or other numeric type in the cell throws.
-                long seconds_x = (long)rowX.Row.Cells["TimeElapsedInSeconds"].Value;
-                long seconds_y = (long)rowY.Row.Cells["TimeElapsedInSeconds"].Value;
+                long seconds_x = (long)cellX.Row.Cells["TimeElapsedInSeconds"].Value;
+                long seconds_y = (long)cellY.Row.Cells["TimeElapsedInSeconds"].Value;
 
                 return seconds_x.CompareTo(seconds_y);
             }
-            else if (rowX.Row.Cells["TimeElapsedInSeconds"] != null && rowY.Row.Cells["TimeElapsedInSeconds"] == null)
+            else if (cellX.Row.Cells["TimeElapsedInSeconds"] != null && cellY.Row.Cells["TimeElapsedInSeconds"] == null)
             {
                 return 1;
             }
-            else if (rowX.Row.Cells["TimeElapsedInSeconds"] == null && rowY.Row.Cells["TimeElapsedInSeconds"] != null)
+            else if (cellX.Row.Cells["TimeElapsedInSeconds"] == null && cellY.Row.Cells["TimeElapsedInSeconds"] != null)
             {
                 return -1;
             }
