@@ -21,7 +21,7 @@ namespace Cytatra.VendSys.UserInterface
             DataTable dtPackages = dsInvTransfer.Tables["ProductPackage"];
             // The transfer type comes from the first row of the first table, so that table must
             // hold at least one row with TransferTypeId.
-            var dtInvTransferType = (TransferType)Convert.ToInt32(dsInvTransfer.Tables[0].Rows[0]["TransferTypeId"]);
+            var invTransferType = (TransferType)Convert.ToInt32(dsInvTransfer.Tables[0].Rows[0]["TransferTypeId"]);
 
             // Rows.Find below needs a primary key; Id is set as the key only when the table
             // arrives without one.
@@ -55,7 +55,7 @@ namespace Cytatra.VendSys.UserInterface
                     var supplierproductNumber = product.Field<string>("SupplierProductCode");
                     // On purchase-type transfers the supplier code replaces the product number,
                     // but only when it is not empty; otherwise the internal number stays.
-                    if (dtInvTransferType.IsPurchase() && !string.IsNullOrEmpty(supplierproductNumber))
+                    if (invTransferType.IsPurchase() && !string.IsNullOrEmpty(supplierproductNumber))
                     {
                         productNumber = supplierproductNumber;
                     }
