@@ -73,11 +73,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                 // The extended price is rebuilt from the package price and the new quantity. A
                 // package price of 2.50 with a quantity of 4 gives 10.00, and a null package price
                 // gives a null total.
-                var newQty = (decimal)(int)newValue;
-
-                decimal? newExtendedPrice = foundRow.PackagePrice * newQty;
-
-                foundRow.ExtendedPrice = newExtendedPrice;
+                foundRow.ExtendedPrice = foundRow.PackagePrice * (int)newValue;
               }
             }
           }
@@ -302,7 +298,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
     /// </summary>
     private InvTransferModel.DetailModel CopyProductDetailRow(InvTransferModel.DetailModel detailRow)
     {
-      var copy = new InvTransferModel.DetailModel
+      return new InvTransferModel.DetailModel
       {
         Id = detailRow.Id,
         BrandId = detailRow.BrandId,
@@ -339,8 +335,6 @@ namespace Cytatra.VendSys.UserInterface.Controllers
         WarehouseSectionId = detailRow.WarehouseSectionId,
         InvTransferDetailId = detailRow.InvTransferDetailId
       };
-
-      return copy;
     }
 
     private void view_OpenRequisitionLinkClicked()
@@ -348,9 +342,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
       // With no linked requisition, the click does nothing.
       if (model.Requisition_InvTransferId.HasValue)
       {
-        var invTransferId = model.Requisition_InvTransferId.Value;
-
-        EventBroker.FireEvent(EventType.ViewDocumentClicked, new EventParameter(this, invTransferId,
+        EventBroker.FireEvent(EventType.ViewDocumentClicked, new EventParameter(this, model.Requisition_InvTransferId.Value,
           new KeyValuePair<string, object>("TypeName", "Route Requisition"),
           new KeyValuePair<string, object>("TransferType", TransferType.SalesRequest)));
       }

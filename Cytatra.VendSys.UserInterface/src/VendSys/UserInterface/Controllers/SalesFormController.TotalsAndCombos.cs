@@ -212,8 +212,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
                     DataRowView selectedRow = (DataRowView)view.AccountCombo.Item;
 
-                    int routeId = (int)selectedRow["RouteId"];
-                    view.RouteCombo.Value = routeId;
+                    view.RouteCombo.Value = (int)selectedRow["RouteId"];
 
                     int? menuId = selectedRow["MenuId"] != DBNull.Value ? (int?)selectedRow["MenuId"] : null;
 
