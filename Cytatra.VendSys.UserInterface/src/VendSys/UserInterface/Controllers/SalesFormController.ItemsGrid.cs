@@ -22,9 +22,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
       bool cancel = false;
 
-      string cellStringValue = null;
-      if (newValue is string)
-        cellStringValue = (string)newValue;
+      string cellStringValue = newValue as string;
       switch (columnName)
       {
         case PRODUCT_NUMBER_COLUMN:

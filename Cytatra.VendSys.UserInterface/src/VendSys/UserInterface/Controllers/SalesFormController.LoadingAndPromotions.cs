@@ -46,7 +46,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                     LocationId = view.LocationCombo.IsItemSelected ? view.LocationCombo.IntValue : (int?)null,
                     InvTransferCategoryId = view.CategoryCombo.IsItemSelected ? view.CategoryCombo.IntValue : (int?)null,
                     MenuId = view.MenuCombo.IsItemSelected ? view.MenuCombo.IntValue : (int?)null,
-                    Date = isFoodOrder ? (DateTime?)view.DeliveryDatePickerDate.Date : (DateTime?)null
+                    Date = isFoodOrder ? view.DeliveryDatePickerDate.Date : (DateTime?)null
                 };
                 // Captured before the web call replaces model, because the returned model's
                 // TransferType and OrderId are what the deposit branch below would otherwise have

@@ -475,8 +475,8 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             view.AccountCombo.Text = string.Empty;
             view.OrderCombo.DataSource = null;
             view.OrderCombo.Text = string.Empty;
-            ((UltraComboEditor)view.LocationCombo).DataSource = null;
-            ((Control)view.LocationCombo).Text = string.Empty;
+            view.LocationCombo.DataSource = null;
+            view.LocationCombo.Text = string.Empty;
             view.WarehouseSectionCombo.DataSource = null;
             view.WarehouseSectionCombo.Text = string.Empty;
             view.CategoryCombo.DataSource = null;
