@@ -91,9 +91,9 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                 }
             }
 
-            // The stock check runs only when BackorderOptionId is 3, and only sales orders are
-            // checked here.
-            if (BackorderOptionId == 3)
+            // The stock check runs only when the backorder option is AskCustomer, and only sales
+            // orders are checked here.
+            if (BackorderOptionId == (int)BackorderOption.AskCustomer)
             {
                 // Quantities on hand are loaded on demand if they have not been loaded yet.
                 if (productsAvailable == null) ShowQuantityOnHand();

@@ -121,7 +121,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             decimal discTotal = detailsModel.Where(d => d.DetailRow != null && !d.DetailRow.NotDiscountable).Sum(d => d.ExtendedPrice.GetValueOrDefault());
             // The discount applies only to extended prices of lines not marked NotDiscountable,
             // and it is not rounded. E.g. 10% of 123.45 gives 12.345.
-            decimal discount = model.DiscountPercent * discTotal / 100;
+            decimal discount = model.DiscountPercent * discTotal / percentFormulaMultiplier;
             model.Discount = discount;
 
             view.DiscountTextboxValue = discount;
