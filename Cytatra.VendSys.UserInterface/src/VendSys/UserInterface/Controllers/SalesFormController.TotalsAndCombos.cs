@@ -40,12 +40,12 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             if (recyclingRow != null) recyclingRow.Value = recyclingTotal;
 
             //Set "Based on Percent of Sales" GL Codes
-            decimal basedonPercentDelta = detailsModel.Sum(d => d.ExtendedPrice.GetValueOrDefault());
+            decimal linesTotal = detailsModel.Sum(d => d.ExtendedPrice.GetValueOrDefault());
             // Percent-of-sales GL codes are rounded to 2 places. E.g. 250.00 of extended price at
             // 3 gives 7.50. They must be set before creditTotal is summed so the new values count
             // toward the subtotal.
             foreach (var child in model.GLCodes.Where(gl => gl.IsBasedOnPercentOfSales))
-                child.Value =  Math.Round(basedonPercentDelta * child.PercentRate.GetValueOrDefault() / percentFormulaMultiplier, 2);
+                child.Value =  Math.Round(linesTotal * child.PercentRate.GetValueOrDefault() / percentFormulaMultiplier, 2);
 
             // creditTotal includes every GL code with a value, including deposit, recycling,
             // percent-of-sales and delivery charge.
@@ -55,7 +55,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             decimal glCodeTaxableTotal = model.GLCodes.Where(d => d.Value != null && d.IsTaxable).Sum(d => d.Value.Value);
 
             //Subtotal
-            model.SubTotal = basedonPercentDelta + creditTotal;
+            model.SubTotal = linesTotal + creditTotal;
             view.SubtotalTextboxValue = model.SubTotal;
 
             //Setup Minimum Order UI
@@ -134,8 +134,8 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 			    // When no tax total is passed in, it is rebuilt here. Stored per-line taxes take
 			    // priority: if any line has StoredTax, only stored values (lines plus GL codes)
 			    // are summed and no rate-based tax is computed.
-			    var TaxAbleDetails = detailsModel.Where(d => d.DetailRow != null).ToList();
-                var taxFromStore = TaxAbleDetails.Where(d => d.DetailRow.StoredTax.HasValue).ToList();
+			    var taxableDetails = detailsModel.Where(d => d.DetailRow != null).ToList();
+                var taxFromStore = taxableDetails.Where(d => d.DetailRow.StoredTax.HasValue).ToList();
                 if (taxFromStore.Count > 0)
                 {
                     salesTax = taxFromStore.Sum(d => d.DetailRow.StoredTax.Value);
@@ -144,7 +144,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
                 }
                 else
                 {
-                    foreach (var d in TaxAbleDetails)
+                    foreach (var d in taxableDetails)
                     {
                         decimal? netTax = 0m;
                         if (model.TransferType == TransferType.Sale &&
@@ -194,7 +194,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             view.RefreshGLCodes();
 
             // Total
-            view.TotalTextboxValue = basedonPercentDelta + creditTotal - discount + salesTax.Value;
+            view.TotalTextboxValue = linesTotal + creditTotal - discount + salesTax.Value;
         }
 
         private void view_AccountComboValueChanged()
