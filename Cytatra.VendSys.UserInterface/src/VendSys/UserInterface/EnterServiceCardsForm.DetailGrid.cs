@@ -118,14 +118,13 @@ namespace Cytatra.VendSys.UserInterface
 							{
 								// F12 enters data column by column, so it jumps to the top row of
 								// the next column rather than staying on the current row.
-								int row = 0;
 								int skip = 1;
 								if (GetRestockType() == RestockType.Snack && columnIndex == LastEditableColumn - 2)
 								{
 									skip = 2;	//skip past hidden column if service type is snack and on the 3rd last column
 								}
 
-								SelectGridCell(columnIndex + skip, row);
+								SelectGridCell(columnIndex + skip, 0);
 							}
 							else //save if currently on the last editable column
 							{
@@ -141,7 +140,6 @@ namespace Cytatra.VendSys.UserInterface
 						case Keys.Tab: 
 							if (columnIndex < LastEditableColumn)
 							{
-								int row = rowIndex;
 								int skip = 1;
 
 								if (GetRestockType() == RestockType.Snack && columnIndex == LastEditableColumn - 2)
@@ -149,7 +147,7 @@ namespace Cytatra.VendSys.UserInterface
 									skip = 2;	//skip past hidden column if service type is snack and on the 3rd last column
 								}
 
-								SelectGridCell(columnIndex + skip, row);
+								SelectGridCell(columnIndex + skip, rowIndex);
 							}
 							else if (rowIndex != gridServiceDetail.Rows.Count - 1)
 							{
@@ -210,14 +208,13 @@ namespace Cytatra.VendSys.UserInterface
 					//Move to next cell after last editable column for current row
 					else if (columnIndex != LastEditableColumn)
 					{
-						var row = 0;
 						int skip = 1;
 						if (GetRestockType() == RestockType.Snack && columnIndex == LastEditableColumn - 2)
 						{
 							skip = 2;	//skip past hidden column if service type is snack and on the 3rd last column
 						}
 
-						SelectGridCell(columnIndex + skip, row);						
+						SelectGridCell(columnIndex + skip, 0);						
 					}
                     else
 					{
