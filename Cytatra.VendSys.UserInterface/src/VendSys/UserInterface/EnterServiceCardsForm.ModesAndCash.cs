@@ -323,10 +323,10 @@ namespace Cytatra.VendSys.UserInterface
 
 		private bool IsMeteredMachine()
 		{
-			// A null PlanogramType is read as 2, which never equals 3, so a null value always
-			// counts as not metered. The header table must hold at least one row.
-			int planogramType = (Data.Tables[0].Rows[0]["PlanogramType"] == DBNull.Value ? 2 : (int)Data.Tables[0].Rows[0]["PlanogramType"]);
-			return (planogramType == 3); // (PlanogramType.MeteredPlano);
+			// A null PlanogramType is read as Group, which is never MeterOnly, so a null value
+			// always counts as not metered. The header table must hold at least one row.
+			int planogramType = (Data.Tables[0].Rows[0]["PlanogramType"] == DBNull.Value ? (int)PlanogramType.Group : (int)Data.Tables[0].Rows[0]["PlanogramType"]);
+			return (planogramType == (int)PlanogramType.MeterOnly);
 		}
 
 		private void UpdateMeterVariance()
@@ -481,7 +481,7 @@ namespace Cytatra.VendSys.UserInterface
 		{
 			// Handle the Enter key (move to next tab).
 			if (e.KeyCode == Keys.Return && !this.gridServiceDetail.Focused 
-				&& !this.txtServiceID.Focused && ((int)this.gridServiceDetail.CurrentState & 16) == 0)
+				&& !this.txtServiceID.Focused && ((int)this.gridServiceDetail.CurrentState & (int)UltraGridState.InEdit) == 0)
 			{
 				SelectNextControl(ActiveControl, true, true, true, true);
 			}

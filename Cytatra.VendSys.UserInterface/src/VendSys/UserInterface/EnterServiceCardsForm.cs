@@ -283,8 +283,8 @@ namespace Cytatra.VendSys.UserInterface
 
         /// <summary>
         /// Reads the first restock row, so Data must already be loaded with at least one row. A
-        /// null type is treated as 2. Type 3 hides the detail grid, and type 5 skips the par
-        /// warnings.
+        /// null type is treated as Group. MeterOnly hides the detail grid, and FoodMenu skips the
+        /// par warnings.
         /// </summary>
         private int GetPlanogramType()
         {
@@ -292,7 +292,7 @@ namespace Cytatra.VendSys.UserInterface
             if (card["PlanogramType"] != DBNull.Value)
                 return (int)card["PlanogramType"];
             else
-                return 2;
+                return (int)PlanogramType.Group;
         }
 
         #region Load, Save, Delete
@@ -439,22 +439,22 @@ namespace Cytatra.VendSys.UserInterface
                     MessageBox.Show(this, string.Format("Ending quantity must be at least equal to fills for {0}.", product), caption);
                     return false;
                 }
-                // Par warnings are not raised for planogram type 5.
-                if (fills.HasValue && par.HasValue && fills > par && !ignoreRemainingWarnings && GetPlanogramType() != 5)
+                // Par warnings are not raised for FoodMenu planograms.
+                if (fills.HasValue && par.HasValue && fills > par && !ignoreRemainingWarnings && GetPlanogramType() != (int)PlanogramType.FoodMenu)
                 {
                     bool ignore;
                     if (OptionMessageBox.Show(this, string.Format("Fills are greater than par for {0}.  Save anyway?", product), "Validation warning", "Ignore remaining warnings", MessageBoxButtons.YesNo, out ignore) != System.Windows.Forms.DialogResult.Yes)
                         return false;
                     ignoreRemainingWarnings = ignore;
                 }
-                if (waste.HasValue && par.HasValue && waste > par && !ignoreRemainingWarnings && GetPlanogramType() != 5)
+                if (waste.HasValue && par.HasValue && waste > par && !ignoreRemainingWarnings && GetPlanogramType() != (int)PlanogramType.FoodMenu)
                 {
                     bool ignore;
                     if(OptionMessageBox.Show(this, string.Format("Waste is greater than par for {0}.  Save anyway?", product), "Validation warning", "Ignore remaining warnings", MessageBoxButtons.YesNo, out ignore) != System.Windows.Forms.DialogResult.Yes)
                         return false;
                     ignoreRemainingWarnings = ignore;
                 }
-                if (!metered && endingQty.HasValue && par.HasValue && endingQty > par && !ignoreRemainingWarnings && GetPlanogramType() != 5)
+                if (!metered && endingQty.HasValue && par.HasValue && endingQty > par && !ignoreRemainingWarnings && GetPlanogramType() != (int)PlanogramType.FoodMenu)
                 {
                     bool ignore;
                     if(OptionMessageBox.Show(this, string.Format("Ending quantity is greater than par for {0}.  Save anyway?", product), "Validation warning", "Ignore remaining warnings", MessageBoxButtons.YesNo, out ignore) != System.Windows.Forms.DialogResult.Yes)
@@ -613,7 +613,7 @@ namespace Cytatra.VendSys.UserInterface
                 dtServiceData.Columns.Add("UnitsSold", typeof(long), "UnitMultiplier * HasPreviousRestock * (Vended * (ComputedEndQty - EndQty) + (Metered * (EndQty - StartQty - Waste)))");
 
                 // Set up the data grid
-                if (GetPlanogramType() == 3)
+                if (GetPlanogramType() == (int)PlanogramType.MeterOnly)
                 {
                     gridServiceDetail.Visible = false;
                     lblMeterOnlyMachine.Visible = true;
