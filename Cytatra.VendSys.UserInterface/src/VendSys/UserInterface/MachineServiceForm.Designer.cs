@@ -964,7 +964,7 @@ namespace Cytatra.VendSys.UserInterface
             this.curCashInMachine.Name = "curCashInMachine";
             this.curCashInMachine.SpinButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.OnMouseEnter;
             this.curCashInMachine.SpinIncrement = new decimal(new int[] {
-            FOODMENU_ICON_INDEX,
+            10,
             0,
             0,
             0});
@@ -1014,12 +1014,12 @@ namespace Cytatra.VendSys.UserInterface
             // 
             // trkMachineFillPercent
             // 
-            this.trkMachineFillPercent.LargeChange = FOODMENU_ICON_INDEX;
+            this.trkMachineFillPercent.LargeChange = 10;
             resources.ApplyResources(this.trkMachineFillPercent, "trkMachineFillPercent");
             this.trkMachineFillPercent.MaxValue = 100;
             this.trkMachineFillPercent.Name = "trkMachineFillPercent";
             this.trkMachineFillPercent.Padding = new System.Drawing.Size(2, 2);
-            this.trkMachineFillPercent.SmallChange = FOODMENU_ICON_INDEX;
+            this.trkMachineFillPercent.SmallChange = 10;
             this.trkMachineFillPercent.TrackClickAction = Infragistics.Win.UltraWinEditors.TrackClickAction.LargeChange;
             this.trkMachineFillPercent.Value = 50;
             this.trkMachineFillPercent.ValueObject = 50;

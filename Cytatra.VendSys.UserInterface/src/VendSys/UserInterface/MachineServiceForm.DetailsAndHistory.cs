@@ -753,9 +753,8 @@ namespace Cytatra.VendSys.UserInterface
 			if (!band0.Columns.Exists("Icon"))
 			{
 				band0.Columns.Insert(0, "Icon").Header.Caption = string.Empty;
-				// A new Icon column is inserted at position 0 to hold the alert-type image. Its
-				// width is set from WHOLE_ACCOUNT_ICON_INDEX.
-				GridHelper.SetColumnFixedWidth(band0, "Icon", WHOLE_ACCOUNT_ICON_INDEX);
+				// A new Icon column is inserted at position 0 to hold the alert-type image.
+				GridHelper.SetColumnFixedWidth(band0, "Icon", 18);
 			}
 			band0.Columns["Product"].ResetMaxWidth();
 			band0.Columns["Description"].ResetMaxWidth();

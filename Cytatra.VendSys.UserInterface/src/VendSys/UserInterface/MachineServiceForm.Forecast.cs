@@ -148,7 +148,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             if (gridMachines.ActiveRow != null)
             {
-                gridMachines.PerformAction((UltraGridAction) RESTOCK_POLICY_ICON_INDEX);
+                gridMachines.PerformAction((UltraGridAction) 17);
                 gridMachines.Focus();
                 // Puts the focus back on the restock cell so the keyboard keeps working in the
                 // same column after the move.
@@ -160,7 +160,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             if (gridMachines.ActiveRow != null)
             {
-                gridMachines.PerformAction((UltraGridAction) WHOLE_ACCOUNT_ICON_INDEX);
+                gridMachines.PerformAction((UltraGridAction) 18);
                 gridMachines.Focus();
                 gridMachines.ActiveCell = gridMachines.ActiveRow.Cells[RESTOCK_COL];
             }

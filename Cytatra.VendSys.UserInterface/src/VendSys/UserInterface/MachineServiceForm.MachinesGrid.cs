@@ -203,7 +203,7 @@ namespace Cytatra.VendSys.UserInterface
                 // ResizeMachinesGridColumnWidths, so a new column and a resized one end up the
                 // same width.
                 band.Columns.Insert(band.Columns.Count - 1, key).Header.Caption = dayOfWeek;
-                GridHelper.SetColumnFixedWidth(band, key, INTERVAL_ICON_INDEX);
+                GridHelper.SetColumnFixedWidth(band, key, 16);
             }
             else
             {
@@ -490,15 +490,15 @@ namespace Cytatra.VendSys.UserInterface
             try
             {
                 GridHelper.SetColumnFixedWidths(band);
-                GridHelper.SetColumnFixedWidth(band, IMAGE_COL, WHOLE_ACCOUNT_ICON_INDEX);
-                GridHelper.SetColumnFixedWidth(band, MONITORED_IMAGE_COL, WHOLE_ACCOUNT_ICON_INDEX);
-                GridHelper.SetColumnFixedWidth(band, SCHEDULED_IMAGE_COL, WHOLE_ACCOUNT_ICON_INDEX);
-                GridHelper.SetColumnFixedWidth(band, PREKITTED_IMAGE_COL, WHOLE_ACCOUNT_ICON_INDEX);
+                GridHelper.SetColumnFixedWidth(band, IMAGE_COL, 18);
+                GridHelper.SetColumnFixedWidth(band, MONITORED_IMAGE_COL, 18);
+                GridHelper.SetColumnFixedWidth(band, SCHEDULED_IMAGE_COL, 18);
+                GridHelper.SetColumnFixedWidth(band, PREKITTED_IMAGE_COL, 18);
                 GridHelper.SetColumnFixedWidth(band, ALERT_COL, 35);
 
                 for (int i = 1; i <= 7; i++)
                 {
-                    GridHelper.SetColumnFixedWidth(band, string.Format("Day{0}", i), INTERVAL_ICON_INDEX);
+                    GridHelper.SetColumnFixedWidth(band, string.Format("Day{0}", i), 16);
                 }
 
                 // These text columns lose their max width and get a minimum, so they can grow with
