@@ -78,7 +78,7 @@ namespace Cytatra.VendSys.UserInterface
 			// sorts apart from the 1 to 3 status values.
 			if (!isAccountOpen)
 			{
-				cell.Appearance.Image = serviceIcons.Images[9];
+				cell.Appearance.Image = serviceIcons.Images[ACCOUNT_CLOSED_ICON_INDEX];
 				cell.Value = -1;
 				return;
 			}

@@ -164,14 +164,14 @@ namespace Cytatra.VendSys.UserInterface
 
                 if (value)
                 {
-                    for (int i = 1; i <= 7; i++)
+                    for (int i = 1; i <= DYNAMIC_DAY_COLUMNS; i++)
                     {
                         AddColumnToMachinesGrid(band, string.Format("Day{0}", i), i);
                     }
                 }
                 else
                 {
-                    for (int i = 1; i <= 7; i++)
+                    for (int i = 1; i <= DYNAMIC_DAY_COLUMNS; i++)
                     {
                         // Day columns are hidden rather than removed, so AddColumnToMachinesGrid
                         // can show them again later and update their captions.
@@ -496,7 +496,7 @@ namespace Cytatra.VendSys.UserInterface
                 GridHelper.SetColumnFixedWidth(band, PREKITTED_IMAGE_COL, 18);
                 GridHelper.SetColumnFixedWidth(band, ALERT_COL, 35);
 
-                for (int i = 1; i <= 7; i++)
+                for (int i = 1; i <= DYNAMIC_DAY_COLUMNS; i++)
                 {
                     GridHelper.SetColumnFixedWidth(band, string.Format("Day{0}", i), 16);
                 }
@@ -684,7 +684,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 if (isMonitored)
                 {
-                    row.Cells[MONITORED_IMAGE_COL].Appearance.Image = serviceIcons.Images[7];
+                    row.Cells[MONITORED_IMAGE_COL].Appearance.Image = serviceIcons.Images[MONITORED_ICON_INDEX];
                     row.Cells[MONITORED_IMAGE_COL].Value = " ";
                 }
                 else
@@ -701,7 +701,7 @@ namespace Cytatra.VendSys.UserInterface
                     case ScheduleType.None:
                         if (isScheduled)
                         {
-                            row.Cells[SCHEDULED_IMAGE_COL].Appearance.Image = serviceIcons.Images[6];
+                            row.Cells[SCHEDULED_IMAGE_COL].Appearance.Image = serviceIcons.Images[SCHEDULED_ICON_INDEX];
                             row.Cells[SCHEDULED_IMAGE_COL].Value = " ";
                         }
                         else
@@ -734,7 +734,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 if (usePrekitting)
                 {
-                    row.Cells[PREKITTED_IMAGE_COL].Appearance.Image = serviceIcons.Images[8];
+                    row.Cells[PREKITTED_IMAGE_COL].Appearance.Image = serviceIcons.Images[PREKITTING_ICON_INDEX];
                     row.Cells[PREKITTED_IMAGE_COL].Value = " ";
                 }
                 else
@@ -764,7 +764,7 @@ namespace Cytatra.VendSys.UserInterface
 
             // One status icon is set for each of the seven day columns, matching Day1 to Day7
             // above.
-            for (int i = 1; i <= 7; i++)
+            for (int i = 1; i <= DYNAMIC_DAY_COLUMNS; i++)
             {
                 SetDayStatusIcon(row, i);
             }
