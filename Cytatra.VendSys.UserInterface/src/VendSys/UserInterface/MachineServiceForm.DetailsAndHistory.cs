@@ -656,8 +656,7 @@ namespace Cytatra.VendSys.UserInterface
 		/// </summary>
 		public void OnSelectedRestockDeleted(int deletedRestockId)
 		{
-			var activeRow = this.gridMachines.ActiveRow;
-			ClearRowImage(activeRow);
+			ClearRowImage(this.gridMachines.ActiveRow);
 		}
 
 		public void OnRowRestockDeleted(DataRowView drv)
