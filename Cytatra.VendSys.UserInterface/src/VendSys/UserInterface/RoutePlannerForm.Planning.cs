@@ -63,11 +63,9 @@ namespace Cytatra.VendSys.UserInterface
             // DayOfWeek counts Sunday as 0. On a Sunday, daysBack is therefore one week less one
             // day, and ToDate is today.
             int dayOfWeek = (int)DateTime.Today.DayOfWeek;
-            int monday = 1;
-            int sunday = 0;
-            int daysBack = dayOfWeek - monday + (int)numWeeks.Value * 7;
+            int daysBack = dayOfWeek - (int)DayOfWeek.Monday + (int)numWeeks.Value * 7;
             dateRange.FromDate = DateTime.Today.AddDays(-daysBack);
-            dateRange.ToDate = DateTime.Today.AddDays(sunday - dayOfWeek);
+            dateRange.ToDate = DateTime.Today.AddDays((int)DayOfWeek.Sunday - dayOfWeek);
         }
 
         /// <summary>
