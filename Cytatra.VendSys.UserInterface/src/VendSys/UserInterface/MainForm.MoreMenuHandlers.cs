@@ -461,8 +461,8 @@ namespace Cytatra.VendSys.UserInterface
             // OCS count and sales items below do not set it and open under whichever style was
             // chosen last.
             DataCache.Set(DataCache.CacheValue.UseNewWarehouseTrans, false);
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.RouteCount, 0, mniRouteStockCount.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.RouteCount, 0, mniRouteStockCount.Text);
         }
 
         private void mniNewRouteCount_Click(object sender, EventArgs e)
@@ -470,8 +470,8 @@ namespace Cytatra.VendSys.UserInterface
             // Same as the old-style route count except for the flag, so both entries pass
             // mniRouteStockCount.Text and share one caption.
             DataCache.Set(DataCache.CacheValue.UseNewWarehouseTrans, true);
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.RouteCount, 0, mniRouteStockCount.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.RouteCount, 0, mniRouteStockCount.Text);
         }
 
         private void mniOldWarehouseCount_Click(object sender, EventArgs e)
@@ -479,8 +479,8 @@ namespace Cytatra.VendSys.UserInterface
             // The flag must be set before ShowWarehouseTransaction runs, for the same reason as
             // the route count. Both warehouse count entries pass mniWarehouseStockCount.Text.
             DataCache.Set(DataCache.CacheValue.UseNewWarehouseTrans, false);
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.WarehouseCount, 0, mniWarehouseStockCount.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.WarehouseCount, 0, mniWarehouseStockCount.Text);
         }
 
         private void mniNewWarehouseCount_Click(object sender, EventArgs e)
@@ -488,8 +488,8 @@ namespace Cytatra.VendSys.UserInterface
             // The flag is stored as true and stays so for later transactions opened without
             // setting it.
             DataCache.Set(DataCache.CacheValue.UseNewWarehouseTrans, true);
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.WarehouseCount, 0, mniWarehouseStockCount.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.WarehouseCount, 0, mniWarehouseStockCount.Text);
         }
 
         private void mniWarehouseProductGroups_Click(object sender, EventArgs e)
@@ -579,22 +579,22 @@ namespace Cytatra.VendSys.UserInterface
             // A new InventoryController is made for each click, so no state carries over from one
             // transaction screen to the next. The caption comes from mniSalesOrder, not from this
             // OCS item, so renaming either item changes the other's screen title.
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.SalesOrder, 0, mniSalesOrder.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.SalesOrder, 0, mniSalesOrder.Text);
         }
 
         private void mniSalesInvoiceOcs_Click(object sender, EventArgs e)
         {
             // This uses mniSalesInvoice's text as the caption, not the OCS item's text.
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.SalesInvoice, 0, mniSalesInvoice.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.SalesInvoice, 0, mniSalesInvoice.Text);
         }
 
         private void mniSalesCreditOcs_Click(object sender, EventArgs e)
         {
             // This uses mniSalesCredit's text as the caption.
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.SalesCredit, 0, mniSalesCredit.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.SalesCredit, 0, mniSalesCredit.Text);
         }
 
         private void mniProcessSalesOrdersOcs_Click(object sender, EventArgs e)
@@ -611,22 +611,22 @@ namespace Cytatra.VendSys.UserInterface
         private void mniPurchaseOrderOcs_Click(object sender, EventArgs e)
         {
             // This uses the caption of the non-OCS mniPurchaseOrder item.
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.PurchaseOrder, 0, mniPurchaseOrder.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.PurchaseOrder, 0, mniPurchaseOrder.Text);
         }
 
         private void mniPurchaseInvoiceOcs_Click(object sender, EventArgs e)
         {
             // This uses the caption of the non-OCS mniPurchaseInvoice item.
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.PurchaseInvoice, 0, mniPurchaseInvoice.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.PurchaseInvoice, 0, mniPurchaseInvoice.Text);
         }
 
         private void mniPurchaseCreditOcs_Click(object sender, EventArgs e)
         {
             // This uses the caption of the non-OCS mniPurchaseCredit item.
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.PurchaseCredit, 0, mniPurchaseCredit.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.PurchaseCredit, 0, mniPurchaseCredit.Text);
         }
 
         private void mniConfirmInventoryTransactionsOcs_Click(object sender, EventArgs e)
@@ -658,33 +658,33 @@ namespace Cytatra.VendSys.UserInterface
 
         private void mniInventoryAdjustmentOcs_Click(object sender, EventArgs e)
         {
-            InventoryController _ViewController = new InventoryController();
+            InventoryController controller = new InventoryController();
             // From here on, each OCS transaction passes its own item's text as the caption.
-            _ViewController.ShowWarehouseTransaction(this, TransferType.Adjustment, 0, mniInventoryAdjustmentOcs.Text);
+            controller.ShowWarehouseTransaction(this, TransferType.Adjustment, 0, mniInventoryAdjustmentOcs.Text);
         }
 
         private void mniManufacturedOcs_Click(object sender, EventArgs e)
         {
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.Manufactured, 0, mniManufacturedOcs.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.Manufactured, 0, mniManufacturedOcs.Text);
         }
 
         private void mniWarehouseTransferOcs_Click(object sender, EventArgs e)
         {
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.WarehouseTransfer, 0, mniWarehouseTransferOcs.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.WarehouseTransfer, 0, mniWarehouseTransferOcs.Text);
         }
 
         private void mniRouteStockCountOcs_Click(object sender, EventArgs e)
         {
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.RouteCount, 0, mniRouteStockCountOcs.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.RouteCount, 0, mniRouteStockCountOcs.Text);
         }
 
         private void mniWarehouseStockCountOcs_Click(object sender, EventArgs e)
         {
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.WarehouseCount, 0, mniWarehouseStockCountOcs.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.WarehouseCount, 0, mniWarehouseStockCountOcs.Text);
         }
 
         private void mniOrderDeliveryStatusReportOcs_Click(object sender, EventArgs e)
@@ -748,16 +748,16 @@ namespace Cytatra.VendSys.UserInterface
 
         private void mniCommissaryIssue_Click(object sender, EventArgs e)
         {
-            InventoryController _ViewController = new InventoryController();
+            InventoryController controller = new InventoryController();
             // Commissary transactions go through the same warehouse transaction path as the
             // inventory items, with only the TransferType and caption changed.
-            _ViewController.ShowWarehouseTransaction(this, TransferType.CommissaryIssue, 0, mniCommissaryIssue.Text);
+            controller.ShowWarehouseTransaction(this, TransferType.CommissaryIssue, 0, mniCommissaryIssue.Text);
         }
 
         private void mniCommissaryReturn_Click(object sender, EventArgs e)
         {
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.CommissaryReturn, 0, mniCommissaryReturn.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.CommissaryReturn, 0, mniCommissaryReturn.Text);
         }
 
         private void mniProcessManufacturedFood_Click(object sender, EventArgs e)
@@ -767,8 +767,8 @@ namespace Cytatra.VendSys.UserInterface
 
         private void mniCommissaryWaste_Click(object sender, EventArgs e)
         {
-            InventoryController _ViewController = new InventoryController();
-            _ViewController.ShowWarehouseTransaction(this, TransferType.CommissaryWaste, 0, mniCommissaryWaste.Text);
+            InventoryController controller = new InventoryController();
+            controller.ShowWarehouseTransaction(this, TransferType.CommissaryWaste, 0, mniCommissaryWaste.Text);
         }
 
         /// <summary>
