@@ -52,7 +52,7 @@ namespace Cytatra.VendSys.UserInterface
             }
         }
 
-        private void lblPromoTypeTheeLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lblPromoTypeThreeLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             using (PromotionProductSelectionForm productForm = new PromotionProductSelectionForm(SelectedPromotion))
             if (productForm.ShowDialog() == DialogResult.OK)

@@ -72,7 +72,7 @@ namespace Cytatra.VendSys.UserInterface
             this.numTypeThreeBonusUnits = Number("numTypeThreeBonusUnits", 255, 2);
             this.numTypeThreeBonusUnits.ValueChanged += numTypeThreeBonusUnits_ValueChanged;
             this.lblPromoTypeThreeLink = new LinkLabel { Name = "lblPromoTypeThreeLink", Text = "Bonus products...", Location = new Point(340, 23 + 2 * 32), AutoSize = true };
-            this.lblPromoTypeThreeLink.LinkClicked += lblPromoTypeTheeLink_LinkClicked;
+            this.lblPromoTypeThreeLink.LinkClicked += lblPromoTypeThreeLink_LinkClicked;
             this.lblPromoTypeThreeBonusProducts = TypeLabel("lblPromoTypeThreeBonusProducts", "", 450, 2);
             this.rdPromoTypeFour = TypeButton("rdPromoTypeFour", "Buy units, get % off", 3);
             this.rdPromoTypeFour.CheckedChanged += rdPromoTypeFour_CheckedChanged;
