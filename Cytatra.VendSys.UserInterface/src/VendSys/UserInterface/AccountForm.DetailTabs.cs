@@ -339,7 +339,7 @@ namespace Cytatra.VendSys.UserInterface
             gMap.Position = point;
             // A fixed zoom of 15 is used whenever the map centers on the marker. The zoom slider
             // can change it afterwards.
-            gMap.Zoom = 15;
+            gMap.Zoom = DEFAULT_ZOOM;
         }
         
         private void trackZoom_ValueChanged(object sender, EventArgs e)
