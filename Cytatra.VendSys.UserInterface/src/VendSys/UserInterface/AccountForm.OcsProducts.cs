@@ -140,7 +140,7 @@ namespace Cytatra.VendSys.UserInterface
                                 // package, so it is rescaled to the target row's package. Example:
                                 // 12.00 for a package of 6 is 2.00 a unit, which gives 20.00 for a
                                 // target package of 10.
-                                if (priceTypeId == 1)
+                                if (priceTypeId == (int)PriceType.Fixed)
                                 {
                                     int basePackageQty = GetPackageQty(productId, packageId);
                                     decimal basePrice = price / basePackageQty;
