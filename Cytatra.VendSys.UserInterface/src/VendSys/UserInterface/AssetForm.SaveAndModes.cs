@@ -504,7 +504,7 @@ namespace Cytatra.VendSys.UserInterface
             // Drop-ship without auto requisition applies only to planogram type 1 on a selected
             // route that automates requisitions. In every other case the box is also unticked, so
             // a stale true value is never saved.
-            if (editAssetParamPermission && cmbPlanogramType.PlanogramType == 1 && (cmbRoute.SelectedItem != null && cmbRoute.SelectedItem.DataValue is int && cmbRoute.AutomateRequisitions))
+            if (editAssetParamPermission && cmbPlanogramType.PlanogramType == (int)PlanogramType.SKU && (cmbRoute.SelectedItem != null && cmbRoute.SelectedItem.DataValue is int && cmbRoute.AutomateRequisitions))
             {
                 chkDropShipNoAutoReq.Enabled = true;
             }
