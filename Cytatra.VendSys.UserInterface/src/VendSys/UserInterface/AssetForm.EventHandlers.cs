@@ -115,7 +115,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             bool ocs = Security.GetInterfaceType() == InterfaceStructureType.OCS;
             var notes = ocs ? txtNotesOcs.Text : txtNotes.Text;
-            tabControl.Tabs[ocs ? "MoreOcs" : "More"].Appearance.Image = notes.Length > 0 ? (object)tabImages.Images[0] : null;
+            tabControl.Tabs[ocs ? "MoreOcs" : "More"].Appearance.Image = notes.Length > 0 ? tabImages.Images[0] : null;
         }
 
         /// <summary>
