@@ -28,7 +28,7 @@ namespace Cytatra.VendSys.UserInterface
             UltraGridBand band = gridWarehouseProducts.DisplayLayout.Bands[0];
             UltraGridColumn column = band.Columns["WarehouseSectionId"];
             ValueList valueList = null;
-            string valueListKey = string.Format("WarehouseSection");
+            string valueListKey = "WarehouseSection";
 
             if (column.ValueList == null)
             {
