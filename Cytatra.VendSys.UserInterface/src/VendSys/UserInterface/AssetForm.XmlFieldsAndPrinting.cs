@@ -206,12 +206,12 @@ namespace Cytatra.VendSys.UserInterface
                     // Partly filled rows are dropped without notice.
                     if (Qty.HasValue && CUnitId.HasValue)
                     {
-                        xml.AppendFormat("<pf>", new object[] { });
+                        xml.Append("<pf>");
                         xml.AppendFormat("<pId>{0}</pId>", dr["ProductId"]);
                         xml.AppendFormat("<fpId>{0}</fpId>", dr["Formula_ProductId"]);
                         xml.AppendFormat("<qty>{0}</qty>", Qty.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
                         xml.AppendFormat("<cuId>{0}</cuId>", CUnitId);
-                        xml.AppendFormat("</pf>", new object[] { });
+                        xml.Append("</pf>");
                     }
                     
                 }
