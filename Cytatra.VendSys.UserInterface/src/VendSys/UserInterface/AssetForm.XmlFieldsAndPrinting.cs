@@ -200,17 +200,17 @@ namespace Cytatra.VendSys.UserInterface
             {
                 if (dr.RowState != DataRowState.Deleted)
                 {
-                    var Qty = dr.Field<decimal?>("Qty");
-                    var CUnitId = dr.Field<int?>("CommissaryUnitId");
+                    var qty = dr.Field<decimal?>("Qty");
+                    var commissaryUnitId = dr.Field<int?>("CommissaryUnitId");
                     // A formula row is sent only when both quantity and commissary unit are set.
                     // Partly filled rows are dropped without notice.
-                    if (Qty.HasValue && CUnitId.HasValue)
+                    if (qty.HasValue && commissaryUnitId.HasValue)
                     {
                         xml.Append("<pf>");
                         xml.AppendFormat("<pId>{0}</pId>", dr["ProductId"]);
                         xml.AppendFormat("<fpId>{0}</fpId>", dr["Formula_ProductId"]);
-                        xml.AppendFormat("<qty>{0}</qty>", Qty.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
-                        xml.AppendFormat("<cuId>{0}</cuId>", CUnitId);
+                        xml.AppendFormat("<qty>{0}</qty>", qty.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                        xml.AppendFormat("<cuId>{0}</cuId>", commissaryUnitId);
                         xml.Append("</pf>");
                     }
                     
@@ -500,13 +500,13 @@ namespace Cytatra.VendSys.UserInterface
 
         private void EnableUnitMeterField()
         {
-            bool UnitMeterPermission = Security.HasPermission(Model.Enums.Permission.Planogram_ConfigurationAndWarehouse_UnitMeter);
+            bool unitMeterPermission = Security.HasPermission(Model.Enums.Permission.Planogram_ConfigurationAndWarehouse_UnitMeter);
             
-            this.chkUnitMeter.Visible = UnitMeterPermission &&  Security.GetInterfaceType() != Model.Enums.InterfaceStructureType.Serial; // Not for serial mobile machines
+            this.chkUnitMeter.Visible = unitMeterPermission &&  Security.GetInterfaceType() != Model.Enums.InterfaceStructureType.Serial; // Not for serial mobile machines
 
-            this.lblUnitMeterValue.Visible = this.chkUnitMeter.Checked & UnitMeterPermission;
-            this.curUnitMeterValue.Visible = this.chkUnitMeter.Checked & UnitMeterPermission;
-            this.curUnitMeterValue.Enabled = this.chkUnitMeter.Checked & UnitMeterPermission;
+            this.lblUnitMeterValue.Visible = this.chkUnitMeter.Checked & unitMeterPermission;
+            this.curUnitMeterValue.Visible = this.chkUnitMeter.Checked & unitMeterPermission;
+            this.curUnitMeterValue.Enabled = this.chkUnitMeter.Checked & unitMeterPermission;
         }
 
         private void OnPlanogramTypeChanged()
