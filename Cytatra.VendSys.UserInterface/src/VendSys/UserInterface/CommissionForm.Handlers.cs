@@ -463,8 +463,8 @@ namespace Cytatra.VendSys.UserInterface
                         foreach(string modelCat in model.ModelCategoryNames)
                         {
                             UltraTab tab = this.tabModelCategories.Tabs.Add(modelCat, modelCat);
-                            int ModelCategoryId = model.AssetLocations.First(a => a.ModelCategory == modelCat).ModelCategoryId;
-                            if (model.LocationCommissions.Any(lc => lc.ModelCategoryId == ModelCategoryId && lc.Active))
+                            int modelCategoryId = model.AssetLocations.First(a => a.ModelCategory == modelCat).ModelCategoryId;
+                            if (model.LocationCommissions.Any(lc => lc.ModelCategoryId == modelCategoryId && lc.Active))
                             {
                                 tab.Appearance.FontData.Bold = Infragistics.Win.DefaultableBoolean.True;
                             }else
@@ -479,8 +479,8 @@ namespace Cytatra.VendSys.UserInterface
                         foreach (string machine in model.MachineNames)
                         {
                             UltraTab tab = this.tabMachines.Tabs.Add(machine, machine);
-                            int AssetId = model.AssetLocations.First(a => a.AssetNumber == machine).AssetId;
-                            if (model.LocationCommissions.Any(lc => lc.AssetId == AssetId && lc.Active))
+                            int assetId = model.AssetLocations.First(a => a.AssetNumber == machine).AssetId;
+                            if (model.LocationCommissions.Any(lc => lc.AssetId == assetId && lc.Active))
                             {
                                 tab.Appearance.FontData.Bold = Infragistics.Win.DefaultableBoolean.True;
                             }
