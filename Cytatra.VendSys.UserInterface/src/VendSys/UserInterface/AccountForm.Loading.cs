@@ -301,13 +301,12 @@ namespace Cytatra.VendSys.UserInterface
 
                 // The delivery GL code that sets the percent label also fills the delivery charge
                 // box, so the box shows its rate whether it is a fixed amount or a percent.
-                var delGLCode = delFeeGlAcct;
-                if (delGLCode != null)
+                if (delFeeGlAcct != null)
                 {
                     // The flag keeps the change handler, which edits only a fixed-amount code,
                     // from taking this load for an entry.
                     this.clearingDeliveryCharge = true;
-                    this.numDeliveryCharge.Value = delGLCode.Rate;
+                    this.numDeliveryCharge.Value = delFeeGlAcct.Rate;
                     this.clearingDeliveryCharge = false;
                 }
 
