@@ -536,14 +536,14 @@ namespace Cytatra.VendSys.UserInterface
         {
             if ( e.Cell.Column.Key == "Active" )
             {
-                bool productsSelected = false;
-                foreach ( var productAccount in SelectedPromotion.PromotionAccounts )
+                bool accountsSelected = false;
+                foreach ( var promotionAccount in SelectedPromotion.PromotionAccounts )
                 {
-                    if ( productAccount.Active )
-                        productsSelected = true;
+                    if ( promotionAccount.Active )
+                        accountsSelected = true;
                 }
 
-                if ( productsSelected )
+                if ( accountsSelected )
                 {
                     gridAccountGroups.Enabled = false;
                 }
@@ -565,14 +565,14 @@ namespace Cytatra.VendSys.UserInterface
         {
             if ( e.Cell.Column.Key == "Active" )
             {
-                bool productsSelected = false;
-                foreach ( var productAccountGroup in SelectedPromotion.PromotionAccountGroups )
+                bool accountGroupsSelected = false;
+                foreach ( var promotionAccountGroup in SelectedPromotion.PromotionAccountGroups )
                 {
-                    if ( productAccountGroup.Active )
-                        productsSelected = true;
+                    if ( promotionAccountGroup.Active )
+                        accountGroupsSelected = true;
                 }
 
-                if ( productsSelected )
+                if ( accountGroupsSelected )
                 {
                     gridAccounts.Enabled = false;
                 }
@@ -666,14 +666,14 @@ namespace Cytatra.VendSys.UserInterface
         {
             if ( e.Cell.Column.Key == "Active" )
             {
-                bool boolean = false;
+                bool familySelected = false;
                 foreach ( var family in SelectedPromotion.ProductFamilies )
                 {
                     if ( family.Active )
-                        boolean = true;
+                        familySelected = true;
                 }
 
-                if ( boolean )
+                if ( familySelected )
                 {
                     gridProducts.Enabled = false;
                     gridGroups.Enabled = false;
