@@ -99,9 +99,9 @@ namespace Cytatra.VendSys.UserInterface
                 {
                     if (this.SelectedPromotion.BonusProductBrands.Where(a => a.Active).ToList().Count > 0)
                     {
-                        foreach (var brands in this.SelectedPromotion.BonusProductBrands.Where(a => a.Active))
+                        foreach (var brand in this.SelectedPromotion.BonusProductBrands.Where(a => a.Active))
                         {
-                            st.Append(brands.Description);
+                            st.Append(brand.Description);
                             st.Append(",");
                         }
                     }
@@ -177,9 +177,9 @@ namespace Cytatra.VendSys.UserInterface
                 {
                     if (this.SelectedPromotion.BonusProductBrands.Where(a => a.Active).ToList().Count > 0)
                     {
-                        foreach (var brands in this.SelectedPromotion.BonusProductBrands.Where(a => a.Active))
+                        foreach (var brand in this.SelectedPromotion.BonusProductBrands.Where(a => a.Active))
                         {
-                            st.Append(brands.Description);
+                            st.Append(brand.Description);
                             st.Append(",");
                         }
                     }
