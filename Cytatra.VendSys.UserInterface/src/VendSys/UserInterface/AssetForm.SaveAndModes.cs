@@ -80,7 +80,7 @@ namespace Cytatra.VendSys.UserInterface
                     // When the comms device number is blank, the device type and version are
                     // cleared so the server does not keep device details for a machine with no
                     // device.
-                    if(txtCommsDeviceNumber.Text.ToString().Trim().Equals(""))
+                    if(txtCommsDeviceNumber.Text.Trim().Equals(""))
                     {
                         assetRow.SetField<string>("DeviceType", "");
                         assetRow.SetField<string>("Version", "");

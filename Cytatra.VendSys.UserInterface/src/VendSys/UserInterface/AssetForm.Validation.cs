@@ -97,7 +97,7 @@ namespace Cytatra.VendSys.UserInterface
 
             // The asset number may not contain any character from Path.GetInvalidFileNameChars.
             // Only the first such character found is reported.
-            foreach(char character in txtAssetNumber.Text.ToString().ToArray())
+            foreach(char character in txtAssetNumber.Text.ToArray())
             {
                 char[] invalidChar = Path.GetInvalidFileNameChars();
                 foreach (char c in invalidChar)
