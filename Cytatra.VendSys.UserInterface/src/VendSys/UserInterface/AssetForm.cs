@@ -484,7 +484,7 @@ namespace Cytatra.VendSys.UserInterface
 			// searching is turned off. With a null callback, search stays allowed and this
 			// constructor behaves like the plain id constructor, except that the New and Search
 			// buttons are still hidden.
-			allowSearch = onAssetSaved == null ? true : false;
+			allowSearch = onAssetSaved == null;
 		}
 	}
 }
