@@ -233,7 +233,7 @@ namespace Cytatra.VendSys.UserInterface
             this.numGrossSalesMultiplier.Value = history.GrossSalesMultiplier;
             this.txtNotes.Text = history.Notes;
             this.chkExcludeDeposits.Checked = history.ExcludeDeposits;
-            this.lblPayableType.Text = history.PayableTypeId - 1 == 0 ? "Monthly" : "Quarterly";
+            this.lblPayableType.Text = history.PayableTypeId == 1 ? "Monthly" : "Quarterly";
             this.txtMonthlyMachineHurdle.Value = history.MonthlyMachineHurdle;
             this.txtCardDeductionPercent.Value = history.CardDeductionPercent;
             this.txtCardDeductionPerVend.Value = history.CardDeductionPervend;
