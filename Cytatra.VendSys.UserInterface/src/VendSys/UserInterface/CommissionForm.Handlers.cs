@@ -429,12 +429,12 @@ namespace Cytatra.VendSys.UserInterface
         private void tabRates_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
         {
             // Only tabs with a null Tag rebuild their inner tabs here.
-            if (((TabEventArgs)e).Tab.Tag == null)
+            if (e.Tab.Tag == null)
             {
                 // Each case rebuilds one inner tab per name and bolds a tab when any active
                 // override exists for it. The First lookups throw if a name has no matching asset
                 // location.
-                switch (((TabEventArgs)e).Tab.Key)
+                switch (e.Tab.Key)
                 {
                     case "Location":
                         this.tabLocations.Tabs.Clear();
