@@ -161,7 +161,7 @@ namespace Cytatra.VendSys.Core.Tsp {
                 var route = this.FindRoute(cachedRoutes, start, end, start.FullAddress, end.FullAddress);
                 newMapRoute.Points.AddRange(route.Points);
 
-                var routeLeg = new RouteLeg(stops[i], stops[(i + 1) % stops.Count], route);
+                var routeLeg = new RouteLeg(start, end, route);
                 start.DistanceKm = routeLeg.Distance;
                 start.Time = routeLeg.Time;
                 start.Route = routeLeg.Route;
