@@ -59,6 +59,13 @@ namespace Infragistics.Win.UltraWinGrid
 
         static object KeyOf(object item) => item is DataRowView drv ? drv.Row : item;
 
+        /// <summary>The row of a list item (matched by its DataRow for a DataRowView), or null.</summary>
+        UltraGridRow RowOf(object item)
+        {
+            object key = KeyOf(item);
+            return rows.FirstOrDefault(r => ItemComparer.Instance.Equals(KeyOf(r.ListObject), key));
+        }
+
         /// <summary>Brings the rows in line with the list: keeps the rows of items still there, makes rows for new items.</summary>
         internal void EnsureSynced()
         {
@@ -113,7 +120,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int Count => View.Count;
         public UltraGridRow this[int index] => View[index];
         public int IndexOf(UltraGridRow row) => View.IndexOf(row);
-        public UltraGridRow GetRowWithListIndex(int index) { EnsureSynced(); return index < 0 || list == null || index >= list.Count ? null : rows.FirstOrDefault(r => ItemComparer.Instance.Equals(KeyOf(r.ListObject), KeyOf(list[index]))); }
+        public UltraGridRow GetRowWithListIndex(int index) { EnsureSynced(); return index < 0 || list == null || index >= list.Count ? null : RowOf(list[index]); }
         public bool Contains(UltraGridRow row) => View.Contains(row);
         public UltraGridRow[] All => View.ToArray();
         public int FilteredInRowCount => View.Count(r => !r.IsFilteredOut);
@@ -164,8 +171,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             MarkDirty();
             EnsureSynced();
-            object key = KeyOf(item);
-            var row = rows.FirstOrDefault(r => ItemComparer.Instance.Equals(KeyOf(r.ListObject), key));
+            var row = RowOf(item);
             if (row == null) return null;
             row.IsAddRow = item is IEditableObject;
             foreach (UltraGridColumn c in Band.Columns)
