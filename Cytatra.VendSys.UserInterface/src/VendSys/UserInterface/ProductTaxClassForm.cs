@@ -105,9 +105,7 @@ namespace Cytatra.VendSys.UserInterface
                 && cmbProductCategory.SelectedItem != null
                 && cmbProductGroup.SelectedItem != null)
             {
-                bool loaded = false;
-                ClientProxy.TryCatch(() => { this.TryLoadProductTaxClasses(); loaded = true; }, this.Cursor, Strings.ErrorLoadingProductTaxClasses);
-                if (loaded)
+                if (ClientProxy.TryCatch(this.TryLoadProductTaxClasses, this.Cursor, Strings.ErrorLoadingProductTaxClasses))
                 {
                     this.EnterViewMode();
                 }
