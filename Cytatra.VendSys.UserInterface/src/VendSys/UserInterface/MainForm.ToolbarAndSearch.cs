@@ -341,15 +341,8 @@ namespace Cytatra.VendSys.UserInterface
                 // are being bound.
                 if (this.cmbGlobalSearch.SelectedIndex >= 0 && this.cmbGlobalSearch.ComboBox.Items.Count > 0 && !this.globalSearchResultHandled && !this.inGlobalSearch)
                 {
-                    try
-                    {
-                        var result = (GlobalSearchResultModel)this.cmbGlobalSearch.ComboBox.SelectedItem;
-                        this.HandleGlobalSearchResult(result);
-                    }
-                    catch (Exception ex)
-                    {
-                        ErrorHandler.Display(ex);
-                    }
+                    var result = (GlobalSearchResultModel)this.cmbGlobalSearch.ComboBox.SelectedItem;
+                    this.HandleGlobalSearchResult(result);
                 }
             }
             catch (Exception ex)
