@@ -95,19 +95,19 @@ namespace Cytatra.VendSys.UserInterface
 
         private void CreateMasterInvoices()
         {
-            // ReSharper disable ReplaceWithSingleCallToCount
+            // Rows that already have a MasterInvoiceId are left out, so running this again never
+            // creates a second master invoice for the same row.
+            var toCreate = model.Where(m => m.Create && !m.MasterInvoiceId.HasValue).ToList();
+
             // determine the number of master invoices and the number of invoice that will be created
-            int masterInvoicesCount = model.Where(m => m.Create && !m.MasterInvoiceId.HasValue).GroupBy(m => new { m.AccountName, m.MasterInvoiceDate }).Count();
-            int invoicesCount = model.Where(m => m.Create && !m.MasterInvoiceId.HasValue).Count();
-            // ReSharper restore ReplaceWithSingleCallToCount
+            int masterInvoicesCount = toCreate.GroupBy(m => new { m.AccountName, m.MasterInvoiceDate }).Count();
+            int invoicesCount = toCreate.Count;
 
             if (MessageBox.Show(this, string.Format(Strings.MasterInvoicingForm_CreateMasterInvoices, masterInvoicesCount, invoicesCount), Strings.Confirm, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                // Rows that already have a MasterInvoiceId are skipped, so running this again
-                // never creates a second master invoice for the same row. Create is cleared only
-                // after the server call returns. If a call throws, the loop stops: earlier rows
-                // keep their new IDs and later rows stay ticked.
-                foreach (var m in model.Where(m => m.Create && !m.MasterInvoiceId.HasValue))
+                // Create is cleared only after the server call returns. If a call throws, the loop
+                // stops: earlier rows keep their new IDs and later rows stay ticked.
+                foreach (var m in toCreate)
                 {
                     m.MasterInvoiceId = ClientProxy.Instance.CreateMasterInvoice(m);
                     m.Create = false;
