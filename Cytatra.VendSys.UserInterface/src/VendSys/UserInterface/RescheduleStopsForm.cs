@@ -859,24 +859,12 @@ namespace Cytatra.VendSys.UserInterface
                     // menu, drag and service handlers set it to the appointment as it was before
                     // the change.
                     var appt = action.OriginalAppointment;
-                    switch (action.Action)
+                    if (action.Action == RescheduleAction.Date)
                     {
-                        case RescheduleAction.Date:
-                            var newDate = appt.NewDate ?? appt.StartDate;
-                            appt.Service = true;
-                            appt.NewDate = newDate;
-                            appt.NewRouteId = appt.RouteId;
-                            // revert where date was changed
-                            this.RestoreStop(appt);
-                            break;
-                        case RescheduleAction.Route:
-                            // revert where route was changed
-                            this.RestoreStop(appt);
-                            break;
-                        case RescheduleAction.Service:
-                            this.RestoreStop(appt);
-                            break;
+                        // A reverted date change is saved as a serviced stop.
+                        appt.Service = true;
                     }
+                    this.RestoreStop(appt);
                     this.undoStack.Remove(action);
                 }
             }, this.Cursor, "Error rescheduling account");
