@@ -60,11 +60,20 @@ namespace Cytatra.VendSys.Core
 		/// </summary>
 		public static UltraGridRow GetRowOf(this RowsCollection rows, DataRow row)
 		{
+			return rows.GetRowWithListIndex(GetDefaultViewIndex(row));
+		}
+
+		/// <summary>
+		/// The index of a table row in its table's default view, which is the list index a grid bound
+		/// to the table gives it, whatever the sort.
+		/// </summary>
+		public static int GetDefaultViewIndex(DataRow row)
+		{
 			DataView view = row.Table.DefaultView;
 			int listIndex = 0;
 			while (view[listIndex].Row != row)
 				listIndex++;
-			return rows.GetRowWithListIndex(listIndex);
+			return listIndex;
 		}
 
 		public static void HideIDColumns(this UltraGridLayout layout)

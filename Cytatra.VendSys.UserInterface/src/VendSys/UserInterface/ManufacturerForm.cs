@@ -145,11 +145,7 @@ namespace Cytatra.VendSys.UserInterface
                     grdManufacturers.ClearSelection();
                     // The new row is selected by its index in the bound view, where a sort in the
                     // grid has put it.
-                    DataView view = dt.DefaultView;
-                    int listIndex = 0;
-                    while (view[listIndex].Row != newRow)
-                        listIndex++;
-                    grdManufacturers.CurrentCell = grdManufacturers.Rows[listIndex].Cells["Description"];
+                    grdManufacturers.CurrentCell = grdManufacturers.Rows[SC.GridHelper.GetDefaultViewIndex(newRow)].Cells["Description"];
                     currentRow = (DataRowView)grdManufacturers.SelectedCells[0].OwningRow.DataBoundItem;
 
                 }
