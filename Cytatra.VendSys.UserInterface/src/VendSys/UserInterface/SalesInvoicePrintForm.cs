@@ -279,18 +279,18 @@ namespace Cytatra.VendSys.UserInterface
 		{
             // Auto-print suppresses both the print call and the base handling, because AutoPrint
             // drives printing itself. Otherwise, print layout mode goes straight to PrintReport.
-            if (reportViewer.DisplayMode == Microsoft.Reporting.WinForms.DisplayMode.PrintLayout && !autoPrintReport)
-            {
-                PrintReport();
-            }
-            else if (!autoPrintReport)
-            {
-                base.RenderingComplete();
-            }
-            else
+            if (autoPrintReport)
             {
                 // Posted, so that the form closes only after the render and its load have returned.
                 BeginInvoke(new MethodInvoker(AutoPrint));
+            }
+            else if (reportViewer.DisplayMode == Microsoft.Reporting.WinForms.DisplayMode.PrintLayout)
+            {
+                PrintReport();
+            }
+            else
+            {
+                base.RenderingComplete();
             }
 		}
 
