@@ -138,7 +138,7 @@ namespace UserInterface.Tests
         });
 
         /// <summary>Machine 1001's lane 1, double-clicked in its planogram tab, takes par 7 in its editor; the asset saved and opened again
-        /// Reads the par back on its lane (lane 2 as it was), both lanes keeping their minimums.</summary>
+        /// reads the par back on its lane (lane 2 as it was), both lanes keeping their minimums.</summary>
         [Fact]
         public void AssetSavesALanesParAndReadsItBack()
         {

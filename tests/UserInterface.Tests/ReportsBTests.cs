@@ -222,7 +222,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Ctrl+E on a grid report (the transaction listing) gets the screen's box before Load and exports nothing;
-        /// After Load it exports the rows listed.</summary>
+        /// after Load it exports the rows listed.</summary>
         [Fact]
         public void GridReportCtrlEExportsOnlyOnceLoaded()
         {

@@ -236,7 +236,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Route 101 is counted with 5 colas on December 13th and 15th: the OCS invoice of the 14th (2014) left Main Warehouse on the
-        /// Route and is not also taken off the route, so the route variance print of the 15th shows 5 colas and no variance.</summary>
+        /// route and is not also taken off the route, so the route variance print of the 15th shows 5 colas and no variance.</summary>
         [Fact]
         public void RouteVarianceDoesNotTakeOffTheRouteWhatLeftTheWarehouse()
         {
@@ -246,7 +246,7 @@ namespace UserInterface.Tests
 
         /// <summary>Route 101 is counted with 5 colas on December 15th and 16th: a sales credit of 7 colas of the 16th, entered on the sales credit screen
         /// naming the route, came into Main Warehouse and is not also added to the route, so the route variance print of the 16th shows 5 colas and
-        /// No variance.</summary>
+        /// no variance.</summary>
         [Fact]
         public void RouteVarianceDoesNotAddToTheRouteWhatCameIntoTheWarehouse()
         {
@@ -481,7 +481,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Route 101 hands 2 colas to Route 102 in Week 50: Route 101 alone (the screen unticks Group By Route), its cola opened lists
-        /// Only its own side of the transfer, adding up to its row.</summary>
+        /// only its own side of the transfer, adding up to its row.</summary>
         [Fact]
         public void RouteReconciliationOfOneRouteListsItsOwnSideOfATransfer() => FromHandler("mniRouteRec", screen =>
         {

@@ -349,7 +349,7 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Two calls created on the service call screen, of Acme Offices' machine 1001 and Lakeside Hospital's 1002: the list shows each
-        /// With its status, account, machine, location and complaint.</summary>
+        /// with its status, account, machine, location and complaint.</summary>
         [Fact]
         public void ServiceCallsCreatedOnTheScreenAreListedWithTheirNames()
         {
