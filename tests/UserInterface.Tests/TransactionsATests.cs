@@ -727,73 +727,59 @@ namespace UserInterface.Tests
         /// 4001 of October 20th loaded, its print shows the order's two lines in the viewer.
         /// </summary>
         [Fact]
-        public void OldTransferScreenPrintShowsTheOrdersLines()
-        {
-            // The user is asked which sales form to use (one who may use the new purchase form is not); the answer is given back after.
-            ServerFixture.Main();
-            var newForms = Security.Permissions.Remove(Permission.CanUseNewPurchaseForm);
-            var useNew = DataCache.Get<bool?>(DataCache.CacheValue.UseNewStyleSalesForm);
-            DataCache.Set(DataCache.CacheValue.UseNewStyleSalesForm, null);
-            try
-            {
-                Answering(() => FromHandler("mniSalesOrder", screen =>
+        public void OldTransferScreenPrintShowsTheOrdersLines() =>
+            OldTransferScreenPrint("mniSalesOrder", DataCache.CacheValue.UseNewStyleSalesForm, "Use the new style sales form?",
+                screen => ((BaseDataForm)screen).LoadRecord(4001), print =>
                 {
-                    Assert.IsType<WarehouseInvTransferForm>(screen);
-                    Set(screen, "cmbWarehouse", 1);
-                    ((BaseDataForm)screen).LoadRecord(4001);
-                    Settle(0.3);
-                    Assert.True(ServerFixture.Messages.Count == 0, Messages);
-
-                    Opened(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Print").PerformClick(), print =>
-                    {
-                        var tables = AssertShown(print);
-                        Assert.Equal(new[] { "Cola 12oz", "Potato chips" }, Column(tables, "Description"));
-                        Assert.Equal(new[] { "4", "6" }, Column(tables, "OrderQty"));
-                    });
-                }), Told("Use the new style sales form?", DialogResult.No));
-            }
-            finally
-            {
-                if (newForms) Security.Permissions.Add(Permission.CanUseNewPurchaseForm);
-                DataCache.Set(DataCache.CacheValue.UseNewStyleSalesForm, useNew);
-                ((ToolStripMenuItem)MenuItem("mniUseNewStyleSalesForm")).Checked = useNew == true;
-            }
-        }
+                    var tables = AssertShown(print);
+                    Assert.Equal(new[] { "Cola 12oz", "Potato chips" }, Column(tables, "Description"));
+                    Assert.Equal(new[] { "4", "6" }, Column(tables, "OrderQty"));
+                });
 
         /// <summary>
         /// The older warehouse transfer screen's purchase order for Metro Beverage into Main Warehouse, printed, hands the
         /// report no label text for the customer number but the blank mark (the transfer as the service answers it names none).
         /// </summary>
         [Fact]
-        public void OldTransferScreenPurchaseOrderPrintsNoLabelForTheCustomerNumber()
+        public void OldTransferScreenPurchaseOrderPrintsNoLabelForTheCustomerNumber() =>
+            OldTransferScreenPrint("mniPurchaseOrder", DataCache.CacheValue.UseNewStylePurchaseForm, "Use the new style purchasing form?",
+                screen => Set(screen, "cmbDestinations", 1), print =>
+                {
+                    AssertShown(print);
+                    var parameters = Find<Microsoft.Reporting.WinForms.ReportViewer>(print, "reportViewer").LocalReport.GetParameters();
+                    Assert.Equal(new[] { "-" }, parameters.Single(p => p.Name == "CustomerNumber").Values);
+                });
+
+        /// <summary>
+        /// The older warehouse transfer screen the handler opens when the new style (its cached choice, asked by the question) is
+        /// declined, Main Warehouse chosen and the input given: its print is handed to the check. The user is asked which form to use
+        /// (one who may use the new purchase form is not); the permission and the choice are given back after.
+        /// </summary>
+        static void OldTransferScreenPrint(string handler, DataCache.CacheValue useNewStyle, string question, Action<Form> input, Action<Form> check)
         {
             ServerFixture.Main();
             var newForms = Security.Permissions.Remove(Permission.CanUseNewPurchaseForm);
-            var useNew = DataCache.Get<bool?>(DataCache.CacheValue.UseNewStylePurchaseForm);
-            DataCache.Set(DataCache.CacheValue.UseNewStylePurchaseForm, null);
+            var useNew = DataCache.Get<bool?>(useNewStyle);
+            DataCache.Set(useNewStyle, null);
             try
             {
-                Answering(() => FromHandler("mniPurchaseOrder", screen =>
+                Answering(() => FromHandler(handler, screen =>
                 {
                     Assert.IsType<WarehouseInvTransferForm>(screen);
                     Set(screen, "cmbWarehouse", 1);
-                    Set(screen, "cmbDestinations", 1);
+                    input(screen);
                     Settle(0.3);
                     Assert.True(ServerFixture.Messages.Count == 0, Messages);
 
-                    Opened(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Print").PerformClick(), print =>
-                    {
-                        AssertShown(print);
-                        var parameters = Find<Microsoft.Reporting.WinForms.ReportViewer>(print, "reportViewer").LocalReport.GetParameters();
-                        Assert.Equal(new[] { "-" }, parameters.Single(p => p.Name == "CustomerNumber").Values);
-                    });
-                }), Told("Use the new style purchasing form?", DialogResult.No));
+                    Opened(() => ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Print").PerformClick(), check);
+                }), Told(question, DialogResult.No));
             }
             finally
             {
                 if (newForms) Security.Permissions.Add(Permission.CanUseNewPurchaseForm);
-                DataCache.Set(DataCache.CacheValue.UseNewStylePurchaseForm, useNew);
-                ((ToolStripMenuItem)MenuItem("mniUseNewStylePurchaseForm")).Checked = useNew == true;
+                DataCache.Set(useNewStyle, useNew);
+                // The menu item that shows the choice is named after it.
+                ((ToolStripMenuItem)MenuItem("mni" + useNewStyle)).Checked = useNew == true;
             }
         }
     }
