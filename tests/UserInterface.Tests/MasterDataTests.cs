@@ -221,9 +221,12 @@ namespace UserInterface.Tests
             });
         }
     
-        /// <summary>Driver's account A200 removed and saved is gone when driver is reopened; added again, it is back.</summary>
-        [Fact]
-        public void UserAccountRemovedStaysRemoved()
+        /// <summary>Driver's account A200 removed and saved is gone when driver is reopened; added again, it is back. Removed and added
+        /// again before saving, it is taken back, not refused; saved, it stays.</summary>
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void UserAccountRemovedAndAddedAgain(bool savedBetween)
         {
             FromMenu("mniUsers", screen =>
             {
@@ -231,31 +234,12 @@ namespace UserInterface.Tests
                 Enter(screen, "usersGrid", open, "txtPassword", "secret371", "txtConfirmPassword", "secret371");
                 Grid(screen, "accountsGrid").Rows.Single(r => Equals(r.Cells["AccountNumber"].Value, "A200")).Activate();
                 Click(screen, "btnRemoveUserAccount");
-                Assert.Equal("", Save(screen));
-                open(screen);
-                Assert.Equal(new object[] { "A100" }, Grid(screen, "accountsGrid").Rows.Select(r => r.Cells["AccountNumber"].Value));
-                Answering(() => Click(screen, "btnAddUserAccount"), search =>
+                if (savedBetween)
                 {
-                    All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = "A200";
-                    All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
-                    All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
-                });
-                Assert.Equal("", Save(screen));
-                open(screen);
-                Assert.Equal(new object[] { "A100", "A200" }, Grid(screen, "accountsGrid").Rows.Select(r => r.Cells["AccountNumber"].Value));
-            });
-        }
-
-        /// <summary>Driver's account A200 removed and added again before saving is taken back, not refused; saved, it stays.</summary>
-        [Fact]
-        public void UserAccountRemovedAndAddedAgainStays()
-        {
-            FromMenu("mniUsers", screen =>
-            {
-                Action<BaseDataForm> open = s => Grid(s, "usersGrid").Rows.Single(r => Equals(r.Cells["Username"].Value, "driver")).Activate();
-                Enter(screen, "usersGrid", open, "txtPassword", "secret379", "txtConfirmPassword", "secret379");
-                Grid(screen, "accountsGrid").Rows.Single(r => Equals(r.Cells["AccountNumber"].Value, "A200")).Activate();
-                Click(screen, "btnRemoveUserAccount");
+                    Assert.Equal("", Save(screen));
+                    open(screen);
+                    Assert.Equal(new object[] { "A100" }, Grid(screen, "accountsGrid").Rows.Select(r => r.Cells["AccountNumber"].Value));
+                }
                 Answering(() => Click(screen, "btnAddUserAccount"), search =>
                 {
                     All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = "A200";
