@@ -22,7 +22,7 @@ namespace UserInterface.Tests
         {
         }
 
-        static ToolStripItem LoadButton(Form screen) =>
+        internal static ToolStripItem LoadButton(Form screen) =>
             (ToolStripItem)typeof(BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
 
         /// <summary>Picks the value in the combo, again once a list still loading in the background is there.</summary>

@@ -133,7 +133,7 @@ namespace UserInterface.Tests
         {
             FromHandler("mniFoodSpoilage", screen =>
             {
-                var run = (ToolStripItem)typeof(Cytatra.VendSys.Reports.BaseReportForm).GetField("btnLoadReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                var run = ControlJobsTests.LoadButton(screen);
                 Set(screen, "cmbWarehouse", 1);
                 Set(screen, "cmbRoute", 1);
                 Set(screen, "cmbWarehouse", 2);
