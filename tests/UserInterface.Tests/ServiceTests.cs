@@ -267,6 +267,24 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>The wizard of the call's row of the service call list, opened by a double click on the row.</summary>
+        static Form OpenCall(Form screen, UltraGridRow call)
+        {
+            var before = ServerFixture.Main().MdiChildren;
+            Call(screen, "gridCalls_DoubleClickCell", Grid(screen, "gridCalls"), new DoubleClickCellEventArgs(call.Cells["Account"]));
+            return ServerFixture.Main().MdiChildren.Except(before).Single();
+        }
+
+        /// <summary>Adds to the call in the wizard the first product its product search finds for the terms.</summary>
+        static void AddProduct(Form wizard, string terms) => Answering(() => Click(wizard, "btnAddProduct"), search =>
+        {
+            All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = terms;
+            All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
+            var found = All(search).OfType<UltraGrid>().Single();
+            found.ActiveRow = found.Rows[0];
+            All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+        });
+
         /// <summary>Call 3, opened from the service call list in its wizard, closed with a note and a candy bar added: the list shows it
         /// closed, and reopened its history holds the save with its note, its products the candy bar.</summary>
         [Fact]
@@ -276,30 +294,17 @@ namespace UserInterface.Tests
             {
                 var grid = Grid(screen, "gridCalls");
                 Func<UltraGridRow> call = () => grid.Rows.Cast<UltraGridRow>().SingleOrDefault(r => Equals(r.Cells["Id"].Value, 3));
-                Func<Form> open = () =>
-                {
-                    var before = ServerFixture.Main().MdiChildren;
-                    Call(screen, "gridCalls_DoubleClickCell", grid, new DoubleClickCellEventArgs(call().Cells["Account"]));
-                    return ServerFixture.Main().MdiChildren.Except(before).Single();
-                };
                 Until(() => call() != null);
-                using (var wizard = open())
+                using (var wizard = OpenCall(screen, call()))
                 {
                     Set(wizard, "cmbStatus", 2);
                     Find<Control>(wizard, "txtNotes").Text = "Coin mech replaced";
-                    Answering(() => Click(wizard, "btnAddProduct"), search =>
-                    {
-                        All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = "Candy";
-                        All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
-                        var found = All(search).OfType<UltraGrid>().Single();
-                        found.ActiveRow = found.Rows[0];
-                        All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
-                    });
+                    AddProduct(wizard, "Candy");
                     Assert.Empty(ServerFixture.Messages);
                     Click(wizard, "btnSave");
                 }
                 Until(() => Equals(call()?.Cells["Status"].Value, "Closed"));
-                using (var wizard = open())
+                using (var wizard = OpenCall(screen, call()))
                 {
                     Assert.Contains(Grid(wizard, "gridHistory").Rows.Cast<UltraGridRow>(), r => string.Join("|", new[] { "Status", "Assigned", "Notes" }.Select(c => r.Cells[c].Value)) == "Closed|Dan Driver|Coin mech replaced");
                     Assert.Equal(new object[] { "Candy bar" }, Grid(wizard, "gridProducts").Rows.Cast<UltraGridRow>().Where(r => !r.Hidden).Select(r => r.Cells["Description"].Value));
@@ -319,19 +324,10 @@ namespace UserInterface.Tests
                 var grid = Grid(screen, "gridCalls");
                 Func<UltraGridRow> call = () => grid.Rows.Cast<UltraGridRow>().SingleOrDefault(r => Equals(r.Cells["Id"].Value, id));
                 Until(() => call() != null);
-                var before = ServerFixture.Main().MdiChildren;
-                Call(screen, "gridCalls_DoubleClickCell", grid, new DoubleClickCellEventArgs(call().Cells["Account"]));
-                using (var wizard = ServerFixture.Main().MdiChildren.Except(before).Single())
+                using (var wizard = OpenCall(screen, call()))
                 {
                     foreach (var product in new[] { "Candy", "Cola" })
-                        Answering(() => Click(wizard, "btnAddProduct"), search =>
-                        {
-                            All(search).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single().Text = product;
-                            All(search).OfType<Button>().Single(b => b.Text == "Search").PerformClick();
-                            var found = All(search).OfType<UltraGrid>().Single();
-                            found.ActiveRow = found.Rows[0];
-                            All(search).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
-                        });
+                        AddProduct(wizard, product);
                     var products = Grid(wizard, "gridProducts");
                     products.ActiveRow = products.Rows.Cast<UltraGridRow>().Single(r => Equals(r.Cells["Description"].Value, "Candy bar"));
                     Click(wizard, "btnRemoveProduct");
