@@ -35,6 +35,14 @@ namespace UserInterface.Tests
             ((Delegate)typeof(UltraGrid).GetField("CellChange", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid)).DynamicInvoke(grid, new CellEventArgs(row.Cells["Include"]));
         }
 
+        /// <summary>Types the text into the food order screen's order id and presses Return, as the user opens an order by its id.</summary>
+        static void EnterOrderId(Form screen, string text)
+        {
+            var orderId = Find<TextBox>(screen, "txtOrderId");
+            orderId.Text = text;
+            typeof(FoodOrderForm).GetMethod("txtOrderId_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { orderId, new KeyEventArgs(Keys.Return) });
+        }
+
         /// <summary>Saves an order of route 101's Winter menu to deliver on the day, Cola and chips ordered, as the food order screen does.</summary>
         static int OrderOfRoute101(DateTime delivery, int cola, int chips)
         {
@@ -68,9 +76,7 @@ namespace UserInterface.Tests
             var id = OrderOfRoute101(new DateTime(2027, 4, 6), 2, 7);
             FromHandler("mniEnterFoodOrder", screen =>
             {
-                var orderId = Find<TextBox>(screen, "txtOrderId");
-                orderId.Text = id.ToString();
-                typeof(FoodOrderForm).GetMethod("txtOrderId_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { orderId, new KeyEventArgs(Keys.Return) });
+                EnterOrderId(screen, id.ToString());
                 Opened(() => PrintButton(screen).PerformClick(), print =>
                 {
                     var tables = AssertShown(print);
@@ -89,12 +95,8 @@ namespace UserInterface.Tests
             var id = OrderOfRoute101(new DateTime(2027, 4, 7), 2, 7);
             FromHandler("mniEnterFoodOrder", screen =>
             {
-                var orderId = Find<TextBox>(screen, "txtOrderId");
                 foreach (var text in new[] { id.ToString(), "abc" })
-                {
-                    orderId.Text = text;
-                    typeof(FoodOrderForm).GetMethod("txtOrderId_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { orderId, new KeyEventArgs(Keys.Return) });
-                }
+                    EnterOrderId(screen, text);
                 Assert.Contains("Enter a valid ID.", Messages);
                 var chips = Grid(screen, "gridOrderDetails").Rows[1].Cells["AdjustedQty"];
                 Grid(screen, "gridOrderDetails").ActiveCell = chips;
@@ -261,9 +263,7 @@ namespace UserInterface.Tests
                 Choose(screen);
                 Assert.Equal(id.ToString(), Find<TextBox>(screen, "txtOrderId").Text);
                 Assert.Equal(new[] { "Cola 12oz 3", "Potato chips 5" }, Rows(screen, "gridOrderDetails").Select(r => r.Cells["Product"].Value + " " + r.Cells["AdjustedQty"].Value));
-                var orderId = Find<TextBox>(screen, "txtOrderId");
-                orderId.Text = "98765";
-                typeof(FoodOrderForm).GetMethod("txtOrderId_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { orderId, new KeyEventArgs(Keys.Return) });
+                EnterOrderId(screen, "98765");
                 Assert.Contains(ServerFixture.Messages, m => m.Contains("A food order with ID 98765 was not found"));
             });
             var lines = Stored("FoodOrderLine").Where(r => Equals(r["FoodOrderId"], id)).OrderBy(r => r["ProductId"]);
@@ -312,9 +312,7 @@ namespace UserInterface.Tests
             });
             FromHandler("mniEnterFoodOrder", screen =>
             {
-                var orderId = Find<TextBox>(screen, "txtOrderId");
-                orderId.Text = id;
-                typeof(FoodOrderForm).GetMethod("txtOrderId_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { orderId, new KeyEventArgs(Keys.Return) });
+                EnterOrderId(screen, id);
                 Assert.Equal("Cola 12oz Soda 1.25 6; Candy bar Candy 1.25 4", Lines(screen));
             });
         }
