@@ -22,11 +22,14 @@ namespace UserInterface.Tests
         }
 
         /// <summary>The screen's timeline for December 16th-30th at Main Warehouse.</summary>
-        static UltraTimelineView Timeline(Form screen)
+        static UltraTimelineView Timeline(Form screen) => Timeline(screen, new DateTime(2026, 12, 16), new DateTime(2026, 12, 30));
+
+        /// <summary>The screen's timeline for the dates at Main Warehouse.</summary>
+        static UltraTimelineView Timeline(Form screen, DateTime from, DateTime to)
         {
             var dates = Find<Control>(screen, "dateRange");
-            dates.GetType().GetProperty("FromDate").SetValue(dates, new DateTime(2026, 12, 16));
-            dates.GetType().GetProperty("ToDate").SetValue(dates, new DateTime(2026, 12, 30));
+            dates.GetType().GetProperty("FromDate").SetValue(dates, from);
+            dates.GetType().GetProperty("ToDate").SetValue(dates, to);
             Set(screen, "cmbWarehouse", 1);
             return Find<UltraTimelineView>(screen, "timeline");
         }
@@ -90,11 +93,7 @@ namespace UserInterface.Tests
         {
             FromHandler("mniRescheduleStops", screen =>
             {
-                var dates = Find<Control>(screen, "dateRange");
-                dates.GetType().GetProperty("FromDate").SetValue(dates, new DateTime(2027, 1, 4));
-                dates.GetType().GetProperty("ToDate").SetValue(dates, new DateTime(2027, 1, 18));
-                Set(screen, "cmbWarehouse", 1);
-                var timeline = Find<UltraTimelineView>(screen, "timeline");
+                var timeline = Timeline(screen, new DateTime(2027, 1, 4), new DateTime(2027, 1, 18));
                 Func<string, int, Point> at = (key, day) => { Application.DoEvents(); return Enumerable.Range(0, timeline.Height).Where(y => timeline.OwnerFromPoint(new Point(0, y))?.Key == key)
                     .SelectMany(y => Enumerable.Range(0, timeline.Width).Select(x => new Point(x, y))).First(p => timeline.AppointmentFromPoint(p)?.StartDateTime.Day == day); }; // where the stop is drawn
 
