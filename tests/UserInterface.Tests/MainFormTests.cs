@@ -132,7 +132,7 @@ namespace UserInterface.Tests
             {
                 form.Show();
                 Assert.True(form.Visible);
-                Assert.DoesNotContain(Find<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "gridPaymentTerms").Rows, r => Equals(r.Cells["Id"].Value, id));
+                Assert.DoesNotContain(Grid(form, "gridPaymentTerms").Rows, r => Equals(r.Cells["Id"].Value, id));
             }
         }
     }
