@@ -29,31 +29,36 @@ namespace UserInterface.Tests
         static object Invoke(object screen, string method, params object[] args) =>
             screen.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
 
+        /// <summary>The supplier products screen, opened from its handler, for Metro Beverage's products at Main Warehouse.</summary>
+        static void MetroBeverageAtMainWarehouse(Action<Form> test) => FromHandler("mniSupplierProducts", screen =>
+        {
+            Set(screen, "cmbWarehouse", 1);
+            Set(screen, "cmbSupplier", 1);
+            Settle();
+            test(screen);
+        });
+
+        /// <summary>A product's cell given the value as the user's choice or edit in it does: the value, then the grid's CellChange.</summary>
+        static void Change(Form screen, UltraGridCell cell, object value)
+        {
+            cell.Value = value;
+            Invoke(screen, "gridProducts_CellChange", Grid(screen, "gridProducts"), new CellEventArgs(cell));
+        }
+
         /// <summary>Metro Beverage's products at Main Warehouse offer their own packages; the package chosen for the cola is kept on reopening.</summary>
         [Fact]
         public void SupplierProductsOfferEachProductsPackagesAndKeepTheOneChosen()
         {
-            FromHandler("mniSupplierProducts", screen =>
+            MetroBeverageAtMainWarehouse(screen =>
             {
-                Set(screen, "cmbWarehouse", 1);
-                Set(screen, "cmbSupplier", 1);
-                Settle();
                 var rows = Grid(screen, "gridProducts").Rows;
                 Assert.True(ServerFixture.Messages.Count == 0, Messages);
                 Assert.Equal(new[] { "Case of 24", "Box of 12" }, rows.Cast<UltraGridRow>().Select(r => ((Infragistics.Win.ValueList)r.Cells["ProductPackageId"].ValueList)
                     .ValueListItems.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText).Last()));
-                // As the user's choice in the cell does: the value, then the grid's CellChange.
-                rows[0].Cells["ProductPackageId"].Value = 5001;
-                Invoke(screen, "gridProducts_CellChange", Grid(screen, "gridProducts"), new CellEventArgs(rows[0].Cells["ProductPackageId"]));
+                Change(screen, rows[0].Cells["ProductPackageId"], 5001);
                 Click(screen, "btnSave");
             });
-            FromHandler("mniSupplierProducts", screen =>
-            {
-                Set(screen, "cmbWarehouse", 1);
-                Set(screen, "cmbSupplier", 1);
-                Settle();
-                Assert.Equal(5001, Grid(screen, "gridProducts").Rows[0].Cells["ProductPackageId"].Value);
-            });
+            MetroBeverageAtMainWarehouse(screen => Assert.Equal(5001, Grid(screen, "gridProducts").Rows[0].Cells["ProductPackageId"].Value));
         }
 
         /// <summary>A rebate of 2.5% and 0.75 given to Metro Beverage's first product at Main Warehouse, saved where the decimal separator is a
@@ -65,19 +70,13 @@ namespace UserInterface.Tests
             object product = null;
             try
             {
-                FromHandler("mniSupplierProducts", screen =>
+                MetroBeverageAtMainWarehouse(screen =>
                 {
-                    Set(screen, "cmbWarehouse", 1);
-                    Set(screen, "cmbSupplier", 1);
-                    Settle();
                     var row = Grid(screen, "gridProducts").Rows[0];
                     product = row.Cells["ProductId"].Value;
                     System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
                     foreach (var (column, value) in new[] { ("SupplierRebatePercent", 2.5m), ("SupplierRebateAmount", 0.75m) })
-                    {
-                        row.Cells[column].Value = value;
-                        Invoke(screen, "gridProducts_CellChange", Grid(screen, "gridProducts"), new CellEventArgs(row.Cells[column]));
-                    }
+                        Change(screen, row.Cells[column], value);
                     Click(screen, "btnSave");
                     Assert.True(ServerFixture.Messages.Count == 0, Messages);
                 });
