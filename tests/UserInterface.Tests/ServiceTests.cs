@@ -344,6 +344,18 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>Creates an open call for the reason on the service call screen, its machine and complaint chosen; the id the screen
+        /// tells it was created under.</summary>
+        static string CreateCall(Form screen, string reason)
+        {
+            Set(screen, "cmbStatus", 1);
+            Find<Control>(screen, "txtCallReason").Text = reason;
+            screen.ValidateChildren();
+            ServerFixture.Messages.Clear();
+            Click(screen, "btnCreateServiceCall");
+            return System.Text.RegularExpressions.Regex.Match(Messages, @"Service call (\d+) created").Groups[1].Value;
+        }
+
         /// <summary>Two calls created on the service call screen, of Acme Offices' machine 1001 and Lakeside Hospital's 1002: the list shows each
         /// with its status, account, machine, location and complaint.</summary>
         [Fact]
@@ -354,12 +366,7 @@ namespace UserInterface.Tests
                 var created = new[] { (1, "Lights out"), (2, "Cooler warm") }.Select(call =>
                 {
                     foreach (var name in new[] { "cmbAccount", "cmbAsset", "cmbComplaint" }) Set(screen, name, call.Item1);
-                    Set(screen, "cmbStatus", 1);
-                    Find<Control>(screen, "txtCallReason").Text = call.Item2;
-                    screen.ValidateChildren();
-                    ServerFixture.Messages.Clear();
-                    Click(screen, "btnCreateServiceCall");
-                    return System.Text.RegularExpressions.Regex.Match(Messages, @"Service call (\d+) created").Groups[1].Value;
+                    return CreateCall(screen, call.Item2);
                 }).ToList();
                 Func<string[]> listed = () => Grid(screen, "gridCalls").Rows.Cast<UltraGridRow>().Where(r => created.Contains(Convert.ToString(r.Cells["Id"].Value)))
                     .Select(r => string.Join("|", new[] { "Status", "Account", "Asset", "Location", "Complaint" }.Select(c => r.Cells[c].Value))).ToArray();
@@ -378,12 +385,7 @@ namespace UserInterface.Tests
             {
                 Set(screen, "cmbAsset", 2);
                 Set(screen, "cmbComplaint", 2);
-                Set(screen, "cmbStatus", 1);
-                Find<Control>(screen, "txtCallReason").Text = "Bill jam";
-                screen.ValidateChildren();
-                ServerFixture.Messages.Clear();
-                Click(screen, "btnCreateServiceCall");
-                var id = System.Text.RegularExpressions.Regex.Match(Messages, @"Service call (\d+) created").Groups[1].Value;
+                var id = CreateCall(screen, "Bill jam");
                 var call = Stored("ServiceCall").Single(r => Convert.ToString(r["Id"]) == id);
                 Assert.Equal("Lakeside Hospital|Paul Price", call["Account"] + "|" + call["ContactPerson"]);
                 screen.Close();
