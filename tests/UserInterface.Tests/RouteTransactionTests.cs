@@ -65,10 +65,8 @@ namespace UserInterface.Tests
             var savedLines = Server.GetInvTransfer(id, (int)kind, 0).Tables["Product"].Rows.Cast<DataRow>();
             Assert.Equal(new object[] { 7, 3 }, savedLines.Select(r => r["Qty"]));
 
-            var open = ServerFixture.Main().MdiChildren;
-            ServerFixture.Main().ShowForm(new RouteInvTransferForm(kind, id, true, true, menuItem));
-            using (var reopened = ServerFixture.Main().MdiChildren.Except(open).Single())
-                Assert.Equal(new object[] { 7, 3 }, Find<UltraGrid>(reopened, "gridDetail").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value));
+            Opened(() => ServerFixture.Main().ShowForm(new RouteInvTransferForm(kind, id, true, true, menuItem)),
+                reopened => Assert.Equal(new object[] { 7, 3 }, Find<UltraGrid>(reopened, "gridDetail").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Qty"].Value)));
         }
 
         /// <summary>A route waste (a loading-dock transfer) into warehouse 1's section 1, reopened and printed: the section stands beside
@@ -88,9 +86,7 @@ namespace UserInterface.Tests
                 Assert.True(id > 0, Messages);
             }
 
-            var open = ServerFixture.Main().MdiChildren;
-            ServerFixture.Main().ShowForm(new RouteInvTransferForm(TransferType.RouteWaste, id, true, true, "mniRouteWaste"));
-            using (var reopened = ServerFixture.Main().MdiChildren.Except(open).Single())
+            Opened(() => ServerFixture.Main().ShowForm(new RouteInvTransferForm(TransferType.RouteWaste, id, true, true, "mniRouteWaste")), reopened =>
             {
                 var print = (ToolStripItem)typeof(RouteInvTransferForm).GetField("printItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(reopened);
                 var printed = new Dictionary<string, string>();
@@ -104,7 +100,7 @@ namespace UserInterface.Tests
                 var section = " (" + printed["Section"] + ")";
                 Assert.False(printed["Source"].EndsWith(section), printed["Source"]);
                 Assert.True(printed["Destination"].EndsWith(section), printed["Destination"]);
-            }
+            });
         }
 
         /// <summary>A requisition from a warehouse kept in sections, saved with no section chosen, gets the screen's own message and is not stored.</summary>
