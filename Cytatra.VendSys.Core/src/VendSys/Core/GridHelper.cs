@@ -60,14 +60,18 @@ namespace Cytatra.VendSys.Core
 		/// </summary>
 		public static UltraGridRow GetRowOf(this RowsCollection rows, DataRow row)
 		{
-			return rows.GetRowWithListIndex(GetDefaultViewIndex(row));
+			return rows.GetRowWithListIndex(GetViewIndex(row));
 		}
 
 		/// <summary>
-		/// The index of a table row in its table's default view, which is the list index a grid bound
-		/// to the table gives it, whatever the sort.
+		/// The DataGridView row of a row of the table the grid is bound to, found the same way.
 		/// </summary>
-		public static int GetDefaultViewIndex(DataRow row)
+		public static DataGridViewRow GetRowOf(this DataGridViewRowCollection rows, DataRow row)
+		{
+			return rows[GetViewIndex(row)];
+		}
+
+		private static int GetViewIndex(DataRow row)
 		{
 			DataView view = row.Table.DefaultView;
 			int listIndex = 0;

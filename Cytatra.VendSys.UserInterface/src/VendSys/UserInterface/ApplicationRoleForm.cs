@@ -133,11 +133,7 @@ namespace Cytatra.VendSys.UserInterface
                     // The new row's grid row is the one at its index in the bound view (a sort
                     // moves it there); selecting it makes it the current row for the bound editors
                     // and the permission grid.
-                    DataView view = dataTable.DefaultView;
-                    int listIndex = 0;
-                    while (view[listIndex].Row != newRow)
-                        listIndex++;
-                    grdAppRoles.CurrentCell = grdAppRoles.Rows[listIndex].Cells["Description"];
+                    grdAppRoles.CurrentCell = grdAppRoles.Rows.GetRowOf(newRow).Cells["Description"];
                     currentRow = (DataRowView)grdAppRoles.SelectedCells[0].OwningRow.DataBoundItem;
                     // With id 0 this asks the service for the permissions of a role that does not
                     // yet exist, giving the starting permission list for the new role.

@@ -88,11 +88,7 @@ namespace Cytatra.VendSys.UserInterface
                     // The new row's grid row is the one at its index in the bound view (a sort
                     // moves it there); selecting it moves currentRow and the bound editors onto
                     // the new record.
-                    DataView view = table.DefaultView;
-                    int listIndex = 0;
-                    while (view[listIndex].Row != newRow)
-                        listIndex++;
-                    this.grdContainers.CurrentCell = this.grdContainers.Rows[listIndex].Cells["Description"];
+                    this.grdContainers.CurrentCell = this.grdContainers.Rows.GetRowOf(newRow).Cells["Description"];
                     this.currentRow = (DataRowView)this.grdContainers.SelectedCells[0].OwningRow.DataBoundItem;
                 }
                 catch (Exception ex)
