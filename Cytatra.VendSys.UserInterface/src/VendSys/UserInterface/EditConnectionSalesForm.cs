@@ -126,9 +126,8 @@ namespace Cytatra.VendSys.UserInterface
                             // dr is declared inside the loop, so each delegate captures the row
                             // from its own iteration.
                             var dr = (DataRow)rowEnumerator.Current;
-                            var saved = false;
 
-                            ClientProxy.Instance.PerformOperation(
+                            if (!ClientProxy.Instance.PerformOperation(
                                 delegate
                                 {
                                     // The unboxing casts need ProductId and Qty to hold int and
@@ -141,12 +140,9 @@ namespace Cytatra.VendSys.UserInterface
                                         (int)dr["Qty"],
                                         (decimal)dr["Price"],
                                         (decimal)dr["Cost"]);
-                                    saved = true;
                                 },
                                 this.Cursor,
-                                string.Format("Error saving sales for lane {0}", (string)dr["LaneCode"]));
-
-                            if (!saved)
+                                string.Format("Error saving sales for lane {0}", (string)dr["LaneCode"])))
                             {
                                 allSaved = false;
                             }
