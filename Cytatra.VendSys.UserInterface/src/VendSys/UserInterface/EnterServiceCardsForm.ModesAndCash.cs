@@ -323,10 +323,9 @@ namespace Cytatra.VendSys.UserInterface
 
 		private bool IsMeteredMachine()
 		{
-			// A null PlanogramType is read as Group, which is never MeterOnly, so a null value
-			// always counts as not metered. The header table must hold at least one row.
-			int planogramType = (Data.Tables[0].Rows[0]["PlanogramType"] == DBNull.Value ? (int)PlanogramType.Group : (int)Data.Tables[0].Rows[0]["PlanogramType"]);
-			return (planogramType == (int)PlanogramType.MeterOnly);
+			// GetPlanogramType reads a null PlanogramType as Group, which is never MeterOnly, so a
+			// null value always counts as not metered. The header table must hold at least one row.
+			return GetPlanogramType() == (int)PlanogramType.MeterOnly;
 		}
 
 		private void UpdateMeterVariance()
