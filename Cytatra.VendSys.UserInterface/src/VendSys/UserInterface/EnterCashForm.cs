@@ -680,22 +680,22 @@ namespace Cytatra.VendSys.UserInterface
             
             if (rowView != null)
             {
+                // A row neither counted nor in error gets no colour.
+                var backColor = Color.Empty;
+
                 if (!rowView.Row.IsNull("Counted"))
                 {
-                    gridRow.DefaultCellStyle.BackColor = Color.FromArgb(225, 245, 225);
+                    backColor = Color.FromArgb(225, 245, 225);
                 }
 
                 // Red is checked after green, so a counted row with a save error shows red.
                 // Field<string> returns null for DBNull, which counts as no error.
                 if (!string.IsNullOrEmpty(rowView.Row.Field<string>("Error")))
                 {
-                    gridRow.DefaultCellStyle.BackColor = Color.FromArgb(245, 225, 225);
+                    backColor = Color.FromArgb(245, 225, 225);
                 }
 
-                if (rowView.Row.IsNull("Counted") && string.IsNullOrEmpty(rowView.Row.Field<string>("Error")))
-                {
-                    gridRow.DefaultCellStyle.BackColor = Color.Empty;
-                }
+                gridRow.DefaultCellStyle.BackColor = backColor;
             }
         }
         #endregion
