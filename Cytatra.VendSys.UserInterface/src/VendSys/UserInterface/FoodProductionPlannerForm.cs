@@ -266,21 +266,7 @@ namespace Cytatra.VendSys.UserInterface
       // appended to it, so one request carries the whole plan. This changes model[0] in place, and
       // LoadRecord reloads afterwards to replace it.
       FoodProductionModel saveModel = model[0];
-      int originalCount = saveModel.FoodProductionDetails.Count;
-      bool excludedProducts = saveModel.FoodProductionDetails.Any(d => !d.Include);
-      // Index 1 onward, so details on later lines are appended; the first line's details were
-      // checked for excluded items above.
-      for (int i = 1; i < model.Count; i++)
-      {
-        for (int j = 0; j < model[i].FoodProductionDetails.Count; j++)
-        {
-          saveModel.FoodProductionDetails.Add(model[i].FoodProductionDetails[j]);
-          if (!model[i].FoodProductionDetails[j].Include)
-          {
-            excludedProducts = true;
-          }
-        }
-      }
+      bool excludedProducts = model.Any(line => line.FoodProductionDetails.Any(d => !d.Include));
       DialogResult result = DialogResult.None;
       if (excludedProducts)
       {
@@ -289,19 +275,20 @@ namespace Cytatra.VendSys.UserInterface
         // warning.
         userAlertedOfExcludedProducts = true;
       }
-      // No and Cancel both skip the save, and the details appended to model[0] are removed again.
+      // No and Cancel both skip the save, and leave model[0] as it was.
       if (!excludedProducts || result == DialogResult.Yes)
       {
+        // Index 1 onward, so details on later lines are appended to the first line's.
+        for (int i = 1; i < model.Count; i++)
+        {
+          for (int j = 0; j < model[i].FoodProductionDetails.Count; j++)
+          {
+            saveModel.FoodProductionDetails.Add(model[i].FoodProductionDetails[j]);
+          }
+        }
         ClientProxy.Instance.SaveFoodProductionPlanner(saveModel);
         LoadRecord();
         EnterEditMode();
-      }
-      else
-      {
-        while (saveModel.FoodProductionDetails.Count > originalCount)
-        {
-          saveModel.FoodProductionDetails.RemoveAt(saveModel.FoodProductionDetails.Count - 1);
-        }
       }
     }
 
