@@ -234,14 +234,7 @@ namespace Cytatra.VendSys.UserInterface
         {
             // An order is only offered when the report returned rows and a real supplier is
             // chosen; a supplier id of 0 leaves it disabled.
-            if (this.model != null && this.model.Count > 0 && cmbSupplier.SupplierId != 0)
-            {
-                this.createOrderItem.Enabled = true;
-            }
-            else
-            {
-                this.createOrderItem.Enabled = false;
-            }
+            this.createOrderItem.Enabled = this.model != null && this.model.Count > 0 && cmbSupplier.SupplierId != 0;
 
             PrintReportButton.Enabled = true;
         }
