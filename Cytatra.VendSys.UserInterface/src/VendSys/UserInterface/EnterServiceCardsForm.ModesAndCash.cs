@@ -145,17 +145,18 @@ namespace Cytatra.VendSys.UserInterface
 		protected override void EnterViewMode()
 		{
 			txtServiceID.Enabled = true;
+			bool canEditServicing = Security.HasPermission(Permission.EditServicing) || Security.HasPermission(Permission.ForceClosedServiceRecord);
 
 			// Without editing allowed, a user holding EditServicing or ForceClosedServiceRecord
 			// gets only the ID field enabled, and every other control stays as it was.
-			if (!allowEditing && (Security.HasPermission(Permission.EditServicing) || Security.HasPermission(Permission.ForceClosedServiceRecord)))
+			if (!allowEditing && canEditServicing)
 			{
 				return;
 			}
 
 			// These fields can be changed at any time and are never locked. A user holding neither
 			// EditServicing nor ForceClosedServiceRecord gets none of them.
-			if (Security.HasPermission(Permission.EditServicing) || Security.HasPermission(Permission.ForceClosedServiceRecord))
+			if (canEditServicing)
 			{
 				dtpDateServiced.Enabled = true;
 				edtTimeServiced.Enabled = true;
