@@ -530,9 +530,10 @@ namespace Cytatra.VendSys.UserInterface
         private void ImportAccounts(IEnumerable<ImportAccountModel> accounts)
         {
             Cursor.Current = Cursors.WaitCursor;
-            // The Accounts table is reloaded on each pass so that accounts saved by an earlier
-            // pass can be found by name as parents or management accounts.
-            dtAccounts = ClientProxy.Instance.GetAccounts();
+            // The Accounts table is reloaded before a row that names a parent or management
+            // account whenever an account has been saved since it was last loaded, so accounts
+            // saved earlier, in this pass or an earlier one, can be found by name.
+            bool accountsSaved = true;
             int total = accounts.Count();
             int counter = 0;
 
@@ -541,6 +542,12 @@ namespace Cytatra.VendSys.UserInterface
                 // progress
                 SetProgress(total, ++counter);
 
+                if (accountsSaved && (!string.IsNullOrEmpty(account.ParentAccountName) || !string.IsNullOrEmpty(account.ManagementAccountName)))
+                {
+                    dtAccounts = ClientProxy.Instance.GetAccounts();
+                    accountsSaved = false;
+                }
+
                 // import stuff
                 int regionId = DataHelper.Select<int>(dsRegions, 0, "Id", "Description", account.Region);
                 int taxCodeId = DataHelper.Select<int>(dsTaxCodes, 0, "Id", "Code", account.TaxCode);
@@ -548,8 +555,7 @@ namespace Cytatra.VendSys.UserInterface
                 int? parentAccountId = null;
                 if (!string.IsNullOrEmpty(account.ParentAccountName))
                 {
-                    // Parents are looked up in the Accounts table, which is reloaded after each
-                    // save.
+                    // Parents are looked up in the Accounts table, reloaded above after any save.
                     parentAccountId = DataHelper.Select<int?>(dtAccounts, "Id", "AccountName", account.ParentAccountName);
                 }
                 // When no route is given, the route id stays 0. Pricing group, parent and
@@ -625,7 +631,7 @@ namespace Cytatra.VendSys.UserInterface
                 // Each row is flagged right after its own save. If a later row fails, the working
                 // table that gets saved then holds only the rows that did not import.
                 account.Deleted = true;
-                dtAccounts = ClientProxy.Instance.GetAccounts();
+                accountsSaved = true;
             }
         }
 
