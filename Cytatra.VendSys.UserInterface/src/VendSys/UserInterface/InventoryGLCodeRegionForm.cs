@@ -205,7 +205,7 @@ namespace Cytatra.VendSys.UserInterface
                     // row, last in the bound list (the grid may be sorted, so its row is found by
                     // list index). The grid and the detail editors then point at the same record;
                     // if only one moved, the editors would show a different row than the grid.
-                    gridGLCodes.ActiveRow = gridGLCodes.Rows.GetRowWithListIndex(BindingContext[dt].Count - 1); //set the active row
+                    gridGLCodes.ActiveRow = gridGLCodes.Rows.GetRowOf(row); //set the active row
                     BindingContext[dt].Position = BindingContext[dt].Count - 1; //reposition the bindingcontext to the new row
                     txtDescription.Focus();
                     txtDescription.SelectAll();
