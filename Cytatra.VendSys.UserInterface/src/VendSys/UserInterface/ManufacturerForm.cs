@@ -145,7 +145,7 @@ namespace Cytatra.VendSys.UserInterface
                     grdManufacturers.ClearSelection();
                     // The new row is selected by its index in the bound view, where a sort in the
                     // grid has put it.
-                    grdManufacturers.CurrentCell = grdManufacturers.Rows[SC.GridHelper.GetDefaultViewIndex(newRow)].Cells["Description"];
+                    grdManufacturers.CurrentCell = SC.GridHelper.GetRowOf(grdManufacturers.Rows, newRow).Cells["Description"];
                     currentRow = (DataRowView)grdManufacturers.SelectedCells[0].OwningRow.DataBoundItem;
 
                 }
