@@ -722,6 +722,29 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>A new sales order's blank line takes a product typed into its Number, Description or Package cell.</summary>
+        [Fact]
+        public void SalesOrderLineTakesATypedProduct()
+        {
+            Security.Permissions.Add(Permission.EnterSale);
+            Security.Permissions.Add(Permission.CanUseNewPurchaseForm);
+            FromHandler("mniSalesOrder", screen =>
+            {
+                Enter(screen, "cmbWarehouse", 1);
+                Enter(screen, "cmbAccount", 2);
+                Enter(screen, "cmbLocation", 3);
+                var grid = Grid(screen, "gridItems");
+                var row = grid.Rows.Cast<UltraGridRow>().LastOrDefault(r => r.Cells["Number"].Value == null || r.Cells["Number"].Value is DBNull) ?? grid.DisplayLayout.Bands[0].AddNew();
+                Assert.Equal(new[] { true, true, true }, new[] { "Number", "Description", "Package" }.Select(column =>
+                {
+                    row.Cells[column].Activate();
+                    var editing = grid.PerformAction(UltraGridAction.EnterEditMode);
+                    grid.PerformAction(UltraGridAction.ExitEditMode);
+                    return editing;
+                }));
+            });
+        }
+
         /// <summary>
         /// The older warehouse transfer screen, which the sales order menu opens when the new style is declined: Lakeside's sales order
         /// 4001 of October 20th loaded, its print shows the order's two lines in the viewer.

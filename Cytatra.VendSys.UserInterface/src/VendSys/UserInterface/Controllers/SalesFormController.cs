@@ -34,7 +34,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
         private const string PRODUCT_TEMP_COLUMN = "ProductTemp";
         private const string SINGLE_PRODUCT_PACKAGE_DESCRIPTION = "";
         private static readonly string[] LOOKUP_COLUMNS = new string[] { PRODUCT_NUMBER_COLUMN, PRODUCT_DESCRIPTION_COLUMN, PRODUCT_PACKAGE_COLUMN, PRODUCT_LOT_COLUMN, PRODUCT_TEMP_COLUMN };
-        private static readonly string[] ALLOWED_EDIT_COLUMNS = new string[] { INVOICED_QTY_COLUMN, QTY_COLUMN, ORDERQTY_COLUMN, BACKORDER_QTY_COLUMN, PACKAGE_PRICE_COLUMN, PRODUCT_LOT_COLUMN, PRODUCT_TEMP_COLUMN };
+        private static readonly string[] ALLOWED_EDIT_COLUMNS = new string[] { PRODUCT_NUMBER_COLUMN, PRODUCT_DESCRIPTION_COLUMN, PRODUCT_PACKAGE_COLUMN, INVOICED_QTY_COLUMN, QTY_COLUMN, ORDERQTY_COLUMN, BACKORDER_QTY_COLUMN, PACKAGE_PRICE_COLUMN, PRODUCT_LOT_COLUMN, PRODUCT_TEMP_COLUMN };
         private string qbCustomerID;
         private DateTime originalDeliveryDate = default;
         private BindingList<SalesDetailViewModel> detailsModel;
