@@ -745,6 +745,43 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>A saved sales invoice changed and not saved again: Email and Print are refused with the screen's message, and
+        /// neither is recorded (no audit, no e-mail date, no Email sent label).</summary>
+        [Fact]
+        public void UnsavedInvoiceChangesStopEmailAndPrint()
+        {
+            Security.Permissions.Add(Permission.EnterInvoice);
+            Security.Permissions.Add(Permission.CanUseNewPurchaseForm);
+            FromHandler("mniSalesInvoice", screen =>
+            {
+                Enter(screen, "cmbWarehouse", 1);
+                Enter(screen, "cmbSection", 1);
+                Enter(screen, "cmbAccount", 2);
+                Enter(screen, "cmbLocation", 3);
+                Lines(Grid(screen, "gridItems"), "Qty");
+                Click(screen, "btnSave");
+                Assert.True(((BaseDataForm)screen).InViewMode, Messages);
+                Find<Control>(screen, "txtPONumber").Text = "PO-7";
+                Assert.True(((BaseDataForm)screen).InEditMode);
+                ServerFixture.Messages.Clear();
+
+                var sent = new System.Collections.Generic.List<string>();
+                DiagnosticMessageService.MessageDelegate listen = m => { lock (sent) sent.Add(m.Action); };
+                DiagnosticMessageService.NewMessage += listen;
+                try
+                {
+                    foreach (var button in new[] { "Email", "Print" })
+                        ((BaseDataForm)screen).ToolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == button).PerformClick();
+                }
+                finally { DiagnosticMessageService.NewMessage -= listen; }
+                Settle(0.3);
+
+                Assert.Equal(2, ServerFixture.Messages.Count(m => m.Contains("Save the transaction before it can be")));
+                Assert.DoesNotContain(sent, a => a.EndsWith("/SaveAudit") || a.EndsWith("/UpdateInvTransferEmailExportDates"));
+                Assert.False(Find<Control>(screen, "lblEmailSent").Visible);
+            });
+        }
+
         /// <summary>
         /// The older warehouse transfer screen, which the sales order menu opens when the new style is declined: Lakeside's sales order
         /// 4001 of October 20th loaded, its print shows the order's two lines in the viewer.

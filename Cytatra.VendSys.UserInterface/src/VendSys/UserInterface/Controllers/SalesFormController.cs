@@ -529,9 +529,10 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             {
                 try
                 {
-                    // The audit entry and email date are recorded only if sending did not throw. A
-                    // failure skips them and leaves EmailFlag unchanged.
-                    PrintSalesInvoice(true);
+                    // The audit entry and email date are recorded only if sending went ahead and did
+                    // not throw. A refusal or failure skips them and leaves EmailFlag unchanged.
+                    if (!PrintSalesInvoice(true))
+                        return;
                     ClientProxy.Instance.SaveAudit(new SaveAuditModel
                     {
                         TableName = "InvTransfer",
@@ -649,14 +650,15 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
         /// <summary>
         /// Invoices, warehouse requests and requisitions use the invoice report. Other types use
-        /// the transfer print form. A print audit entry is saved in both cases, even if printing
+        /// the transfer print form. A print audit entry is saved in both cases, unless printing
         /// was refused because of unsaved edits.
         /// </summary>
         private void PrintTransaction()
         {
             if (model.TransferType == TransferType.Invoice || model.TransferType == TransferType.WarehouseRequest || model.TransferType == TransferType.Requisition)
             {
-                PrintSalesInvoice(false);
+                if (!PrintSalesInvoice(false))
+                    return;
             }
             else
             {
@@ -676,14 +678,14 @@ namespace Cytatra.VendSys.UserInterface.Controllers
 
         /// <summary>
         /// Unsaved edits would not appear in the output, so printing and emailing are refused while
-        /// in edit mode.
+        /// in edit mode. Returns false when refused.
         /// </summary>
-        private void PrintSalesInvoice(bool email)
+        private bool PrintSalesInvoice(bool email)
         {
             if (view.InEditMode)
             {
                 view.Notify(string.Format(Strings.SalesForm_SaveBeforePrintOrEmail, email ? "emailed" : "printed"), Strings.Error);
-                return;
+                return false;
             }
 
             if (email)
@@ -694,6 +696,7 @@ namespace Cytatra.VendSys.UserInterface.Controllers
             {
                 SalesInvoicePrintForm.PrintPreview(model.TransferType, model.Id, view.MdiParent);
             }
+            return true;
         }
 
         /// <summary>
