@@ -722,6 +722,22 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>A transfer's printed sheet leaves out a deleted line, though it still holds its order quantity.</summary>
+        [Fact]
+        public void TransferSheetLeavesOutDeletedLines()
+        {
+            var transfer = new Cytatra.VendSys.Model.Inventory.InvTransferModel
+            {
+                TransferType = TransferType.SalesOrder, ProductCategories = new(), ProductPackages = new(), GLCodes = new(),
+                Details = new()
+                {
+                    new() { Id = 1, Number = "1", Description = "Cola 12oz", OrderQty = 3 },
+                    new() { Id = 2, Number = "2", Description = "Potato chips", OrderQty = 5, Deleted = true },
+                },
+            };
+            Assert.Equal(new[] { "Cola 12oz" }, new WarehouseInvTransferSheet(transfer, null, null).LineItems.Select(l => l.Description));
+        }
+
         /// <summary>A new sales order's blank line takes a product typed into its Number, Description or Package cell.</summary>
         [Fact]
         public void SalesOrderLineTakesATypedProduct()

@@ -91,11 +91,11 @@ namespace Cytatra.VendSys.UserInterface
 
         public WarehouseInvTransferSheet(InvTransferModel invTransfer, Image logo, byte[] image)
         {
-            // Deleted details drop out only on the delivered-quantity branch; a deleted detail
-            // with a non-zero order quantity, or class "N" with an order index, is still listed.
-            foreach (var detail in invTransfer.Details.Where(d => (!d.Deleted && d.Qty != null && d.Qty != 0)
+            // Deleted details drop out; the others are listed when delivered, ordered, or of
+            // class "N" with an order index.
+            foreach (var detail in invTransfer.Details.Where(d => !d.Deleted && ((d.Qty != null && d.Qty != 0)
                                                                || (d.OrderQty != null && (d.OrderQty != 0
-                                                                                          || (d.ProductClassId == "N" && d.AccountProductOrderIndex != null)))))
+                                                                                          || (d.ProductClassId == "N" && d.AccountProductOrderIndex != null))))))
             {
                 // Single throws when a category id has no match or several, so each detail's
                 // category must appear exactly once; an empty category list gives blank categories
