@@ -84,6 +84,35 @@ namespace UserInterface.Tests
             });
         }
 
+        /// <summary>The Office role's first permission, its Allow box clicked and saved straight after (the row not left), is
+        /// saved (and given back after).</summary>
+        [Fact]
+        public void RolePermissionClickedIsSaved()
+        {
+            Security.Permissions.Add(Permission.UpdateAppRoles);
+            var before = (bool)Server.GetAppRolePermissions(1).Tables[0].Rows[0]["HasPermission"];
+            try
+            {
+                FromMenuQuietly("mniAppRoles", screen =>
+                {
+                    var view = Find<DataGridView>(screen, "grdPermissions");
+                    var cell = view.GetCellDisplayRectangle(view.Columns["HasPermission"].Index, 0, false);
+                    var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+                    foreach (var on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                        typeof(DataGridView).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { click });
+                    // Save taking the focus ends the cell's edit (its value goes into the row, whose edit stays open).
+                    view.EndEdit();
+                    Find<Button>(screen, "btnSave").PerformClick();
+                    Assert.True(((BaseDataForm)screen).InViewMode, string.Join("; ", ServerFixture.Messages));
+                });
+                Assert.Equal(!before, Server.GetAppRolePermissions(1).Tables[0].Rows[0]["HasPermission"]);
+            }
+            finally
+            {
+                Server.SaveAppRolePermission(1, (int)Server.GetAppRolePermissions(1).Tables[0].Rows[0]["Id"], before);
+            }
+        }
+
         /// <summary>Delete on the category screens inactivates the chosen record (one the test adds): the screen clears its
         /// Active and saves it.</summary>
         public static TheoryData<string, Permission, object[], Func<DataSet>> Inactivations => new TheoryData<string, Permission, object[], Func<DataSet>>

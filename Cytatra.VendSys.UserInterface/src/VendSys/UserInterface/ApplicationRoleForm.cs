@@ -215,7 +215,7 @@ namespace Cytatra.VendSys.UserInterface
             // current row before it is read, otherwise the last typed value may not yet be in the
             // DataRow.
             this.BindingContext[Data.Tables[0]].EndCurrentEdit();
-            this.BindingContext[dsPermissions].EndCurrentEdit();
+            this.BindingContext[dsPermissions.Tables[0]].EndCurrentEdit();
 
             // The service returns the role's id; for a new row the id sent is 0, so the returned
             // id must be written back before any permission is saved against it.
