@@ -172,6 +172,58 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>Machine 1001's planogram on the trays and lanes given (tray, lane, enabled), copies of its lane A1 on the model's
+        /// selections as a machine with more trays has them: lane indexes count ten a tray from 1 (tray 1's first lane is 11).</summary>
+        static Planogram WithTrays(Form screen, params (int tray, int lane, bool enabled)[] trayLanes)
+        {
+            var planogram = Find<Planogram>(screen, "planogram");
+            var machineLanes = ((BaseDataForm)screen).Data.Tables["MachineLane"];
+            var lanes = machineLanes.Clone();
+            var selections = planogram.Selections.Clone();
+            foreach (var (tray, lane, enabled) in trayLanes)
+            {
+                var selection = selections.NewRow();
+                selection["LaneIndex"] = tray * 10 + lane + 1;
+                selection["Tray"] = tray;
+                selection["Lane"] = lane;
+                selection["Code"] = (char)('A' + tray) + (lane + 1).ToString();
+                selections.Rows.Add(selection);
+                var row = lanes.NewRow();
+                row.ItemArray = machineLanes.Rows[0].ItemArray;
+                foreach (var column in new[] { "LaneIndex", "Tray", "Lane" }) row[column] = selection[column];
+                row["LaneCode"] = selection["Code"];
+                row["Enabled"] = enabled;
+                lanes.Rows.Add(row);
+            }
+            lanes.AcceptChanges();
+            planogram.Lanes = null;
+            planogram.Selections = selections;
+            planogram.Lanes = new DataView(lanes, "LaneType = 1", "LaneIndex", DataViewRowState.CurrentRows);
+            return planogram;
+        }
+
+        /// <summary>Clicks the planogram at the point, as the user presses and lets go there.</summary>
+        static void ClickAt(Planogram planogram, PointF point)
+        {
+            var args = new MouseEventArgs(MouseButtons.Left, 1, (int)point.X, (int)point.Y, 0);
+            foreach (var handler in new[] { "fillPanel_MouseMove", "fillPanel_MouseDown", "fillPanel_MouseClick" })
+                typeof(Planogram).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(planogram, new object[] { null, args });
+        }
+
+        /// <summary>Of two trays, the last one's lane clicked and its lane count set to 0 flags that lane deleted; the first tray's
+        /// lanes stay.</summary>
+        [Fact]
+        public void LastTraysLaneCountZeroDeletesOnlyThatTray() => FromHandler("mniAssets", screen =>
+        {
+            ((BaseDataForm)screen).LoadRecord(1);
+            Settle(0.3);
+            var planogram = WithTrays(screen, (0, 0, true), (0, 1, true), (1, 0, true));
+            var lane = Drawn(planogram)[11];
+            ClickAt(planogram, new PointF(lane.X + lane.Width / 2, lane.Y + lane.Height / 2));
+            Find<NumericUpDown>(planogram, "numLanes").Value = 0;
+            Assert.Equal(new[] { "1 False", "2 False", "11 True" }, planogram.Lanes.Cast<DataRowView>().Select(r => r["LaneIndex"] + " " + r["IsDeletedLane"]));
+        });
+
         /// <summary>Load Schedules and the Load All and Show Uncompleted boxes stand inside the top panel; Load lists the two preventive
         /// maintenance plans due from 12/14 to 12/23 at Main Warehouse.</summary>
         [Fact]

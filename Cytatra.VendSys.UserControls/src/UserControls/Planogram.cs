@@ -1658,7 +1658,7 @@ namespace Cytatra.VendSys.UserControls
 						}
 
 						if ((numLanes == 0) && (tray == lastTray) && lastTray > 0)
-							SetNumTrays(lastTray - 1);
+							SetNumTrays(lastTray);
 					}
 				}
 			}
