@@ -224,6 +224,21 @@ namespace UserInterface.Tests
             Assert.Equal(new[] { "1 False", "2 False", "11 True" }, planogram.Lanes.Cast<DataRowView>().Select(r => r["LaneIndex"] + " " + r["IsDeletedLane"]));
         });
 
+        /// <summary>Printed without disabled lanes, a planogram whose first two trays hold only disabled lanes draws its third tray's
+        /// lane as its one row, from the top.</summary>
+        [Fact]
+        public void HiddenEmptyTraysLeaveTheNextTrayOnTop() => FromHandler("mniAssets", screen =>
+        {
+            ((BaseDataForm)screen).LoadRecord(1);
+            Settle(0.3);
+            var planogram = WithTrays(screen, (0, 0, false), (1, 0, false), (2, 0, true));
+            using (var page = new Bitmap(300, 300))
+            using (var graphics = Graphics.FromImage(page))
+                planogram.DrawToGraphics(graphics, true, false, new RectangleF(0, 0, 300, 300));
+            var drawn = (Dictionary<int, RectangleF>)typeof(Planogram).GetField("laneCoordinates", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(planogram);
+            Assert.Equal(new RectangleF(0, 0, 299, 299), drawn.Single(l => l.Key == 21).Value);
+        });
+
         /// <summary>Load Schedules and the Load All and Show Uncompleted boxes stand inside the top panel; Load lists the two preventive
         /// maintenance plans due from 12/14 to 12/23 at Main Warehouse.</summary>
         [Fact]

@@ -1013,7 +1013,7 @@ namespace Cytatra.VendSys.UserControls
 
 						//adjust the tray offset from emptyTrays
 						foreach (int emptyTray in emptyTrays)
-							if (emptyTray < tray)
+							if (emptyTray < (int)dr["Tray"])
 								tray--;
 					}
 
