@@ -239,6 +239,30 @@ namespace UserInterface.Tests
             Assert.Equal(new RectangleF(0, 0, 299, 299), drawn.Single(l => l.Key == 21).Value);
         });
 
+        /// <summary>Machine 1001's lane 2, whose DEX price differs, clicked on its top right corner shows the DEX price mismatch.</summary>
+        [Fact]
+        public void DexPriceMismatchShowsOnTheLanesCorner() => FromHandler("mniAssets", screen =>
+        {
+            ((BaseDataForm)screen).LoadRecord(1);
+            Settle(0.3);
+            var planogram = Find<Planogram>(screen, "planogram");
+            var lanes = planogram.Lanes.Table;
+            lanes.Columns.Add("HasDexPriceMismatch", typeof(bool));
+            lanes.Columns.Add("DexPrice", typeof(decimal));
+            lanes.Columns.Add("DexDate", typeof(DateTime));
+            foreach (DataRow row in lanes.Rows)
+            {
+                row["HasDexPriceMismatch"] = Equals(row["LaneIndex"], 2);
+                row["DexPrice"] = 1.5m;
+                row["DexDate"] = new DateTime(2026, 12, 14);
+            }
+            var lane = Drawn(planogram)[2];
+            ClickAt(planogram, new PointF(lane.Right - 4, lane.Top + 4));
+            var tooltip = (ToolTip)typeof(Planogram).GetField("dexMismatchTooltip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(planogram);
+            Assert.True(tooltip.Active);
+            Assert.StartsWith("Dex Price: " + 1.5m.ToString("C"), tooltip.GetToolTip(Find<Control>(planogram, "fillPanel")));
+        });
+
         /// <summary>Load Schedules and the Load All and Show Uncompleted boxes stand inside the top panel; Load lists the two preventive
         /// maintenance plans due from 12/14 to 12/23 at Main Warehouse.</summary>
         [Fact]

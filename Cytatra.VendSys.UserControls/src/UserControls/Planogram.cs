@@ -1410,7 +1410,7 @@ namespace Cytatra.VendSys.UserControls
 				if (!dr.Table.Columns.Contains("HasDexPriceMismatch"))
 					return;
 				int laneIndex = dr.Field<int>("LaneIndex");
-				if (laneIndex < this.laneCoordinates.Count)
+				if (this.laneCoordinates.ContainsKey(laneIndex))
 				{
 					int imgHeight = 16;
 					int imgWidth = 16;
