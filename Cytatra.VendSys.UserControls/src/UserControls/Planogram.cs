@@ -1061,9 +1061,8 @@ namespace Cytatra.VendSys.UserControls
 								// 0.5, giving red 65 and green 127 at alpha 50. At or above the
 								// average it is red 1, green 255.
 								int green = (int)(Math.Max(0, Math.Min(255, 255 * ((float)laneSales.Value / maxSales))));
-								SolidBrush br = new SolidBrush(Color.FromArgb(50, red, green, 0));
-
-								drawGraphics.FillRectangle(br, rect);
+								using (SolidBrush br = new SolidBrush(Color.FromArgb(50, red, green, 0)))
+									drawGraphics.FillRectangle(br, rect);
 							}
 						}
 
@@ -1084,8 +1083,9 @@ namespace Cytatra.VendSys.UserControls
 											{
 												// An image that cannot be decoded falls back to the
 												// product text, as does a product with no image.
-												Image img = Image.FromStream(new MemoryStream(image));
-												ImageHelper.DrawImage(drawGraphics, img, rect, ImageHelper.PlaceImages.ScaleOrCenter);
+												using (MemoryStream stream = new MemoryStream(image))
+												using (Image img = Image.FromStream(stream))
+													ImageHelper.DrawImage(drawGraphics, img, rect, ImageHelper.PlaceImages.ScaleOrCenter);
 											}
 											catch
 											{
@@ -1158,7 +1158,8 @@ namespace Cytatra.VendSys.UserControls
 									if (isFitPickSelect)
 									{
 										RectangleF icon = new RectangleF(x1 + rectWidth - iconYMargin, y1 + rectHeight - LANE_CODE_HEIGHT - iconHeightWidth, iconHeightWidth, iconHeightWidth);
-										drawGraphics.DrawImage(this.icons32.Images[0], icon);
+										using (Image iconImage = this.icons32.Images[0])
+											drawGraphics.DrawImage(iconImage, icon);
 										drawGraphics.DrawRectangle(this.linePen, icon.X, icon.Y, icon.Width, icon.Height);
 										iconRightMargin += iconHeightWidth;
 									}
@@ -1166,7 +1167,8 @@ namespace Cytatra.VendSys.UserControls
 									if (isUsdaCompliant)
 									{
 										RectangleF icon = new RectangleF(x1 + rectWidth - iconYMargin - iconRightMargin, y1 + rectHeight - LANE_CODE_HEIGHT - iconHeightWidth, iconHeightWidth, iconHeightWidth);
-										drawGraphics.DrawImage(this.icons32.Images[1], icon);
+										using (Image iconImage = this.icons32.Images[1])
+											drawGraphics.DrawImage(iconImage, icon);
 										drawGraphics.DrawRectangle(this.linePen, icon.X, icon.Y, icon.Width, icon.Height);
 										iconRightMargin += iconHeightWidth;
 									}
@@ -1174,8 +1176,8 @@ namespace Cytatra.VendSys.UserControls
 									if (nutritionGroupColor != null)
 									{
 										RectangleF icon = new RectangleF(x1 + rectWidth - iconYMargin - iconRightMargin, y1 + rectHeight - LANE_CODE_HEIGHT - iconHeightWidth, iconHeightWidth, iconHeightWidth);
-										SolidBrush color = new SolidBrush(ColorHelper.GetColorFromInt((int)nutritionGroupColor));
-										drawGraphics.FillRectangle(color, icon);
+										using (SolidBrush color = new SolidBrush(ColorHelper.GetColorFromInt((int)nutritionGroupColor)))
+											drawGraphics.FillRectangle(color, icon);
 										drawGraphics.DrawRectangle(this.linePen, icon.X, icon.Y, icon.Width, icon.Height);
 										iconRightMargin += iconHeightWidth;
 									}
@@ -1186,7 +1188,8 @@ namespace Cytatra.VendSys.UserControls
 										// This 16 px top-right square is also the hover area
 										// ShowDexMisMatchToolTip tests.
 										RectangleF icon = new RectangleF(x1 + rectWidth - iconHeight, y1, iconHeight, iconHeight);
-										drawGraphics.DrawImage(this.icons16.Images[2], icon);
+										using (Image iconImage = this.icons16.Images[2])
+											drawGraphics.DrawImage(iconImage, icon);
 										drawGraphics.DrawRectangle(this.linePen, icon.X, icon.Y, icon.Width, icon.Height);
 									}
 								}
