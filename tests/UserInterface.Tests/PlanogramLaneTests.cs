@@ -173,8 +173,9 @@ namespace UserInterface.Tests
         }
 
         /// <summary>Machine 1001's planogram on the trays and lanes given (tray, lane, enabled), copies of its lane A1 on the model's
-        /// selections as a machine with more trays has them: lane indexes count ten a tray from 1 (tray 1's first lane is 11).</summary>
-        static Planogram WithTrays(Form screen, params (int tray, int lane, bool enabled)[] trayLanes)
+        /// selections as a machine with more trays has them: lane indexes count ten a tray from 1 (tray 1's first lane is 11). A null
+        /// enabled gives the selection alone, with no lane.</summary>
+        static Planogram WithTrays(Form screen, params (int tray, int lane, bool? enabled)[] trayLanes)
         {
             var planogram = Find<Planogram>(screen, "planogram");
             var machineLanes = ((BaseDataForm)screen).Data.Tables["MachineLane"];
@@ -188,6 +189,7 @@ namespace UserInterface.Tests
                 selection["Lane"] = lane;
                 selection["Code"] = (char)('A' + tray) + (lane + 1).ToString();
                 selections.Rows.Add(selection);
+                if (enabled == null) continue;
                 var row = lanes.NewRow();
                 row.ItemArray = machineLanes.Rows[0].ItemArray;
                 foreach (var column in new[] { "LaneIndex", "Tray", "Lane" }) row[column] = selection[column];
@@ -261,6 +263,20 @@ namespace UserInterface.Tests
             var tooltip = (ToolTip)typeof(Planogram).GetField("dexMismatchTooltip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(planogram);
             Assert.True(tooltip.Active);
             Assert.StartsWith("Dex Price: " + 1.5m.ToString("C"), tooltip.GetToolTip(Find<Control>(planogram, "fillPanel")));
+        });
+
+        /// <summary>A tray added from the tray box, its new lane clicked and its changes undone, drops that lane again.</summary>
+        [Fact]
+        public void UndoneAddedTrayDropsItsNewLane() => FromHandler("mniAssets", screen =>
+        {
+            ((BaseDataForm)screen).LoadRecord(1);
+            Settle(0.3);
+            var planogram = WithTrays(screen, (0, 0, true), (1, 0, null));
+            Find<NumericUpDown>(planogram, "numTrays").Value = 2;
+            var lane = Drawn(planogram)[11];
+            ClickAt(planogram, new PointF(lane.X + lane.Width / 2, lane.Y + lane.Height / 2));
+            typeof(Planogram).GetMethod("mniUndoChanges_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(planogram, new object[] { null, EventArgs.Empty });
+            Assert.Equal(new[] { "1 False", "11 True" }, planogram.Lanes.Cast<DataRowView>().Select(r => r["LaneIndex"] + " " + r["IsDeletedLane"]));
         });
 
         /// <summary>Load Schedules and the Load All and Show Uncompleted boxes stand inside the top panel; Load lists the two preventive

@@ -2011,7 +2011,8 @@ namespace Cytatra.VendSys.UserControls
 		{
 			List<int> lanesToRemove = new List<int>();
 
-			foreach (int laneIndex in this.selectedLanes)
+			// A copy: flagging a tray's last lane deleted changes the tray count, clearing the selection.
+			foreach (int laneIndex in this.selectedLanes.ToList())
 			{
 				DataRow dr = GetLaneByIndex(laneIndex);
 				lanesToRemove.Add(laneIndex);
