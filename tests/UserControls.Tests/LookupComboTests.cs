@@ -7,6 +7,7 @@ using Cytatra.VendSys.Core;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
 using VendSysServer;
 using Xunit;
 
@@ -96,6 +97,16 @@ namespace UserControls.Tests
             combo.DataSource = new[] { new { Id = 0, Description = "(All)" }, new { Id = 5, Description = "East" }, new { Id = 6, Description = "West" } };
             combo.SelectSingleRecordOrAll();
             Assert.Equal("(All)", combo.Text);
+        }
+
+        /// <summary>The refresh button lists again the periods the combo was loaded with: without the open period, of one type.</summary>
+        [Fact]
+        public void RefreshKeepsThePeriodsItWasLoadedWith()
+        {
+            var combo = new PeriodComboEditor();
+            combo.Load(false, 2);
+            ((EditorButton)combo.ButtonsRight["Refresh"]).PerformClick();
+            Assert.Equal(new[] { 4001 }, combo.Items.Cast<ValueListItem>().Select(i => Convert.ToInt32(i.DataValue)));
         }
     }
 }

@@ -190,10 +190,10 @@ namespace Cytatra.VendSys.UserControls
 
         protected override void OnRefreshButtonClicked()
         {
-            // The cached query is cleared before reloading. The parameterless Load reloads with
-            // the open period included and periodType 0.
+            // The cached query is cleared before reloading with the open period setting and
+            // periodType the list was loaded with.
             QueryCache.Invalidate("Period");
-            this.Load();
+            this.Load(this.includeOpenPeriod, this.periodType);
         }
 
         private void InitializeComponent()
