@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using Cytatra.VendSys.Core;
+using Cytatra.VendSys.Core.Events;
 using Cytatra.VendSys.UserControls;
 using Cytatra.VendSys.WebServiceProxy;
 using Infragistics.Win;
@@ -97,6 +98,23 @@ namespace UserControls.Tests
             combo.DataSource = new[] { new { Id = 0, Description = "(All)" }, new { Id = 5, Description = "East" }, new { Id = 6, Description = "West" } };
             combo.SelectSingleRecordOrAll();
             Assert.Equal("(All)", combo.Text);
+        }
+
+        /// <summary>A machine of a warehouse's list, edited from the combo and saved (the fields MainForm hands back), shows its new number there.</summary>
+        [Fact]
+        public void MachineEditedFromAWarehouseListShowsItsNewNumber()
+        {
+            var combo = new AssetComboBox();
+            combo.LoadFromWarehouse(1, false);
+            combo.Value = 3;
+            var saved = new EventParameter(combo, 3) { ActionTaken = EventAction.RecordUpdated };
+            foreach (var property in new[] { "Description", "Account #", "Account", "Model", "Route", "Location" })
+                saved.AddProperty(property, property == "Description" ? "1003A" : "");
+            saved.AddProperty("Active", true);
+
+            combo.OnRecordEdited(null, saved);
+
+            Assert.Equal("1003A", combo.Number);
         }
 
         /// <summary>The refresh button lists again the periods the combo was loaded with: without the open period, of one type.</summary>

@@ -309,15 +309,19 @@ namespace Cytatra.VendSys.UserControls
             // other outcomes leave the grid unchanged.
             if (param.ActionTaken == EventAction.RecordUpdated && SelectedRow != null && this.AssetId == param.IdAs<int>())
             {
-                // The cached row is patched directly to avoid reloading the whole list.
+                // The cached row is patched directly to avoid reloading the whole list. Warehouse
+                // rows hold the number as "Asset #" and have no account, route or location.
                 DataRowView view = (DataRowView)SelectedRow.ListObject;
 
-                view["Description"] = param.GetProperty<string>("Description");
-                view["Account #"] = param.GetProperty<string>("Account #");
-                view["Account"] = param.GetProperty<string>("Account");
+                view[loadByWarehouse ? "Asset #" : "Description"] = param.GetProperty<string>("Description");
+                if (!loadByWarehouse)
+                {
+                    view["Account #"] = param.GetProperty<string>("Account #");
+                    view["Account"] = param.GetProperty<string>("Account");
+                    view["Route"] = param.GetProperty<string>("Route");
+                    view["Location"] = param.GetProperty<string>("Location");
+                }
                 view["Model"] = param.GetProperty<string>("Model");
-                view["Route"] = param.GetProperty<string>("Route");
-                view["Location"] = param.GetProperty<string>("Location");
                 view["Active"] = param.GetProperty<bool>("Active");
 
                 // Finds the row again by Id and reselects it after the values change.
