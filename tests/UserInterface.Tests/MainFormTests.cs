@@ -135,5 +135,17 @@ namespace UserInterface.Tests
                 Assert.DoesNotContain(Grid(form, "gridPaymentTerms").Rows, r => Equals(r.Cells["Id"].Value, id));
             }
         }
+
+        /// <summary>An SSL failure at login while the internet time cannot be had (no time server here) is shown, not dropped.</summary>
+        [Fact]
+        public void LoginShowsAnSslFailureWhenTheClockCannotBeChecked()
+        {
+            ServerFixture.Main();
+            ServerFixture.Messages.Clear();
+            using (var login = new LoginForm())
+                typeof(LoginForm).GetMethod("HandleWebServiceException", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(login, new object[] { new System.ServiceModel.Security.MessageSecurityException("SSL handshake failed") });
+            Assert.Contains(ServerFixture.Messages, m => m.Contains("SSL handshake failed"));
+        }
     }
 }

@@ -776,7 +776,7 @@ namespace Cytatra.VendSys.UserInterface
             {
                 // An SSL message-security failure is checked against internet time, because a
                 // local clock that is off can break the SSL handshake. If GetInternetTime returns
-                // DateTime.MinValue, no message is shown.
+                // DateTime.MinValue, the clock cannot be checked and the failure itself is shown.
                 if (ex is System.ServiceModel.Security.MessageSecurityException && ex.Message.Contains(InternalStrings.MessageSecurityException_SSL))
                 {
                     var siteTime = Utility.GetInternetTime(true);
@@ -792,6 +792,8 @@ namespace Cytatra.VendSys.UserInterface
                         else
                             MessageBox.Show(this, string.Format(Strings.Error_SSLNoInternetTime, ex.Message), Strings.Error_Connection, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
+                    else
+                        MessageBox.Show(this, string.Format(Strings.Error_SSLNoInternetTime, ex.Message), Strings.Error_Connection, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 else
                     MessageBox.Show(this, string.Format(Strings.Error_ConnectionMessage, ex.Message), Strings.Error_Connection, MessageBoxButtons.OK, MessageBoxIcon.Warning);
