@@ -223,16 +223,16 @@ namespace UserInterface.Tests
         /// <summary>
         /// A payment summary of two devices is imported from the file chosen in the screen's file dialog, then again with one device's
         /// gross changed: the screen lists the two devices' period, matched to the machines of their asset numbers, the second
-        /// import's gross replacing the first's.
+        /// import's gross replacing the first's; the same when the totals row is the sheet's last.
         /// </summary>
-        [Fact]
-        public void CashlessImportKeepsEachDevicesPeriodOnce()
+        [Theory, InlineData("Totals\nEnd of report"), InlineData("Totals")]
+        public void CashlessImportKeepsEachDevicesPeriodOnce(string end)
         {
             var file = Path.Combine(Path.GetTempPath(), "cashless-850.xls");
             Func<decimal, string> summary = gross => string.Join("\n", "Payment summary", "Device\tTerminal\tLocation\tAsset",
                 "VK850001\tT1\tStorage\t8850\t12\t12.50\t0\t12.50\t0.50\t0\t0\t0\t12.00\t0\t0\t11/2/2026 - 11/8/2026\tWeekly",
                 "VK850002\tT2\tStorage\t8851\t10\t" + gross.ToString(System.Globalization.CultureInfo.InvariantCulture) + "\t0\t0\t0\t0\t0\t0\t0\t0\t0\t11/2/2026 - 11/8/2026\tWeekly",
-                "Totals", "End of report");
+                end);
             ServerFixture.LeftOpen.Add(typeof(CashlessImportProgressDialog));
             try
             {

@@ -149,10 +149,10 @@ namespace Cytatra.VendSys.UserInterface
                 bool foundHeader = false;
                 int endRow = 0;
                 int startRow = 0;
-                // The scan starts at row 1 and stops before Rows.Count, so the last used row is
-                // never examined. The first cell in column 1 containing "Device" marks the header;
-                // after that, the first cell containing "Totals" marks the end row.
-                for (int r = 1; r < range.Rows.Count; r++)
+                // The scan runs from row 1 through the last used row. The first cell in column 1
+                // containing "Device" marks the header; after that, the first cell containing
+                // "Totals" marks the end row.
+                for (int r = 1; r <= range.Rows.Count; r++)
                 {
                     if (!foundHeader)
                     {
