@@ -133,14 +133,19 @@ namespace Cytatra.VendSys.UserInterface
 
             importing = true;
 
+            Microsoft.Office.Interop.Excel.Application xlApp = null;
+            Workbook xlWorkbook = null;
+            Worksheet xlWorkSheet = null;
+            bool handedOver = false;
+
             try
             {
                 List<CashlessImport> cashlessImports = new List<CashlessImport>();
 
                 // open file
-                Microsoft.Office.Interop.Excel.Application xlApp = new ApplicationClass();
-                Workbook xlWorkbook = xlApp.Workbooks.Open(fileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                Worksheet xlWorkSheet = (Worksheet)xlWorkbook.Worksheets.get_Item(1);
+                xlApp = new ApplicationClass();
+                xlWorkbook = xlApp.Workbooks.Open(fileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                xlWorkSheet = (Worksheet)xlWorkbook.Worksheets.get_Item(1);
 
                 // get range
                 Range range = xlWorkSheet.UsedRange;
@@ -231,7 +236,7 @@ namespace Cytatra.VendSys.UserInterface
 
                 // The Excel objects are handed to the UI thread, which closes and releases them
                 // after the save; they stay open until then.
-                DoOnUIThread(new System.Action(() => OnImportFinished(cashlessImports, xlApp, xlWorkbook, xlWorkSheet, foundHeader)));
+                DoOnUIThread(new System.Action(() => { handedOver = true; OnImportFinished(cashlessImports, xlApp, xlWorkbook, xlWorkSheet, foundHeader); }));
 
             }
             catch (Exception ex)
@@ -249,6 +254,19 @@ namespace Cytatra.VendSys.UserInterface
                 // harmless. It can close the dialog before OnImportFinished uses progressDlg.
                 DoOnUIThread(new System.Action(() => CloseProgressDialog()));
                 importing = false;
+
+                // A cancelled or failed read was not handed to OnImportFinished, so the file is
+                // closed and Excel quit and released here.
+                if (!handedOver && xlApp != null)
+                {
+                    if (xlWorkbook != null)
+                        xlWorkbook.Close(false, null, null);
+                    xlApp.Quit();
+
+                    ReleaseObject(xlWorkSheet);
+                    ReleaseObject(xlWorkbook);
+                    ReleaseObject(xlApp);
+                }
             }
         }
 
