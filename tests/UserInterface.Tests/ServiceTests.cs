@@ -267,6 +267,33 @@ namespace UserInterface.Tests
             }
         }
 
+        /// <summary>A file the workbook reader cannot open (a binary .xls) ends the cashless import with its error, the screen usable again.</summary>
+        [Fact]
+        public void CashlessImportOfAnUnreadableFileShowsItsError()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "cashless-binary.xls");
+            File.WriteAllBytes(file, new byte[] { 0xD0, 0xCF, 0x11, 0xE0, 0, 0 });
+            ServerFixture.LeftOpen.Add(typeof(CashlessImportProgressDialog));
+            try
+            {
+                FromMenu("mniCashlessImport", screen =>
+                {
+                    Answering(() => Click(screen, "btnImport"), dialog =>
+                    {
+                        All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                    });
+                    Until(() => ServerFixture.Messages.Any(m => m.Contains("binary workbook")) && !Application.OpenForms.OfType<CashlessImportProgressDialog>().Any());
+                    Assert.True(screen.Enabled && Find<Control>(screen, "btnImport").Enabled);
+                });
+            }
+            finally
+            {
+                ServerFixture.LeftOpen.Remove(typeof(CashlessImportProgressDialog));
+                File.Delete(file);
+            }
+        }
+
         /// <summary>The wizard of the call's row of the service call list, opened by a double click on the row.</summary>
         static Form OpenCall(Form screen, UltraGridRow call)
         {

@@ -241,10 +241,13 @@ namespace Cytatra.VendSys.UserInterface
             }
             catch (Exception ex)
             {
+                // The error is shown while the progress dialog is still open, as a finished
+                // import's messages are: a message box shown after the modal dialog was closed in
+                // the same call leaves that dialog's loop running under Mono.
                 DoOnUIThread(new System.Action(() => 
                 {
-                    CloseProgressDialog();
                     ErrorHandler.Display(new ApplicationException(String.Format(Resources.Strings.ErrorProcessingExcelFile, ex.Message), ex));
+                    CloseProgressDialog();
                 }));
             }
             finally
