@@ -96,10 +96,7 @@ namespace UserInterface.Tests
                 FromMenuQuietly("mniAppRoles", screen =>
                 {
                     var view = Find<DataGridView>(screen, "grdPermissions");
-                    var cell = view.GetCellDisplayRectangle(view.Columns["HasPermission"].Index, 0, false);
-                    var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
-                    foreach (var on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
-                        typeof(DataGridView).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { click });
+                    ClickCell(view, "HasPermission", 0);
                     // Save taking the focus ends the cell's edit (its value goes into the row, whose edit stays open).
                     view.EndEdit();
                     Find<Button>(screen, "btnSave").PerformClick();

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -30,12 +29,7 @@ namespace UserInterface.Tests
                     Settle();
                     var view = Find<UltraGrid>(screen, "setupGrid").Controls.OfType<DataGridView>().Single();
                     foreach (var row in new[] { 2, 4 })
-                    {
-                        var cell = view.GetCellDisplayRectangle(view.Columns["Completed"].Index, row, false);
-                        var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
-                        foreach (var on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
-                            typeof(DataGridView).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { click });
-                    }
+                        ClickCell(view, "Completed", row);
                     screen.Close();
                 });
                 Assert.Equal(new[] { before[0], !before[1], !before[2], before[3] }, Server.GetSetupStatus().Phases.SelectMany(p => p.Steps).Select(s => s.Completed));

@@ -102,6 +102,15 @@ namespace UserInterface.Tests
 
         internal static UltraGrid Grid(Control screen, string name) => Find<UltraGrid>(screen, name);
 
+        /// <summary>Clicks the middle of the cell of that column and row, as the user presses and lets go there.</summary>
+        internal static void ClickCell(DataGridView view, string column, int row)
+        {
+            var cell = view.GetCellDisplayRectangle(view.Columns[column].Index, row, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (var on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { click });
+        }
+
         /// <summary>The rows of a table as the back-end stand-in holds them (what reached the server).</summary>
         internal static DataRow[] Stored(string table) =>
             ((DataSet)typeof(VendSysServer.DataService).GetField("data", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Tables[table].Rows.Cast<DataRow>().ToArray();
